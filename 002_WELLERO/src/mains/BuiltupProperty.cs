@@ -1,0 +1,9 @@
+namespace WELLERO.mains
+{
+	/// <summary>
+	/// Summary description for cs_builtUpProperty.
+	/// </summary>
+	public class BuiltupProperty
+	{
+	}
+}

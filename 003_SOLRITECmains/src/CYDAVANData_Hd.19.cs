@@ -1,0 +1,757 @@
+using System.Text;
+
+namespace SOLRITEC.mains
+{
+    internal partial class CYDAVANData_Hd
+    {
+        // 2025.SCH.1-7 -> T1D
+        public static string InitHdWood_2025_Sch1_Set7_T1D_XmlStr()
+        {
+            // name
+            string[] namesAry = new string[] {
+                "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8",
+                "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16"
+            };
+            StringBuilder xmlSb = new StringBuilder();
+            // Every row below is passed this same filter, so the whole text returned belongs to
+            // one load category; a new row added with a different filter would mix categories in
+            // one result.
+            string xmlFlt = "T1D";
+            // begin
+            xmlSb.Append(BuildXmlStr(
+                namesAry, 
+                new string[] {
+                    "Y", "Nominal", "Nominal load", "", "", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // Each row has sixteen values, one per entry in namesAry in the same order, so a value
+            // added or dropped shifts every later column. In the product rows the first value is
+            // the Y/N default flag, the second the product kind, the third the product label, and
+            // the fifteenth the fastener schedule text.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MSTA36 10d /6", "", "", "3", "3.5", "790", "", "", "100.81", "790", "", "0", "(10) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "CS22 10d", "", "", "3", "3.5", "845", "", "", "80.31", "845", "", "0", "(5) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            // Rows with the same eighth value, such as the two 910 entries here, keep both
+            // products. Only the label and the fastener schedule tell them apart.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "DTT1Z /6 8-nails 3/8\" rod", "", "", "1.5", "3.5", "910", "", "", "2.7", "910", "", "0", "(8) 0.148\" x 1.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "DTT1Z /6 6-screws 3/8\" rod", "", "", "1.5", "3.5", "910", "", "", "2.71", "910", "", "0", "(6) #9 x 1.5\" SD screws.", "",
+                }, xmlFlt
+            ));
+            // This is the first product marked as a default. The defaults picked are mostly the
+            // coil strap rows, plus the HD19 bolt hold-downs at the top of the range.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Coil strap", "CS20 10d", "", "", "3", "3.5", "1030", "", "", "85.07", "1030", "", "0", "(6) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MSTA49 10d /6", "", "", "3", "3.5", "1090", "", "", "76.98", "1090", "", "0", "(14) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "LSTA30 10d /6", "", "", "3", "3.5", "1195", "", "", "94.25", "1195", "", "0", "(8) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            // The sixth and seventh values follow the member description in the label. One 2x
+            // member is 1.5 by 3.5, 2-2x4 is 3 by 3.5, 4x4 is 3.5 by 3.5, 3-2x4 is 4.5 by 3.5, 4x6
+            // is 3.5 by 5.5, 4x8 is 3.5 by 7.25, and 6x6 is 5.5 by 5.5. A label edit that changes
+            // the member should change these two values as well.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "LTTI31 /6 nail 5/8\" rod 2-2x4", "", "", "3", "3.5", "1350", "", "", "3.49", "1350", "", "0", "(12) 0.148\" x 1.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Coil strap", "CS18 10d", "", "", "3", "3.5", "1370", "", "", "94.89", "1370", "", "0", "(8) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "LSTA36 10d /6", "", "", "3", "3.5", "1490", "", "", "80.79", "1490", "", "0", "(10) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MSTA30 10d /6", "", "", "3", "3.5", "1490", "", "", "117.61", "1490", "", "0", "(8) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            // The single CS16 value of 1705 is the base for the stacked CS16 rows further down.
+            // Two straps give 3410 and four give 6820.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Coil strap", "CS16 10d", "", "", "3", "3.5", "1705", "", "", "111.42", "1705", "", "0", "(10) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "LTTP2 /6 nail 1/2\" rod 1-2x4", "", "", "1.5", "3.5", "1950", "", "", "6.99", "1950", "", "0", "(12) 0.148\" x 1.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "LTTP2 /6 nail 5/8\" rod 1-2x4", "", "", "1.5", "3.5", "2135", "", "", "9.45", "2135", "", "0", "(12) 0.148\" x 1.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "DTT21Z /6 1/2\" rod 1-2x4", "", "", "1.5", "3.5", "2145", "", "", "8.28", "2145", "", "0", "(8) 1/4\" x 1.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "DTT21Z /6 1/2\" rod 2-2x4", "", "", "3", "3.5", "2145", "", "", "8.32", "2145", "", "0", "(8) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "ST6236 10d /6", "", "", "3", "3.5", "2260", "", "", "76.98", "2260", "", "0", "(14) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "LTTP2 /6 nail 5/8\" rod 2-2x4", "", "", "3", "3.5", "2275", "", "", "8.82", "2275", "", "0", "(12) 0.148\" x 2.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MSTC28 10d /6", "", "", "3", "3.5", "2305", "", "", "298.87", "2305", "", "0", "(12) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "LTTP2 /6 screw 1/2\" rod 2x4", "", "", "1.5", "3.5", "2320", "", "", "10.2", "2320", "", "0", "(12) #9 x 1.5\" SD screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MST27 10d /6", "", "", "3", "3.5", "2390", "", "", "220.9", "2390", "", "0", "(12) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            // The single CS14 value of 2490 doubles to 4980 for (2) CS14 and quadruples to 9960
+            // for (4) CS14.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "CS14 10d", "", "", "3", "3.5", "2490", "", "", "118.8", "2490", "", "0", "(13) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "LTTP2 /6 screw 5/8\" rod 2x4", "", "", "1.5", "3.5", "2570", "", "", "9.37", "2570", "", "0", "(12) #9 x 1.5\" SD screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "ST6236 16d /6", "", "", "3", "3.5", "2690", "", "", "183.87", "2690", "", "0", "(14) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "HTT4 /6 5/8\" rod 1-2x4", "", "", "1.5", "3.5", "3000", "", "", "16.42", "3000", "", "0", "(18) 0.148\" x 1.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU2 /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "3075", "", "", "17.2", "3075", "", "0", "(6) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD3B /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "3130", "", "", "12.89", "3130", "", "0", "(2) 5/8\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD3B /6 5/8\" rod 4x4", "", "", "3.5", "3.5", "3130", "", "", "12.89", "3130", "", "0", "(2) 5/8\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MST37 10d /6", "", "", "3", "3.5", "3275", "", "", "220.9", "3275", "", "0", "(20) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            // The eighth value is exactly twice the single CS16 value, 2 × 1705 = 3410. The
+            // fastener count stays at (10) because it is given per strap, the same as in the
+            // single-strap row.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "222.84", "3410", "", "0", "(10) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "HTT4 /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "3610", "", "", "20.59", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MSTC40 10d /6", "", "", "3", "3.5", "3640", "", "", "220.9", "3640", "", "0", "(20) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MST48 10d /6", "", "", "3", "3.5", "4030", "", "", "175.2", "4030", "", "0", "(25) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "4065", "", "", "19.5", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "HTT4 /6 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "4235", "", "", "16.95", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MSTC52 10d /6", "", "", "3", "3.5", "4275", "", "", "175.2", "4275", "", "0", "(28) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "4455", "", "", "19.53", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "4455", "", "", "19.53", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD5B /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "4505", "", "", "14.25", "4505", "", "0", "(2) 3/4\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            // The width of 1.5 matches the single 2x6 member. The depth of 5.5 here, rather than
+            // 3.5, comes from the 2x6 size.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HTT5 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4555", "", "", "19.62", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU4 /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "4565", "", "", "19.66", "4565", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "HTT5 /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "4670", "", "", "19.77", "4670", "", "0", "(26) 0.148\" x 2.5\" nails.", "",
+                }, xmlFlt
+            ));
+            // The single CMSTC16 value of 4690 is the base for the (2) CMSTC16 row, which is 2 ×
+            // 4690 = 9380.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "(1) CMSTC16 10d", "", "", "3", "3.5", "4690", "", "", "163.9", "4690", "", "0", "(21) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MST37 16d /6", "", "", "3", "3.5", "4830", "", "", "151.87", "4830", "", "0", "(20) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            // The 7.25 depth matches the 2x8 member named in the label.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HTT5 /6 screw 3/4\" rod 1-2x8", "", "", "1.5", "7.25", "4830", "", "", "23.79", "4830", "", "0", "(26) #10 x 1.5 SD screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD5B /6 5/8\" rod 4x4", "", "", "3.5", "3.5", "4935", "", "", "16.21", "4935", "", "0", "(2) 3/4\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            // This row is 2 × 2490 = 4980, taken from the single CS14 row.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Coil strap", "(2) CS14 10d", "", "", "3", "3.5", "4980", "", "", "216.84", "4980", "", "0", "(13) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "HTT5 /6 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "5090", "", "", "18.53", "5090", "", "0", "(26) 0.162\" x 2.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Nail HD", "HTT5 /6 16d 3/4\" rod 2-2x4 ", "", "", "3", "3.5", "5090", "", "", "20.76", "5090", "", "0", "(26) 0.162\" x 2.5\" nails.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MST48 16d /6", "", "", "3", "3.5", "5310", "", "", "120.45", "5310", "", "0", "(25) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            // The single CMST14 10d value of 5439 is the base for the (2) CMST14 10d row, which is
+            // 2 × 5439 = 10878.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "(1) CMST14 10d", "", "", "3", "3.5", "5439", "", "", "156.82", "5439", "", "0", "(33) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU5 /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "5645", "", "", "24", "5645", "", "0", "(14) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MST60 10d /6", "", "", "3", "3.5", "5655", "", "", "174.24", "5655", "", "0", "(32) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MST72 10d /6", "", "", "3", "3.5", "5655", "", "", "149.35", "5655", "", "0", "(34) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDQ8 /6, 7/8\" rod 2-2x4", "", "", "3", "3.5", "5715", "", "", "38.47", "5715", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MSTC66 10d /6", "", "", "3", "3.5", "5850", "", "", "174.24", "5850", "", "0", "(34) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MSTC78 10d /6", "", "", "3", "3.5", "5850", "", "", "149.35", "5850", "", "0", "(34) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MST60 16d /6", "", "", "3", "3.5", "6335", "", "", "130.68", "6335", "", "0", "(32) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            // The 16d version of CMST14 has its own base value of 6475 and a fastener schedule of
+            // 0.162" nails. The (2) CMST14 16d row is close to double this value, at 12950.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "(1) CMST14 16d", "", "", "3", "3.5", "6475", "", "", "174.24", "6475", "", "0", "(28) 0.162\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD7B /6 7/8\" rod 2-2x4", "", "", "3", "3.5", "6645", "", "", "23.16", "6645", "", "0", "(3) 3/4\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Precut strap", "MST72 16d /6", "", "", "3", "3.5", "6730", "", "", "110.58", "6730", "", "0", "(34) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU8 /6 7/8\" rod 2-2x4", "", "", "3", "3.5", "6765", "", "", "28.78", "6765", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            // This row is 4 × 1705 = 6820 for four stacked CS16 straps. The nail count stays per
+            // strap.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "(4) CS16 10d", "", "", "3", "3.5", "6820", "", "", "426.61", "6820", "", "0", "(10) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU8 /6 7/8\" rod 4x4", "", "", "3.5", "3.5", "6970", "", "", "30.42", "6970", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD7B /6 7/8\" rod 4x4", "", "", "3.5", "3.5", "7310", "", "", "23.48", "7310", "", "0", "(3) 3/4\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            // This is the first 3-2x4 row, which uses a width of 4.5, three 1.5 plies. All later
+            // 3-2x4 rows use the same 4.5 by 3.5 size.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD7B /6 7/8\" rod 3-2x4", "", "", "4.5", "3.5", "7345", "", "", "23.44", "7345", "", "0", "(3) 3/4\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDQ8 /6, 7/8\" rod 4x4", "", "", "3.5", "3.5", "7630", "", "", "41.15", "7630", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD9B /6 7/8\" rod 4x4", "", "", "3.5", "3.5", "7740", "", "", "24.08", "7740", "", "0", "(3) 7/8\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "(1) CMST12 10d", "", "", "3", "3.5", "7741", "", "", "178.52", "7741", "", "0", "(43) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU8 /6 7/8\" rod 3-2x4", "", "", "4.5", "3.5", "7870", "", "", "34.29", "7870", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            // The single CMST12 16d value of 9215 doubles to 18430 in the (2) CMST12 16d row.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "(1) CMST12 16d", "", "", "3", "3.5", "9215", "", "", "202.87", "9215", "", "0", "(37) 0.162\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDQ8 /6, 7/8\" rod 3-2x4", "", "", "4.5", "3.5", "9230", "", "", "47.54", "9230", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            // This row is 2 × 4690 = 9380 for two CMSTC16 straps, and it is one of the defaults.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Coil strap", "(2) CMSTC16 10d", "", "", "3", "3.5", "9380", "", "", "327.79", "9380", "", "0", "(21) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU11 /6 1\" rod 4x6", "", "", "3.5", "5.5", "9535", "", "", "34.39", "9535", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD9B /6 7/8\" rod 3-2x4", "", "", "4.5", "3.5", "9920", "", "", "27.52", "9920", "", "0", "(3) 7/8\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD9B /6 7/8\" rod 4x6", "", "", "3.5", "5.5", "9920", "", "", "27.52", "9920", "", "0", "(3) 7/8\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            // This row is 4 × 2490 = 9960 for four CS14 straps.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "(4) CS14 10d", "", "", "3", "3.5", "9960", "", "", "434.18", "9960", "", "0", "(13) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD9B /6 7/8\" rod 4x8", "", "", "3.5", "7.25", "10035", "", "", "27.68", "10035", "", "0", "(3) 7/8\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU14 /6 1\" rod 4x6", "", "", "3.5", "5.5", "10770", "", "", "43.48", "10770", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            // This row is 2 × 5439 = 10878 for two CMST14 10d straps.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Coil strap", "(2) CMST14 10d", "", "", "3", "3.5", "10878", "", "", "310.16", "10878", "", "0", "(33) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU11 /6 1\" rod 4x8", "", "", "3.5", "7.25", "11175", "", "", "40.22", "11175", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD12 /6 1\" rod 4x4", "", "", "3.5", "3.5", "11350", "", "", "32.82", "11350", "", "0", "(4) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD12 /6 1-1/8\" rod 4x4", "", "", "3.5", "3.5", "11775", "", "", "34.11", "11775", "", "0", "(4) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HHDQ11 /6 1\" rod 4x6", "", "", "3.5", "5.5", "11810", "", "", "44.39", "11810", "", "0", "(24) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD12 /6 1\" rod 3-2x4", "", "", "4.5", "3.5", "12665", "", "", "36.57", "12665", "", "0", "(4) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "(2) CMST14 16d", "", "", "3", "3.5", "12950", "", "", "344.62", "12950", "", "0", "(28) 0.162\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HHDQ14 /6 1\" rod 4x8", "", "", "3.5", "7.25", "13015", "", "", "59.58", "13015", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD12 /6 1-1/8\" rod 3-2x4", "", "", "4.5", "3.5", "13335", "", "", "37.29", "13335", "", "0", "(4) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HHDQ14 /6 1\" rod 6x6", "", "", "5.5", "5.5", "13710", "", "", "62.69", "13710", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD12 /6 1\" rod 6x6", "", "", "5.5", "5.5", "14220", "", "", "43.24", "14220", "", "0", "(4) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU14 /6 1\" rod 4x8", "", "", "3.5", "7.25", "14390", "", "", "40.09", "14390", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Screw HD", "HDU14 /6 1\" rod 6x6", "", "", "5.5", "5.5", "14445", "", "", "41.4", "14445", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD12 /6 1-1/8\" rod 4x8", "", "", "3.5", "7.25", "15435", "", "", "39.36", "15435", "", "0", "(4) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            // This row pairs two CMST12 10d straps and lists the 43-nail schedule per strap, as
+            // the single 7741 row does.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Coil strap", "(2) CMST12 10d", "", "", "3", "3.5", "15481", "", "", "357.05", "15481", "", "0", "(43) 0.148\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Bolt HD", "HD12 /6 1-1/8\" rod 6x6", "", "", "5.5", "5.5", "15510", "", "", "47.26", "15510", "", "0", "(4) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            // The four HD19 rows are all defaults and are the highest-capacity entries in the set.
+            // The two 1-1/4" rod rows add a "#1" suffix to the label, which keeps their labels
+            // apart from the 1-1/8" rows.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Bolt HD", "HD19 /6 1-1/8\" rod 4x8", "", "", "3.5", "7.25", "16735", "", "", "43.29", "16735", "", "0", "(5) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Bolt HD", "HD19 /6 1-1/8\" rod 6x6", "", "", "5.5", "5.5", "16775", "", "", "41.47", "16775", "", "0", "(5) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            // This row is 2 × 9215 = 18430 for two CMST12 16d straps.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Coil strap", "(2) CMST12 16d", "", "", "3", "3.5", "18430", "", "", "405.74", "18430", "", "0", "(37) 0.162\" x 2.5\" nails", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Bolt HD", "HD19 /6 1-1/4\" rod 6x6 #1", "", "", "5.5", "5.5", "19070", "", "", "68.58", "19070", "", "0", "(5) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "Y", "Bolt HD", "HD19 /6 1-1/4\" rod 4x8 #1", "", "", "3.5", "7.25", "19360", "", "", "53.17", "19360", "", "0", "(5) 1\" dia. MB.", "",
+                }, xmlFlt
+            ));
+            // 统一自定义的xml数据
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 10", "HD Custom 10", "HD Custom 10", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // This is one of the ten editable custom slots, numbered 10 to 19, that follow the
+            // product list. In these rows the product label is repeated in the third, fourth and
+            // fifth values. The other values start at the same placeholders as the Nominal row:
+            // 1.5 by 3.5, 100 in both the eighth and twelfth values, and "None" for the fastener
+            // text.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 11", "HD Custom 11", "HD Custom 11", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // The custom slot number appears in all three label values. Renumbering a slot means
+            // changing all three together.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 12", "HD Custom 12", "HD Custom 12", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // Every custom slot is marked "N", so none of them is picked as a default until it is
+            // edited.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 13", "HD Custom 13", "HD Custom 13", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // The custom slots come after the sorted product rows and are not part of the capacity
+            // order. Their placeholder value of 100 matches the Nominal row rather than any
+            // product.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 14", "HD Custom 14", "HD Custom 14", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // The custom slots keep the same sixteen-value layout as the product rows, so the
+            // column count must match namesAry here too.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 15", "HD Custom 15", "HD Custom 15", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // Each custom slot must keep a distinct number in its label. Otherwise two slots would
+            // carry identical text in every value.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 16", "HD Custom 16", "HD Custom 16", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // The custom slots use the same filter as the products, so edits to them stay in this
+            // load category.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 17", "HD Custom 17", "HD Custom 17", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // Like the other slots, this one keeps the empty ninth, tenth and thirteenth values
+            // and "0" in the fourteenth value that the product rows use.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 18", "HD Custom 18", "HD Custom 18", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // This is the last custom slot. Slots run 10 to 19, so the list always ends with ten
+            // custom entries after the products.
+            xmlSb.Append(BuildXmlStr(
+                namesAry,
+                new string[] {
+                    "N", "Undefined ", "HD Custom 19", "HD Custom 19", "HD Custom 19", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None",
+                }, xmlFlt
+            ));
+            // over
+            return xmlSb.ToString();
+        }
+    }
+}

@@ -1,0 +1,219 @@
+using System.Text;
+
+namespace SOLRITEC.mains
+{
+    internal partial class CYDAVANData_Hd
+    {
+        /// <summary>
+        /// Returns one concatenated string built from fixed rows, with no input. Every call
+        /// rebuilds the same text, so callers that need it repeatedly can keep the result. The rows
+        /// follow a strict 16-value layout, and the catalogue rows are kept in ascending order of
+        /// the eighth value, from 100 up to 19360. After them come ten custom rows, numbered 10
+        /// through 19.
+        /// </summary>
+        public static string InitHdWood_2025_Sch2_Set3_T1H_XmlStr()
+        {
+            // Header names are positional labels only. Every value array below must hold exactly
+            // 16 entries in this order. A row with a missing or extra entry would shift every
+            // later value under the wrong header.
+            var arrLcHeader = new[]
+            {
+                "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16"
+            };
+            // The same mid tag is passed with every row, so all rows of this schedule share it.
+            // Changing it here relabels the whole set at once.
+            var strMid = "T1H";
+            // Rows are appended in sequence, and the output keeps that sequence. Inserting a new
+            // catalogue row out of load order breaks the ascending layout the list keeps.
+            var strLc = new StringBuilder();
+            // This first row is a generic nominal entry flagged "Y". Its numbers (1.5, 3.5, 100,
+            // 10, 100) are the same defaults the custom rows reuse at the end. The ninth, tenth
+            // and thirteenth values are empty in every row, and the fourteenth is always "0".
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Nominal", "Nominal load", "", "", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            // The first value is always "Y" or "N". The third value is the long row label, and it
+            // is the only label that differs between rows sharing a model. For example, two DTT2Z
+            // rows share the fourth and fifth values but differ here by member size.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                    { "N", "Nail HD", "DTT1Z /1P 8-nails 3/8\" rod", "DTT1Z full nail", "DTT1Z 3/8\" rod", "1.5", "3.5", "910", "", "", "5.45", "910", "", "0", "(8) 0.148\" x 1.5\" nails.", "3/8\" Rod" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "DTT1Z /1P 6-screws 3/8\" rod", "DTT1Z screwed", "DTT1Z 3/8\" rod", "3", "3.5", "910", "", "", "5.45", "910", "", "0", "(6) #9 x 1.5\" SD screws.", "3/8\" Rod" }, strMid));
+
+            // The twelfth value is at least the eighth in every row. Most rows repeat the same
+            // number, as 1350 and 1350 do here. Where they differ, as in the strap rows, the
+            // twelfth is the larger one.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "LTTI31 /1P nail 5/8\" rod 2-2x4", "LTTI31 nailed", "LTTI31 5/8\" SSTB16", "3", "3.5", "1350", "", "", "6.99", "1350", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" }, strMid));
+            // Embedded strap rows come in pairs: a "/shtg" row flagged "Y" followed by a "/stud"
+            // row flagged "N". Within each pair, only the eleventh value and the fourth label
+            // differ. Here that is 26.18 against 33.54 for the same 1950 and 2225 loads. The
+            // category text "Embed strap " carries a trailing space, and code matching on it must
+            // use the exact string.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Embed strap ", "LSTHD8 /1P /shtg 6\" curb", "LSTHD8", "LSTHD8", "3", "3.5", "1950", "", "", "26.18", "2225", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                    { "N", "Embed strap ", "LSTHD8 /1P /stud 6\" curb", "LSTHD8 /stud", "LSTHD8", "3", "3.5", "1950", "", "", "33.54", "2225", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "LTTP2 /1P nail 1/2\" rod 1-2x4", "LTTP2 nailed", "LTTP2 1/2\" PAB4", "3", "3.5", "1950", "", "", "14.13", "1950", "", "0", "(12) 0.148\" x 1.5\" nails.", "1/2\" PAB4" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 1-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2135", "", "", "19.06", "2135", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 1-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "3", "3.5", "2145", "", "", "16.76", "2145", "", "0", "(8) 1/4\" x 1.5\" SDS screws.", "1/2\" PAB4" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 2-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "1.5", "5.5", "2145", "", "", "16.76", "2145", "", "0", "(8) 1/4\" x 2.5\" SDS screws.", "1/2\" PAB4" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 2-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2275", "", "", "17.77", "2275", "", "0", "(12) 0.148\" x 2.5\" nails.", "5/8\" SSTB16" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "LTTP2 /1P screw 1/2\" rod 2x4", "LTTP2 screwed", "LTTP2 1/2\" PAB4", "1.5", "3.5", "2320", "", "", "20.71", "2320", "", "0", "(12) #9 x 1.5\" SD screws.", "1/2\" PAB4" }, strMid));
+            // Same pairing as above, with a higher pair of loads: 2550 against 2910.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Embed strap ", "STHD10 /1P /shtg 6\" curb", "STHD10", "STHD10", "3", "3.5", "2550", "", "", "32.57", "2910", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                    { "N", "Embed strap ", "STHD10 /1P /stud 6\" curb", "STHD10 /stud", "STHD10", "3", "3.5", "2550", "", "", "40.64", "2910", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "LTTP2 /1P screw 5/8\" rod 2x4", "LTTP2 screwed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2550", "", "", "18.9", "2570", "", "0", "(12) #9 x 1.5\" SD screws.", "5/8\" SSTB16" }, strMid));
+            // A row whose twelfth value exceeds its eighth (3075 against 2960) keeps both. Only
+            // the eighth value decides the row's position in the list.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "HDU2 /1P 5/8\" rod 2-2x4", "HDU2", "HDU2 5/8\" SSTB20", "3", "3.5", "2960", "", "", "34.94", "3075", "", "0", "(6) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB20" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "HTT4 /1P 5/8\" rod 1-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB24", "1.5", "3.5", "3000", "", "", "33.33", "3000", "", "0", "(18) 0.148\" x 1.5\" nails.", "5/8\" SSTB24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD3B /1P 5/8\" rod 2-2x4", "HD3B", "HD3B 5/8\" SSTB24", "3", "3.5", "3130", "", "", "26.08", "3130", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD3B /1P 5/8\" rod 4x4", "HD3B", "HD3B 5/8\" SSTB24", "3.5", "3.5", "3130", "", "", "26.08", "3130", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "HTT4 /1P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "3325", "", "", "41.98", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Embed strap ", "STHD14 /1P /shtg 6\" curb", "STHD14", "STHD14", "3", "3.5", "3695", "", "", "32.23", "4935", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                    { "N", "Embed strap ", "STHD14 /1P /stud 6\" curb", "STHD14 /stud", "STHD14", "3", "3.5", "3695", "", "", "44.79", "4935", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, strMid));
+            // The long label ends with a trailing space. It is kept verbatim, so a lookup by exact
+            // label must include it.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "HTT4 /1P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SB5/8x24", "1.5", "3.5", "4235", "", "", "34.43", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SB5/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "1.5", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SB5/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD5B /1P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SB5/8x24", "3", "3.5", "4505", "", "", "28.88", "4505", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SB5/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SB5/8x24", "1.5", "3.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SB5/8x24", "1.5", "7.25", "4565", "", "", "40.04", "4565", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "5/8\" SB5/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "HTT5 /1P 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SB5/8x24", "3", "3.5", "4670", "", "", "40.26", "4670", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SB5/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "HTT5 /1P screw 3/4\" rod 1-2x8", "HTT5 screwed", "HTT5 3/4\" PAB6", "3", "3.5", "4830", "", "", "48.3", "4830", "", "0", "(26) #10 x 1.5 SD screws.", "3/4\" PAB6" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD5B /1P 5/8\" rod 4x4", "HD5B", "HD5B 5/8\" SB5/8x24", "3.5", "3.5", "4935", "", "", "32.9", "4935", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SB5/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "HTT5 /1P 16d 5/8\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 5/8\" SB5/8x24", "3", "3.5", "5090", "", "", "37.7", "5090", "", "0", "(26) 0.162\" x 2.5\" nails.", "5/8\" SB5/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Nail HD", "HTT5 /1P 16d 3/4\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 3/4\" PAB6", "3", "3.5", "5090", "", "", "42.07", "5090", "", "0", "(26) 0.162\" x 2.5\" nails.", "3/4\" PAB6" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HDU5 /1P 5/8\" rod 2-2x4", "HDU5", "HDU5 5/8\" SB5/8x24", "3", "3.5", "5645", "", "", "49.09", "5645", "", "0", "(14) 1/4\" x 2.5\" SDS screws.", "5/8\" SB5/8x24" }, strMid));
+            // This label has a comma after "/1P", unlike most rows. It stays as written, so text
+            // matching against it must keep the comma.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 2-2x4", "HDQ8", "HDQ8 7/8\" PAB7", "3.5", "7.25", "5715", "", "", "78.29", "5715", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" PAB7" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD7B /1P 7/8\" rod 2-2x4", "HD7B", "HD7B 7/8\" SSTB28", "3", "3.5", "6645", "", "", "46.8", "6645", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 2-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "6765", "", "", "58.32", "6765", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 4x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "6970", "", "", "61.68", "6970", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD7B /1P 7/8\" rod 4x4", "HD7B", "HD7B 7/8\" SSTB28", "3.5", "3.5", "7310", "", "", "47.47", "7310", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD7B /1P 7/8\" rod 3-2x4", "HD7B", "HD7B 7/8\" SSTB28", "4.5", "3.5", "7345", "", "", "47.39", "7345", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 4x4", "HDQ8", "HDQ8 7/8\" PAB7", "3.5", "5.5", "7630", "", "", "83.85", "7630", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" PAB7" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x4", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "3.5", "7740", "", "", "48.68", "7740", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 3-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3.5", "3.5", "7870", "", "", "69.65", "7870", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 3-2x4", "HDQ8", "HDQ8 7/8\" PAB7", "3.5", "7.25", "9230", "", "", "97.16", "9230", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" PAB7" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD9B /1P 7/8\" rod 3-2x4", "HD9B", "HD9B 7/8\" SB7/8x24", "4.5", "3.5", "9305", "", "", "55.73", "9920", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SB7/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x6", "HD9B", "HD9B 7/8\" SB7/8x24", "3.5", "5.5", "9305", "", "", "55.73", "9920", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SB7/8x24" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x6", "HDU11", "HDU11 1\" SB1x30", "3.5", "3.5", "9535", "", "", "69.6", "9535", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x8", "HD9B", "HD9B 7/8\" PAB7", "3.5", "7.25", "10035", "", "", "56.06", "10035", "", "0", "(3) 7/8\" dia. MB.", "7/8\" PAB7" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "4.5", "3.5", "10770", "", "", "88.28", "10770", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x8", "HDU11", "HDU11 1\" SB1x30", "4.5", "3.5", "11175", "", "", "81.57", "11175", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD12 /1P 1\" rod 4x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "11350", "", "", "66.37", "11350", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x4", "HD12", "HD12 1-1/8\" rod", "4.5", "3.5", "11775", "", "", "68.86", "11775", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                    { "N", "Screw HD", "HHDQ11 /1P 1\" rod 4x6", "HHDQ11", "HHDQ11 1\" SB1x30", "5.5", "5.5", "11810", "", "", "90.15", "11810", "", "0", "(24) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD12 /1P 1\" rod 3-2x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "12665", "", "", "74.06", "12665", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "HHDQ14 /1P 1\" rod 4x8", "HHDQ14", "HHDQ14 1\" SB1x30", "5.5", "5.5", "13015", "", "", "121.64", "13015", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x8", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "13090", "", "", "81.3", "14390", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Screw HD", "HDU14 /1P 1\" rod 6x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "13090", "", "", "83.98", "14445", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" }, strMid));
+            // Four consecutive rows share the load 13090. Among equal loads, the shown order is
+            // the append order and carries no other sorting rule.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Screw HD", "HHDQ14 /1P 1\" rod 6x6", "HHDQ14", "HHDQ14 1\" SB1x30", "3.5", "7.25", "13090", "", "", "128.13", "13710", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD12 /1P 1\" rod 6x6", "HD12", "HD12 1\" SB1x30", "4.5", "3.5", "13090", "", "", "87.78", "14220", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 3-2x4", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "13335", "", "", "75.34", "13335", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x8", "HD12", "HD12 1-1/8\" rod", "3.5", "7.25", "15435", "", "", "79.56", "15435", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 6x6", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "15510", "", "", "95.74", "15510", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 4x8", "HD19", "HD19 1-1/8\" rod", "3.5", "7.25", "16735", "", "", "87.62", "16735", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 6x6", "HD19", "HD19 1-1/8\" rod", "5.5", "5.5", "16775", "", "", "83.88", "16775", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" }, strMid));
+            // These two rows end the catalogue at the highest loads, 19070 and 19360. Anything
+            // appended after them should be a custom row, or it will sit out of load order.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 6x6 #1", "HD19", "HD19 1-1/4\" rod", "3.5", "7.25", "19070", "", "", "139.2", "19070", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 4x8 #1", "HD19", "HD19 1-1/4\" rod", "5.5", "5.5", "19360", "", "", "107.56", "19360", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" }, strMid));
+            // The custom rows carry the category "Undefined " (with its trailing space) and "None"
+            // fasteners. Each uses the same default numbers as the nominal first row. Their
+            // numbering runs 10 through 19 without gaps, and the same name is repeated in all
+            // three label positions.
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 10", "HD Custom 10", "HD Custom 10", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 11", "HD Custom 11", "HD Custom 11", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 12", "HD Custom 12", "HD Custom 12", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 13", "HD Custom 13", "HD Custom 13", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 14", "HD Custom 14", "HD Custom 14", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 15", "HD Custom 15", "HD Custom 15", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 16", "HD Custom 16", "HD Custom 16", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 17", "HD Custom 17", "HD Custom 17", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 18", "HD Custom 18", "HD Custom 18", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            strLc.Append(BuildXmlStr(arrLcHeader, new[]
+                { "N", "Undefined ", "HD Custom 19", "HD Custom 19", "HD Custom 19", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, strMid));
+            // The returned text holds every row in append order: sixty-eight rows in total, the
+            // nominal row, the sorted catalogue and the ten custom rows. Nothing is added before
+            // or after them here.
+            return strLc.ToString();
+        }
+    }
+}

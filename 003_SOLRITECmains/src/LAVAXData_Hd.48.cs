@@ -1,0 +1,145 @@
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using LAVAX_UTIL;
+using LAVAX_VB.Basic;
+using LAVAX_VB.utils;
+
+
+namespace SOLRITEC.mains
+{
+    internal partial class LAVAXData_Hd
+    {
+        /// <summary>
+        /// Builds the T1I hold-down catalogue as one XML string by concatenating one fragment per
+        /// row, in the order the rows are appended here. The rows run roughly from lowest to
+        /// highest value in column C8, from 100 up to 16210, with the ten custom slots placed after
+        /// the last catalogue entry. Keeping new entries in that ascending position keeps the list
+        /// readable wherever it is shown in load order.
+        /// </summary>
+        public static string InitHdWood_2025_Sch3_Set1_T1I_XmlStr()
+        {
+            // Each row below passes exactly sixteen values, and they are matched to these names by
+            // position. Adding or removing a column means changing every row and this array
+            // together; otherwise the values shift into the wrong columns.
+            string[] columnNames = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
+            StringBuilder vResult = new StringBuilder();
+            // Every fragment is tagged with this same table name, so all rows produced here land
+            // in one table. Changing the string here moves the whole catalogue at once.
+            string flag_TableName = "T1I";
+            // First row is a nominal entry with token values: 100 in both C8 and C12, 10 in C11,
+            // and "None" for the last two columns. Its C1 is "Y", like a few catalogue rows
+            // further down, so it is not the only row carrying that flag.
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Nominal", "Nominal load", "", "", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            // This is the only row with "-1" in C14; every other row here uses "0". Any code that
+            // reads C14 should expect that negative value as well as zero.
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "DTT1Z /1P 8-nails 3/8\" rod", "DTT1Z full nail", "DTT1Z 3/8\" rod", "1.5", "3.5", "840", "", "", "5.45", "840", "", "-1", "(8) 0.148\" x 1.5\" nails.", "3/8\" Rod"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "DTT1Z /1P 6-screws 3/8\" rod", "DTT1Z screwed", "DTT1Z 3/8\" rod", "3", "3.5", "850", "", "", "5.45", "850", "", "0", "(6) #9 x 1.5\" SD screws.", "3/8\" Rod"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "LTTI31 /1P nail 5/8\" rod 2-2x4", "LTTI31 nailed", "LTTI31 5/8\" SSTB16", "3", "3.5", "1160", "", "", "6.99", "1160", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16"], flag_TableName));
+            // The embedded strap entries come in pairs that share C8 and the fastener text. The
+            // "/shtg" row carries the "Y" flag, while its "/stud" twin is "N" and costs more in
+            // C11, for example 26.18 against 33.54 on the next row.
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Embed strap ", "LSTHD8 /1P /shtg 6\" curb", "LSTHD8", "LSTHD8", "3", "3.5", "1395", "", "", "26.18", "1395", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Embed strap ", "LSTHD8 /1P /stud 6\" curb", "LSTHD8 /stud", "LSTHD8", "3", "3.5", "1395", "", "", "33.54", "1395", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Embed strap ", "STHD10 /1P /shtg 6\" curb", "STHD10", "STHD10", "3", "3.5", "1635", "", "", "32.57", "1635", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Embed strap ", "STHD10 /1P /stud 6\" curb", "STHD10 /stud", "STHD10", "3", "3.5", "1635", "", "", "40.64", "1635", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "LTTP2 /1P nail 1/2\" rod 1-2x4", "LTTP2 nailed", "LTTP2 1/2\" PAB4", "3", "3.5", "1795", "", "", "14.13", "1795", "", "0", "(12) 0.148\" x 1.5\" nails.", "1/2\" PAB4"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "DTT21Z /1P 1/2\" rod 1-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "3", "3.5", "1800", "", "", "16.76", "1800", "", "0", "(8) 1/4\" x 1.5\" SDS screws.", "1/2\" PAB4"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 1-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "1965", "", "", "19.06", "1965", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "LTTP2 /1P screw 1/2\" rod 2x4", "LTTP2 screwed", "LTTP2 1/2\" PAB4", "1.5", "3.5", "1970", "", "", "20.71", "1970", "", "0", "(12) #9 x 1.5\" SD screws.", "1/2\" PAB4"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "LTTP2 /1P screw 5/8\" rod 2x4", "LTTP2 screwed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2045", "", "", "18.9", "2045", "", "0", "(12) #9 x 1.5\" SD screws.", "5/8\" SSTB16"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "DTT21Z /1P 1/2\" rod 2-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "1.5", "5.5", "2105", "", "", "16.76", "2105", "", "0", "(8) 1/4\" x 2.5\" SDS screws.", "1/2\" PAB4"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HDU2 /1P 5/8\" rod 2-2x4", "HDU2", "HDU2 5/8\" SSTB16", "3", "3.5", "2215", "", "", "34.94", "2215", "", "0", "(6) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB16"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 2-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2230", "", "", "17.77", "2230", "", "0", "(12) 0.148\" x 2.5\" nails.", "5/8\" SSTB16"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "HTT4 /1P 5/8\" rod 1-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB16", "1.5", "3.5", "2580", "", "", "33.33", "2580", "", "0", "(18) 0.148\" x 1.5\" nails.", "5/8\" SSTB16"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD3B /1P 5/8\" rod 2-2x4", "HD3B", "HD3B 5/8\" SSTB16", "3", "3.5", "3050", "", "", "26.08", "3050", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB16"], flag_TableName));
+            // Apart from the name in C3 and the width in C6, this row is identical to the row
+            // above, including the 3050 in C8 and the 26.08 in C11. Rows therefore cannot be told
+            // apart by C4, C5 or C8 alone.
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD3B /1P 5/8\" rod 4x4", "HD3B", "HD3B 5/8\" SSTB16", "3.5", "3.5", "3050", "", "", "26.08", "3050", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB16"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Embed strap ", "STHD14 /1P /shtg 6\" curb", "STHD14", "STHD14", "3", "3.5", "3065", "", "", "32.23", "3065", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Embed strap ", "STHD14 /1P /stud 6\" curb", "STHD14 /stud", "STHD14", "3", "3.5", "3065", "", "", "44.79", "3065", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "HTT4 /1P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB16", "3", "3.5", "3105", "", "", "41.98", "3105", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB16"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SSTB16", "1.5", "7.25", "3285", "", "", "40.04", "3285", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB16"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6"], flag_TableName));
+            // C3 ends with a trailing space here and on two later 16d rows. C2 carries "Embed
+            // strap " and "Undefined " with a trailing space too. Lookups that compare these texts
+            // exactly must keep those spaces.
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "HTT4 /1P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB16", "1.5", "3.5", "3640", "", "", "34.43", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB16"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD5B /1P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SSTB20", "3", "3.5", "3785", "", "", "28.88", "3785", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB20"], flag_TableName));
+            // The next row repeats this one's C8 of 3830 and C11 of 39.78. Only the member text in
+            // C3, the value in C6 and the screw length in C15 differ between them.
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB20"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "3.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB20"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "HTT5 /1P 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SSTB20", "3", "3.5", "4015", "", "", "40.26", "4015", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SSTB20"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HTT5 /1P screw 3/4\" rod 1-2x8", "HTT5 screwed", "HTT5 3/4\" PAB6", "3", "3.5", "4155", "", "", "48.3", "4155", "", "0", "(26) #10 x 1.5 SD screws.", "3/4\" PAB6"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD5B /1P 5/8\" rod 4x4", "HD5B", "HD5B 5/8\" SSTB20", "3.5", "3.5", "4195", "", "", "32.9", "4195", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB20"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HDU5 /1P 5/8\" rod 2-2x4", "HDU5", "HDU5 5/8\" SSTB20", "3", "3.5", "4340", "", "", "49.09", "4340", "", "0", "(14) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB20"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "HTT5 /1P 16d 5/8\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 5/8\" SSTB20", "3", "3.5", "4375", "", "", "37.7", "4375", "", "0", "(26) 0.162\" x 2.5\" nails.", "5/8\" SSTB20"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Nail HD", "HTT5 /1P 16d 3/4\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 3/4\" PAB6", "3", "3.5", "4375", "", "", "42.07", "4375", "", "0", "(26) 0.162\" x 2.5\" nails.", "3/4\" PAB6"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HDQ8 /1P, 7/8\" rod 2-2x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "7.25", "4915", "", "", "78.29", "4915", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD7B /1P 7/8\" rod 2-2x4", "HD7B", "HD7B 7/8\" SSTB28", "3", "3.5", "5650", "", "", "46.8", "5650", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HDU8 /1P 7/8\" rod 2-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "5820", "", "", "58.32", "5820", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HDU8 /1P 7/8\" rod 4x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "5995", "", "", "61.68", "5995", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD7B /1P 7/8\" rod 4x4", "HD7B", "HD7B 7/8\" SSTB28", "3.5", "3.5", "6215", "", "", "47.47", "6215", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28"], flag_TableName));
+            // C8 and C12 carry the same number on every row, for example 6245 here. Changing one
+            // without the other breaks that pattern across the table.
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD7B /1P 7/8\" rod 3-2x4", "HD7B", "HD7B 7/8\" SSTB28", "4.5", "3.5", "6245", "", "", "47.39", "6245", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HDQ8 /1P, 7/8\" rod 4x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "5.5", "6560", "", "", "83.85", "6560", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HDU8 /1P 7/8\" rod 3-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3.5", "3.5", "6580", "", "", "69.65", "6580", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD9B /1P 7/8\" rod 4x4", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "3.5", "6580", "", "", "48.68", "6580", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HDQ8 /1P, 7/8\" rod 3-2x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "7.25", "7020", "", "", "97.16", "7020", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HDU11 /1P 1\" rod 4x6", "HDU11", "HDU11 1\" SB1x30", "3.5", "3.5", "8030", "", "", "69.6", "8030", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HHDQ11 /1P 1\" rod 4x6", "HHDQ11", "HHDQ11 1\" SB1x30", "5.5", "5.5", "8425", "", "", "90.15", "8425", "", "0", "(24) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD9B /1P 7/8\" rod 3-2x4", "HD9B", "HD9B 7/8\" SSTB28", "4.5", "3.5", "8430", "", "", "55.73", "8430", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD9B /1P 7/8\" rod 4x6", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "5.5", "8430", "", "", "55.73", "8430", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD9B /1P 7/8\" rod 4x8", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "7.25", "8530", "", "", "56.06", "8530", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28"], flag_TableName));
+            // The HD12 and HD19 rows come in a 1" rod variant and a 1-1/8" or 1-1/4" rod variant.
+            // The rod size appears three times, in C3, C5 and C16, so changing the rod means
+            // editing all three in the same row.
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD12 /1P 1\" rod 4x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "9215", "", "", "66.37", "9215", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x4", "HD12", "HD12 1-1/8\" rod", "4.5", "3.5", "9215", "", "", "68.86", "9215", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod"], flag_TableName));
+            // The "Hhex" suffix appears in both C5 and C16 of the HDU14 rows. That keeps the short
+            // name and the rod description consistent with each other.
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HDU14 /1P 1\" rod 4x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "4.5", "3.5", "9260", "", "", "88.28", "9260", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HDU11 /1P 1\" rod 4x8", "HDU11", "HDU11 1\" SB1x30", "4.5", "3.5", "9610", "", "", "81.57", "9610", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HHDQ14 /1P 1\" rod 4x8", "HHDQ14", "HHDQ14 1\" SB1x30", "5.5", "5.5", "10530", "", "", "121.64", "10530", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Screw HD", "HHDQ14 /1P 1\" rod 6x6", "HHDQ14", "HHDQ14 1\" SB1x30", "3.5", "7.25", "10530", "", "", "128.13", "10530", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD12 /1P 1\" rod 3-2x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "10765", "", "", "74.06", "10765", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD12 /1P 1-1/8\" rod 3-2x4", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "11055", "", "", "75.34", "11055", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD12 /1P 1\" rod 6x6", "HD12", "HD12 1\" SB1x30", "4.5", "3.5", "12085", "", "", "87.78", "12085", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HDU14 /1P 1\" rod 4x8", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "12375", "", "", "81.3", "12375", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Screw HD", "HDU14 /1P 1\" rod 6x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "12425", "", "", "83.98", "12425", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD12 /1P 1-1/8\" rod 6x6", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "12690", "", "", "95.74", "12690", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod"], flag_TableName));
+            // Same C8 of 12690 as the HD12 row above, but with one more bolt in C15 and a lower
+            // C11. Order by C8 alone does not decide which of two equal-load rows comes first.
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 6x6", "HD19", "HD19 1-1/8\" rod", "5.5", "5.5", "12690", "", "", "83.88", "12690", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x8", "HD12", "HD12 1-1/8\" rod", "3.5", "7.25", "13120", "", "", "79.56", "13120", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 4x8", "HD19", "HD19 1-1/8\" rod", "3.5", "7.25", "14225", "", "", "87.62", "14225", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod"], flag_TableName));
+            // "#1" in C3 sets this row and the next apart from the 1-1/8" HD19 rows, which share
+            // the same C4.
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 4x8 #1", "HD19", "HD19 1-1/4\" rod", "5.5", "5.5", "15270", "", "", "107.56", "15270", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 6x6 #1", "HD19", "HD19 1-1/4\" rod", "3.5", "7.25", "16210", "", "", "139.2", "16210", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod"], flag_TableName));
+            // From here to the end the rows are custom slots numbered 10 to 19. They copy the
+            // placeholder values of the first row, with only the C2 "Undefined " label and the
+            // names in C3 to C5 changed. Each slot number appears in three columns, so renumbering
+            // a slot means editing all three.
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 10", "HD Custom 10", "HD Custom 10", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 11", "HD Custom 11", "HD Custom 11", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 12", "HD Custom 12", "HD Custom 12", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 13", "HD Custom 13", "HD Custom 13", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 14", "HD Custom 14", "HD Custom 14", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 15", "HD Custom 15", "HD Custom 15", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 16", "HD Custom 16", "HD Custom 16", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 17", "HD Custom 17", "HD Custom 17", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 18", "HD Custom 18", "HD Custom 18", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            vResult.Append(BuildXmlStr(columnNames, ["N", "Undefined ", "HD Custom 19", "HD Custom 19", "HD Custom 19", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None"], flag_TableName));
+            // The rows are joined with nothing between them and no enclosing root element is added
+            // here. The returned string is only the concatenation of the BuildXmlStr fragments, in
+            // append order.
+            return vResult.ToString();
+        }
+
+    }
+}

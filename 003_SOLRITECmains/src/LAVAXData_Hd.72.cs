@@ -1,0 +1,416 @@
+using System.Text;
+
+namespace SOLRITEC.mains
+{
+    internal partial class LAVAXData_Hd
+    {
+        /// <summary>
+        /// Builds the T1H hold-down catalogue as one string by appending one XML fragment per row,
+        /// in a fixed order. The row order is part of the output, so inserting, moving or deleting
+        /// a row shifts the position of every row after it. The fixed rows run in ascending order
+        /// of the C8 value, from 840 to 16210. Keep that order when adding a product so the list
+        /// stays sorted by that value. The first row is a nominal entry with placeholder values,
+        /// and the last ten rows are reserved custom entries.
+        /// </summary>
+        public static string InitHdWood_2025_Sch4_Set2_T1H_XmlStr()
+        {
+            // Every row array passed below must have exactly these 16 entries, one for each
+            // header, and in the same order. Cells are matched to headers by position, so a
+            // missing or extra value moves every later value under the wrong header. Empty strings
+            // are kept to hold a column's position. C9, C10 and C13 are empty in every row.
+            // Judging by the catalogue text, C2 is the product type, C3 and C4 are descriptions,
+            // C6 and C7 are post dimensions, C8 is the load, C11 is the cost, C15 is the fasteners
+            // and C16 is the anchor rod. C1 holds only "Y" or "N", and C14 is always "0". In most
+            // rows C12 equals C8. The embed strap rows differ: for example, LSTHD8 has 1950 in C8
+            // and 2225 in C12, and STHD14 has 3685 in C8 and 4935 in C12. Check both columns when
+            // changing a load.
+            string[] colHeaders = new string[] {"C1", "C2", "C3", "C4",
+        "C5","C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
+
+            // All rows are appended to this one builder. The result is the plain concatenation of
+            // the per-row fragments, with no separator or wrapping element added here.
+            StringBuilder sb = new StringBuilder();
+            // The same table ID is passed with every row, so all 77 fragments belong to table T1H.
+            // Changing this value changes it for the whole catalogue.
+            string tableID = "T1H";
+            // row 1
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Nominal", "Nominal load",
+    "", "", "1.5","3.5", "100", "", "", "10", "100","", "0", "None", "None" }, tableID));
+
+            // row 2
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "DTT1Z /1P 8-nails 3/8\" rod", "DTT1Z full nail",
+        "DTT1Z 3/8\" rod","1.5","3.5","840","","","5.45","840","","0", "(8) 0.148\" x 1.5\" nails.", "3/8\" Rod" }, tableID));
+
+            // row 3
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "DTT1Z /1P 6-screws 3/8\" rod", "DTT1Z screwed",
+        "DTT1Z 3/8\" rod","3","3.5","850","","","5.45","850","","0", "(6) #9 x 1.5\" SD screws.", "3/8\" Rod" },
+            tableID));
+
+            // row 4
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "LTTI31 /1P nail 5/8\" rod 2-2x4", "LTTI31 nailed",
+        "LTTI31 5/8\" SSTB16","3","3.5","1160","","","6.99","1160","","0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" },
+        tableID));
+
+            // row 5
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "LTTP2 /1P nail 1/2\" rod 1-2x4", "LTTP2 nailed",
+        "LTTP2 1/2\" PAB4", "3", "3.5", "1795","","", "14.13", "1795","", "0", "(12) 0.148\" x 1.5\" nails.",
+        "1/2\" PAB4" }, tableID));
+            // row 6
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "DTT21Z /1P 1/2\" rod 1-2x4", "DTT2Z",
+        "DTT2Z 1/2\" PAB4", "3", "3.5", "1800", "", "", "16.76", "1800", "", "0", "(8) 1/4\" x 1.5\" SDS screws.",
+        "1/2\" PAB4" }, tableID));
+
+            // row 7
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Embed strap ", "LSTHD8 /1P /shtg 6\" curb", "LSTHD8",
+        "LSTHD8 on 6\" curb","3", "3.5", "1950", "", "", "26.18", "2225", "", "0", "(20) 0.148\" x 3\" nails.",
+        "8\" embedment" }, tableID));
+
+            // row 8
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Embed strap ", "LSTHD8 /1P /stud 6\" curb", "LSTHD8 /stud",
+        "LSTHD8 on 6\" curb", "3", "3.5", "1950", "", "", "33.54", "2225", "", "0", "(20) 0.148\" x 3\" nails.",
+        "8\" embedment"}, tableID));
+
+            // row 9
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 1-2x4", "LTTP2 nailed",
+        "LTTP2 5/8\" SSTB16", "1.5", "3.5", "1965", "", "", "19.06", "1965", "", "0", "(12) 0.148\" x 1.5\" nails.",
+        "5/8\" SSTB16" }, tableID));
+
+            // row 10
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "LTTP2 /1P screw 1/2\" rod 2x4", "LTTP2 screwed",
+        "LTTP2 1/2\" PAB4", "1.5", "3.5", "1970", "", "", "20.71", "1970", "", "0", "(12) #9 x 1.5\" SD screws.",
+        "1/2\" PAB4" }, tableID));
+
+            // row 11
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "LTTP2 /1P screw 5/8\" rod 2x4", "LTTP2 screwed",
+        "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2045", "", "", "18.9", "2045", "", "0", "(12) #9 x 1.5\" SD screws.",
+        "5/8\" SSTB16" }, tableID));
+
+            // row 12
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "DTT21Z /1P 1/2\" rod 2-2x4", "DTT2Z",
+        "DTT2Z 1/2\" PAB4", "1.5", "5.5", "2105", "", "", "16.76", "2105", "", "0", "(8) 1/4\" x 2.5\" SDS screws.",
+        "1/2\" PAB4" }, tableID));
+
+            // row 13
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "HDU2 /1P 5/8\" rod 2-2x4", "HDU2",
+        "HDU2 5/8\" SSTB20", "3", "3.5", "2215", "", "", "34.94", "2215", "", "0", "(6) 1/4\" x 2.5\" SDS screws.",
+        "5/8\" SSTB20" }, tableID));
+
+            // row 14
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 2-2x4", "LTTP2 nailed",
+        "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2230", "", "", "17.77", "2230","", "0", "(12) 0.148\" x 2.5\" nails.",
+        "5/8\" SSTB16" }, tableID));
+
+            // row 15
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Embed strap ", "STHD10 /1P /shtg 6\" curb", "STHD10",
+        "STHD10 on 6\" curb","3", "3.5", "2550", "", "", "32.57", "2910","", "0", "(24) 0.148\" x 3\" nails.",
+        "10\" embedment" }, tableID));
+
+            // row 16
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Embed strap ", "STHD10 /1P /stud 6\" curb", "STHD10 /stud",
+        "STHD10 on 6\" curb", "3", "3.5", "2550", "", "", "40.64", "2910", "", "0", "(24) 0.148\" x 3\" nails.",
+        "10\" embedment"}, tableID));
+
+            // row 17
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "HTT4 /1P 5/8\" rod 1-2x4", "HTT4 nailed",
+        "HTT4 5/8\" SSTB24","1.5", "3.5", "2580","","", "33.33", "2580", "", "0", "(18) 0.148\" x 1.5\" nails.",
+        "5/8\" SSTB24" }, tableID));
+
+            // row 18
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD3B /1P 5/8\" rod 2-2x4", "HD3B",
+        "HD3B 5/8\" SSTB24", "3", "3.5", "3050", "", "", "26.08", "3050", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB24" }
+            , tableID));
+
+            // row 19
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD3B /1P 5/8\" rod 4x4", "HD3B",
+        "HD3B 5/8\" SSTB24", "3.5", "3.5", "3050", "", "", "26.08", "3050", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB24" }
+            , tableID));
+
+            // row 20
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "HTT4 /1P 5/8\" rod 2-2x4", "HTT4 nailed",
+        "HTT4 5/8\" SSTB24","3", "3.5", "3105", "", "", "41.98", "3105", "", "0", "(18) 0.148\" x 2.5\" nails.",
+        "5/8\" SSTB24" }, tableID));
+
+            // row 21
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4",
+        "HDU4 5/8\" SB5/8x24", "1.5", "7.25", "3285", "", "", "40.04", "3285", "", "0", "(10) 1/4\" x 2.5\" SDS screws.",
+        "5/8\" SB5/8x24" }, tableID));
+
+            // row 22
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed",
+        "HTT5 3/4\" PAB6","3", "3.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.",
+        "3/4\" PAB6" }, tableID));
+
+            // row 23
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "HTT4 /1P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed",
+        "HTT4 5/8\" SB5/8x24", "1.5", "3.5", "3640", "", "", "34.43", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.",
+        "5/8\" SB5/8x24" }, tableID));
+
+            // row 24
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Embed strap ", "STHD14 /1P /shtg 6\" curb", "STHD14",
+        "STHD14 on 6\" curb","3", "3.5", "3685", "", "", "32.23", "4935", "", "0", "(30) 0.148\" x 3\" nails.",
+        "14\" embedment" }, tableID));
+
+            // row 25
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Embed strap ", "STHD14 /1P /stud 6\" curb", "STHD14 /stud",
+        "STHD14 on 6\" curb", "3", "3.5", "3685", "", "", "44.79", "4935", "", "0", "(30) 0.148\" x 3\" nails.",
+        "14\" embedment"}, tableID));
+
+            // row 26
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD5B /1P 5/8\" rod 2-2x4", "HD5B",
+        "HD5B 5/8\" SB5/8x24", "3", "3.5", "3785", "", "", "28.88", "3785", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SB5/8x24" }
+            , tableID));
+
+            // row 27
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed",
+        "HTT4 5/8\" SB5/8x24","3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.",
+        "5/8\" SB5/8x24" },tableID));
+
+            // row 28
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed",
+        "HTT4 5/8\" SB5/8x24","1.5", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 2.5 SD screws.",
+        "5/8\" SB5/8x24" }, tableID));
+
+            // row 29
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed",
+        "HTT5 5/8\" SB5/8x24","1.5", "3.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.",
+        "5/8\" SB5/8x24" }, tableID));
+
+            // row 30
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "HTT5 /1P 5/8\" rod 2-2x4", "HTT5 nailed",
+        "HTT5 5/8\" SB5/8x24","3", "3.5", "4015", "", "", "40.26", "4015", "", "0", "(26) 0.148\" x 2.5\" nails.",
+        "5/8\" SB5/8x24" }, tableID));
+
+            // row 31
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "HTT5 /1P screw 3/4\" rod 1-2x8", "HTT5 screwed",
+        "HTT5 3/4\" PAB6","3", "3.5", "4155", "", "", "48.3", "4155", "", "0", "(26) #10 x 1.5 SD screws.",
+        "3/4\" PAB6" }, tableID));
+
+            // row 32
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD5B /1P 5/8\" rod 4x4", "HD5B",
+        "HD5B 5/8\" SB5/8x24", "3.5", "3.5", "4195", "", "", "32.9", "4195", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SB5/8x24" }
+            , tableID));
+
+            // row 33
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HDU5 /1P 5/8\" rod 2-2x4", "HDU5",
+        "HDU5 5/8\" SB5/8x24", "3", "3.5", "4340", "", "", "49.09", "4340", "", "0", "(14) 1/4\" x 2.5\" SDS screws.",
+        "5/8\" SB5/8x24" }, tableID));
+
+            // row 34
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "HTT5 /1P 16d 5/8\" rod 2-2x4 ", "HTT5 16d nailed",
+        "HTT5 5/8\" SB5/8x24", "3", "3.5", "4375", "", "", "37.7", "4375","", "0", "(26) 0.162\" x 2.5\" nails.",
+        "5/8\" SB5/8x24" }, tableID));
+
+            // row 35
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Nail HD", "HTT5 /1P 16d 3/4\" rod 2-2x4 ", "HTT5 16d nailed",
+        "HTT5 3/4\" PAB6", "3", "3.5", "4375", "", "", "42.07", "4375", "", "0", "(26) 0.162\" x 2.5\" nails.",
+        "3/4\" PAB6" }, tableID));
+
+            // row 36
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "HDQ8 /1P, 7/8\" rod 2-2x4", "HDQ8",
+        "HDQ8 7/8\" PAB7","3.5", "7.25", "4915", "", "", "78.29", "4915", "", "0", "(20) 1/4\" x 3.0\" SDS screws.",
+        "7/8\" PAB7" }, tableID));
+
+            // row 37
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD7B /1P 7/8\" rod 2-2x4", "HD7B",
+        "HD7B 7/8\" SSTB28", "3", "3.5", "5650", "", "", "46.8", "5650", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" }
+            , tableID));
+
+            // row 38
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HDU8 /1P 7/8\" rod 2-2x4", "HDU8",
+        "HDU8 7/8\" SSTB28", "3", "3.5", "5820", "", "", "58.32", "5820", "", "0", "(20) 1/4\" x 2.5\" SDS screws.",
+        "7/8\" SSTB28"}, tableID));
+
+            // row 39
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HDU8 /1P 7/8\" rod 4x4", "HDU8",
+        "HDU8 7/8\" SSTB28","3", "3.5", "5995", "", "", "61.68", "5995", "", "0", "(20) 1/4\" x 2.5\" SDS screws.",
+        "7/8\" SSTB28" }, tableID));
+
+            // row 40
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD7B /1P 7/8\" rod 4x4", "HD7B",
+        "HD7B 7/8\" SSTB28","3.5", "3.5", "6215", "", "", "47.47", "6215", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" }
+            , tableID));
+
+            // row 41
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD7B /1P 7/8\" rod 3-2x4", "HD7B",
+        "HD7B 7/8\" SSTB28","4.5", "3.5", "6245", "", "", "47.39", "6245", "", "0", "(3) 3/4\" dia. MB.",
+        "7/8\" SSTB28" }, tableID));
+
+            // row 42
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "HDQ8 /1P, 7/8\" rod 4x4", "HDQ8",
+        "HDQ8 7/8\" PAB7","3.5", "5.5", "6560", "", "", "83.85", "6560", "", "0", "(20) 1/4\" x 3.0\" SDS screws.",
+        "7/8\" PAB7" }, tableID));
+
+            // row 43
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HDU8 /1P 7/8\" rod 3-2x4", "HDU8",
+        "HDU8 7/8\" SSTB28","3.5", "3.5", "6580", "", "", "69.65", "6580", "", "0", "(20) 1/4\" x 4.5\" SDS screws.",
+        "7/8\" SSTB28" }, tableID));
+
+            // row 44
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD9B /1P 7/8\" rod 4x4", "HD9B",
+        "HD9B 7/8\" SSTB28", "3.5", "3.5","6580", "", "", "48.68", "6580", "", "0", "(3) 7/8\" dia. MB.",
+        "7/8\" SSTB28" }, tableID));
+
+            // row 45
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "HDQ8 /1P, 7/8\" rod 3-2x4", "HDQ8",
+        "HDQ8 7/8\" PAB7","3.5", "7.25", "7020", "", "", "97.16", "7020", "", "0", "(20) 1/4\" x 4.5\" SDS screws.",
+        "7/8\" PAB7" }, tableID));
+
+            // row 46
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HDU11 /1P 1\" rod 4x6", "HDU11",
+        "HDU11 1\" SB1x30","3.5", "3.5","8030", "", "", "69.6", "8030", "", "0", "(30) 1/4\" x 2.5\" SDS screws.",
+        "1\" SB1x30" }, tableID));
+
+            // row 47
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "HHDQ11 /1P 1\" rod 4x6", "HHDQ11",
+        "HHDQ11 1\" SB1x30","5.5", "5.5", "8425", "", "", "90.15", "8425", "", "0", "(24) 1/4\" x 2.5\" SDS screws.",
+        "1\" SB1x30" }, tableID));
+
+            // row 48
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD9B /1P 7/8\" rod 3-2x4", "HD9B",
+        "HD9B 7/8\" SB7/8x24","4.5", "3.5", "8430", "", "", "55.73", "8430", "", "0", "(3) 7/8\" dia. MB.",
+        "7/8\" SB7/8x24" }, tableID));
+
+            // row 49
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD9B /1P 7/8\" rod 4x6", "HD9B",
+        "HD9B 7/8\" SB7/8x24","3.5", "5.5", "8430", "", "", "55.73", "8430", "", "0", "(3) 7/8\" dia. MB.",
+        "7/8\" SB7/8x24" }, tableID));
+
+            // row 50
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD9B /1P 7/8\" rod 4x8", "HD9B",
+        "HD9B 7/8\" PAB7","3.5", "7.25", "8530", "", "", "56.06", "8530", "", "0", "(3) 7/8\" dia. MB.",
+        "7/8\" PAB7" }, tableID));
+
+            // row 51
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD12 /1P 1\" rod 4x4", "HD12",
+        "HD12 1\" SB1x30","3.5", "3.5", "9215", "", "", "66.37", "9215", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" }
+            , tableID));
+
+            // row 52
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x4", "HD12",
+        "HD12 1-1/8\" rod","4.5", "3.5", "9215", "", "", "68.86", "9215", "", "0", "(4) 1\" dia. MB.",
+        "1-1/8\" Rod" }, tableID));
+
+            // row 53
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HDU14 /1P 1\" rod 4x6", "HDU14",
+        "HDU14 1\" SB1x30 Hhex","4.5", "3.5", "9260", "", "", "88.28", "9260","", "0", "(36) 1/4\" x 2.5\" SDS screws.",
+        "1\" SB1x30 Hhex" }, tableID));
+
+            // row 54
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HDU11 /1P 1\" rod 4x8", "HDU11",
+        "HDU11 1\" SB1x30","4.5", "3.5", "9610", "", "", "81.57", "9610", "", "0", "(30) 1/4\" x 2.5\" SDS screws.",
+        "1\" SB1x30" }, tableID));
+
+            // row 55
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "HHDQ14 /1P 1\" rod 4x8", "HHDQ14",
+        "HHDQ14 1\" SB1x30","5.5", "5.5", "10530", "", "", "121.64", "10530", "", "0", "(30) 1/4\" x 2.5\" SDS screws.",
+        "1\" SB1x30" }, tableID));
+
+            // row 56
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Screw HD", "HHDQ14 /1P 1\" rod 6x6", "HHDQ14",
+        "HHDQ14 1\" SB1x30","3.5", "7.25", "10530", "", "", "128.13", "10530", "", "0", "(30) 1/4\" x 2.5\" SDS screws.",
+        "1\" SB1x30" }, tableID));
+
+            // row 57
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD12 /1P 1\" rod 3-2x4", "HD12",
+        "HD12 1\" SB1x30", "3.5", "3.5", "10765", "", "", "74.06", "10765","", "0", "(4) 1\" dia. MB.", "1\" SB1x30" }
+            , tableID));
+
+            // row 58
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD12 /1P 1-1/8\" rod 3-2x4", "HD12",
+        "HD12 1-1/8\" rod","5.5", "5.5", "11055", "", "", "75.34", "11055", "", "0", "(4) 1\" dia. MB.",
+        "1-1/8\" Rod" }, tableID));
+
+            // row 59
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD12 /1P 1\" rod 6x6", "HD12",
+        "HD12 1\" SB1x30","4.5", "3.5", "12085", "", "", "87.78", "12085", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" }
+            , tableID));
+
+            // row 60
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HDU14 /1P 1\" rod 4x8", "HDU14",
+        "HDU14 1\" SB1x30 Hhex","3.5", "5.5", "12375", "", "", "81.3", "12375", "", "0", "(36) 1/4\" x 2.5\" SDS screws.",
+        "1\" SB1x30 Hhex"}, tableID));
+
+            // row 61
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Screw HD", "HDU14 /1P 1\" rod 6x6", "HDU14",
+        "HDU14 1\" SB1x30 Hhex","3.5", "5.5", "12425", "", "", "83.98", "12425", "", "0", "(36) 1/4\" x 2.5\" SDS screws.",
+        "1\" SB1x30 Hhex"}, tableID));
+
+            // row 62
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD12 /1P 1-1/8\" rod 6x6", "HD12",
+        "HD12 1-1/8\" rod","5.5", "5.5", "12690", "", "", "95.74", "12690","", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" }
+            , tableID));
+
+            // row 63
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 6x6", "HD19",
+        "HD19 1-1/8\" rod","5.5", "5.5", "12690", "", "", "83.88", "12690", "", "0", "(5) 1\" dia. MB.",
+        "1-1/8\" Rod" }, tableID));
+
+            // row 64
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x8", "HD12",
+        "HD12 1-1/8\" rod","3.5", "7.25", "13120", "", "", "79.56", "13120", "", "0", "(4) 1\" dia. MB.",
+        "1-1/8\" Rod" }, tableID));
+
+            // row 65
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 4x8", "HD19",
+        "HD19 1-1/8\" rod","3.5", "7.25", "14225", "", "", "87.62", "14225", "", "0", "(5) 1\" dia. MB.",
+        "1-1/8\" Rod" }, tableID));
+
+            // row 66
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 4x8 #1", "HD19",
+        "HD19 1-1/4\" rod","5.5", "5.5", "15270", "", "", "107.56", "15270", "", "0", "(5) 1\" dia. MB.",
+        "1-1/4\" Rod" }, tableID));
+
+            // row 67
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 6x6 #1", "HD19",
+        "HD19 1-1/4\" rod","3.5", "7.25","16210", "", "", "139.2", "16210", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" }
+            , tableID));
+
+            // row 68
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 10", "HD Custom 10",
+        "HD Custom 10","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+
+            // row 69
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 11", "HD Custom 11",
+        "HD Custom 11","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+
+            // row 70
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 12", "HD Custom 12",
+        "HD Custom 12","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+
+            // row 71
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 13", "HD Custom 13",
+        "HD Custom 13","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+
+            // row 72
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 14", "HD Custom 14",
+        "HD Custom 14","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+
+            // row 73
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 15", "HD Custom 15",
+        "HD Custom 15","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+
+            // row 74
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 16", "HD Custom 16",
+        "HD Custom 16","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+
+            // row 75
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 17", "HD Custom 17",
+        "HD Custom 17","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+
+            // row 76
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 18", "HD Custom 18",
+        "HD Custom 18","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+
+            // row 77
+            sb.Append(BuildXmlStr(colHeaders, new string[] {"N", "Undefined ", "HD Custom 19", "HD Custom 19",
+        "HD Custom 19","1.5", "3.5", "100", "", "", "10","100", "", "0", "None", "None" }, tableID));
+            // Returns the concatenated fragments of all 77 rows: the nominal row, 66 product rows
+            // and 10 reserved custom rows. The custom rows, "HD Custom 10" through "HD Custom 19",
+            // all carry the same placeholder values: 1.5 and 3.5 in C6 and C7, 100 in C8 and C12,
+            // 10 in C11, and "None" for fasteners and rod. Text values are kept exactly as
+            // written, including the trailing spaces in "Embed strap " and "Undefined ". Editing
+            // that text changes the output string.
+            return sb.ToString();
+        }
+    }
+}

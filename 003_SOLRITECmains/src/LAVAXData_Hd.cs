@@ -1,0 +1,297 @@
+using System.Text;
+
+namespace SOLRITEC.mains {
+    internal partial class LAVAXData_Hd {
+        /// <summary>
+        /// Returns the wood hold-down schedule "T1B" as one XML string. Each row's text comes from
+        /// BuildXmlStr, and the rows are joined in the same order as the Append calls. The row
+        /// order is part of the output, so a reader of the XML sees the products in the order
+        /// listed here.
+        /// </summary>
+        public static string InitHdWood_2025_Sch1_Set1_T1B_XmlStr() {
+            string[] strCtgStrArr, strCsvArr;
+            StringBuilder sb = new StringBuilder();
+            // Every row is tagged with this schedule id. Changing it changes the schedule that all
+            // rows below belong to.
+            string schId = "T1B";
+
+            // These sixteen category tags are shared by every row. Each value in a row array is
+            // paired with the tag at the same index. Every row array must therefore hold exactly
+            // sixteen entries, in this column order. Inserting or dropping a tag here shifts the
+            // meaning of every value in every row.
+            strCtgStrArr = new string[] { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
+            // The first row is a generic "Nominal" entry with no hardware: its fastener and rod
+            // columns read "None". Its load value (index 7) and the value at index 11 are both
+            // 100, and index 10 is 10. It sits ahead of the real products, which begin at a load
+            // of 910.
+            strCsvArr = new string[] { "Y", "Nominal", "Nominal load", "", "", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            // The product rows run in ascending order of allowable load (index 7), from 910 up to
+            // 19360. A new product should be placed by its load to keep that order. Rows with
+            // equal loads may appear together; for example, the two screwed rows at 4455 differ
+            // only in member and screw length.
+            strCsvArr = new string[] { "N", "Nail HD", "DTT1Z /1P 8-nails 3/8\" rod", "DTT1Z full nail", "DTT1Z 3/8\" rod", "1.5", "3.5", "910", "", "", "5.45", "910", "", "0", "(8) 0.148\" x 1.5\" nails.", "3/8\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "DTT1Z /1P 6-screws 3/8\" rod", "DTT1Z screwed", "DTT1Z 3/8\" rod", "3", "3.5", "910", "", "", "5.45", "910", "", "0", "(6) #9 x 1.5\" SD screws.", "3/8\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "LTTI31 /1P nail 5/8\" rod 2-2x4", "LTTI31 nailed", "LTTI31 5/8\" SSTB16", "3", "3.5", "1350", "", "", "6.99", "1350", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "LTTP2 /1P nail 1/2\" rod 1-2x4", "LTTP2 nailed", "LTTP2 1/2\" PAB4", "3", "3.5", "1950", "", "", "14.13", "1950", "", "0", "(12) 0.148\" x 1.5\" nails.", "1/2\" PAB4" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 1-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2135", "", "", "19.06", "2135", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 1-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "3", "3.5", "2145", "", "", "16.76", "2145", "", "0", "(8) 1/4\" x 1.5\" SDS screws.", "1/2\" PAB4" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 2-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "1.5", "5.5", "2145", "", "", "16.76", "2145", "", "0", "(8) 1/4\" x 2.5\" SDS screws.", "1/2\" PAB4" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 2-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2275", "", "", "17.77", "2275", "", "0", "(12) 0.148\" x 2.5\" nails.", "5/8\" SSTB16" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "LTTP2 /1P screw 1/2\" rod 2x4", "LTTP2 screwed", "LTTP2 1/2\" PAB4", "1.5", "3.5", "2320", "", "", "20.71", "2320", "", "0", "(12) #9 x 1.5\" SD screws.", "1/2\" PAB4" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            // Most embedded strap products appear as a pair of rows with the same load. In the
+            // "/shtg" row the flag is "Y", and in the "/stud" row it is "N". The two rows differ
+            // only in the stiffness value: 26.18 and 33.54 here. A load change for one row of a
+            // pair should be made to both.
+            strCsvArr = new string[] { "Y", "Embed strap ", "LSTHD8 /1P /shtg", "LSTHD8", "LSTHD8", "3", "3.5", "2565", "", "", "26.18", "2565", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Embed strap ", "LSTHD8 /1P /stud", "LSTHD8 /stud", "LSTHD8", "3", "3.5", "2565", "", "", "33.54", "2565", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "LTTP2 /1P screw 5/8\" rod 2x4", "LTTP2 screwed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2570", "", "", "18.9", "2570", "", "0", "(12) #9 x 1.5\" SD screws.", "5/8\" SSTB16" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "HTT4 /1P 5/8\" rod 1-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB20", "1.5", "3.5", "3000", "", "", "33.33", "3000", "", "0", "(18) 0.148\" x 1.5\" nails.", "5/8\" SSTB20" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "HDU2 /1P 5/8\" rod 2-2x4", "HDU2", "HDU2 5/8\" SSTB16", "3", "3.5", "3075", "", "", "34.94", "3075", "", "0", "(6) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB16" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD3B /1P 5/8\" rod 2-2x4", "HD3B", "HD3B 5/8\" SSTB16", "3", "3.5", "3130", "", "", "26.08", "3130", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB16" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD3B /1P 5/8\" rod 4x4", "HD3B", "HD3B 5/8\" SSTB16", "3.5", "3.5", "3130", "", "", "26.08", "3130", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB16" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "HTT4 /1P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB20", "3", "3.5", "3610", "", "", "41.98", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB20" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            // This is the same "/shtg" and "/stud" pairing, with 4020 for both rows and stiffness
+            // values of 32.57 and 40.64.
+            strCsvArr = new string[] { "Y", "Embed strap ", "STHD10 /1P /shtg", "STHD10", "STHD10", "3", "3.5", "4020", "", "", "32.57", "4020", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Embed strap ", "STHD10 /1P /stud", "STHD10 /stud", "STHD10", "3", "3.5", "4020", "", "", "40.64", "4020", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            // Rows with "16d" in the label use 0.162" nails, while the plain nailed rows of the
+            // same product use 0.148" nails. Their loads differ: HTT4 nailed to two members is
+            // 3610 with 0.148" nails and 4235 with 0.162" nails.
+            strCsvArr = new string[] { "N", "Nail HD", "HTT4 /1P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB20", "1.5", "3.5", "4235", "", "", "34.43", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB20" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB20" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+            
+            strCsvArr = new string[] { "N", "Bolt HD", "HD5B /1P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SSTB24", "3", "3.5", "4505", "", "", "28.88", "4505", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB24" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB24", "1.5", "3.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB24" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SSTB20", "1.5", "7.25", "4565", "", "", "40.04", "4565", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB20" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "HTT5 /1P 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SSTB24", "3", "3.5", "4670", "", "", "40.26", "4670", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SSTB20" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "HTT5 /1P screw 3/4\" rod 1-2x8", "HTT5 screwed", "HTT5 3/4\" PAB6", "3", "3.5", "4830", "", "", "48.3", "4830", "", "0", "(26) #10 x 1.5 SD screws.", "3/4\" PAB6" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+        
+            strCsvArr = new string[] { "N", "Bolt HD", "HD5B /1P 5/8\" rod 4x4", "HD5B", "HD5B 5/8\" SSTB24", "3.5", "3.5", "4935", "", "", "32.9", "4935", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB24" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "HTT5 /1P 16d 5/8\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 5/8\" SSTB24", "3", "3.5", "5090", "", "", "37.7", "5090", "", "0", "(26) 0.162\" x 2.5\" nails.", "5/8\" SSTB24" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Nail HD", "HTT5 /1P 16d 3/4\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 3/4\" PAB6", "3", "3.5", "5090", "", "", "42.07", "5090", "", "0", "(26) 0.162\" x 2.5\" nails.", "3/4\" PAB6" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            // This is a third strap pair, with 5285 for both rows and stiffness values of 32.23
+            // and 44.79.
+            strCsvArr = new string[] { "Y", "Embed strap ", "STHD14 /1P /shtg", "STHD14", "STHD14", "3", "3.5", "5285", "", "", "32.23", "5285", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Embed strap ", "STHD14 /1P /stud", "STHD14 /stud", "STHD14", "3", "3.5", "5285", "", "", "44.79", "5285", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Screw HD", "HDU5 /1P 5/8\" rod 2-2x4", "HDU5", "HDU5 5/8\" SSTB24", "3", "3.5", "5645", "", "", "49.09", "5645", "", "0", "(14) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB24" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+        
+            // The HDQ8 and HDQ8-like labels carry a comma after "/1P", unlike the other rows. The
+            // label strings are emitted as they stand, so any lookup that matches on these labels
+            // must use the exact text.
+            strCsvArr = new string[] { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 2-2x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "7.25", "5715", "", "", "78.29", "5715", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD7B /1P 7/8\" rod 2-2x4", "HD7B", "HD7B 7/8\" SSTB28", "3", "3.5", "6645", "", "", "46.8", "6645", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            // Several products appear more than once with different member configurations. The
+            // label (index 2) tells these rows apart, while indexes 3 and 4 can be identical, as
+            // in the three HDU8 rows. Index 2 is the only label column that differs between them.
+            strCsvArr = new string[] { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 2-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "6765", "", "", "58.32", "6765", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 4x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "6970", "", "", "61.68", "6970", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD7B /1P 7/8\" rod 4x4", "HD7B", "HD7B 7/8\" SSTB28", "3.5", "3.5", "7310", "", "", "47.47", "7310", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD7B /1P 7/8\" rod 3-2x4", "HD7B", "HD7B 7/8\" SSTB28", "4.5", "3.5", "7345", "", "", "47.39", "7345", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 4x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "5.5", "7630", "", "", "83.85", "7630", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x4", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "3.5", "7740", "", "", "48.68", "7740", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 3-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3.5", "3.5", "7870", "", "", "69.65", "7870", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+        
+            strCsvArr = new string[] { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 3-2x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "7.25", "9230", "", "", "97.16", "9230", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x6", "HDU11", "HDU11 1\" SB1x30", "3.5", "3.5", "9535", "", "", "69.6", "9535", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 3-2x4", "HD9B", "HD9B 7/8\" SSTB28", "4.5", "3.5", "9920", "", "", "55.73", "9920", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x6", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "5.5", "9920", "", "", "55.73", "9920", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x8", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "7.25", "10035", "", "", "56.06", "10035", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "4.5", "3.5", "10770", "", "", "88.28", "10770", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x8", "HDU11", "HDU11 1\" SB1x30", "4.5", "3.5", "11175", "", "", "81.57", "11175", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+        
+            strCsvArr = new string[] { "N", "Bolt HD", "HD12 /1P 1\" rod 4x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "11350", "", "", "66.37", "11350", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            // The 1-1/8" rod rows of HD12 keep the same bolt count as the 1" rod rows, "(4) 1\"
+            // dia. MB.", yet carry higher loads: 11775 here against 11350. The rod column (index
+            // 15) is what distinguishes them.
+            strCsvArr = new string[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x4", "HD12", "HD12 1-1/8\" rod", "4.5", "3.5", "11775", "", "", "68.86", "11775", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "HHDQ11 /1P 1\" rod 4x6", "HHDQ11", "HHDQ11 1\" SB1x30", "5.5", "5.5", "11810", "", "", "90.15", "11810", "", "0", "(24) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+                        
+            strCsvArr = new string[] { "N", "Bolt HD", "HD12 /1P 1\" rod 3-2x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "12665", "", "", "74.06", "12665", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Screw HD", "HHDQ14 /1P 1\" rod 4x8", "HHDQ14", "HHDQ14 1\" SB1x30", "5.5", "5.5", "13015", "", "", "121.64", "13015", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 3-2x4", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "13335", "", "", "75.34", "13335", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+                        
+            strCsvArr = new string[] { "N", "Screw HD", "HHDQ14 /1P 1\" rod 6x6", "HHDQ14", "HHDQ14 1\" SB1x30", "3.5", "7.25", "13710", "", "", "128.13", "13710", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD12 /1P 1\" rod 6x6", "HD12", "HD12 1\" SB1x30", "4.5", "3.5", "14220", "", "", "87.78", "14220", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x8", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "14390", "", "", "81.3", "14390", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Screw HD", "HDU14 /1P 1\" rod 6x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "14445", "", "", "83.98", "14445", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x8", "HD12", "HD12 1-1/8\" rod", "3.5", "7.25", "15435", "", "", "79.56", "15435", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 6x6", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "15510", "", "", "95.74", "15510", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+                        
+            // The HD19 rows close the product list and are all flagged "Y". Their loads range from
+            // 16735 to 19360, the largest in the schedule, so any heavier product belongs after
+            // them and before the custom rows.
+            strCsvArr = new string[] { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 4x8", "HD19", "HD19 1-1/8\" rod", "3.5", "7.25", "16735", "", "", "87.62", "16735", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 6x6", "HD19", "HD19 1-1/8\" rod", "5.5", "5.5", "16775", "", "", "83.88", "16775", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 6x6 #1", "HD19", "HD19 1-1/4\" rod", "3.5", "7.25", "19070", "", "", "139.2", "19070", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+            
+            strCsvArr = new string[] { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 4x8 #1", "HD19", "HD19 1-1/4\" rod", "5.5", "5.5", "19360", "", "", "107.56", "19360", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            // From here on, ten "HD Custom" rows numbered 10 to 19 follow. Each uses the
+            // "Undefined " category and has values identical to the nominal row: member sizes 1.5
+            // and 3.5, a load of 100 at both index 7 and index 11, 10 at index 10, and "None" for
+            // fasteners and rod. They break the ascending load order on purpose by sitting after
+            // the largest product. Only the number in the labels tells them apart, so those labels
+            // must stay distinct.
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 10", "HD Custom 10", "HD Custom 10", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 11", "HD Custom 11", "HD Custom 11", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 12", "HD Custom 12", "HD Custom 12", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 13", "HD Custom 13", "HD Custom 13", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 14", "HD Custom 14", "HD Custom 14", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 15", "HD Custom 15", "HD Custom 15", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 16", "HD Custom 16", "HD Custom 16", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 17", "HD Custom 17", "HD Custom 17", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 18", "HD Custom 18", "HD Custom 18", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+
+            strCsvArr = new string[] { "N", "Undefined ", "HD Custom 19", "HD Custom 19", "HD Custom 19", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };;
+            sb.Append( BuildXmlStr( strCtgStrArr, strCsvArr, schId ) );
+            
+            // The concatenated row strings are returned as they are. A row that BuildXmlStr turns
+            // into an empty string adds nothing, and the output has no separator beyond whatever
+            // BuildXmlStr itself writes.
+            return sb.ToString();
+        }       
+    }
+}

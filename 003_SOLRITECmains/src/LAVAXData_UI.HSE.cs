@@ -1,0 +1,156 @@
+using System.Linq;
+using System.Text;
+
+namespace SOLRITEC.mains
+{
+    internal partial class LAVAXData_Hd
+    {
+        /// <summary>
+        /// Builds the hold-down catalog for table T1I as one string by concatenating one
+        /// BuildXmlStr fragment per row, in the order the rows are appended. Nothing is sorted or
+        /// deduplicated here, so row order and any repeated names reach the caller unchanged. Every
+        /// call builds a fresh StringBuilder and returns a new string, so callers never share state
+        /// through this method.
+        /// </summary>
+        public static string InitHdWood_2025_Sch4_Set3_T1I_XmlStr()
+        {
+            // Sixteen column keys, reused for every row. Each value array below is matched to
+            // these keys by position, so every row must hold exactly sixteen entries in this
+            // order. Inserting or removing a header without editing every row would shift the
+            // values of all later columns. The keys are generic on purpose; what each position
+            // holds is read off the data: C1 a Y/N flag, C2 the hold-down type, C3 the full
+            // description, C4 and C5 short names, C6 and C7 post dimensions, C8 and C12 loads, C11
+            // cost, C15 fasteners and C16 the anchor rod. C9, C10 and C13 are empty in every row,
+            // and C14 is always "0".
+            var headers = new[]
+            {
+                "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8",
+                "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16"
+            };
+
+            // A single builder avoids re-copying the growing text for each of the roughly ninety
+            // appended rows.
+            var sb = new StringBuilder();
+            // Every row is tagged with the same table id, so all of them belong to one table.
+            const string tableId = "T1I";
+
+            // The first row is the generic "Nominal" entry with load 100 and cost 10, and its
+            // fasteners and rod are "None". It is flagged "Y". Like the catalog rows, it carries
+            // its values as text, and numeric columns use a period as the decimal separator, such
+            // as "1.5" and "26.18".
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Nominal", "Nominal load", "", "", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            // From here on the rows are kept in ascending order of the C8 load, running from 840
+            // up to 16210, and equal loads sit next to each other, such as 3050 twice, 3830 twice
+            // and 6580 twice. To keep that order, a new product goes in at its load, not at the
+            // end. In most rows C12 equals C8; the embedded straps are the exception.
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "DTT1Z /1P 8-nails 3/8\" rod", "DTT1Z full nail", "DTT1Z 3/8\" rod", "1.5", "3.5", "840", "", "", "5.45", "840", "", "0", "(8) 0.148\" x 1.5\" nails.", "3/8\" Rod" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "DTT1Z /1P 6-screws 3/8\" rod", "DTT1Z screwed", "DTT1Z 3/8\" rod", "3", "3.5", "850", "", "", "5.45", "850", "", "0", "(6) #9 x 1.5\" SD screws.", "3/8\" Rod" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "LTTI31 /1P nail 5/8\" rod 2-2x4", "LTTI31 nailed", "LTTI31 5/8\" SSTB16", "3", "3.5", "1160", "", "", "6.99", "1160", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" }, tableId));
+            // For the embedded straps C12 is higher than C8. Here C8 is 1220 and C12 is 1395, so
+            // the two load columns are not interchangeable for these rows. The C2 value "Embed
+            // strap " ends with a space, and any code that compares C2 text has to include it.
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Embed strap ", "LSTHD8 /1P /shtg 6\" curb", "LSTHD8", "LSTHD8", "3", "3.5", "1220", "", "", "26.18", "1395", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" }, tableId));
+            // The "/shtg" and "/stud" variants of a strap share both loads and differ only in cost
+            // and short name. Here the cost is 26.18 against 33.54, so a lookup by load alone
+            // cannot tell the two rows apart.
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Embed strap ", "LSTHD8 /1P /stud 6\" curb", "LSTHD8 /stud", "LSTHD8", "3", "3.5", "1220", "", "", "33.54", "1395", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Embed strap ", "STHD10 /1P /shtg 6\" curb", "STHD10", "STHD10", "3", "3.5", "1435", "", "", "32.57", "1635", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Embed strap ", "STHD10 /1P /stud 6\" curb", "STHD10 /stud", "STHD10", "3", "3.5", "1435", "", "", "40.64", "1635", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "LTTP2 /1P nail 1/2\" rod 1-2x4", "LTTP2 nailed", "LTTP2 1/2\" PAB4", "3", "3.5", "1795", "", "", "14.13", "1795", "", "0", "(12) 0.148\" x 1.5\" nails.", "1/2\" PAB4" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 1-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "3", "3.5", "1800", "", "", "16.76", "1800", "", "0", "(8) 1/4\" x 1.5\" SDS screws.", "1/2\" PAB4" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 1-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "1965", "", "", "19.06", "1965", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "LTTP2 /1P screw 1/2\" rod 2x4", "LTTP2 screwed", "LTTP2 1/2\" PAB4", "1.5", "3.5", "1970", "", "", "20.71", "1970", "", "0", "(12) #9 x 1.5\" SD screws.", "1/2\" PAB4" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "LTTP2 /1P screw 5/8\" rod 2x4", "LTTP2 screwed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2045", "", "", "18.9", "2045", "", "0", "(12) #9 x 1.5\" SD screws.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 2-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "1.5", "5.5", "2105", "", "", "16.76", "2105", "", "0", "(8) 1/4\" x 2.5\" SDS screws.", "1/2\" PAB4" }, tableId));
+            // C6 and C7 do not always follow the post named in C3. This "2-2x4" row has 3 and 3.5,
+            // while the "2-2x4" row just above has 1.5 and 5.5. Each row's values stand as they
+            // are.
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "HDU2 /1P 5/8\" rod 2-2x4", "HDU2", "HDU2 5/8\" SSTB16", "3", "3.5", "2215", "", "", "34.94", "2215", "", "0", "(6) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 2-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2230", "", "", "17.77", "2230", "", "0", "(12) 0.148\" x 2.5\" nails.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "HTT4 /1P 5/8\" rod 1-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB16", "1.5", "3.5", "2580", "", "", "33.33", "2580", "", "0", "(18) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Embed strap ", "STHD14 /1P /shtg 6\" curb", "STHD14", "STHD14", "3", "3.5", "2685", "", "", "32.23", "3065", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Embed strap ", "STHD14 /1P /stud 6\" curb", "STHD14 /stud", "STHD14", "3", "3.5", "2685", "", "", "44.79", "3065", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" }, tableId));
+            // The bolted rows appear in pairs with the same short names and the same load, 3050
+            // here, and differ only in the post named in C3 and in C6. C3 is therefore the field
+            // that tells these rows apart.
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD3B /1P 5/8\" rod 2-2x4", "HD3B", "HD3B 5/8\" SSTB16", "3", "3.5", "3050", "", "", "26.08", "3050", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD3B /1P 5/8\" rod 4x4", "HD3B", "HD3B 5/8\" SSTB16", "3.5", "3.5", "3050", "", "", "26.08", "3050", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "HTT4 /1P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB16", "3", "3.5", "3105", "", "", "41.98", "3105", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SSTB16", "1.5", "7.25", "3285", "", "", "40.04", "3285", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "HTT4 /1P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB16", "1.5", "3.5", "3640", "", "", "34.43", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB16" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD5B /1P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SSTB20", "3", "3.5", "3785", "", "", "28.88", "3785", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB20" }, tableId));
+            // Not only the first row carries the "Y" flag in C1. Several catalog rows carry it
+            // too, so code that reads C1 will see more than one "Y" row in the table.
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB20" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "3.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB20" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "HTT5 /1P 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SSTB20", "3", "3.5", "4015", "", "", "40.26", "4015", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SSTB20" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "HTT5 /1P screw 3/4\" rod 1-2x8", "HTT5 screwed", "HTT5 3/4\" PAB6", "3", "3.5", "4155", "", "", "48.3", "4155", "", "0", "(26) #10 x 1.5 SD screws.", "3/4\" PAB6" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD5B /1P 5/8\" rod 4x4", "HD5B", "HD5B 5/8\" SSTB20", "3.5", "3.5", "4195", "", "", "32.9", "4195", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB20" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HDU5 /1P 5/8\" rod 2-2x4", "HDU5", "HDU5 5/8\" SSTB20", "3", "3.5", "4340", "", "", "49.09", "4340", "", "0", "(14) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB20" }, tableId));
+            // The two 16d HTT5 rows share load 4375 but use different rods and costs: 37.7 with a
+            // 5/8" SSTB20 rod against 42.07 with a 3/4" PAB6 rod. As with C2, the trailing space
+            // in C3 is part of the stored text.
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "HTT5 /1P 16d 5/8\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 5/8\" SSTB20", "3", "3.5", "4375", "", "", "37.7", "4375", "", "0", "(26) 0.162\" x 2.5\" nails.", "5/8\" SSTB20" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Nail HD", "HTT5 /1P 16d 3/4\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 3/4\" PAB6", "3", "3.5", "4375", "", "", "42.07", "4375", "", "0", "(26) 0.162\" x 2.5\" nails.", "3/4\" PAB6" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 2-2x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "7.25", "4915", "", "", "78.29", "4915", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD7B /1P 7/8\" rod 2-2x4", "HD7B", "HD7B 7/8\" SSTB28", "3", "3.5", "5650", "", "", "46.8", "5650", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 2-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "5820", "", "", "58.32", "5820", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 4x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "5995", "", "", "61.68", "5995", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD7B /1P 7/8\" rod 4x4", "HD7B", "HD7B 7/8\" SSTB28", "3.5", "3.5", "6215", "", "", "47.47", "6215", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD7B /1P 7/8\" rod 3-2x4", "HD7B", "HD7B 7/8\" SSTB28", "4.5", "3.5", "6245", "", "", "47.39", "6245", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 4x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "5.5", "6560", "", "", "83.85", "6560", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 3-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3.5", "3.5", "6580", "", "", "69.65", "6580", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x4", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "3.5", "6580", "", "", "48.68", "6580", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 3-2x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "7.25", "7020", "", "", "97.16", "7020", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x6", "HDU11", "HDU11 1\" SB1x30", "3.5", "3.5", "8030", "", "", "69.6", "8030", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "HHDQ11 /1P 1\" rod 4x6", "HHDQ11", "HHDQ11 1\" SB1x30", "5.5", "5.5", "8425", "", "", "90.15", "8425", "", "0", "(24) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 3-2x4", "HD9B", "HD9B 7/8\" SSTB28", "4.5", "3.5", "8430", "", "", "55.73", "8430", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x6", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "5.5", "8430", "", "", "55.73", "8430", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x8", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "7.25", "8530", "", "", "56.06", "8530", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD12 /1P 1\" rod 4x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "9215", "", "", "66.37", "9215", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" }, tableId));
+            // Rows with a 1-1/8" or 1-1/4" rod list a plain "Rod" in C16 instead of a named anchor
+            // bolt.
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x4", "HD12", "HD12 1-1/8\" rod", "4.5", "3.5", "9215", "", "", "68.86", "9215", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "4.5", "3.5", "9260", "", "", "88.28", "9260", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x8", "HDU11", "HDU11 1\" SB1x30", "4.5", "3.5", "9610", "", "", "81.57", "9610", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "HHDQ14 /1P 1\" rod 4x8", "HHDQ14", "HHDQ14 1\" SB1x30", "5.5", "5.5", "10530", "", "", "121.64", "10530", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Screw HD", "HHDQ14 /1P 1\" rod 6x6", "HHDQ14", "HHDQ14 1\" SB1x30", "3.5", "7.25", "10530", "", "", "128.13", "10530", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD12 /1P 1\" rod 3-2x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "10765", "", "", "74.06", "10765", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 3-2x4", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "11055", "", "", "75.34", "11055", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD12 /1P 1\" rod 6x6", "HD12", "HD12 1\" SB1x30", "4.5", "3.5", "12085", "", "", "87.78", "12085", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x8", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "12375", "", "", "81.3", "12375", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Screw HD", "HDU14 /1P 1\" rod 6x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "12425", "", "", "83.98", "12425", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 6x6", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "12690", "", "", "95.74", "12690", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" }, tableId));
+            // HD19 and HD12 both reach 12690 on a 6x6 post. The HD19 row comes after the HD12 row,
+            // carries "Y" and costs 83.88 against 95.74. Where two rows tie on load, their
+            // relative order is the order they are appended here.
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 6x6", "HD19", "HD19 1-1/8\" rod", "5.5", "5.5", "12690", "", "", "83.88", "12690", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x8", "HD12", "HD12 1-1/8\" rod", "3.5", "7.25", "13120", "", "", "79.56", "13120", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 4x8", "HD19", "HD19 1-1/8\" rod", "3.5", "7.25", "14225", "", "", "87.62", "14225", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 4x8 #1", "HD19", "HD19 1-1/4\" rod", "5.5", "5.5", "15270", "", "", "107.56", "15270", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 6x6 #1", "HD19", "HD19 1-1/4\" rod", "3.5", "7.25", "16210", "", "", "139.2", "16210", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" }, tableId));
+            // Ten trailing rows, "HD Custom 10" through "HD Custom 19", all use the same values as
+            // the first row: C6 1.5, C7 3.5, load 100, cost 10, and "None" for fasteners and rod.
+            // They break the ascending load order, so anything that relies on that order has to
+            // stop before them. They are typed "Undefined " with a trailing space and flagged "N".
+            // Their names count up from 10, and each one must stay unique so the rows remain
+            // distinguishable through C3 to C5.
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 10", "HD Custom 10", "HD Custom 10", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 11", "HD Custom 11", "HD Custom 11", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 12", "HD Custom 12", "HD Custom 12", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 13", "HD Custom 13", "HD Custom 13", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 14", "HD Custom 14", "HD Custom 14", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 15", "HD Custom 15", "HD Custom 15", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 16", "HD Custom 16", "HD Custom 16", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 17", "HD Custom 17", "HD Custom 17", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 18", "HD Custom 18", "HD Custom 18", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+            sb.Append(BuildXmlStr(headers, new[] { "N", "Undefined ", "HD Custom 19", "HD Custom 19", "HD Custom 19", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableId));
+
+            // The result is the fragments joined with no separator, header, root element or
+            // trailing text added here.
+            return sb.ToString();
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Dorsavia.Core.Auth
+{
+    public enum AuthorizationTokenType
+    {
+        AccessToken,
+        IdToken
+    }
+}

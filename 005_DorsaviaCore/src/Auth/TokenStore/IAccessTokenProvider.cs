@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace Dorsavia.Core.Auth.TokenStore
+{
+    public interface IAccessTokenProvider
+    {
+        Task<string> GetAccessTokenAsync();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dorsavia.Core.Auth.TokenStore
+{
+    public interface IAccessTokenStore
+    {
+        TokenResponse Token { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Dorsavia.Core.Config
+{
+    public enum ApiAuthorizationModel
+    {
+        IdToken,
+        ScaleJwt
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Dorsavia.Core.Config.EnvironmentVariables
+{
+    internal interface IEnvironmentVariableReader
+    {
+        IDictionary<string, string> GetEnvironmentVariables();
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace Dorsavia.Core.Config
+{
+    public interface ILicensingApiConfig : IConfig
+    {
+        Uri LicensingApiUrl
+        {
+            get;set;
+        }
+        ApiAuthorizationModel LicensingApiAuthorizationModel
+        {
+            get; set;
+        }
+
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Dorsavia.Core.Jwt
+{
+    public interface IIssuerProvider
+    {
+        Task<IEnumerable<string>> GetValidIssuersAsync();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Net.Http;
+
+namespace Dorsavia.Core.Net.Http
+{
+    public interface IMessageHandlerFactory
+    {
+        HttpMessageHandler Create();
+    }
+}

@@ -1,0 +1,18 @@
+namespace Dorsavia.Enterprise.Api.LicenseConsumption
+{
+    /// <summary>
+    /// Determines whether the license amount is to be checked-out from the server, or
+    /// whether a cached JWT is acceptable.
+    /// </summary>
+    public enum LicenseConsumptionMode
+    {
+        /// <summary>
+        /// If cached license is available, the cached license token is used
+        /// </summary>
+        Cache = 0,
+        /// <summary>
+        /// Always checkout new token from server (client OS and IP are always set)
+        /// </summary>
+        Checkout,
+    }
+}
