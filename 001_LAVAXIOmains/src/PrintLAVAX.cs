@@ -4,7 +4,7 @@ using System.Runtime.InteropServices.ComTypes;
 
 using LAVAX_UI.forms;
 using LAVAX_UI.mains;
-using LAVAX_UTIL.mains;
+using CYDAVAN_UTIL.mains;
 
 namespace LAVAX_IO.mains
 {

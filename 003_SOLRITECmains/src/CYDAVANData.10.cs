@@ -1,10 +1,7 @@
-using CYDAVAN_UTIL;
 using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using SOLRITEC.functions;
-using CYDAVAN_VB;
 
 
 namespace SOLRITEC.mains

@@ -1,6 +1,5 @@
 using System.Text;
 using System.Windows.Forms;
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {

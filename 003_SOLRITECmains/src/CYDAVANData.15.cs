@@ -2,7 +2,6 @@ using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
 
-using CYDAVAN_UTIL;
 using SOLRITEC.models;
 
 namespace SOLRITEC.mains

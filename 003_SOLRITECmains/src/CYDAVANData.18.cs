@@ -1,11 +1,9 @@
-using SystemHelperBasic;
 
 using System.Text;
 
 
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using SOLRITEC.util;
 
 namespace SOLRITEC.mains
 {

@@ -1,5 +1,3 @@
-using CYDAVAN_UTIL;
-using CYDAVAN_VB;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains

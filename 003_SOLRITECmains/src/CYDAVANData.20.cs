@@ -1,5 +1,3 @@
-using CYDAVAN_UTIL.mains;
-using SystemHelperBasic.forLang;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;

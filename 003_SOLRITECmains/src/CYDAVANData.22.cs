@@ -1,18 +1,6 @@
-using cydavanDll;
-using CYDAVAN_UTIL;
-using CYDAVAN_VB.calcs;
-using CYDAVAN_VB.appData;
-using CYDAVAN_VB.db;
-using CYDAVAN_VB.fastener;
-using CYDAVAN_VB.fileIO;
-using CYDAVAN_VB.mains;
 using System;
 using System.Windows.Forms;
-using static CYDAVAN_UTIL.AppFileUtil;
-using static CYDAVAN_UTIL.AppLocUtil;
-using static CYDAVAN_UTIL.AppRegUtil;
 using static System.Math;
-using static F1.Code.Common.F1AppMessageBox;
 
 namespace SOLRITEC.mains
 {

@@ -1,8 +1,5 @@
 using System.Linq;
 using System.Text;
-using SystemHelperBasic;
-using SystemHelperBasic.HelperBasic;
-using SOLRITEC.class_cores;
 
 namespace SOLRITEC.mains {
     #region mark: CYDAVANData

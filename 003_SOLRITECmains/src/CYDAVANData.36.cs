@@ -3,8 +3,6 @@ using System.IO;
 using System.Collections;
 using System.Xml;
 
-using CYDAVAN_VB;
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {

@@ -3,10 +3,7 @@ using System.IO;
 using System.Xml.XPath;
 using System.Xml;
 using System.Collections;
-using SystemHelperBasic;
 
-using CYDAVAN_UTIL;
-using CYDAVAN_VB;
 
 
 namespace SOLRITEC.mains

@@ -8,16 +8,12 @@ using System.IO;
 using System.Data;
 using System.Text;
 using System.Collections.Generic;
-using CYDAVAN_UTIL;
 using SOLRITEC.forms;
-using SystemHelperBasic;
 
 namespace SOLRITEC.mains
 {
-    public class CYDAVANData
+    public partial class CYDAVANData
     {
-        public SystemHelperBasic.XmlUtil xu;
-        public string tblform;
 
         public void Import_GENERAL_Schedule_Core(System.IO.StreamReader file_import, CYDAVANSchedule Sch, string Set_NodeName)
         {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Xml;
 using System.Windows.Forms;
-using SystemHelperBasic;
 
 namespace SOLRITEC.mains
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Collections;
-using SystemHelperBasic;
 
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {

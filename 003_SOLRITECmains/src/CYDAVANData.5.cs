@@ -1,13 +1,4 @@
 using System.Text;
-using CYDAVAN_UTIL.util;
-using CYDAVAN_UTIL.shapes;
-using CYDAVAN_UTIL.shapes.cfss;
-using CYDAVAN_UTIL.shapes.chas;
-using CYDAVAN_UTIL.shapes.fys;
-using CYDAVAN_UTIL.shapes.holes;
-using CYDAVAN_UTIL.shapes.barcons;
-using CYDAVAN_UTIL.shapes.cfss.cols;
-using ConstDefine = CYDAVAN_UTIL.CYDAVANConstDefine;
 
 namespace SOLRITEC.mains
 {

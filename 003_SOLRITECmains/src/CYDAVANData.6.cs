@@ -2,8 +2,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using SOLRITEC;
-using CYDAVAN_UTIL;
-using CYDAVAN_VB;
 
 namespace SOLRITEC.mains
 {

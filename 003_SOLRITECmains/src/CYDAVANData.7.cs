@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.Data.Sql;
 using System.Data.SqlClient;
-using CYDAVAN_UTIL.commons;
-using CYDAVAN_UTIL.commons.stdmodel;
-using SOLRITEC.commons;
 
 namespace SOLRITEC.mains
 {

@@ -1,12 +1,5 @@
-using SOLRITEC.BUS;
 using System.Linq;
 using System.Text;
-using static CYDAVAN_VB.Methods_Revit.UnitsFormat;
-using static Renvania.mains.RevitGlobalVariables;
-using static SOLRITEC.mains.GlobalVariables;
-using static SOLRITEC.mains.RandomMethods;
-using static CYDAVAN_VB.Methods_Revit.DocumentMethods;
-using static SOLRITEC.mains.ExcelGlobalVariables;
 
 namespace SOLRITEC.mains
 {

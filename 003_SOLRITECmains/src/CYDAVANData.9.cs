@@ -1,10 +1,8 @@
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using CYDAVAN_UTIL;
 using SOLRITEC.Properties;
 using System.Timers;
-using CYDAVAN_VB;
 
 namespace SOLRITEC.mains
 {

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 
 using SOLRITEC;
 using SystemHelperBasic;
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {

@@ -2,7 +2,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Linq;
 
-using CYDAVAN_VB.mains;
 
 
 namespace SOLRITEC.mains

@@ -1,6 +1,3 @@
-using CYDAVAN_UTIL;
-using LVDesign;
-using LVDesign.LineClasses;
 using System.Text;
 
 namespace SOLRITEC.mains

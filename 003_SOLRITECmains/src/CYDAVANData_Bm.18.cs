@@ -1,4 +1,3 @@
-using CYDAVAN_UTIL;
 using System;
 using System.Xml.Serialization;
 
@@ -7,7 +6,7 @@ namespace SOLRITEC.mains
     /// <summary>
     /// Beam material properties data.
     /// </summary>
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         public static String InitBmLumber_2025_Sch5_Set3_XmlStr()
         {

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
         /// Returns the built-in beam catalogue as a sequence of T1A_NAME elements, one per size,

@@ -1,10 +1,9 @@
 using System.Windows.Forms;
-using CYDAVAN_UTIL;
 using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         public static string InitBmLumber_2025_Sch7_Set2_XmlStr()
         {

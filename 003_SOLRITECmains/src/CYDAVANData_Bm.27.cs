@@ -2,12 +2,11 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using LVS;
 
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
 		public static string InitBmLumber_2025_Sch7_Set1_XmlStr()
 		{

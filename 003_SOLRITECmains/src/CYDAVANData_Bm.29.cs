@@ -1,16 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using CYDAVAN_MDL;
-using CYDAVAN_UTIL;
-using CYDAVAN_UTIL.UTIL_COM;
-using CYDAVAN_UTIL.UTIL_DB;
-using CYDAVAN_UTIL.UTIL_SE;
-using CYDAVAN_UTIL.UTIL_SN;
-using CYDAVAN_UTIL.UTIL_XML;
-using CYDAVAN_UTIL.UTIL_XML.DAL;
-using CYDAVAN_DRW;
-using CYDAVAN_COM;
 
 namespace SOLRITEC.mains {
     internal partial class CYDAVANData_Bm {

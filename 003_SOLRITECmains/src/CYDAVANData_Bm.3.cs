@@ -1,5 +1,4 @@
 using System.Linq;
-using CYDAVAN_UTIL;
 using Microsoft.Win32;
 namespace SOLRITEC.mains {
     partial class CYDAVANData_Bm {

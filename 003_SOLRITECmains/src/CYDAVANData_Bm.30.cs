@@ -7,13 +7,11 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Common;
 
-using CYDAVAN_VB;
-using CYDAVAN_UTIL;
 using System.Runtime.ConstrainedExecution;
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
       
         public static String InitBmLumber_2025_Sch8_Set3a_XmlStr()

@@ -1,6 +1,6 @@
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         public static string InitBmLumber_2025_Sch8_Set3b_XmlStr()
         {

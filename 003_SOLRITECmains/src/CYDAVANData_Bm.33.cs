@@ -4,7 +4,7 @@ using SOLRITEC;
 
 namespace SOLRITEC.mains
 {
-    class CYDAVANData_Bm
+    partial class CYDAVANData_Bm
     {
 
         public static string InitBmLumber_2025_Sch8_Set2_XmlStr()

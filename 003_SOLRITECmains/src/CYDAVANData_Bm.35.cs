@@ -7,7 +7,7 @@ namespace SOLRITEC.mains {
   /// <summary>
   /// Class to manage beam members
   /// </summary>
-  class CYDAVANData_Bm {
+  partial class CYDAVANData_Bm {
 
     // ================================================================
     /// <summary>

@@ -5,7 +5,7 @@ namespace SOLRITEC.mains
     /// <summary>
     /// Generates initial XML string for the lumber table (2025 Code Year, Schedule 8, Set 1).
     /// </summary>
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
         /// Returns XML rows (T1A_NAME) for the 2025 Schedule 8 Set 1 lumber table.

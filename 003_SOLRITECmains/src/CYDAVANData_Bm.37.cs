@@ -3,7 +3,7 @@ namespace SOLRITEC.mains
     /// <summary>
     /// Provides the 2025 sawn lumber data as T1A_NAME elements.
     /// </summary>
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
         /// Builds one string of five T1A_NAME fragments with no enclosing root element, so a caller

@@ -1,5 +1,3 @@
-using CYDAVAN_VB;
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains {
 	/// <summary>

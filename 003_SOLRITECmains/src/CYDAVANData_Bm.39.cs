@@ -1,9 +1,7 @@
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using SOLRITEC.classes;
 
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {

@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using CYDAVAN_UTIL;
-using CYDAVAN_VB;
-using static SOLRITEC.mains.CYDAVANData_Ini;
-using static CYDAVAN_UTIL.CYDAVANFile;
 
 namespace SOLRITEC.mains
 {

@@ -1,15 +1,13 @@
 using System;
 using System.Linq;
 using System.Text;
-using CYDAVAN_UTIL;
 using SOLRITEC;
-using CYDAVAN_VB;
 using SOLRITEC.mains;
 using System.Xml.XPath;
 
 namespace SOLRITEC.mains
 {
-    class CYDAVANData_Bm
+    partial class CYDAVANData_Bm
     {
         public static String InitBmTimber_2025_Sch2_Set3_XmlStr()
         {

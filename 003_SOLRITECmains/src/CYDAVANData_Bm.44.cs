@@ -1,6 +1,6 @@
 namespace SOLRITEC.mains
 {
-	internal class CYDAVANData_Bm
+	internal partial class CYDAVANData_Bm
 	{
 		public static string InitBmTimber_2025_Sch2_Set1_XmlStr()
 		{

@@ -3,7 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains {
-    class CYDAVANData_Bm {
+    partial class CYDAVANData_Bm {
         public static string InitBmTimber_2025_Sch3_Set1_XmlStr() {
             StringBuilder tmpSb1 = new StringBuilder();
 

@@ -6,7 +6,7 @@ using DataTable = System.Data.DataTable;
 
 namespace SOLRITEC.mains
 {
-    class CYDAVANData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmTimber_2025_Sch4_Set3_XmlStr()
         {

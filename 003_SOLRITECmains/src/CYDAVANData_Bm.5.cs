@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Text;
-using CYDAVAN_VB.mains;
 using System.Windows;
 using System.Data.SqlClient;
 

@@ -4,7 +4,7 @@ using SOLRITEC.mains;
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         public static string InitBmTimber_2025_Sch6_Set3_XmlStr()
         {

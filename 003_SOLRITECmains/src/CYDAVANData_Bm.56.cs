@@ -1,6 +1,6 @@
 namespace SOLRITEC.mains
 {
-    class CYDAVANData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmTimber_2025_Sch8_Set1a_XmlStr()
         {

@@ -1,14 +1,11 @@
-using CYDAVAN_UTIL.FileUtils;
 
 using SOLRITEC.mains;
 
-using SOLRITEC.sch1set001iii;
-using SOLRITEC.sch1set002i;
 
 using static SOLRITEC.mains.CYDAVANData;
 
 namespace SOLRITEC.mains {
-    class CYDAVANData_Bm {
+    partial class CYDAVANData_Bm {
         public static string InitBmGLB_2025_Sch1_Set1_iii_XmlStr() {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             sb.Append("<T1A_NAME><USAGE>Y</USAGE><BMGROUP>3-0</BMGROUP><BMSIZE>3-1/8\"x6\" GLB 24F-1.8E</BMSIZE><BMSIZEDESC>3-1/8\"x6\" GLB </BMSIZEDESC><WIDTH>3.125</WIDTH><DEPTH>6.00</DEPTH><WT>4.35</WT><Cv_l>1.15</Cv_l><Cv_d>1.07</Cv_d><Cv_b>1.05</Cv_b><AREA>18.8</AREA><S>18.8</S><I>56</I><Fb_Asd>2400</Fb_Asd><Fb_neg_Asd>1450</Fb_neg_Asd><Fc1_Asd>650</Fc1_Asd><Fc2_Asd>650</Fc2_Asd><Fv_Asd>265</Fv_Asd><E_Asd>1.90</E_Asd><Eapp_Asd>1.80</Eapp_Asd><Emin_Asd>0.95</Emin_Asd><G>NA</G><Fb_Asd_y>1450</Fb_Asd_y><Fc1_Asd_y>560</Fc1_Asd_y><Fv_Asd_y>230</Fv_Asd_y><E_Asd_y>1.70</E_Asd_y><Eapp_Asd_y>1.60</Eapp_Asd_y><Emin_Asd_y>0.85</Emin_Asd_y><Ft_Asd>1100</Ft_Asd><Fcc_Asd>1600</Fcc_Asd></T1A_NAME>");

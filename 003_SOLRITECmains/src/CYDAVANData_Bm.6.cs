@@ -3,7 +3,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         public static string InitBmLumber_2025_Sch2_Set1a_XmlStr()
         {

@@ -1,5 +1,4 @@
 using System.Text;
-using CYDAVAN_UTIL;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains {

@@ -1,12 +1,7 @@
-using com.cydavan.util.DO;
-using com.cydavan.vb;
 using System.Text;
 using System.Resources;
-using SOLRITEC.For_Web_Grid;
 using System.Linq;
 using System.Windows.Forms;
-using GLB_CYDAVAN_VB;
-using GLB_CYDAVAN_VB_Form_ByDate;
 using Microsoft.VisualBasic;
 using System.Security;
 using System.Security.Permissions;

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 namespace SOLRITEC.mains
 {
-    class CYDAVANData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmGLB_2025_Sch1_Set1_ix_XmlStr()
         {

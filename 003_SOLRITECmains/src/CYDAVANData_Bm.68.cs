@@ -1,10 +1,9 @@
-using SOLRITEC.methods;
 using System.Linq;
 using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         public static string InitBmGLB_2025_Sch2_Set1_iv_XmlStr()
         {

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Text;
 using SOLRITEC.mains;
-using static SOLRITEC.mains.Modu1;
 
 namespace SOLRITEC.mains
 {

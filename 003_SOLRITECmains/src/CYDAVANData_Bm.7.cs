@@ -3,26 +3,12 @@ using System;
 using System.Linq;
 using System.Text;
 
-using CmnDef = CYDAVAN_UTIL.ClsUtilityDef;
-using CmnUtil = CYDAVAN_UTIL.ClsUtility;
-using CmnCust = CYDAVAN_UTIL.ClsCustomUtility;
-using CmnDla = CYDAVAN_UTIL.ClsDecimalUtility;
 
-using InfoSub = CYDAVAN_UTIL.InfoSubItem;
-using InfoMain = CYDAVAN_UTIL.InfoMainItem;
 
-using DbUtil = CYDAVAN_UTIL.ClsDbUtil;
-using DbLocal = CYDAVAN_VB.ClsDbLocal;
 
-using ExlData = CYDAVAN_UTIL.ClsExlData;
-using XmlUtil = CYDAVAN_UTIL.ClsXmlUtility;
 
-using CmnLib = CYDAVAN_UTIL.ClsCommonLibrary;
 
-using AppService = SOLRITEC.mains.CYDAVANService;
 
-using HData = SOLRITEC.mains.CYDAVANHistoryData;
-using CData = SOLRITEC.mains.CYDAVANCommonData;
 
 
 namespace SOLRITEC.mains

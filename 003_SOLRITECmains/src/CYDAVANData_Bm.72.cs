@@ -1,7 +1,5 @@
 using System.Text;
 
-using CYDAVAN_UTIL.LoadDiaRec;
-using CYDAVAN_UTIL;
 using System.Linq;
 
 namespace SOLRITEC.mains

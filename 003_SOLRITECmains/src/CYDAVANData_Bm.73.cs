@@ -1,17 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Linq;
-using static CYDAVAN_DBase.UDTs.UDT_Bms;
-using static CYDAVAN_UTIL.HDBellySM;
 using System.Windows.Forms;
-using CYDAVAN_VB;
-using CYDAVAN_UTIL;
-using static CYDAVAN_UTIL.CYDAVANErrShow;
-using CYDAVAN_DBase;
-using CYDAVAN_DBase.UDTs;
-using CYDAVAN_DBase.LBD;
-using CYDAVAN_DBase.DAO;
-using CYDAVAN_DBase.GrpsData;
 
 namespace SOLRITEC.mains
 {

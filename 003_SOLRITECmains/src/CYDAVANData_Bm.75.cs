@@ -2,7 +2,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         #region 胶合木构件数据
         public static string InitBmGLB_2025_Sch3_Set1_i_XmlStr()

@@ -1,10 +1,9 @@
 using System.Linq;
 using System.Text;
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
         /// Returns a concatenation of T1A_NAME fragments with no enclosing root element. A caller

@@ -4,9 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using SOLRITEC.mains;
-using CYDAVAN_UTIL.WS.SvcApp;
-using CYDAVAN_VB.CoreUTIL;
-using CYDAVAN_VB.CoreUI;
 
 namespace SOLRITEC.mains
 {
@@ -14,7 +11,7 @@ namespace SOLRITEC.mains
     /// Static holder for the built-in glulam beam table, one method per group of sizes. It keeps no
     /// state, so each call rebuilds the text from the literals below.
     /// </summary>
-    class CYDAVANData_Bm
+    partial class CYDAVANData_Bm
     {
         #region InitBmGlbXmlStr1
 

@@ -1,8 +1,7 @@
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
         /// Returns the five T1A_NAME rows concatenated with no enclosing root element, so a caller

@@ -1,12 +1,7 @@
-using SOLRITEC.texts;
-using CYDAVAN_UTIL.CYDAVAN;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using CYDAVAN_UTIL.WinForm;
-using CYDAVAN_UTIL;
-using SOLRITEC.lately;
 
 namespace SOLRITEC.mains {
-        internal class CYDAVANData_Bm {
+        internal partial class CYDAVANData_Bm {
             /*********************************
              * Sch3-Set1(3지간 연속 부재)용 GLB 부재 xml 문자열 생성.
              *********************************/

@@ -1,13 +1,6 @@
 namespace SOLRITEC.mains
 {
 	using SOLRITEC;
-	using CYDAVAN_UTIL.lgs3W_WIN;
-	using CYDAVAN_VB.common.blo;
-	using CYDAVAN_UTIL.EmnProj;
-	using CYDAVAN_UTIL.W_BMData;
-	using CYDAVAN_UTIL.W_CzProps;
-	using CYDAVAN_UTIL.W_Cbs;
-	using CYDAVAN_CONSTANTS.ND_TabConsts;
 	using System.Text;
 	partial class CYDAVANData_Bm
 	{

@@ -1,5 +1,4 @@
 using System.Linq;
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {
@@ -7,7 +6,7 @@ namespace SOLRITEC.mains
     /// Holds built-in beam catalogue data as XML text. Every row in this set is 1.750 in wide and
     /// differs only in depth and in the values that follow from depth.
     /// </summary>
-    internal class CYDAVANData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
         /// Returns a series of sibling T1A_NAME elements with no enclosing root, so the string

@@ -1,10 +1,9 @@
 using System.Text;
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {
     //Data
-    class CYDAVANData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmIJC_2025_Sch4_Set1_XmlStr() {
             StringBuilder lxlbdl = new StringBuilder();

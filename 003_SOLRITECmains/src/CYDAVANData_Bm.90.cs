@@ -9,26 +9,8 @@ using System.Net.Mime;
 using System.Runtime.Remoting;
 using System.Security;
 using Microsoft.Win32;
-using CYDAVAN_VB;
-using CYDAVAN_MAIN;
-using CYDAVAN_DAT;
-using CYDAVAN_MATH;
-using CYDAVAN_UTIL;
-using CYDAVAN_VB_CD;
-using CYDAVAN_VB_CVB;
-using CYDAVAN_CUST;
 using SOLRITEC.Properties;
-using CYDAVAN_WM;
-using CYDAVAN_WM.wm_ui;
-using CYDAVAN_WM.wm_ui.wm_ctrl;
 using SOLRITEC.mains;
-using SOLRITEC.BasicProc;
-using SOLRITEC.comn;
-using SOLRITEC.TreeMgr;
-using SOLRITEC.cui;
-using SOLRITEC.cydavan_cad;
-using SOLRITEC.Reports;
-using HelperBasic;  // - need - add also ref - SystemHelperBasic - to ref ///
 namespace SOLRITEC.mains
 {
 	internal partial class CYDAVANData_Bm

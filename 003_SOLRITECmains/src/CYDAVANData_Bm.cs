@@ -1,8 +1,5 @@
 using System.Text;
 using System.Windows.Forms;
-using CYDAVAN_UTIL.util;
-using TabManager;
-using util;
 
 namespace SOLRITEC.mains
 {

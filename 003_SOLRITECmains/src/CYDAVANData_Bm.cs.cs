@@ -1,13 +1,10 @@
-using Z_CYDAVAN_VB;
-using z_CYDAVAN_UTIL;
-using CYDAVAN_VB;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains
 {
-    class CYDAVANData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmPSL_2025_Sch2_Set1_XmlStr()
         {

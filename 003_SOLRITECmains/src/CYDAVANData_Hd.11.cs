@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
-using SOLRITEC.Models;
-using CYDAVAN_UTIL;
 
 
 namespace SOLRITEC.mains {

@@ -1,9 +1,4 @@
 using System.Text;
-using CYDAVAN_UTIL.basis;
-using CYDAVAN_UTIL.lib;
-using CYDAVAN_UTIL.lib.utility;
-using CYDAVAN_VB.GenerateRandomData.CydavanImageParser;
-using SOLRITEC.base_control;
 
 namespace SOLRITEC.mains
 {

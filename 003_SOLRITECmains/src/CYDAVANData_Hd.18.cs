@@ -1,5 +1,4 @@
 using System;
-using CYDAVAN_UTIL;
 using System.Linq;
 using System.Text;
 using System.Data.OleDb;

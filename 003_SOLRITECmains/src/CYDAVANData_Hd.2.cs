@@ -1,7 +1,6 @@
 using System.Text;
 using SOLRITEC.mains;
 using System.Threading.Tasks;
-using CYDAVAN_UTIL;
 
 
 namespace SOLRITEC.mains

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Text;
-using LVBasic;
 
 namespace SOLRITEC.mains {
     internal partial class CYDAVANData_Hd {

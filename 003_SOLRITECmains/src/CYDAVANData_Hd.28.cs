@@ -1,9 +1,6 @@
 using SOLRITEC.mains;
-using CYDAVAN_UTIL;
 using System.Linq;
 using System.Text;
-using static SOLRITEC.modMaster;
-using CYDAVAN_VB;
 using System.Reflection.Emit;
 
 namespace SOLRITEC.mains

@@ -1,4 +1,3 @@
-using CYDAVAN_VB.vbs;
 
 
 using System.Text;

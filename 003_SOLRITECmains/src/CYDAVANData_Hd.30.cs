@@ -1,21 +1,14 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CYDAVAN_UTIL.collections;
 
 
 using System.Text;
 
 
-using SOLRITEC.mains.directories;
 
 
-using CYDAVAN_UTIL;
-using CYDAVAN_VB.counters;
 
 using System.Dynamic;
-using SOLRITEC.__MISC__;
-using CYDAVAN_VB.producers.frames;
-using CYDAVAN_VB.producers;
 
 namespace SOLRITEC.mains
 {

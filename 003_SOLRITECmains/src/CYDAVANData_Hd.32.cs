@@ -1,11 +1,8 @@
 using System;
 using System.Reflection.Emit;
 using System.Windows.Forms;
-using CYDAVAN_UTIL.lib.cydavan;
-using CYDAVAN_UTIL.lib.cydavan.misc.hardc;
 using System.Text;
 using System.Xml.Serialization;
-using static CYDAVAN_UTIL.lib.cydavan.globals.CYDAVANConstVars;
 
 namespace SOLRITEC.mains
 {

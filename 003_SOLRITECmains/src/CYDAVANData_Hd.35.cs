@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using SOLRITEC.LoadData;
-using SOLRITEC.custom;
 
 namespace SOLRITEC.mains {
 	internal partial class CYDAVANData_Hd

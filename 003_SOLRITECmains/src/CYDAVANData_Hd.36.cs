@@ -1,6 +1,5 @@
 using System.Text;
 using SOLRITEC;
-using CYDAVAN_VB;
 
 namespace SOLRITEC.mains
 {

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Text;
 using SOLRITEC;
 
-using CYDAVAN_UTIL;
 
 
 namespace SOLRITEC.mains

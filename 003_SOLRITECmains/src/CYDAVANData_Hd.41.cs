@@ -5,7 +5,6 @@ namespace SOLRITEC.mains
     using System.Windows.Forms;
     using System.Xml.Schema;
 
-    using CYDAVAN_UTIL;
 
 
     partial class CYDAVANData_Hd

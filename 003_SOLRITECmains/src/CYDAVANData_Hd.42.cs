@@ -1,11 +1,8 @@
 using System.Text;
 
 
-using SOLRITEC.mains.models;
 using SOLRITEC;
 using SOLRITEC.Properties;
-using CYDAVAN_VB;
-using CYDAVAN_UTIL;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains

@@ -1,5 +1,3 @@
-using SOLRITEC.modules;
-using CYDAVAN_UTIL.class_util;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using SOLRITEC.helpers;
-using CYDAVAN_VB;
 using SOLRITEC;
 using SOLRITEC.mains;
 

@@ -1,4 +1,3 @@
-using CYDAVAN_UTIL;
 
 namespace SOLRITEC.mains
 {

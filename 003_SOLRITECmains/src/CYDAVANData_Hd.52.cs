@@ -1,4 +1,3 @@
-using CYDAVAN_UTIL;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;

@@ -1,5 +1,3 @@
-using SOLRITEC.setupmains;
-using SOLRITEC.utils;
 using System.Text;
 using System.Windows.Forms;
 

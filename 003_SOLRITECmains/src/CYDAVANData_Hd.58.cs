@@ -1,6 +1,5 @@
 using System.Text;
 
-using CYDAVAN_VB;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains

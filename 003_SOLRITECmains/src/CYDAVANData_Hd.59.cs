@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using CYDAVAN_VB;
 using SOLRITEC.mains;
-using static SOLRITEC.mains.CYDAVANChecks;
 
 namespace SOLRITEC.mains
 {

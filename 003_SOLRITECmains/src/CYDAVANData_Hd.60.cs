@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using SOLRITEC.mains;
-using Helper;
 
 namespace SOLRITEC.mains
 {

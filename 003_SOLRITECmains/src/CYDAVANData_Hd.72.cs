@@ -1,6 +1,4 @@
 using System.Text;
-using CYDAVAN_UTIL;
-using CYDAVAN_VB;
 
 namespace SOLRITEC.mains
 {

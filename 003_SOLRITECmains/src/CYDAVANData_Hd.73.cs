@@ -1,9 +1,6 @@
 using System.Linq;
 using System.Text;
 
-using SGF_PAN_CONFIG;
-using SOLRITEC.mainsBasic;
-using SGF_BASIC;
 
 
 namespace SOLRITEC.mains

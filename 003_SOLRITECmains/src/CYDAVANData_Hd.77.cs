@@ -1,9 +1,6 @@
 using System.Text;
 using System.Linq;
 
-using class1;
-using Access1;
-using FileIO1;
 namespace SOLRITEC.mains
 {
     partial class CYDAVANData_Hd

@@ -1,12 +1,8 @@
 using System;
 using System.Text;
 
-using CYDAVAN_UTIL;
-using CYDAVAN_UTIL.Appl;
 
 using System.Windows.Forms;
-using CYDAVAN_VB.Appl;
-using SystemHelperBasic;
 
 namespace SOLRITEC.mains
 {

@@ -1,10 +1,6 @@
 using System.Linq;
 using System.Text;
-using static CYDAVAN_UTIL.LVDbConnMgr_V2.CLVDbConnMgr_V2;
-using static SOLRITEC.util.LSDataUtil;
-using static SOLRITEC.util.LSDataUtil_Str;
 
-using static CYDAVAN_VB.FileService;
 
 namespace SOLRITEC.mains
 {
@@ -12,7 +8,7 @@ namespace SOLRITEC.mains
     /// Holds the default hold-down connector catalogue for wood shear walls; its one method returns
     /// the full schedule as a single XML text.
     /// </summary>
-    internal class CYDAVANData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds every row in a fixed order and joins them in that order. A consumer that reads

@@ -1,5 +1,4 @@
 using System.Text;
-using SystemHelperBasic;
 
 namespace SOLRITEC.mains
 {

@@ -1,5 +1,3 @@
-using SOLRITEC.util;
-using CYDAVAN_VB;
 using System.Linq;
 using System.Text;
 

@@ -1,6 +1,4 @@
-using CYDAVAN_VB;
 using System.Data.SqlClient;
-using CYDAVAN_UTIL;
 using System.Text;
 
 namespace SOLRITEC.mains {

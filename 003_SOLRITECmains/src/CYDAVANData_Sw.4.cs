@@ -1,17 +1,5 @@
 using System.Text;
 using SOLRITEC;
-using SOLRITEC.classes;
-using SystemHelperBasic.classes.fileIO_SH;
-using SystemHelperBasic.classes.general_SH;
-using SystemHelperBasic.classes.memory_SH;
-using LVX = SOLRITEC.CYDAVANData;
-using PZ = SOLRITEC.CYDAVANData_Pz;
-using RP = SOLRITEC.CYDAVANData_Pz_RebPick;
-using LW = SOLRITEC.CYDAVANData_Shpwrk;
-using LWST = SOLRITEC.CYDAVANData_Shpwrk_Structure;
-using LWSP = SOLRITEC.CYDAVANData_Shpwrk_SpecPiece;
-using CH = SOLRITEC.CYDAVANData_Ch;
-using LA = SOLRITEC.CYDAVANData_Art;
 
 namespace SOLRITEC.mains
 {

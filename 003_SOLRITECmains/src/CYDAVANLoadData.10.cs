@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using SystemHelperBasic;
-using CYDAVAN_UTIL;
 namespace SOLRITEC.mains
 {
    public partial class CYDAVANLoadData

@@ -1,8 +1,4 @@
 using System.Text;
-using CYDAVAN_UTIL.GeoTree;
-using CYDAVAN_UTIL.GeoModel;
-using CYDAVAN_UTIL;
-using CYDAVAN_VB;
 
 namespace SOLRITEC.mains
 {

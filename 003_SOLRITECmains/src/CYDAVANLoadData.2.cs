@@ -8,7 +8,7 @@ namespace SOLRITEC.mains
     /// has no fields and no state. It is not declared partial, so only members written inside this
     /// class can reach the private builder below.
     /// </summary>
-    public class CYDAVANLoadData
+    public partial class CYDAVANLoadData
     {
         /// <summary>
         /// Returns the whole library as one string on every call, and never returns null or empty.

@@ -1,6 +1,5 @@
 using System.Text;
 
-using CYDAVAN_VB;
 
 namespace SOLRITEC.mains
 {

@@ -6,7 +6,7 @@ namespace SOLRITEC.mains
     /// Holds the fixed catalog of load types and their surface load definitions. There is no state
     /// and no input, so every instance and every call produces the same text.
     /// </summary>
-    public class CYDAVANLoadData
+    public partial class CYDAVANLoadData
     {
         /// <summary>
         /// Returns the whole catalog as one XML string rooted at LOADTYPES. It has no declaration

@@ -6,7 +6,7 @@ namespace SOLRITEC.mains
     /// Holds fixed load-combination tables for the design tool. The only member builds the
     /// allowable-stress set as XML text.
     /// </summary>
-    public class CYDAVANLoadData
+    public partial class CYDAVANLoadData
     {
         #region 하중조합
         /// <summary>

@@ -1,11 +1,9 @@
-using CYDAVAN_UTIL;
 using System.Windows.Forms;
-using CYDAVAN_VB;
 using System.Drawing;
 
 namespace SOLRITEC.mains
 {
-    public class CYDAVANLoadData
+    public partial class CYDAVANLoadData
     {
         /// <summary>
         /// Default Constructor

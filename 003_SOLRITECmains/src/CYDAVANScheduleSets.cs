@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Xml;
 
-using CYDAVAN_UTIL.DalviRaSeismicWind.FocusParts;
 
 namespace SOLRITEC.mains
 {  

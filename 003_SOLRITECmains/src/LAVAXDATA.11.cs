@@ -1,11 +1,10 @@
 using System;
 using System.Text;
 
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         /// <summary>
         /// Builds the header blocks (table names, revisions, specs, comments and column headings)

@@ -6,11 +6,10 @@ using System.Collections;
 using System.IO;
 using System.Text;
 
-using LAVAX_VB;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         /// <summary>
         /// Builds the T1H rows of schedule set 3. Each row has 22 values matching C1..C22, and C1

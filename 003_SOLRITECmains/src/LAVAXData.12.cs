@@ -6,8 +6,8 @@ using System.Xml.Serialization;
 namespace SOLRITEC.mains
 {
 	// ═════════════════════════════════════════════════════════════════════════════════════════════════════════;
-	// LAVAXData
-	public partial class LAVAXData
+	// CYDAVANData
+	public partial class CYDAVANData
 	{
 		// =======================================================
 		// Private

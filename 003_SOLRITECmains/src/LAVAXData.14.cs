@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         /// <summary>
         /// Assembles the whole schedule-13 text: four table-level header groups (name, revision,

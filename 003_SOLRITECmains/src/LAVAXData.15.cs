@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
-using LAVAX_UTIL;
 using SOLRITEC;
 
 namespace SOLRITEC.mains
@@ -10,7 +8,7 @@ namespace SOLRITEC.mains
     /// <summary>
     /// DO for generate Lavax Build-in Data
     /// </summary> 
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
 
         #region strXml related

@@ -1,12 +1,8 @@
-using LAVAX_UTIL;
-using LAVAX_UTIL.litExpr;
-using LAVAX_UTIL.xmlUtil;
-using LAVAX_VB;
 using System.Linq;
 using System.Text;
 
 namespace SOLRITEC.mains
-{ public partial class LAVAXData
+{ public partial class CYDAVANData
   {
     #region SwWoodSch_18_Set1_core_XmlStr
     /// <summary>

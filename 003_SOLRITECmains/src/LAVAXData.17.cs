@@ -2,7 +2,7 @@ using System;
 
 namespace SOLRITEC.mains
 {
-	public partial class LAVAXData 
+	public partial class CYDAVANData 
 	{
 		/// <summary>
 		/// Builds the rows of table T1B. Each row goes through BuildXmlStr under the tag "T1B". The

@@ -1,12 +1,9 @@
 using System.Text;
-using LAVAX_UTIL.LAVAX_DB_TASK;
 //----------------------
-using LAVAX_VB;
-using VB = LAVAX_VB.VB;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData//-INITIALIZE
+    public partial class CYDAVANData//-INITIALIZE
     {
         /// <summary>
         /// Assembles the whole table set as one XML string. The order is fixed: names, revision

@@ -1,12 +1,10 @@
 using System;
 using System.Xml;
 using System.Text;
-using SOLRITEC.materials;
-using SOLRITEC.prescriptives;
 
 namespace SOLRITEC.mains
 {
-	public partial class LAVAXData
+	public partial class CYDAVANData
 	{
 		public void InitATSSchedules_NewProject(string SchName)
 		{
@@ -248,19 +246,19 @@ namespace SOLRITEC.mains
 		/// names are formed from ATS_TYPE, for example "BPL" gives HDATSSCH_BPL schedules with
 		/// HDATSSET_BPL sets.
 		/// </summary>
-		public LAVAXSchedule[] InitATSSchedules_Core(string ATS_TYPE, LAVAXSchedules Schs_HdATS_, string[] ScheduleNames, string[][] SetNames, string bcode, bool bXmlData_Check)
+		public CYDAVANSchedule[] InitATSSchedules_Core(string ATS_TYPE, CYDAVANSchedules Schs_HdATS_, string[] ScheduleNames, string[][] SetNames, string bcode, bool bXmlData_Check)
 		{
 			System.Collections.ArrayList SchList = new System.Collections.ArrayList();
 
 			for (int k = 0; k < ScheduleNames.Length; k++)
 			{
-				LAVAXSchedule Sch = null;
+				CYDAVANSchedule Sch = null;
 
 				XmlNode catlst = xmldom.SelectSingleNode("." + "//" + Schs_HdATS_.str_rootnodename);
 				// For a new project every listed schedule is created, whether or not the document
 				// holds it.
 				if (!bXmlData_Check)
-					Sch = new LAVAXSchedule(ScheduleNames[k], "HDATSSCH_" + ATS_TYPE, bcode, "ABCDEF");
+					Sch = new CYDAVANSchedule(ScheduleNames[k], "HDATSSCH_" + ATS_TYPE, bcode, "ABCDEF");
 				else
 				{
 					// When existing project data is being checked, a schedule is built only if a
@@ -268,7 +266,7 @@ namespace SOLRITEC.mains
 					// otherwise it is skipped, so the returned array can be shorter than
 					// ScheduleNames or empty.
 					if (catlst != null && catlst.SelectSingleNode("child::HDATSSCH_" + ATS_TYPE + "[@name='" + ScheduleNames[k] + "']") != null)
-						Sch = new LAVAXSchedule(ScheduleNames[k], "HDATSSCH_" + ATS_TYPE, bcode, "ABCDEF");
+						Sch = new CYDAVANSchedule(ScheduleNames[k], "HDATSSCH_" + ATS_TYPE, bcode, "ABCDEF");
 				}
 
 				if (Sch != null)
@@ -277,16 +275,16 @@ namespace SOLRITEC.mains
 					for (int l = 0; l < SetNames[k].Length; l++)
 					{
 						// Every set shares the same table format object held in tblform.
-						LAVAXSchSet set = new LAVAXSchSet(SetNames[k][l], "HDATSSET_" + ATS_TYPE);
+						CYDAVANSchSet set = new CYDAVANSchSet(SetNames[k][l], "HDATSSET_" + ATS_TYPE);
 						set.tableformat = tblform;
 						setlst.Add(set);
 					}
-					Sch.SchSets = (LAVAXSchSet[])setlst.ToArray(typeof(LAVAXSchSet));
+					Sch.SchSets = (CYDAVANSchSet[])setlst.ToArray(typeof(CYDAVANSchSet));
 					SchList.Add(Sch);
 				}
 			}
 			// Schedules keep the order of ScheduleNames, minus any that were skipped.
-			return (LAVAXSchedule[])SchList.ToArray(typeof(LAVAXSchedule));
+			return (CYDAVANSchedule[])SchList.ToArray(typeof(CYDAVANSchedule));
 		}
 
 

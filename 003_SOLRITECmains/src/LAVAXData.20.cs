@@ -1,9 +1,8 @@
 using System.Text;
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         #region [ SwHardySch1_Set1_T1C.xml Data ]
         /// <summary>

@@ -1,11 +1,9 @@
 using System.Text;
 using System.Linq;
-using LAVAX_VB;
-using static LAVAX_VB.DBMS_VB;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         //----SwHardySch2_Set1-------------------
         private string InitSwHardySch2_Set1_T1A_XmlStr()

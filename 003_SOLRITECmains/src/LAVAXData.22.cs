@@ -1,5 +1,5 @@
 namespace SOLRITEC.mains {
-    public partial class LAVAXData {
+    public partial class CYDAVANData {
         /// <summary>
         /// Builds the Table-1D catalog as one string of XML rows, one row per model, appended in
         /// the order written here. Panel models come first (widths 12 to 24), then brace models

@@ -1,6 +1,6 @@
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         /// <summary>
         /// Builds the T1E set by appending one BuildXmlStr result for each of the 44 models below.

@@ -2,7 +2,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         /// <summary>
         /// Builds the upper-floor (T1C) rows of schedule 1. Each row gives one panel size, and its

@@ -4,7 +4,7 @@ using System.Xml;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         #region private functions
         /// <summary>
@@ -193,7 +193,7 @@ namespace SOLRITEC.mains
 
         #region public function, adjustment factors
         /// <summary>
-        /// GetAdjustmentFactorXmlStr, Get LAVAXData.ds_AdjustmentFactor dataset, convert it to xml sting
+        /// GetAdjustmentFactorXmlStr, Get CYDAVANData.ds_AdjustmentFactor dataset, convert it to xml sting
         /// </summary>
         /// <returns>xml String </returns>
         public String GetAdjustmentFactorXmlStr()

@@ -3,15 +3,11 @@ using System.Data;
 using System.IO;
 using System.Text;
 using System.Xml;
-using SOLRITEC.UI;
-using LAVAX_UTIL;
-using LAVAX_VB;
 
-using LAVAX_VB.HELPERS;
 
 namespace SOLRITEC.mains
 {
-	public partial class LAVAXData
+	public partial class CYDAVANData
 	{
 		/// <summary>
 		/// Rebuilds the whole project XML from the in-memory schedules and replaces the contents of
@@ -721,7 +717,7 @@ namespace SOLRITEC.mains
 			};
 
 			// the schedule vars for outputting Xml string
-			LAVAXSchedules[] alv_Schs = new LAVAXSchedules[]{
+			CYDAVANSchedules[] alv_Schs = new CYDAVANSchedules[]{
 				Schs_HdATS, 
 				Schs_HdATS_TUD,
 				Schs_HdATS_BPL,
@@ -739,7 +735,7 @@ namespace SOLRITEC.mains
 			for (int i = 0; i < datatypes.Length; i++)
 			{
 				string strHd_Type=datatypes[i];
-				LAVAXSchedules Schs_Hd=alv_Schs[i];
+				CYDAVANSchedules Schs_Hd=alv_Schs[i];
 				string[] strAry_DataHdDistinctSetNames=strAry_DataHdAtsDistinctSetNames[i];
 			
 				// Element names and desc are built from the type code. For "TUD" this produces

@@ -3,15 +3,14 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 
-using SystemHelperBasic;
 using System.Drawing.Printing;
 
 namespace SOLRITEC.mains
 {
 	/// <summary>
-	/// Summary description for LAVAXData.
+	/// Summary description for CYDAVANData.
 	/// </summary>
-	public partial class LAVAXData
+	public partial class CYDAVANData
 	{
         /// <summary>
         /// Returns true only when index i exists in strarr and that entry equals strval, so an
@@ -36,9 +35,9 @@ namespace SOLRITEC.mains
 		/// <param name="schedules"></param>
 		/// <param name="schedulename"></param>
 		/// <param name="XmlData"></param>
-		public void InitBmTimberSource2025(LAVAXSchedules schedules,string schedulename,XmlNode XmlData)
+		public void InitBmTimberSource2025(CYDAVANSchedules schedules,string schedulename,XmlNode XmlData)
 		{
-			LAVAXSchedule schedule = schedules.GetSchByName(schedulename);
+			CYDAVANSchedule schedule = schedules.GetSchByName(schedulename);
 			XmlNode       entry;
 
 			if(schedule != null )
@@ -58,7 +57,7 @@ namespace SOLRITEC.mains
 					{
 						SchNode  = SchsNode.SelectSingleNode("./"+schedule.str_rootnodename+"[@name='"+schedule.str_Name+"']");
 					}
-					foreach(LAVAXSchSet set in schedule.SchSets)
+					foreach(CYDAVANSchSet set in schedule.SchSets)
 					{
 						XmlNode SetNode = null;
 						if(SchNode != null)
@@ -84,27 +83,27 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmTimberSetNames[0],0,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch1_Set1_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch1_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[0],1,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch1_Set1a_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch1_Set1a_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[0],2,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch1_Set2_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch1_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[0],3,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch1_Set2a_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch1_Set2a_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[0],4,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch1_Set3_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch1_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[0],5,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch1_Set3a_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch1_Set3a_XmlStr()};
 								}
 							}
 
@@ -116,15 +115,15 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmTimberSetNames[1],0,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch2_Set1_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch2_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[1],1,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch2_Set2_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch2_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[1],2,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch2_Set3_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch2_Set3_XmlStr()};
 								}
 							}
 
@@ -132,15 +131,15 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmTimberSetNames[2],0,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch3_Set1_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch3_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[2],1,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch3_Set2_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch3_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[2],2,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch3_Set3_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch3_Set3_XmlStr()};
 								}
 							}
 
@@ -148,15 +147,15 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmTimberSetNames[3],0,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch4_Set1_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch4_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[3],1,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch4_Set2_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch4_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[3],2,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch4_Set3_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch4_Set3_XmlStr()};
 								}
 							}
 
@@ -164,15 +163,15 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmTimberSetNames[4],0,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch5_Set1_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch5_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[4],1,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch5_Set2_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch5_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[4],2,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch5_Set3_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch5_Set3_XmlStr()};
 								}
 							}
 
@@ -180,15 +179,15 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmTimberSetNames[5],0,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch6_Set1_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch6_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[5],1,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch6_Set2_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch6_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[5],2,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch6_Set3_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch6_Set3_XmlStr()};
 								}
 							}
 
@@ -196,15 +195,15 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmTimberSetNames[6],0,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch7_Set1_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch7_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[6],1,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch7_Set2_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch7_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[6],2,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch7_Set3_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch7_Set3_XmlStr()};
 								}
 							}
 
@@ -212,27 +211,27 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmTimberSetNames[7],0,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch8_Set1_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch8_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[7],1,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch8_Set1a_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch8_Set1a_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[7],2,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch8_Set2_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch8_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[7],3,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch8_Set2a_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch8_Set2a_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[7],4,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch8_Set3_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch8_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmTimberSetNames[7],5,set.str_Name))
 								{
-									set.tablelist  = new string[] {LAVAXData_Bm.InitBmTimber_2025_Sch8_Set3a_XmlStr()};
+									set.tablelist  = new string[] {CYDAVANData_Bm.InitBmTimber_2025_Sch8_Set3a_XmlStr()};
 								}
 							}
 						}
@@ -269,9 +268,9 @@ namespace SOLRITEC.mains
 		/// <param name="schedules"></param>
 		/// <param name="schedulename"></param>
 		/// <param name="XmlData"></param>
-		public void InitBmLumberSource2025(LAVAXSchedules schedules,string schedulename,XmlNode XmlData)
+		public void InitBmLumberSource2025(CYDAVANSchedules schedules,string schedulename,XmlNode XmlData)
 		{
-			LAVAXSchedule schedule = schedules.GetSchByName(schedulename);
+			CYDAVANSchedule schedule = schedules.GetSchByName(schedulename);
 			XmlNode       entry;
 
 			if(schedule != null )
@@ -286,7 +285,7 @@ namespace SOLRITEC.mains
 					{
 						SchNode  = SchsNode.SelectSingleNode("./"+schedule.str_rootnodename+"[@name='"+schedule.str_Name+"']");
 					}
-					foreach(LAVAXSchSet set in schedule.SchSets)
+					foreach(CYDAVANSchSet set in schedule.SchSets)
 					{
 						XmlNode SetNode = null;
 						if(SchNode != null)
@@ -306,27 +305,27 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmLumberSetNames[0],0,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch1_Set1_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch1_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[0],1,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch1_Set2_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch1_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[0],2,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch1_Set2a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch1_Set2a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[0],3,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch1_Set3_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch1_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[0],4,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch1_Set4_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch1_Set4_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[0],5,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch1_Set5_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch1_Set5_XmlStr()};
 								}
 							}
 
@@ -334,23 +333,23 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmLumberSetNames[1],0,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch2_Set1a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch2_Set1a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[1],1,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch2_Set2a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch2_Set2a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[1],2,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch2_Set3_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch2_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[1],3,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch2_Set4_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch2_Set4_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[1],4,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch2_Set5_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch2_Set5_XmlStr()};
 								}
 							}
 
@@ -358,23 +357,23 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmLumberSetNames[2],0,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch3_Set1_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch3_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[2],1,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch3_Set2_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch3_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[2],2,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch3_Set3_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch3_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[2],3,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch3_Set4_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch3_Set4_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[2],4,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch3_Set5_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch3_Set5_XmlStr()};
 								}
 							}
 
@@ -382,27 +381,27 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmLumberSetNames[3],0,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch4_Set1_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch4_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[3],1,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch4_Set2_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch4_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[3],2,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch4_Set2a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch4_Set2a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[3],3,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch4_Set3_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch4_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[3],4,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch4_Set4_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch4_Set4_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[3],5,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch4_Set5_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch4_Set5_XmlStr()};
 								}
 							}
 
@@ -410,23 +409,23 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmLumberSetNames[4],0,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch5_Set1a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch5_Set1a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[4],1,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch5_Set2a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch5_Set2a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[4],2,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch5_Set3_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch5_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[4],3,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch5_Set4_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch5_Set4_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[4],4,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch5_Set5_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch5_Set5_XmlStr()};
 								}
 							}
 
@@ -434,19 +433,19 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmLumberSetNames[5],0,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch6_Set1a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch6_Set1a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[5],1,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch6_Set3_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch6_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[5],2,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch6_Set4_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch6_Set4_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[5],3,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch6_Set5_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch6_Set5_XmlStr()};
 								}
 							}
 
@@ -454,23 +453,23 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmLumberSetNames[6],0,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch7_Set1_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch7_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[6],1,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch7_Set2_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch7_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[6],2,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch7_Set3_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch7_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[6],3,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch7_Set4_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch7_Set4_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[6],4,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch7_Set5_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch7_Set5_XmlStr()};
 								}
 							}
 
@@ -478,47 +477,47 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmLumberSetNames[7],0,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set1_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],1,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set1a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set1a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],2,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set1b_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set1b_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],3,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set2_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set2_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],4,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set2a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set2a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],5,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set2b_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set2b_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],6,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set3_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set3_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],7,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set3a_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set3a_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],8,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set3b_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set3b_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],9,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set4_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set4_XmlStr()};
 								}
 								if(this.IsEqual(BmLumberSetNames[7],10,set.str_Name))
 								{
-									set.tablelist = new string[] {LAVAXData_Bm.InitBmLumber_2025_Sch8_Set5_XmlStr()};
+									set.tablelist = new string[] {CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set5_XmlStr()};
 								}
 							}
 						}
@@ -554,7 +553,7 @@ namespace SOLRITEC.mains
 		/// <param name="SchsNode"></param>
 		public void InitBmLumberSourceResx(string schedulename,XmlNode SchsNode)
 		{
-			LAVAXSchedule schedule = Schs_BmLumber.GetSchByName(schedulename);
+			CYDAVANSchedule schedule = Schs_BmLumber.GetSchByName(schedulename);
 			XmlNode       entry;
 
 			if(schedule != null )
@@ -574,19 +573,19 @@ namespace SOLRITEC.mains
 						ArrayList tmpSchSets = new ArrayList();
 						foreach(XmlNode tmpNode in SchSetNodes)
 						{
-							LAVAXSchSet tmpSet = new LAVAXSchSet(xu.GetAttrNodeVal(tmpNode,"name"),"BMLUMBERSET");
+							CYDAVANSchSet tmpSet = new CYDAVANSchSet(xu.GetAttrNodeVal(tmpNode,"name"),"BMLUMBERSET");
 							tmpSet.tableformat = tblform;
 							tmpSchSets.Add(tmpSet);
 						}
 						if(tmpSchSets.Count>0)
 						{
-							schedule.SchSets = (LAVAXSchSet[])tmpSchSets.ToArray(typeof(LAVAXSchSet));
+							schedule.SchSets = (CYDAVANSchSet[])tmpSchSets.ToArray(typeof(CYDAVANSchSet));
 						}
 					}
 				}
 				if(schedule.SchSets != null && schedule.SchSets.Length != 0)
 				{
-					foreach(LAVAXSchSet set in schedule.SchSets)
+					foreach(CYDAVANSchSet set in schedule.SchSets)
 					{
 						XmlNode SetNode = null;
 						if(SchNode != null)
@@ -611,7 +610,7 @@ namespace SOLRITEC.mains
 									// the same name.
 									if(this.Sch_BmLumber_import.str_Name == schedule.str_Name)
 									{
-										LAVAXSchSet tmpSet = this.Sch_BmLumber_import.GetSetByName(set.str_Name);
+										CYDAVANSchSet tmpSet = this.Sch_BmLumber_import.GetSetByName(set.str_Name);
 										if(tmpSet != null)
 										{
 											StringWriter wrt = new StringWriter();
@@ -657,7 +656,7 @@ namespace SOLRITEC.mains
 		/// <param name="XmlData"></param>
 		public void InitBmGLBSource2025(string schedulename,XmlNode XmlData)
 		{
-			LAVAXSchedule schedule = Schs_BmGLB.GetSchByName(schedulename);
+			CYDAVANSchedule schedule = Schs_BmGLB.GetSchByName(schedulename);
 			XmlNode       entry;
 
 			if(schedule != null )
@@ -672,7 +671,7 @@ namespace SOLRITEC.mains
 					{
 						SchNode  = SchsNode.SelectSingleNode("./"+schedule.str_rootnodename+"[@name='"+schedule.str_Name+"']");
 					}
-					foreach(LAVAXSchSet set in schedule.SchSets)
+					foreach(CYDAVANSchSet set in schedule.SchSets)
 					{
 						XmlNode SetNode = null;
 						if(SchNode != null)
@@ -691,11 +690,11 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmGLBSetNames[0],0,set.str_Name))
 								{
-									set.tablelist   = new string[] {LAVAXData_Bm.InitBmGLB_2025_Sch1_Set1_XmlStr()};
+									set.tablelist   = new string[] {CYDAVANData_Bm.InitBmGLB_2025_Sch1_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmGLBSetNames[0],1,set.str_Name))
 								{
-									set.tablelist   = new string[] {LAVAXData_Bm.InitBmGLB_2025_Sch1_Set2_XmlStr()};
+									set.tablelist   = new string[] {CYDAVANData_Bm.InitBmGLB_2025_Sch1_Set2_XmlStr()};
 								}
 							}
 
@@ -703,11 +702,11 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmGLBSetNames[1],0,set.str_Name))
 								{
-									set.tablelist   = new string[] {LAVAXData_Bm.InitBmGLB_2025_Sch2_Set1_XmlStr()};
+									set.tablelist   = new string[] {CYDAVANData_Bm.InitBmGLB_2025_Sch2_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmGLBSetNames[1],1,set.str_Name))
 								{
-									set.tablelist   = new string[] {LAVAXData_Bm.InitBmGLB_2025_Sch2_Set2_XmlStr()};
+									set.tablelist   = new string[] {CYDAVANData_Bm.InitBmGLB_2025_Sch2_Set2_XmlStr()};
 								}
 							}
 
@@ -715,11 +714,11 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmGLBSetNames[2],0,set.str_Name))
 								{
-									set.tablelist   = new string[] {LAVAXData_Bm.InitBmGLB_2025_Sch3_Set1_XmlStr()};
+									set.tablelist   = new string[] {CYDAVANData_Bm.InitBmGLB_2025_Sch3_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmGLBSetNames[2],1,set.str_Name))
 								{
-									set.tablelist   = new string[] {LAVAXData_Bm.InitBmGLB_2025_Sch3_Set2_XmlStr()};
+									set.tablelist   = new string[] {CYDAVANData_Bm.InitBmGLB_2025_Sch3_Set2_XmlStr()};
 								}
 							}
 
@@ -727,11 +726,11 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmGLBSetNames[3],0,set.str_Name))
 								{
-									set.tablelist   = new string[] {LAVAXData_Bm.InitBmGLB_2025_Sch4_Set1_XmlStr()};
+									set.tablelist   = new string[] {CYDAVANData_Bm.InitBmGLB_2025_Sch4_Set1_XmlStr()};
 								}
 								if(this.IsEqual(BmGLBSetNames[3],1,set.str_Name))
 								{
-									set.tablelist   = new string[] {LAVAXData_Bm.InitBmGLB_2025_Sch4_Set2_XmlStr()};
+									set.tablelist   = new string[] {CYDAVANData_Bm.InitBmGLB_2025_Sch4_Set2_XmlStr()};
 								}
 							}
 
@@ -739,7 +738,7 @@ namespace SOLRITEC.mains
 							{
 								if(this.IsEqual(BmGLBSetNames[4],0,set.str_Name))
 								{
-									set.tablelist   = new string[] {LAVAXData_Bm.InitBmGLB_2025_Sch5_Set1_XmlStr()};
+									set.tablelist   = new string[] {CYDAVANData_Bm.InitBmGLB_2025_Sch5_Set1_XmlStr()};
 								}
 							}
 						}
@@ -764,7 +763,7 @@ namespace SOLRITEC.mains
 		/// <param name="XmlData"></param>
 		public void InitBmLSLSource2025(string schedulename,XmlNode XmlData)
 		{
-			LAVAXSchedule schedule = Schs_BmLSL.GetSchByName(schedulename);
+			CYDAVANSchedule schedule = Schs_BmLSL.GetSchByName(schedulename);
 			XmlNode       entry;
 
 			if(schedule != null )
@@ -779,7 +778,7 @@ namespace SOLRITEC.mains
 					{
 						SchNode  = SchsNode.SelectSingleNode("./"+schedule.str_rootnodename+"[@name='"+schedule.str_Name+"']");
 					}
-					foreach(LAVAXSchSet set in schedule.SchSets)
+					foreach(CYDAVANSchSet set in schedule.SchSets)
 					{
 						XmlNode SetNode = null;
 						if(SchNode != null)
@@ -792,7 +791,7 @@ namespace SOLRITEC.mains
 						}
 						else if(schedule.str_Name == this.BmLSLSchNames[0] && set.str_Name == this.BmLSLSetNames[0])
 						{
-							set.tablelist   = new string[] {LAVAXData_Bm.InitBmLSL_2025_Sch1_Set1_XmlStr()};
+							set.tablelist   = new string[] {CYDAVANData_Bm.InitBmLSL_2025_Sch1_Set1_XmlStr()};
 						}
 					}
 					for(int i=0;i<schedule.SchSets.Length;i++)

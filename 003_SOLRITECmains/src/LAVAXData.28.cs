@@ -10,7 +10,7 @@ using System.IO;
 namespace SOLRITEC.mains
 {
 
-	public partial class LAVAXData
+	public partial class CYDAVANData
 	{
 
 		/// <summary>
@@ -22,7 +22,7 @@ namespace SOLRITEC.mains
 			DataSet[]	ds = null;
 			ds = new DataSet[1];
 
-			LAVAXSchSet[] schSets=null;
+			CYDAVANSchSet[] schSets=null;
 
 			if(BeamType == Schs_BmTimber.str_Desc)
 				if(Schs_BmTimber.ActiveSch!=null)
@@ -136,6 +136,14 @@ namespace SOLRITEC.mains
 		}
 
 
+		/// <summary>
+		/// The first table of the set: same as table_index 0.
+		/// </summary>
+		public DataTable GetBmTableByIndex(DataSet ds, int set_index)
+		{
+			return GetBmTableByIndex(ds, set_index, 0);
+		}
+
 		public DataTable GetBmTableByIndex(DataSet ds, int set_index,int table_index)
 		{
             DataTable dt = null;
@@ -173,7 +181,7 @@ namespace SOLRITEC.mains
 		/// failure. On an empty or null stream, Sch comes back untouched and the reader is not
 		/// closed.
 		/// </summary>
-		public LAVAXSchedule Import_ATS_Schedule_Core (System.IO.StreamReader file_import, LAVAXSchedule Sch, string[] importParams,
+		public CYDAVANSchedule Import_ATS_Schedule_Core (System.IO.StreamReader file_import, CYDAVANSchedule Sch, string[] importParams,
 			bool bPrompt, int ColumnCount_original, bool bUpdateXmlDom, System.Xml.XmlNode xmlData_UI)	
 		{
 
@@ -267,17 +275,17 @@ namespace SOLRITEC.mains
 					}
 				}
 
-				// One LAVAXSchSet is created per tab-separated set name. Body sections are bound
+				// One CYDAVANSchSet is created per tab-separated set name. Body sections are bound
 				// to them in file order, not by name.
-				Sch.SchSets = new LAVAXSchSet[arrSets.Count];
+				Sch.SchSets = new CYDAVANSchSet[arrSets.Count];
 				for(int i=0;i<arrSets.Count;i++)
 				{
-					Sch.SchSets[i] = new LAVAXSchSet(arrSets[i].ToString(), rootsubdatanodename);
+					Sch.SchSets[i] = new CYDAVANSchSet(arrSets[i].ToString(), rootsubdatanodename);
 					Sch.SchSets[i].ds_Sch = new DataSet(rootsubdatanodename);
 				}
 
 
-				LAVAXSchSet	sch =null;
+				CYDAVANSchSet	sch =null;
 
 				string columnDefns="";
 
@@ -836,7 +844,7 @@ namespace SOLRITEC.mains
 		/// </summary>
 		public void InitHdATSDataSource(string schedulename, XmlNode XmlData)
 		{
-			LAVAXSchedule Sch = Schs_HdATS.GetSchByName(schedulename);
+			CYDAVANSchedule Sch = Schs_HdATS.GetSchByName(schedulename);
 
 			if(Sch != null)
 			{
@@ -852,17 +860,17 @@ namespace SOLRITEC.mains
 						xn_schedule = xn_root.SelectSingleNode("./"+Sch.str_rootnodename+"[@name='"+Sch.str_Name+"']");
 
 
-					foreach(LAVAXSchSet LAVAXSchSet in Sch.SchSets)
+					foreach(CYDAVANSchSet CYDAVANSchSet in Sch.SchSets)
 					{
 						XmlNode xn_set =null;
                         if (xn_schedule != null)
-							xn_set = xn_schedule.SelectSingleNode("./"+LAVAXSchSet.str_rootnodename+"[@name='"+LAVAXSchSet.str_Name+"']");
+							xn_set = xn_schedule.SelectSingleNode("./"+CYDAVANSchSet.str_rootnodename+"[@name='"+CYDAVANSchSet.str_Name+"']");
 
 
 						//If the Set exists in the Schedule
 						if(xn_set != null)
 						{
-							LAVAXSchSet.tablelist = new string[] {xn_set.InnerXml};
+							CYDAVANSchSet.tablelist = new string[] {xn_set.InnerXml};
 						}
 						else
 						{
@@ -870,50 +878,50 @@ namespace SOLRITEC.mains
 							// existing tablelist.
 							if(Sch.str_Name=="ATS - Simpson - 18 IBC")
 							{
-								if(LAVAXSchSet.str_Name=="G=0.50 fc=2.5 Foundation")
+								if(CYDAVANSchSet.str_Name=="G=0.50 fc=2.5 Foundation")
 								{
-									LAVAXSchSet.tablelist =new string[] {InitHdATSSch1_Set1_core_XmlStr()};	
+									CYDAVANSchSet.tablelist =new string[] {InitHdATSSch1_Set1_core_XmlStr()};	
 								}
 
-								if(LAVAXSchSet.str_Name=="G=0.50 Floor")
+								if(CYDAVANSchSet.str_Name=="G=0.50 Floor")
 								{
-                                    LAVAXSchSet.tablelist = new string[] { InitHdATSSch1_Set2_core_XmlStr() };
+                                    CYDAVANSchSet.tablelist = new string[] { InitHdATSSch1_Set2_core_XmlStr() };
 		
 								}
 
-								if(LAVAXSchSet.str_Name=="Bearing Plate")
+								if(CYDAVANSchSet.str_Name=="Bearing Plate")
 								{
-                                    LAVAXSchSet.tablelist = new string[] { InitHdATSSch1_Set3_core_XmlStr() };				
+                                    CYDAVANSchSet.tablelist = new string[] { InitHdATSSch1_Set3_core_XmlStr() };				
 								}
 
-								if(LAVAXSchSet.str_Name=="CTUD")
+								if(CYDAVANSchSet.str_Name=="CTUD")
 								{
-                                    LAVAXSchSet.tablelist = new string[] { InitHdATSSch1_Set4_core_XmlStr() };				
+                                    CYDAVANSchSet.tablelist = new string[] { InitHdATSSch1_Set4_core_XmlStr() };				
 								}
 							}
 
 							if(Sch.str_Name=="ATS - Zone4 - 18 IBC")
 							{
-								if(LAVAXSchSet.str_Name=="G=0.50 fc=2.5 Foundation")
+								if(CYDAVANSchSet.str_Name=="G=0.50 fc=2.5 Foundation")
 								{
-									LAVAXSchSet.tablelist =new string[] {InitHdATSSch2_Set1_core_XmlStr()};	
+									CYDAVANSchSet.tablelist =new string[] {InitHdATSSch2_Set1_core_XmlStr()};	
 
 								}
 
-								if(LAVAXSchSet.str_Name=="G=0.50 Floor")
+								if(CYDAVANSchSet.str_Name=="G=0.50 Floor")
 								{
-                                    LAVAXSchSet.tablelist = new string[] { InitHdATSSch2_Set2_core_XmlStr() };							
+                                    CYDAVANSchSet.tablelist = new string[] { InitHdATSSch2_Set2_core_XmlStr() };							
 
 								}
 
-								if(LAVAXSchSet.str_Name=="Bearing Plate")
+								if(CYDAVANSchSet.str_Name=="Bearing Plate")
 								{
-                                    LAVAXSchSet.tablelist = new string[] { InitHdATSSch2_Set3_core_XmlStr() };									
+                                    CYDAVANSchSet.tablelist = new string[] { InitHdATSSch2_Set3_core_XmlStr() };									
 								}
 
-								if(LAVAXSchSet.str_Name=="CTUD")
+								if(CYDAVANSchSet.str_Name=="CTUD")
 								{
-                                    LAVAXSchSet.tablelist = new string[] { InitHdATSSch2_Set4_core_XmlStr() };									
+                                    CYDAVANSchSet.tablelist = new string[] { InitHdATSSch2_Set4_core_XmlStr() };									
 								}
 							}
 
@@ -943,7 +951,7 @@ namespace SOLRITEC.mains
 		public string[] GetBmSubTypeNames(string BeamType)
 		{
 			string[] str=null;
-			LAVAXSchSet[] schSets=null;
+			CYDAVANSchSet[] schSets=null;
 
 			if(BeamType == Schs_BmTimber.str_Desc)
 				if(Schs_BmTimber.ActiveSch!=null)

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         /// <summary>
         /// paste-data no xml
@@ -15,158 +15,158 @@ namespace SOLRITEC.mains
         public void RefreshBmWoodInit_old()
         {
             //mains-timber
-            this.Schs_BmTimber = new LAVAXSchedules("Timber", "BMTIMBERSCHS");
+            this.Schs_BmTimber = new CYDAVANSchedules("Timber", "BMTIMBERSCHS");
             BmTimberSchNames = new string[] { "DF-L", "DF-L(N)", "DF-L(S)", "H-Fir", "H-Fir(N)", "SPF", "SPF(S)", "SP" };
             BmTimberSetNames = new string[][] { new string[] { "No2", "No1", "SS" } };
-            Schs_BmTimber.SchList = new LAVAXSchedule[BmTimberSchNames.Length];
+            Schs_BmTimber.SchList = new CYDAVANSchedule[BmTimberSchNames.Length];
             Schs_BmTimber.attrlist = new string[] { "rev" };
             Schs_BmTimber.attrvals = new string[] { "Rev.: 05/25/24" };
             for (int idx_s = 0; idx_s < BmTimberSchNames.Length; idx_s++)
             {
-                Schs_BmTimber.SchList[idx_s] = new LAVAXSchedule(BmTimberSchNames[idx_s], "BMTIMBERSCH", "");
-                Schs_BmTimber.SchList[idx_s].SchSets = new LAVAXSchSet[BmTimberSetNames[0].Length];
+                Schs_BmTimber.SchList[idx_s] = new CYDAVANSchedule(BmTimberSchNames[idx_s], "BMTIMBERSCH", "");
+                Schs_BmTimber.SchList[idx_s].SchSets = new CYDAVANSchSet[BmTimberSetNames[0].Length];
                 for (int idx_ss = 0; idx_ss < BmTimberSetNames[0].Length; idx_ss++)
                 {
-                    Schs_BmTimber.SchList[idx_s].SchSets[idx_ss] = new LAVAXSchSet(BmTimberSetNames[0][idx_ss], "BMTIMBERSET");
+                    Schs_BmTimber.SchList[idx_s].SchSets[idx_ss] = new CYDAVANSchSet(BmTimberSetNames[0][idx_ss], "BMTIMBERSET");
                     Schs_BmTimber.SchList[idx_s].SchSets[idx_ss].tableformat = this.tblform;
                 }
             }
             //mains-timber2
-            Schs_BmTimber2 = new LAVAXSchedules("Timber2", "BMTIMBER2SCHS");
+            Schs_BmTimber2 = new CYDAVANSchedules("Timber2", "BMTIMBER2SCHS");
             // Reuses BmTimberSchNames, so the timber block above must run first. Otherwise the
             // length would be read from a null array.
-            Schs_BmTimber2.SchList = new LAVAXSchedule[BmTimberSchNames.Length];
+            Schs_BmTimber2.SchList = new CYDAVANSchedule[BmTimberSchNames.Length];
             Schs_BmTimber2.attrlist = new string[] { "rev" };
             Schs_BmTimber2.attrvals = new string[] { "Rev.: 05/25/24" };
             for (int idx_s = 0; idx_s < BmTimberSchNames.Length; idx_s++)
             {
-                Schs_BmTimber2.SchList[idx_s] = new LAVAXSchedule(BmTimberSchNames[idx_s], "BMTIMBER2SCH", "");
-                Schs_BmTimber2.SchList[idx_s].SchSets = new LAVAXSchSet[BmTimberSetNames[0].Length];
+                Schs_BmTimber2.SchList[idx_s] = new CYDAVANSchedule(BmTimberSchNames[idx_s], "BMTIMBER2SCH", "");
+                Schs_BmTimber2.SchList[idx_s].SchSets = new CYDAVANSchSet[BmTimberSetNames[0].Length];
                 for (int idx_ss = 0; idx_ss < BmTimberSetNames[0].Length; idx_ss++)
                 {
-                    Schs_BmTimber2.SchList[idx_s].SchSets[idx_ss] = new LAVAXSchSet(BmTimberSetNames[0][idx_ss], "BMTIMBER2SET");
+                    Schs_BmTimber2.SchList[idx_s].SchSets[idx_ss] = new CYDAVANSchSet(BmTimberSetNames[0][idx_ss], "BMTIMBER2SET");
                     Schs_BmTimber2.SchList[idx_s].SchSets[idx_ss].tableformat = this.tblform;
                 }
             }
             //mains-lumber
-            Schs_BmLumber = new LAVAXSchedules("Lumber", "BMLUMBERSCHS");
+            Schs_BmLumber = new CYDAVANSchedules("Lumber", "BMLUMBERSCHS");
             BmLumberSchNames = new string[] { "DF-L", "DF-L(N)", "DF-L(S)", "H-Fir", "H-Fir(N)", "SPF", "SPF(S)", "SP" };
             BmLumberSetNames = new string[][] { new string[] { "No2", "No1", "SS" } };
-            Schs_BmLumber.SchList = new LAVAXSchedule[BmLumberSchNames.Length];
+            Schs_BmLumber.SchList = new CYDAVANSchedule[BmLumberSchNames.Length];
             Schs_BmLumber.attrlist = new string[] { "rev" };
             Schs_BmLumber.attrvals = new string[] { "Rev.: 05/25/24" };
             for (int idx_s = 0; idx_s < BmLumberSchNames.Length; idx_s++)
             {
-                Schs_BmLumber.SchList[idx_s] = new LAVAXSchedule(BmLumberSchNames[idx_s], "BMLUMBERSCH", "");
-                Schs_BmLumber.SchList[idx_s].SchSets = new LAVAXSchSet[BmLumberSetNames[0].Length];
+                Schs_BmLumber.SchList[idx_s] = new CYDAVANSchedule(BmLumberSchNames[idx_s], "BMLUMBERSCH", "");
+                Schs_BmLumber.SchList[idx_s].SchSets = new CYDAVANSchSet[BmLumberSetNames[0].Length];
                 for (int idx_ss = 0; idx_ss < BmLumberSetNames[0].Length; idx_ss++)
                 {
-                    Schs_BmLumber.SchList[idx_s].SchSets[idx_ss] = new LAVAXSchSet(BmLumberSetNames[0][idx_ss], "BMLUMBERSET");
+                    Schs_BmLumber.SchList[idx_s].SchSets[idx_ss] = new CYDAVANSchSet(BmLumberSetNames[0][idx_ss], "BMLUMBERSET");
                     Schs_BmLumber.SchList[idx_s].SchSets[idx_ss].tableformat = this.tblform;
                 }
             }
             //mains-lumber2
-            Schs_BmLumber2 = new LAVAXSchedules("Lumber2", "BMLUMBER2SCHS");
+            Schs_BmLumber2 = new CYDAVANSchedules("Lumber2", "BMLUMBER2SCHS");
             // Reuses BmLumberSchNames, so the lumber block must run before this.
-            Schs_BmLumber2.SchList = new LAVAXSchedule[BmLumberSchNames.Length];
+            Schs_BmLumber2.SchList = new CYDAVANSchedule[BmLumberSchNames.Length];
             Schs_BmLumber2.attrlist = new string[] { "rev" };
             Schs_BmLumber2.attrvals = new string[] { "Rev.: 05/25/24" };
             for (int idx_s = 0; idx_s < BmLumberSchNames.Length; idx_s++)
             {
-                Schs_BmLumber2.SchList[idx_s] = new LAVAXSchedule(BmLumberSchNames[idx_s], "BMLUMBER2SCH", "");
-                Schs_BmLumber2.SchList[idx_s].SchSets = new LAVAXSchSet[BmLumberSetNames[0].Length];
+                Schs_BmLumber2.SchList[idx_s] = new CYDAVANSchedule(BmLumberSchNames[idx_s], "BMLUMBER2SCH", "");
+                Schs_BmLumber2.SchList[idx_s].SchSets = new CYDAVANSchSet[BmLumberSetNames[0].Length];
                 for (int idx_ss = 0; idx_ss < BmLumberSetNames[0].Length; idx_ss++)
                 {
-                    Schs_BmLumber2.SchList[idx_s].SchSets[idx_ss] = new LAVAXSchSet(BmLumberSetNames[0][idx_ss], "BMLUMBER2SET");
+                    Schs_BmLumber2.SchList[idx_s].SchSets[idx_ss] = new CYDAVANSchSet(BmLumberSetNames[0][idx_ss], "BMLUMBER2SET");
                     Schs_BmLumber2.SchList[idx_s].SchSets[idx_ss].tableformat = this.tblform;
                 }
             }
             //mains-glb-std
-            Schs_BmGLB = new LAVAXSchedules("GLB-Std", "BMGLBSCHS");
+            Schs_BmGLB = new CYDAVANSchedules("GLB-Std", "BMGLBSCHS");
             BmGLBSchNames = new string[] { "WS - Industrial", "WS - Arch" };
             BmGLBSetNames = new string[][] { new string[] { "-------" } };
-            Schs_BmGLB.SchList = new LAVAXSchedule[BmGLBSchNames.Length];
+            Schs_BmGLB.SchList = new CYDAVANSchedule[BmGLBSchNames.Length];
             Schs_BmGLB.attrlist = new string[] { "rev" };
             Schs_BmGLB.attrvals = new string[] { "Rev.: 05/25/24" };
             for (int idx_s = 0; idx_s < BmGLBSchNames.Length; idx_s++)
             {
-                Schs_BmGLB.SchList[idx_s] = new LAVAXSchedule(BmGLBSchNames[idx_s], "BMGLBSCH", "");
-                Schs_BmGLB.SchList[idx_s].SchSets = new LAVAXSchSet[BmGLBSetNames[0].Length];
+                Schs_BmGLB.SchList[idx_s] = new CYDAVANSchedule(BmGLBSchNames[idx_s], "BMGLBSCH", "");
+                Schs_BmGLB.SchList[idx_s].SchSets = new CYDAVANSchSet[BmGLBSetNames[0].Length];
                 for (int idx_ss = 0; idx_ss < BmGLBSetNames[0].Length; idx_ss++)
                 {
-                    Schs_BmGLB.SchList[idx_s].SchSets[idx_ss] = new LAVAXSchSet(BmGLBSetNames[0][idx_ss], "BMGLBSET");
+                    Schs_BmGLB.SchList[idx_s].SchSets[idx_ss] = new CYDAVANSchSet(BmGLBSetNames[0][idx_ss], "BMGLBSET");
                     Schs_BmGLB.SchList[idx_s].SchSets[idx_ss].tableformat = this.tblform;
                 }
             }
             //mains-lsl
-            Schs_BmLSL = new LAVAXSchedules("LSL", "BMLSLSCHS");
+            Schs_BmLSL = new CYDAVANSchedules("LSL", "BMLSLSCHS");
             BmLSLSchNames = new string[] { "West US - Generic", "West US - TJ" };
             // LSL set names form a flat array, so every schedule gets the same single set.
             BmLSLSetNames = new string[] { "-------" };
-            Schs_BmLSL.SchList = new LAVAXSchedule[BmLSLSchNames.Length];
+            Schs_BmLSL.SchList = new CYDAVANSchedule[BmLSLSchNames.Length];
             Schs_BmLSL.attrlist = new string[] { "rev" };
             Schs_BmLSL.attrvals = new string[] { "Rev.: 05/25/24" };
             for (int idx_s = 0; idx_s < BmLSLSchNames.Length; idx_s++)
             {
-                Schs_BmLSL.SchList[idx_s] = new LAVAXSchedule(BmLSLSchNames[idx_s], "BMLSLSCH", "");
-                Schs_BmLSL.SchList[idx_s].SchSets = new LAVAXSchSet[BmLSLSetNames.Length];
+                Schs_BmLSL.SchList[idx_s] = new CYDAVANSchedule(BmLSLSchNames[idx_s], "BMLSLSCH", "");
+                Schs_BmLSL.SchList[idx_s].SchSets = new CYDAVANSchSet[BmLSLSetNames.Length];
                 for (int idx_ss = 0; idx_ss < BmLSLSetNames.Length; idx_ss++)
                 {
-                    Schs_BmLSL.SchList[idx_s].SchSets[idx_ss] = new LAVAXSchSet(BmLSLSetNames[idx_ss], "BMLSLSET");
+                    Schs_BmLSL.SchList[idx_s].SchSets[idx_ss] = new CYDAVANSchSet(BmLSLSetNames[idx_ss], "BMLSLSET");
                     Schs_BmLSL.SchList[idx_s].SchSets[idx_ss].tableformat = this.tblform;
                 }
             }
             //mains-lvl
-            Schs_BmLVL = new LAVAXSchedules("LVL", "BMLVLSCHS");
+            Schs_BmLVL = new CYDAVANSchedules("LVL", "BMLVLSCHS");
             BmLVLSchNames = new string[] { "West US - Generic", "West US - TJ 07", "West US - BC 06", "West US - LP 05", "West US -Roseburg 06" };
             // LVL set names are jagged, with one list for each schedule. The outer length must
             // equal BmLVLSchNames.Length, which is 5, or the indexing below goes out of range.
             BmLVLSetNames = new string[][] { new string[] { "-------" }, new string[] { "-------" }, new string[] { "-------" }, new string[] { "-------" }, new string[] { "-------" } };
-            Schs_BmLVL.SchList = new LAVAXSchedule[BmLVLSchNames.Length];
+            Schs_BmLVL.SchList = new CYDAVANSchedule[BmLVLSchNames.Length];
             Schs_BmLVL.attrlist = new string[] { "rev" };
             Schs_BmLVL.attrvals = new string[] { "Rev.: 05/25/24" };
             for (int idx_s = 0; idx_s < BmLVLSchNames.Length; idx_s++)
             {
-                Schs_BmLVL.SchList[idx_s] = new LAVAXSchedule(BmLVLSchNames[idx_s], "BMLVLSCH", "");
+                Schs_BmLVL.SchList[idx_s] = new CYDAVANSchedule(BmLVLSchNames[idx_s], "BMLVLSCH", "");
                 // Indexed by idx_s, unlike the other blocks, which all read row 0.
-                Schs_BmLVL.SchList[idx_s].SchSets = new LAVAXSchSet[BmLVLSetNames[idx_s].Length];
+                Schs_BmLVL.SchList[idx_s].SchSets = new CYDAVANSchSet[BmLVLSetNames[idx_s].Length];
                 for (int idx_ss = 0; idx_ss < BmLVLSetNames[idx_s].Length; idx_ss++)
                 {
-                    Schs_BmLVL.SchList[idx_s].SchSets[idx_ss] = new LAVAXSchSet(BmLVLSetNames[idx_s][idx_ss], "BMLVLSET");
+                    Schs_BmLVL.SchList[idx_s].SchSets[idx_ss] = new CYDAVANSchSet(BmLVLSetNames[idx_s][idx_ss], "BMLVLSET");
                     Schs_BmLVL.SchList[idx_s].SchSets[idx_ss].tableformat = this.tblform;
                 }
             }
             //mains-psl
-            Schs_BmPSL = new LAVAXSchedules("PSL", "BMPSLSCHS");
+            Schs_BmPSL = new CYDAVANSchedules("PSL", "BMPSLSCHS");
             BmPSLSchNames = new string[] { "West US - Generic", "West US - TJ" };
             BmPSLSetNames = new string[] { "-------" };
-            Schs_BmPSL.SchList = new LAVAXSchedule[BmPSLSchNames.Length];
+            Schs_BmPSL.SchList = new CYDAVANSchedule[BmPSLSchNames.Length];
             Schs_BmPSL.attrlist = new string[] { "rev" };
             Schs_BmPSL.attrvals = new string[] { "Rev.: 05/25/24" };
             for (int idx_s = 0; idx_s < BmPSLSchNames.Length; idx_s++)
             {
-                Schs_BmPSL.SchList[idx_s] = new LAVAXSchedule(BmPSLSchNames[idx_s], "BMPSLSCH", "");
-                Schs_BmPSL.SchList[idx_s].SchSets = new LAVAXSchSet[BmPSLSetNames.Length];
+                Schs_BmPSL.SchList[idx_s] = new CYDAVANSchedule(BmPSLSchNames[idx_s], "BMPSLSCH", "");
+                Schs_BmPSL.SchList[idx_s].SchSets = new CYDAVANSchSet[BmPSLSetNames.Length];
                 for (int idx_ss = 0; idx_ss < BmPSLSetNames.Length; idx_ss++)
                 {
-                    Schs_BmPSL.SchList[idx_s].SchSets[idx_ss] = new LAVAXSchSet(BmPSLSetNames[idx_ss], "BMPSLSET");
+                    Schs_BmPSL.SchList[idx_s].SchSets[idx_ss] = new CYDAVANSchSet(BmPSLSetNames[idx_ss], "BMPSLSET");
                     Schs_BmPSL.SchList[idx_s].SchSets[idx_ss].tableformat = this.tblform;
                 }
             }
             //mains-glb-ijc
-            Schs_BmIJC = new LAVAXSchedules("GLB-IJC", "BMIJCSCHS");
+            Schs_BmIJC = new CYDAVANSchedules("GLB-IJC", "BMIJCSCHS");
             BmIJCSchNames = new string[] { "WS - Industrial" };
             BmIJCSetNames = new string[][] { new string[] { "-------" } };
-            Schs_BmIJC.SchList = new LAVAXSchedule[BmIJCSchNames.Length];
+            Schs_BmIJC.SchList = new CYDAVANSchedule[BmIJCSchNames.Length];
             Schs_BmIJC.attrlist = new string[] { "rev" };
             Schs_BmIJC.attrvals = new string[] { "Rev.: 05/25/24" };
             for (int idx_s = 0; idx_s < BmIJCSchNames.Length; idx_s++)
             {
-                Schs_BmIJC.SchList[idx_s] = new LAVAXSchedule(BmIJCSchNames[idx_s], "BMIJCSCH", "");
-                Schs_BmIJC.SchList[idx_s].SchSets = new LAVAXSchSet[BmIJCSetNames[0].Length];
+                Schs_BmIJC.SchList[idx_s] = new CYDAVANSchedule(BmIJCSchNames[idx_s], "BMIJCSCH", "");
+                Schs_BmIJC.SchList[idx_s].SchSets = new CYDAVANSchSet[BmIJCSetNames[0].Length];
                 for (int idx_ss = 0; idx_ss < BmIJCSetNames[0].Length; idx_ss++)
                 {
-                    Schs_BmIJC.SchList[idx_s].SchSets[idx_ss] = new LAVAXSchSet(BmIJCSetNames[0][idx_ss], "BMIJCSET");
+                    Schs_BmIJC.SchList[idx_s].SchSets[idx_ss] = new CYDAVANSchSet(BmIJCSetNames[0][idx_ss], "BMIJCSET");
                     Schs_BmIJC.SchList[idx_s].SchSets[idx_ss].tableformat = this.tblform;
                 }
             }
@@ -338,7 +338,7 @@ namespace SOLRITEC.mains
         /// Works by position in the active schedule of the collection passed in. The parameter
         /// shadows the Schs_HdATS field, so the field is not used here.
         /// </summary>
-        public string[] GetATSTableDisplayNames(LAVAXSchedules Schs_HdATS, int ds_index)
+        public string[] GetATSTableDisplayNames(CYDAVANSchedules Schs_HdATS, int ds_index)
         {
             ArrayList alTblDisplayNames = new ArrayList();
 
@@ -369,7 +369,7 @@ namespace SOLRITEC.mains
             DataSet ds = null;
             if (Schs_HdWood.ActiveSch != null)
             {
-                LAVAXSchSet Set = Schs_HdWood.ActiveSch.GetSetByName(HdDataSetName);
+                CYDAVANSchSet Set = Schs_HdWood.ActiveSch.GetSetByName(HdDataSetName);
                 if (Set != null) ds = Set.ds_Sch;
             }
             return ds;
@@ -380,7 +380,7 @@ namespace SOLRITEC.mains
             DataSet ds = null;
             if (Schs_HdATS_BPL.ActiveSch != null)
             {
-                LAVAXSchSet Set = Schs_HdATS_BPL.ActiveSch.GetSetByName(DataSetName);
+                CYDAVANSchSet Set = Schs_HdATS_BPL.ActiveSch.GetSetByName(DataSetName);
                 if (Set != null) ds = Set.ds_Sch;
             }
             return ds;
@@ -391,7 +391,7 @@ namespace SOLRITEC.mains
             DataSet ds = null;
             if (Schs_HdATS.ActiveSch != null)
             {
-                LAVAXSchSet Set = Schs_HdATS.ActiveSch.GetSetByName(RodDataSetName);
+                CYDAVANSchSet Set = Schs_HdATS.ActiveSch.GetSetByName(RodDataSetName);
                 if (Set != null) ds = Set.ds_Sch;
             }
             return ds;
@@ -401,12 +401,12 @@ namespace SOLRITEC.mains
         /// Does the same lookup against any rod schedule collection. The collection itself must not
         /// be null.
         /// </summary>
-        public DataSet GetATSSetByDisplayName(LAVAXSchedules Schs_HdATS_, string ATSDataSetName)
+        public DataSet GetATSSetByDisplayName(CYDAVANSchedules Schs_HdATS_, string ATSDataSetName)
         {
             DataSet ds = null;
             if (Schs_HdATS_.ActiveSch != null)
             {
-                LAVAXSchSet Set = Schs_HdATS_.ActiveSch.GetSetByName(ATSDataSetName);
+                CYDAVANSchSet Set = Schs_HdATS_.ActiveSch.GetSetByName(ATSDataSetName);
                 if (Set != null) ds = Set.ds_Sch;
             }
             return ds;
@@ -445,25 +445,25 @@ namespace SOLRITEC.mains
 
         /// <summary>
         /// Maps the text forms of a connector type to the enum. Matching is exact and
-        /// case-sensitive, so "wood" or "Tie-down" falls through to the CT_WOOD default, as does
+        /// case-sensitive, so "wood" or "Tie-down" falls through to the Wood default, as does
         /// any unknown or null string.
         /// </summary>
         public static enumHdType ConnType(string type)
         {
-            enumHdType cType = enumHdType.CT_WOOD;
+            enumHdType cType = enumHdType.Wood;
             switch (type)
             {
                 case "Wood":
                 case "WOOD":
                 case "Hold-Down":
                 case "HOLD-DOWN":
-                    cType = enumHdType.CT_WOOD;
+                    cType = enumHdType.Wood;
                     break;
                 case "Ats":
                 case "ATS":
                 case "Tie-Down":
                 case "TIE-DOWN":
-                    cType = enumHdType.CT_ROD;
+                    cType = enumHdType.ATS;
                     break;
             }
             return cType;
@@ -471,7 +471,7 @@ namespace SOLRITEC.mains
 
         /// <summary>
         /// Picks the wood hold-down lookup or the rod lookup according to HdType. ConnType only
-        /// returns CT_WOOD or CT_ROD, so the empty DataSet created here is always replaced. The
+        /// returns Wood or ATS, so the empty DataSet created here is always replaced. The
         /// result is therefore null whenever there is no active schedule or no set with the given
         /// display name.
         /// </summary>
@@ -480,10 +480,10 @@ namespace SOLRITEC.mains
             DataSet ds = new DataSet();
             switch (ConnType(HdType))
             {
-                case enumHdType.CT_WOOD:
+                case enumHdType.Wood:
                     ds = this.GetHdWoodSetByDisplayName(HdSubType);
                     break;
-                case enumHdType.CT_ROD:
+                case enumHdType.ATS:
                     ds = this.GetRodSetByDisplayName(HdSubType);
                     break;
             }
@@ -610,7 +610,7 @@ namespace SOLRITEC.mains
         /// Does the same as GetHdWoodTableName, but for a set in the rod schedule collection passed
         /// in.
         /// </summary>
-        public string GetATSTableName(LAVAXSchedules Schs_HdATS_, string ATSSetDisplayName, string ATSTblDisplayName)
+        public string GetATSTableName(CYDAVANSchedules Schs_HdATS_, string ATSSetDisplayName, string ATSTblDisplayName)
         {
             string tblName = "";
 
@@ -819,7 +819,7 @@ namespace SOLRITEC.mains
         /// Does the same as GetHdWoodColName, but for a set in the given rod schedule collection.
         /// The set must exist, because ds is read without a null check.
         /// </summary>
-        public string[] GetATSColName(LAVAXSchedules Schs_HdATS, string ATSSetDisplayName, string ATSTblDisplayName, ref string[] colnames_code)
+        public string[] GetATSColName(CYDAVANSchedules Schs_HdATS, string ATSSetDisplayName, string ATSTblDisplayName, ref string[] colnames_code)
         {
             string[] colnames = null;
 

@@ -1,10 +1,9 @@
-using LAVAX_UTIL;
 using System.Text;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         /// <summary>
         /// Builds the whole material catalog as one XML string: a MATERIALS root with one MATERIAL

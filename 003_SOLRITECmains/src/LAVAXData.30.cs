@@ -2,12 +2,11 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using SystemHelperBasic;
 using System.Xml;
 
 namespace SOLRITEC.mains
 {
-	public partial class LAVAXData
+	public partial class CYDAVANData
 	{
 		#region CFS: Gy
 		/// <summary>
@@ -198,7 +197,7 @@ namespace SOLRITEC.mains
 			DataSet temp = null;
 			if(Schs_SwCFSWP.ActiveSch != null)
 			{
-				LAVAXSchSet sch_set = Schs_SwCFSWP.ActiveSch.GetSetByName(SwDataSetName);
+				CYDAVANSchSet sch_set = Schs_SwCFSWP.ActiveSch.GetSetByName(SwDataSetName);
 				if(sch_set != null)
 				{
 					temp = sch_set.ds_Sch;
@@ -450,7 +449,7 @@ namespace SOLRITEC.mains
 			DataSet temp = null;
 			if(Schs_SwCFSSS.ActiveSch != null)
 			{
-				LAVAXSchSet sch_set = Schs_SwCFSSS.ActiveSch.GetSetByName(SwDataSetName);
+				CYDAVANSchSet sch_set = Schs_SwCFSSS.ActiveSch.GetSetByName(SwDataSetName);
 				if(sch_set != null)
 				{
 					temp = sch_set.ds_Sch;
@@ -681,11 +680,11 @@ namespace SOLRITEC.mains
 			RefreshSchList(XmlData,ref Schs_SwTJBrace,"SWSPECIAL",Schs_SwTJBrace.str_rootnodename,"SWTJBRACESCH","SWTJBRACESET");
 		}
 		/// <summary>
-		/// Builds LAVAXSchedule objects from the SchRoot nodes under SchsRoot under CategoryRoot.
+		/// Builds CYDAVANSchedule objects from the SchRoot nodes under SchsRoot under CategoryRoot.
 		/// Schedules already in Schs by name are skipped, so repeated refreshes do not duplicate
 		/// them.
 		/// </summary>
-		public void RefreshSchList(XmlNode XmlData,ref LAVAXSchedules Schs,string CategoryRoot,string SchsRoot,string SchRoot,string SetRoot)		
+		public void RefreshSchList(XmlNode XmlData,ref CYDAVANSchedules Schs,string CategoryRoot,string SchsRoot,string SchRoot,string SetRoot)		
 		{			
 			XmlNode SwSpecialNode = XmlData.SelectSingleNode(".//" + CategoryRoot);
 			if(SwSpecialNode != null)
@@ -710,11 +709,11 @@ namespace SOLRITEC.mains
 							// checked.
 							if(Schs.GetSchByName(name) == null)
 							{
-								LAVAXSchedule newSch = new LAVAXSchedule(name,SchRoot,bc,sdc,ri);
+								CYDAVANSchedule newSch = new CYDAVANSchedule(name,SchRoot,bc,sdc,ri);
 								XmlNodeList SetNodes = SchNode.SelectNodes("./" + SetRoot);
 								if(SetNodes !=null && SetNodes.Count > 0)
 								{
-									newSch.SchSets = new LAVAXSchSet[SetNodes.Count];
+									newSch.SchSets = new CYDAVANSchSet[SetNodes.Count];
 									for(int j = 0;j < SetNodes.Count;j++)
 									{
 										XmlNode SetNode = SetNodes[j];
@@ -729,8 +728,8 @@ namespace SOLRITEC.mains
 											xu.SetAttrNodeVal(SetNode,"name",schset_name);
 										}
 										// A schedule with no set nodes keeps whatever SchSets the
-										// LAVAXSchedule constructor gives it.
-										newSch.SchSets[j] = new LAVAXSchSet(schset_name,SetRoot);
+										// CYDAVANSchedule constructor gives it.
+										newSch.SchSets[j] = new CYDAVANSchSet(schset_name,SetRoot);
 									}
 								}
 								arrySchTemp.Add(newSch);
@@ -748,10 +747,10 @@ namespace SOLRITEC.mains
 									arrySchTemp.Add(Schs.SchList[i]);
 								}
 							}
-							Schs.SchList = new LAVAXSchedule[arrySchTemp.Count];
+							Schs.SchList = new CYDAVANSchedule[arrySchTemp.Count];
 							for(int i = 0;i < arrySchTemp.Count;i++)
 							{
-								Schs.SchList[i] = (LAVAXSchedule)arrySchTemp[i];
+								Schs.SchList[i] = (CYDAVANSchedule)arrySchTemp[i];
 							}
 						}
 					}

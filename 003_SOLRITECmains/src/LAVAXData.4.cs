@@ -4,7 +4,7 @@ namespace SOLRITEC.mains {
     /// 和最后生成的报表等输出数据等
     /// 所有的数据都应该保存在本对象中。
     /// </summary>
-    public partial class LAVAXData {
+    public partial class CYDAVANData {
         /// <summary>
         /// Returns the built-in catalogue of boxed C-sections as one string of 186 S_Boxed elements
         /// placed back to back. There is no root element and no XML declaration, so the text is a

@@ -1,10 +1,8 @@
 using SOLRITEC.mains;
-using SystemHelperBasic;
-using static LAVAX_UTIL.mains.LAVAXParameterManager;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         /// <summary>
         /// Builds the built-in list of standard boxed sizes as an XML fragment with one S_Boxed

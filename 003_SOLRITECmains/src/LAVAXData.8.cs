@@ -1,13 +1,9 @@
 using System.Text;
 using System.Windows.Forms;
-using LAVAX_UTIL.AUX;
-using LAVAX_UTIL.AUX.ERR;
-using LAVAX_UTIL.SHAPE.STEEL;
-using LAVAX_UTIL.SHAPE.RC;
 
 namespace SOLRITEC.mains
 {
-    public class LAVAXData
+    public partial class CYDAVANData
     {        
         private string InitBmSteelSch1_Set1_XmlStr()
         {

@@ -1,13 +1,10 @@
 using System;
 using System.Text;
-using HDBasic;
-using LAVAX_VB;
-using LAVAX_UTIL;
 
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         #region T1A -- E&W PostConnector Template, Set 1
         /// <summary>

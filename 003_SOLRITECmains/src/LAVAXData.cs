@@ -6,7 +6,7 @@ using System.Data;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXData
+    public partial class CYDAVANData
     {
         #region data fields
 
@@ -47,7 +47,7 @@ namespace SOLRITEC.mains
         #endregion
 
         #region Timber data fields
-        public LAVAXSchedules Schs_BmTimber;
+        public CYDAVANSchedules Schs_BmTimber;
         public XmlNode DataRevAttr_BmTimber;
         /// <summary>
         /// The four entries line up by index with the four rows of BmTimberSetNames, so add, remove
@@ -67,12 +67,12 @@ namespace SOLRITEC.mains
                                        "R_Bearing", "Cs_Bearing", "R_Bearing90", "Cs_Bearing90", "Fprep90",
                                        "Frep", "R_Frt", "Fvrt", "FtRT", "FbRL" }
         };
-        public LAVAXSchedules Schs_BmTimber2;
+        public CYDAVANSchedules Schs_BmTimber2;
         public XmlNode DataRevAttr_BmTimber2;
         #endregion
 
         #region Lumber data fields
-        public LAVAXSchedules Schs_BmLumber;
+        public CYDAVANSchedules Schs_BmLumber;
         public XmlNode DataRevAttr_BmLumber;
         /// <summary>
         /// This is the same schedule-name list as the timber one. It still has to stay
@@ -92,14 +92,14 @@ namespace SOLRITEC.mains
                                        "R_Bearing", "Cs_Bearing", "R_Bearing90", "Cs_Bearing90", "Fprep90",
                                        "Frep", "R_Frt", "Fvrt", "FtRT", "FbRL" }
         };
-        public LAVAXSchedule Sch_BmLumber_import;
-        public LAVAXSchedules Schs_BmLumber_import;
-        public LAVAXSchedules Schs_BmLumber2;
+        public CYDAVANSchedule Sch_BmLumber_import;
+        public CYDAVANSchedules Schs_BmLumber_import;
+        public CYDAVANSchedules Schs_BmLumber2;
         public XmlNode DataRevAttr_BmLumber2;
         #endregion
 
         #region GLB data fields
-        public LAVAXSchedules Schs_BmGLB;
+        public CYDAVANSchedules Schs_BmGLB;
         public XmlNode DataRevAttr_BmGLB;
         /// <summary>
         /// There are five names here, one more than timber because of FbPara2, and they match the
@@ -127,7 +127,7 @@ namespace SOLRITEC.mains
         #endregion
 
         #region LSL data fields
-        public LAVAXSchedules Schs_BmLSL;
+        public CYDAVANSchedules Schs_BmLSL;
         public XmlNode DataRevAttr_BmLSL;
         /// <summary>
         /// Unlike the timber tables, LSL keeps one flat list of set names next to four schedule
@@ -141,7 +141,7 @@ namespace SOLRITEC.mains
         #endregion
 
         #region LVL data fields
-        public LAVAXSchedules Schs_BmLVL;
+        public CYDAVANSchedules Schs_BmLVL;
         public DataGridTableStyle ts_DataBmLVLs;
         public string[] str_DataBmLVLsSet;
         public XmlNode DataRevAttr_BmLVL;
@@ -167,7 +167,7 @@ namespace SOLRITEC.mains
         #endregion
 
         #region PSL data fields
-        public LAVAXSchedules Schs_BmPSL;
+        public CYDAVANSchedules Schs_BmPSL;
         public XmlNode DataRevAttr_BmPSL;
         /// <summary>
         /// As with LSL, PSL pairs four schedule names with a single flat list of set names.
@@ -177,7 +177,7 @@ namespace SOLRITEC.mains
         #endregion
 
         #region IJ data fields
-        public LAVAXSchedules Schs_BmIJC;
+        public CYDAVANSchedules Schs_BmIJC;
         public XmlNode DataRevAttr_BmIJC;
         /// <summary>
         /// The two names match the two rows of BmIJCSetNames by index.
@@ -190,7 +190,7 @@ namespace SOLRITEC.mains
         #endregion   
 
         #region CFS data fields
-        public LAVAXSchedules Schs_BmCFS;
+        public CYDAVANSchedules Schs_BmCFS;
         public XmlNode DataRevAttr_BmCFS;
         string[] BmCFSSchNames = new string[] { "Bare", "BLabel" };
         /// <summary>
@@ -201,7 +201,7 @@ namespace SOLRITEC.mains
         #endregion
 
         #region HeaderCFS data fields
-        public LAVAXSchedules Schs_HeaderCFS;
+        public CYDAVANSchedules Schs_HeaderCFS;
         public XmlNode DataRevAttr_HeaderCFS;
         string[] HeaderCFSSchNames = new string[] { "Bare", "BLabel" };
         /// <summary>
@@ -211,7 +211,7 @@ namespace SOLRITEC.mains
         #endregion
 
         #region STEEL data fields
-        public LAVAXSchedules Schs_BmSteel;
+        public CYDAVANSchedules Schs_BmSteel;
         public XmlNode DataRevAttr_BmSteel;
         /// <summary>
         /// This uses the same two schedule names as the IJ and CFS tables, with one flat set list.
@@ -226,49 +226,49 @@ namespace SOLRITEC.mains
         #endregion            
 
         #region Wood data fields
-        public LAVAXSchedules Schs_SwHardy;
+        public CYDAVANSchedules Schs_SwHardy;
         public string[] str_DataSwHardySet;
         public DataGridTableStyle ts_DataSwHardy;
 
-        public LAVAXSchedules Schs_SwSteelStrg;
+        public CYDAVANSchedules Schs_SwSteelStrg;
         public string[] str_DataSwSteelStrgSet;
         public DataGridTableStyle ts_DataSwSteelStrg;
 
-        public LAVAXSchedules Schs_SwWoodStrg;
+        public CYDAVANSchedules Schs_SwWoodStrg;
         public string[] str_DataSwWoodStrgSet;
         public DataGridTableStyle ts_DataSwWoodStrg;
 
-        public LAVAXSchedules Schs_SwWoodHighStr;
+        public CYDAVANSchedules Schs_SwWoodHighStr;
         public string[] str_DataSwWoodHighStrSet;
         public DataGridTableStyle ts_DataSwWoodHighStr;
 
-        public LAVAXSchedules Schs_SwTJ;
+        public CYDAVANSchedules Schs_SwTJ;
         public string[] str_DataSwTJSet;
         public DataGridTableStyle ts_DataSwTJ;
 
-        public LAVAXSchedules Schs_SwTJBrace;
+        public CYDAVANSchedules Schs_SwTJBrace;
         public string[] str_DataSwTJBraceSet;
         public DataGridTableStyle ts_DataSwTJBrace;
 
-        public LAVAXSchedules Schs_SwWood;
+        public CYDAVANSchedules Schs_SwWood;
         public string[] str_DataSwWoodsSet;
         public DataGridTableStyle ts_DataSwWoods;
 
-        public LAVAXSchedules Schs_SwCFSGy;
+        public CYDAVANSchedules Schs_SwCFSGy;
         public string[] str_DataSwCFSGySet;
         public DataGridTableStyle ts_DataSwCFSGy;
 
-        public LAVAXSchedules Schs_SwCFSWP;
+        public CYDAVANSchedules Schs_SwCFSWP;
         public string[] str_DataSwCFSWPSet;
         public DataGridTableStyle ts_DataSwCFSWP;
 
-        public LAVAXSchedules Schs_SwCFSSS;
+        public CYDAVANSchedules Schs_SwCFSSS;
         public string[] str_DataSwCFSSSSet;
         public DataGridTableStyle ts_DataSwCFSSS;
         #endregion
 
         #region WOOD HEADER data fields
-        public LAVAXSchedules Schs_HdWood;
+        public CYDAVANSchedules Schs_HdWood;
 
         public DataGridTableStyle ts_DataHdWoods;
         public string[] str_DataHdWoodsSet;
@@ -277,25 +277,25 @@ namespace SOLRITEC.mains
         /// different column sets.
         /// </summary>
         public string[] str_DataHdWoodsSet_0;
-        public LAVAXSchedule Sch_HdWood_import;
-        public LAVAXSchedules Schs_HdWood_import;
+        public CYDAVANSchedule Sch_HdWood_import;
+        public CYDAVANSchedules Schs_HdWood_import;
 
-        public LAVAXSchedules Schs_HdATS;
+        public CYDAVANSchedules Schs_HdATS;
 
         public DataGridTableStyle ts_DataHdATSs;
         public string[] str_DataHdATSsSet;
 
-        public LAVAXSchedules Schs_HdATS_TUD;
+        public CYDAVANSchedules Schs_HdATS_TUD;
 
         public DataGridTableStyle ts_DataHdATS_TUDs;
         public string[] str_DataHdATS_TUDsSet;
 
-        public LAVAXSchedules Schs_HdATS_BPL;
+        public CYDAVANSchedules Schs_HdATS_BPL;
 
         public DataGridTableStyle ts_DataHdATS_BPLs;
         public string[] str_DataHdATS_BPLsSet;
 
-        public LAVAXSchedules Schs_HdATS_CPR;
+        public CYDAVANSchedules Schs_HdATS_CPR;
 
         public DataGridTableStyle ts_DataHdATS_CPRs;
         public string[] str_DataHdATS_CPRsSet;

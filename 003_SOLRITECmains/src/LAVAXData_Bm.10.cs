@@ -2,7 +2,7 @@ using System.Linq;
 using System.Text;
 
 namespace SOLRITEC.mains {
-    class LAVAXData_Bm {
+    partial class CYDAVANData_Bm {
         public static string InitBmLumber_2025_Sch8_Set4_XmlStr()
         {
             StringBuilder sb = new StringBuilder();

@@ -1,6 +1,6 @@
 namespace SOLRITEC.mains
 {
-    internal class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
         public static string InitBmTimber_2025_Sch1_Set3_XmlStr()
         {

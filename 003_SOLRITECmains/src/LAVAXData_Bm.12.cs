@@ -8,7 +8,7 @@ namespace SOLRITEC.mains
     /// <summary>
     /// 木質構材補助データ提供類
     /// </summary>
-    class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         /// <summary>
         /// XML文字列取得 - 木質梁（DF-L No.2 Dense）規定のＸＭＬ文字列を取得

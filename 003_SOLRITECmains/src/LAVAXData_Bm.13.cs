@@ -1,11 +1,9 @@
-using LAVAX_UTIL.lgcs;
-using LAVAX_UTIL.views;
 using System.Text;
 
 namespace SOLRITEC.mains
 {
     /** 木梁材料数据 */
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmTimber_2025_Sch3_Set3_XmlStr()
         {

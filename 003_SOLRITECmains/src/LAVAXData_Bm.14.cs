@@ -1,12 +1,11 @@
 using System.Text;
 using System.Data.SqlClient;
 
-using LAVAX_UTIL.DataObject;
 using System.Data.Common;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmTimber_2025_Sch5_Set2_XmlStr()
         {

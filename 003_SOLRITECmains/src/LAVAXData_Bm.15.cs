@@ -1,20 +1,10 @@
 using System.Linq;
 using System.Windows.Forms;
-using LAVAX_UTIL;
-using static SOLRITEC.mains.LAVAXData_MetalDeck;
-using static SOLRITEC.mains.LAVAXData_SteelJoist;
-using static SOLRITEC.mains.LAVAX_M_SteelBases;
-using static SOLRITEC.mains.LAVAX_M_SteelColumns;
-using static Lavax.dialogs.P_COLORS;
-using static Lavax.globals.gdata;
-using static Lavax.globals.LAVAX_M_Database;
-using static SOLRITEC.modsCode.LAVAXUTIL_LAVAXView;
-using LAVAX_UTIL.MyTypes;
 using System.Text;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmTimber_2025_Sch5_Set1_XmlStr() {
 

@@ -2,7 +2,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
 
         public static string InitBmTimber_2025_Sch6_Set1_XmlStr()

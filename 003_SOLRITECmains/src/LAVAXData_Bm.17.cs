@@ -3,7 +3,7 @@ namespace SOLRITEC.mains
     using System.Linq;
     using System.Text;
 
-    internal class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
         /// Sawn timber SPF(S) No.1 member sizes (6x to 12x groups) with section properties and allowable stresses.

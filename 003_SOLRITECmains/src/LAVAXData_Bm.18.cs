@@ -1,15 +1,13 @@
 using System.Runtime.CompilerServices;
 
-using LAVAX_UTIL;
 
-using LAVAX_VB;
 
 namespace SOLRITEC.mains
 {
     /// <summary>
     /// Beam related data and methods for SOLRITEC.main
     /// </summary>
-    internal partial class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
         #region LVX_DO_BM_2025_08_Imp_004_XmlInit
 

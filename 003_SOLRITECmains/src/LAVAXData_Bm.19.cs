@@ -2,12 +2,11 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using LAVAX_UTIL;
 using System.Data.OleDb;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static String InitBmTimber_2025_Sch8_Set2a_XmlStr()
         {

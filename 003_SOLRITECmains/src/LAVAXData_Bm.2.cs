@@ -1,9 +1,7 @@
-using SOLRITEC.db;
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmLumber_2025_Sch1_Set4_XmlStr()
         {

@@ -1,22 +1,12 @@
 using System.Linq;
 using System.Text;
 
-using LAVAX_UTIL;
-using LAVAX_VB.FMS;
-using LAVAX_DEF;
-using static LAVAX_UTIL.LAVAX_Sys;
-using static LAVAX_UTIL.XmlUtil;
 
-using DbDollyBasic;
-using ExcelUtil;
-using XmlUtility;
 
-using static LmApp.ComOp;
-using static ModComLib.ModCadLib;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmTimber_2025_Sch8_Set2_XmlStr()
         {

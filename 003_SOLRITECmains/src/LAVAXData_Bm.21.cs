@@ -2,12 +2,10 @@ using System.Text;
 using System.Data.SqlClient;
 
 using SOLRITEC;
-using LAVAX_UTIL;
-using SOLRITEC.DataSets;
 
 namespace SOLRITEC.mains
 {
-    internal class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
         #region Init_XmlStr
 

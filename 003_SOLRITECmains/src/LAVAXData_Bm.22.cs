@@ -1,11 +1,10 @@
 using System;
 using System.Text;
 
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static String InitBmGLB_2025_Sch1_Set1_x_XmlStr()
         {

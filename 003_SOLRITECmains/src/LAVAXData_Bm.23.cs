@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         // 2025_Sch1_Set1_xi
         public static string InitBmGLB_2025_Sch1_Set1_xi_XmlStr()

@@ -5,7 +5,7 @@ namespace SOLRITEC.mains
     /// <summary>
     /// Static XML strings for Beam design data tables.
     /// </summary>
-    partial class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmGLB_2025_Sch2_Set1_vi_XmlStr()
         {

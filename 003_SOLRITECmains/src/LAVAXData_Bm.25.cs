@@ -7,7 +7,7 @@ namespace SOLRITEC.mains
     /// element, and the loader reads these fields by tag name, so tag spelling and case must stay
     /// exactly as written.
     /// </summary>
-    internal class  LAVAXData_Bm
+    internal partial class  CYDAVANData_Bm
     {
         //******************************************************************** 
         // InitBmGLB_2025_Sch2_Set1_x_XmlStr 

@@ -7,7 +7,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
 
         public static String InitBmGLB_2025_Sch3_Set1_iv_XmlStr()

@@ -1,6 +1,6 @@
 namespace SOLRITEC.mains
 {
-    class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmLumber_2025_Sch2_Set2a_XmlStr()
         {

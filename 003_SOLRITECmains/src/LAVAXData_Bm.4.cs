@@ -1,9 +1,8 @@
 using System.Text;
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
         /// Returns concatenated T1A_NAME records with no enclosing root element, so the caller must

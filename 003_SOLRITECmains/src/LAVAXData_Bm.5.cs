@@ -2,7 +2,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
         // 整理好的あらかじめ記述する Lumber曲げ材
         public static string InitBmLumber_2025_Sch4_Set2a_XmlStr()

@@ -3,17 +3,13 @@
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using LADIF_Masonry_v1.SystemHelperBasic;
 #if _IS_FULL_VB
-using LAVAX_Global;
-using LAVAX_DB_DocWrapper;
 using System.Linq;
-using LAVAX_SHEAR_DO.com;
 #endif
 
 namespace SOLRITEC.mains
 {
-    class LAVAXData_Bm
+    partial class CYDAVANData_Bm
     {
         public static string InitBmLumber_2025_Sch5_Set5_XmlStr()
         {

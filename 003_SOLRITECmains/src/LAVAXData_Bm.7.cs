@@ -1,10 +1,9 @@
 using System.Text;
 
-using LVXUT;
 
 namespace SOLRITEC.mains
 {
-    internal class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
         public static string InitBmLumber_2025_Sch6_Set3_XmlStr()
         {

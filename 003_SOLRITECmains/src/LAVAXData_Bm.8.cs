@@ -3,7 +3,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-  partial class LAVAXData_Bm
+  partial class CYDAVANData_Bm
   {
 
 

@@ -3,13 +3,13 @@ using System.Text;
 namespace SOLRITEC.mains
 {
     /// <summary>
-    /// LAVAXData_Bm : 목재데이터 '테이블(T1A_Bm)' Initailize
+    /// CYDAVANData_Bm : 목재데이터 '테이블(T1A_Bm)' Initailize
     /// 2025 NDS 목재보 : Sch8 Set1b 시트 기준
     /// </summary>
-    internal partial class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
-        /// LAVAXData_Bm.InitBmLumber_2025_Sch8_Set1b( ) 함수에 사용하는 인자(Argument) 값을 가져옴
+        /// CYDAVANData_Bm.InitBmLumber_2025_Sch8_Set1b( ) 함수에 사용하는 인자(Argument) 값을 가져옴
         /// </summary>
         public static string InitBmLumber_2025_Sch8_Set1b_XmlStr()
         {

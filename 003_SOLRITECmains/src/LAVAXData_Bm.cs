@@ -1,18 +1,16 @@
-using SOLRITEC.sub;
-using LAVAX_UTIL;
 using System.Reflection;
 using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Bm
+    internal partial class CYDAVANData_Bm
     {
         /// <summary>
         /// Holds the assembly that defines LavaDO. It is set once in the constructor.
         /// </summary>
         public Assembly assembly_DO;
 
-        public LAVAXData_Bm()
+        public CYDAVANData_Bm()
         {
             // Uses typeof(LavaDO), so the field always refers to the assembly that defines that
             // type, whatever assembly is calling.

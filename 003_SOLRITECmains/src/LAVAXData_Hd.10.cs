@@ -1,9 +1,8 @@
-using LAVAX_UTIL.utils;
 using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the T1C hold-down table as one XML string by appending a fragment for each entry

@@ -4,7 +4,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
 
         public static string InitHdWood_2025_Sch1_Set3_T1H_XmlStr()

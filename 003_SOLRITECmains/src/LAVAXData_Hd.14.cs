@@ -1,6 +1,4 @@
 using SOLRITEC.mains;
-using LAVAX_UTIL.mains;
-using LAVAX_VB.mains;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -8,7 +6,7 @@ using static System.Windows.Forms.VisualStyles.VisualStyleElement.ToolTip;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Returns the whole T1A catalog as one string built from rows appended in source order, so

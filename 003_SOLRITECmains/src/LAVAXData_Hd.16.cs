@@ -3,7 +3,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the T1C catalog of hold-down rows as one XML string, one fragment per row,

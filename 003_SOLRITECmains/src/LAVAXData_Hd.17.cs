@@ -1,6 +1,6 @@
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the preset strap rows for table T1F as one concatenated string, each row from one

@@ -1,12 +1,10 @@
 using System.Data.SqlClient;
-using LAVAX_UTIL;
 using System.Windows.Forms;
-using SystemHelperBasic;
 using System.Text;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         // HD wood 2025 edition, schedule 1, set 5, table 1A
         public static string InitHdWood_2025_Sch1_Set5_T1A_XmlStr()

@@ -1,6 +1,6 @@
 namespace SOLRITEC.mains;
 
-internal partial class LAVAXData_Hd
+internal partial class CYDAVANData_Hd
 {
     /// <summary>
     /// Returns the catalogue for table "T1C" as one string, the concatenated output of BuildXmlStr

@@ -1,13 +1,10 @@
 using System;
 using System.Text;
 
-using LAVAX_UTIL;
-using SOLRITEC.db;
-using static JalneLix.xxxGlobal;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
 
         /// <summary>

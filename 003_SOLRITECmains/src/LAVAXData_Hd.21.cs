@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using LAVAX_UTIL.mains;
-using LAVAX_UTIL.UIs;
-using TransDataIO = System.Collections.Generic.Dictionary<LAVAX_UTIL.mains.TransDataType, string>;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Returns the whole catalogue as one string: the fixed rows in the order they are

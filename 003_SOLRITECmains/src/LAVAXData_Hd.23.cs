@@ -1,9 +1,7 @@
 using System.Text;
-using static LAVAX_VB.VBA;
-using static LAVAX_VB.Strings;
 
 namespace SOLRITEC.mains {
-    partial class LAVAXData_Hd {
+    partial class CYDAVANData_Hd {
         public static string InitHdWood_2025_Sch1_Set7_T1B_XmlStr() {
             string[] aDesignColumns = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11",
                 "C12", "C13", "C14", "C15", "C16" };
@@ -114,5 +112,5 @@ namespace SOLRITEC.mains {
             return sb_allItems.ToString();
         }//InitHdWood_2025_Sch1_Set7_T1B_XmlStr
 
-    }//LAVAXData_Hd
+    }//CYDAVANData_Hd
 }//SOLRITEC.mains

@@ -1,9 +1,8 @@
 using System.Text;
-using LAVAX_UTIL.ExDataRecord;
 
 namespace SOLRITEC.mains
 {
-     partial class LAVAXData_Hd
+     partial class CYDAVANData_Hd
      {
           public static string InitHdWood_2025_Sch1_Set8_T1D_XmlStr()
           {

@@ -6,7 +6,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the full catalogue as one concatenated string, one BuildXmlStr fragment per row,

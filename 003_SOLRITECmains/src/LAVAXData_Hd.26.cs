@@ -1,10 +1,8 @@
 using System.Linq;
-using LAVAX_UTIL;
-using LAVAX_VB;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         //---[HANDLE WOOD-FRAMING HOLDOWNS]
         public static string InitHdWood_2025_Sch1_Set9_T1C_XmlStr()

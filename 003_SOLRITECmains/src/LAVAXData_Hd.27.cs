@@ -1,7 +1,7 @@
 using System;
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         #region HdWood_2025_Sch2
         /// <summary>

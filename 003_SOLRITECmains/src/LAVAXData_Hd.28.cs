@@ -3,7 +3,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the XML text for one set of five hold-down tables, T1A to T1E, at a 16" gap. The

@@ -2,12 +2,10 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using LAVAX_UTIL.LvExcel4Net;
-using LAVAX_UTIL.lwExcel;using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the T1D hold-down catalogue for this schedule as one string of concatenated XML

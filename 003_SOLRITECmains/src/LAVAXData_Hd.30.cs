@@ -1,17 +1,10 @@
-using SOLRITEC.calcs;
-using SOLRITEC.connectors.combo_calcs;
-using SOLRITEC.reiforcing;
-using SOLRITEC.seismic;
-using SOLRITEC.wind;
-using LAVAX_UTIL.elements;
-using LAVAX_VB.common;
 using System;
 using System.Linq;
 using System.Text;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
 
         ///////////////  Lavax 25.x style hangers - added 20260326        

@@ -1,10 +1,8 @@
-using LAVAX_UTIL.SOLRITEC.mains;
-using LAVAX_VB;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         public static string InitHdWood_2025_Sch2_Set1_T1F_XmlStr()
         {

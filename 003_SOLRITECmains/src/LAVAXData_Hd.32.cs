@@ -2,7 +2,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         public static string InitHdWood_2025_Sch2_Set1_T1G_XmlStr()
         {

@@ -6,12 +6,10 @@ using static System.Windows.Forms.DataFormats;
 using SOLRITEC;
 using static System.Net.Mime.MediaTypeNames;
 using static System.Windows.Forms.LinkLabel;
-using LAVAX_UTIL;
-using LAVAX_VB;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         public static string InitHdWood_2025_Sch2_Set2_T1A_XmlStr()
         {

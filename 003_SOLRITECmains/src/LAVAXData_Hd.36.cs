@@ -1,9 +1,8 @@
-using LAVAX_UTIL;
 using System.Runtime.InteropServices.ComTypes;
 using System.Text;
 
 namespace SOLRITEC.mains {
-	internal partial class LAVAXData_Hd {
+	internal partial class CYDAVANData_Hd {
 
 
         /// <summary>

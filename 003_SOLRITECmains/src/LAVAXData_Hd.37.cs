@@ -3,16 +3,10 @@ using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
-using MSXML2;
-using APIRVT;
-using NPOI.XWPF.UserModel;
-using static LAVAX_UTIL.DbUtil;
-using static LAVAX_UTIL.HelperUtil;
-using LAVAX_VB;
 
 namespace SOLRITEC.mains
 {
-	partial class LAVAXData_Hd
+	partial class CYDAVANData_Hd
 	{
 
 #region  For T1I

@@ -1,23 +1,14 @@
 using System.Linq;
 using System.Text;
 
-using LAVAX_UTIL.LTR.Utilities;
-using LAVAX_UTIL.LTR;
-using LAVAX_UTIL.LTR.VB;
-using LAVAX_UTIL.LTR.UserInterface;
-using LAVAX_UTIL.LTR.Logging;
-using LAVAX_UTIL.LTR.Database;
-using LAVAX_VB.OCX;
 
 
-using SOLRITEC.Requirements;
 
-using SOLRITEC.OCX;
 
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
 
         /// <summary>

@@ -1,7 +1,7 @@
 using System.Text;
 
 namespace SOLRITEC.mains {
-    internal partial class LAVAXData_Hd {
+    internal partial class CYDAVANData_Hd {
 
 /// <summary>
 /// Returns the hold-down rows for the T1C table as one string, built by appending one BuildXmlStr

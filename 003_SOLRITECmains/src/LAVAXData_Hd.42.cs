@@ -1,14 +1,11 @@
 using System.Xml.Serialization;
 
-using LAVAX_UTIL;
 
-using LAVAX_VB.util;
 
-using SOLRITEC.data_inits;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         #region "SCH 2 2025"
         /// <summary>

@@ -3,7 +3,7 @@ namespace SOLRITEC.mains
     /// <summary>
     /// 木構造拉桿五金（Hold-down）設定表。
     /// </summary>
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// 以 C1..C16 欄位逐列建立 T1A 的五金設定，串接後回傳整包 XmlStr string。

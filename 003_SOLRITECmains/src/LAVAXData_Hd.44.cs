@@ -2,7 +2,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// 2025 wood hold-downs (Schedule 3, Set 1) with Allowable Tension Load T1B.

@@ -3,16 +3,14 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Lifetime;
 using System.Text;
-using System.Transactions;
 using System.Windows.Forms;
 using SOLRITEC.mains;
-using LAVAX_UTIL;
 
 using static System.Net.Mime.MediaTypeNames;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
 
         /// <summary>

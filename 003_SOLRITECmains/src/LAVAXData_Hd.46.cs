@@ -3,7 +3,7 @@ namespace SOLRITEC.mains
     using System.Linq;
     using System.Text;
 
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
 
 

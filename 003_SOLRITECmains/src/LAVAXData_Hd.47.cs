@@ -1,17 +1,10 @@
 using System.Linq;
 using System.Text;
-using SOLRITEC.data;
 using SOLRITEC.mains;
-using LAVAX_EV;
-using LAVAX_FIELDDATA;
-using LAVAX_UTIL;
-using SOLRITEC.def_srv;
-using PFDBM_DO.mains;
-using static SOLRITEC.def_srv.CONTROL;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
 
         ///<summary>

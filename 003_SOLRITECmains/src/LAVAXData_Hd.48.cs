@@ -1,14 +1,11 @@
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using LAVAX_UTIL;
-using LAVAX_VB.Basic;
-using LAVAX_VB.utils;
 
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the T1I hold-down catalogue as one XML string by concatenating one fragment per

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the catalogue as one string of XML pieces, one piece per entry, with each piece

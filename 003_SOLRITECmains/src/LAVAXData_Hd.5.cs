@@ -3,7 +3,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         public static string InitHdWood_2025_Sch1_Set2_T1C_XmlStr()
         {

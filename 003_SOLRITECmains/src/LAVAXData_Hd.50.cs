@@ -1,9 +1,7 @@
-using SOLRITEC.dbops;
-using LAVAX_VB;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the seed rows for table T1C as one string, with one BuildXmlStr fragment per row,

@@ -1,7 +1,7 @@
 using System.Text;
 
 namespace SOLRITEC.mains {
-    internal partial class LAVAXData_Hd {
+    internal partial class CYDAVANData_Hd {
 
         // ----------------------------------------------------------------
         // 2025 Schedule-3  SET 2  T1D

@@ -5,7 +5,7 @@ using Microsoft.VisualBasic;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
 
         //= ========================================================================= =

@@ -1,7 +1,6 @@
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains {
-    partial class LAVAXData_Hd {
+    partial class CYDAVANData_Hd {
 
         #region ---------------------------- [Hd] StringXml  ------------------------------------------
 

@@ -2,7 +2,7 @@ using System;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Returns the whole T1A connector table as one string: one BuildXmlStr fragment per row,
@@ -48,7 +48,7 @@ namespace SOLRITEC.mains
             String hdTableId = "T1A";
             // The nominal row is appended before any product row. Anything that picks rows by
             // position relies on it staying at the front.
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // From here on, each block reuses the same variable with a fresh sixteen-entry array
             // and appends it at once. In every product row C8 and C13 hold the same number, and
             // the rows run in rising order of that number, from 840 up to 18430. Keep that order
@@ -74,7 +74,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
 
             // C6 and C7 give the member size. Coil straps use 1 by 3.5 for one strap, while the
             // "(2)" and "(4)" multiples further down use 3 and 6. For example, the two-strap CS16
@@ -100,7 +100,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -121,7 +121,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Coil strap",
@@ -142,7 +142,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -163,7 +163,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Coil strap",
@@ -184,7 +184,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Coil strap",
@@ -205,7 +205,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // Precut strap rows carry much larger C12 values than hold-downs of similar capacity;
             // compare 181.46 here with 6.88 two rows down. If C12 is the deflection the summary
             // names, any code that compares rows by it will see straps and hold-downs on very
@@ -230,7 +230,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -251,7 +251,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -272,7 +272,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -293,7 +293,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -314,7 +314,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -335,7 +335,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -356,7 +356,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -377,7 +377,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -398,7 +398,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -419,7 +419,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Coil strap",
@@ -440,7 +440,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -461,7 +461,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -482,7 +482,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -503,7 +503,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -524,7 +524,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // Same product and capacity as the row above, with C6 changed from 3 to 3.5. Rows for
             // one product are told apart only by the text in C3 and the member size in C6 and C7,
             // so C3 must stay unique within the table.
@@ -548,7 +548,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -569,7 +569,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -590,7 +590,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -611,7 +611,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // A row for several pieces keeps the fastener count of one piece in C16: "(11)" here,
             // the same as the single CS16 row. Only C3 shows how many pieces there are.
             hdDataArray = new String[] {
@@ -634,7 +634,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -655,7 +655,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // The trailing space inside C3 is part of the stored text. Anything that matches rows
             // by C3 has to compare it exactly, space included.
             hdDataArray = new String[] {
@@ -678,7 +678,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -699,7 +699,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -720,7 +720,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // Its capacity matches the 1-2x6 screw row above and only the screw length in C16
             // differs. Two rows may share a capacity, and the ascending order still holds when
             // they do.
@@ -744,7 +744,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -765,7 +765,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -786,7 +786,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -807,7 +807,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -828,7 +828,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -849,7 +849,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -870,7 +870,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -891,7 +891,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Nail HD",
@@ -912,7 +912,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Coil strap",
@@ -933,7 +933,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -954,7 +954,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -975,7 +975,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -996,7 +996,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -1017,7 +1017,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Coil strap",
@@ -1038,7 +1038,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -1059,7 +1059,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Coil strap",
@@ -1080,7 +1080,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -1101,7 +1101,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1122,7 +1122,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -1143,7 +1143,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Precut strap",
@@ -1164,7 +1164,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -1185,7 +1185,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1206,7 +1206,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1227,7 +1227,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Coil strap",
@@ -1248,7 +1248,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -1269,7 +1269,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -1290,7 +1290,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1311,7 +1311,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // Four CS16 straps give 6 by 3.5 for the member size and 6820 for the capacity, which
             // is four times 1705. The C12 value of 279.5 is not four times the 73 of a single
             // CS16, so C12 cannot be worked out from the single-strap row.
@@ -1335,7 +1335,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -1356,7 +1356,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Coil strap",
@@ -1377,7 +1377,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // C1 is "Y" on only some products and "N" on the rest. It is a per-row flag carried
             // into the output as it stands; nothing in this method reads it.
             hdDataArray = new String[] {
@@ -1400,7 +1400,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -1421,7 +1421,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1442,7 +1442,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1463,7 +1463,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1484,7 +1484,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Coil strap",
@@ -1505,7 +1505,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1526,7 +1526,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1547,7 +1547,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Screw HD",
@@ -1568,7 +1568,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Coil strap",
@@ -1589,7 +1589,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Screw HD",
@@ -1610,7 +1610,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Coil strap",
@@ -1631,7 +1631,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -1652,7 +1652,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Screw HD",
@@ -1673,7 +1673,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1694,7 +1694,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Coil strap",
@@ -1715,7 +1715,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1736,7 +1736,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1757,7 +1757,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Screw HD",
@@ -1778,7 +1778,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Screw HD",
@@ -1799,7 +1799,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1820,7 +1820,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Bolt HD",
@@ -1841,7 +1841,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Coil strap",
@@ -1862,7 +1862,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Bolt HD",
@@ -1883,7 +1883,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Bolt HD",
@@ -1904,7 +1904,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // The "#1" suffix makes this C3 differ from the 1-1/8" rod HD19 row. Keep it so the
             // two labels stay distinct.
             hdDataArray = new String[] {
@@ -1927,7 +1927,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Coil strap",
@@ -1948,7 +1948,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "Y",
 "Bolt HD",
@@ -1969,7 +1969,7 @@ namespace SOLRITEC.mains
 ""
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Coil strap",
@@ -1993,7 +1993,7 @@ namespace SOLRITEC.mains
             // The last catalogue row, and the largest capacity, is appended before the custom
             // block. The custom rows must stay after every product so they never break into the
             // ascending run.
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             ////custom array
             hdDataArray = new String[] {
 "N",
@@ -2020,7 +2020,7 @@ namespace SOLRITEC.mains
             // and C5 all carry the slot name. These are the only rows that fill C4 and C5, so
             // treat the slot names as values that must stay as written if other code looks these
             // rows up.
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Undefined ",
@@ -2041,7 +2041,7 @@ namespace SOLRITEC.mains
 "None"
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Undefined ",
@@ -2062,7 +2062,7 @@ namespace SOLRITEC.mains
 "None"
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Undefined ",
@@ -2083,7 +2083,7 @@ namespace SOLRITEC.mains
 "None"
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Undefined ",
@@ -2104,7 +2104,7 @@ namespace SOLRITEC.mains
 "None"
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Undefined ",
@@ -2125,7 +2125,7 @@ namespace SOLRITEC.mains
 "None"
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Undefined ",
@@ -2146,7 +2146,7 @@ namespace SOLRITEC.mains
 "None"
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Undefined ",
@@ -2167,7 +2167,7 @@ namespace SOLRITEC.mains
 "None"
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Undefined ",
@@ -2188,7 +2188,7 @@ namespace SOLRITEC.mains
 "None"
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             hdDataArray = new String[] {
 "N",
 "Undefined ",
@@ -2209,7 +2209,7 @@ namespace SOLRITEC.mains
 "None"
             };
 
-            hdStrBld.Append(LAVAXData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
+            hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
             // The returned string is the plain join of all the fragments in append order. For
             // example, that is one nominal row, then the catalogue rows, then the ten custom rows.
             return hdStrBld.ToString();

@@ -6,7 +6,7 @@ namespace SOLRITEC.mains
     /// <summary>
     /// This class loads the hd database.
     /// </summary>
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Holddown/tie/clip data Hd file. Equivalent Hd file. Initial wood, systems: 3, SetVer: 7.

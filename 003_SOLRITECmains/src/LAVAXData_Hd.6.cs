@@ -1,12 +1,10 @@
-using LAVAX_UTIL;
-using LAVAX_VB;
 using System.ComponentModel.Design;
 using System.Data.Odbc;
 using System.Text;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Returns the catalogue rows for one unit system as one string. Each row is passed to

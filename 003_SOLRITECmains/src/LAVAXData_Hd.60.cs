@@ -8,21 +8,12 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 
-using TDS_LIB;
-using TDS_WIN;
 
-using LAVAX_DEV;
 
-using LAVAX_VB;
-using LAVAX_VB.mains;
-using SystemHelper;
-using LAVAX_UTIL;
-using BaseFeature;
-using User;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {        
         /// <summary>
         /// Builds the default hold-down catalog for table T1A as one string of concatenated rows,

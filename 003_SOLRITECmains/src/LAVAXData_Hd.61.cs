@@ -1,11 +1,10 @@
 using System;
 using SOLRITEC;
 using System.Text;
-using LAVAX_UTIL.mains;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Returns the whole T1B catalogue as one string. Each call builds it again from the

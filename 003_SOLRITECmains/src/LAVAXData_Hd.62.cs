@@ -1,12 +1,9 @@
 using System.Text;
 using System.Windows.Forms;
-using LAVAX_VB.STR;
-using LAVAX_UTIL.SYS;
-using SOLRITEC.STR;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the full hold-down catalogue for type "T1C" as one concatenated string, one

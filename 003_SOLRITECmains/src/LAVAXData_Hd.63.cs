@@ -1,6 +1,6 @@
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         public static string InitHdWood_2025_Sch3_Set9_T1D_XmlStr()
         {

@@ -1,16 +1,10 @@
-using SOLRITEC.dialogs;
-using SOLRITEC.mains.data_sqlite_conn;
-using SOLRITEC.mains.jericho;
-using LAVAX_UTIL.common;
-using LAVAX_UTIL.mains;
-using LAVAX_UTIL.mains.xml;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains {
-	partial class LAVAXData_Hd  {
+	partial class CYDAVANData_Hd  {
 
 		/// <summary>
 		/// Builds the hold-down catalogue for schedule set 9, tag "T1E", as one concatenated

@@ -1,12 +1,10 @@
 using System.Linq;
 using System.Text;
 
-using SOLRITEC.basecode;
-using static SOLRITEC.constants.variables_constants;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         #region wood walls
         #region Set 4

@@ -3,19 +3,13 @@ using System.Text;
 using System.Windows.Forms;
 
 
-using m14swDB;
 
-using LAVAX_UTIL;
-using LAVXU = LAVAX_UTIL;
-using LAVXU_Main = LAVAX_UTIL.Main;
 
-using LAVAX_VB;
 
-using MOD_Main = LAVAX_UTIL.Main;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the T1B catalogue as one string by appending one fragment per hardware row, in

@@ -1,16 +1,9 @@
 using System.Text;
-using LAVAX_UTIL;
-using LAVAX_UTIL.projsi;
-using LAVAX_UTIL.sfbtcmTb;
-using LAVAX_UTIL.datamodelsi;
-using LAVAX_UTIL.strtrx0;
-using LAVAX_VB;
-using LAVAX_VB.FBTariff;
 
 namespace SOLRITEC.mains
 {
     // Simply define the XML strings---Set1
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         public static string InitHdWood_2025_Sch4_Set1_T1E_XmlStr()
         {

@@ -3,7 +3,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         #region initHdWood_2025_Sch4_Set1_T1G
         /// <summary>

@@ -1,14 +1,13 @@
 using System.CodeDom;
 using System.Linq;
 using System.Text;
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
     /// <summary>
     /// Machine generated xml data
     /// </summary>
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         #region Hd xml InitHdWood_2025_Sch1_Set2_T1F_XmlStr         
         /// <summary>

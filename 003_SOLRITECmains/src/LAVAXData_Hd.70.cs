@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Text;
 
-namespace SOLRITEC.mains { internal partial class LAVAXData_Hd {
+namespace SOLRITEC.mains { internal partial class CYDAVANData_Hd {
 
 public static string InitHdWood_2025_Sch4_Set1_T1H_XmlStr() { string[] clidStrAry = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" }; var xmlStr = new StringBuilder(); string tKey = "T1H";
 xmlStr.Append(BuildXmlStr(clidStrAry, new[] { "Y", "Nominal", "Nominal load", "", "", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tKey));

@@ -4,7 +4,7 @@ namespace SOLRITEC.mains
     /// Hold-down device default table (T1I): one row per device with its fastening,
     /// post size, allowable load, fasteners and anchor rod, followed by custom slots.
     /// </summary>
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the default T1I table as one string by appending the text of each row in the

@@ -1,11 +1,10 @@
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using _ = SOLRITEC.language.LAVAXLang.Localization;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
 	{
 		/// <summary>
 		/// Builds the hold-down catalog for the T1I set as one string. Each row is a 16-value array

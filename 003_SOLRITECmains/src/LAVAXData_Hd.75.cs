@@ -3,7 +3,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
        	public static string InitHdWood_2025_Sch4_Set3_T1C_XmlStr()
 		{

@@ -3,7 +3,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// This builds the hold-down catalog for Schedule 4 Set 3 (T1D) as one XML text fragment,

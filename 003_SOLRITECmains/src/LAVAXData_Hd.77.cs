@@ -1,7 +1,7 @@
 using System.Text;
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
 
         /// <summary>

@@ -1,9 +1,8 @@
 using System.Text;
-using LAVAX_VB;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Returns one XML string for the table under branch "T1A", built by appending one

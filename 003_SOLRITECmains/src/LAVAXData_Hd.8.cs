@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Returns one string made by concatenating one BuildXmlStr result per row. The rows are

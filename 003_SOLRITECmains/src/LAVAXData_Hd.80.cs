@@ -1,17 +1,16 @@
-using LAVAX_UTIL;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains
 {
-    // using method => LAVAXData_Hd.InitHdWood_2025_Sch4_Set4_T1B_XmlStr();
+    // using method => CYDAVANData_Hd.InitHdWood_2025_Sch4_Set4_T1B_XmlStr();
 
     // External Edition(Certificates for new listing)
     // http://ecatalog.simpson.com
     // https://www.strongtie.com/softwaredownloads_SANEWCERTS
 
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the T1B hold-down catalog as one string by appending one BuildXmlStr fragment per

@@ -1,11 +1,10 @@
 using System;
 using System.Windows.Forms;
 
-using LAVAX_VB;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Hd
+    partial class CYDAVANData_Hd
     {
 
         /// <summary>

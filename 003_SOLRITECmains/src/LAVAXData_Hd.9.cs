@@ -1,28 +1,8 @@
-using ENUM_lavax_bc;
-using ENUM_solritec;
-using SOLRITEC.adtnls;
-using SOLRITEC.engns;
-using SOLRITEC.inputs;
-using SOLRITEC.unitings;
-using SOLRITEC.zigs;
-using SOLRITEC_GUI.subGUIs;
-using SOLRITEC_GUI.tools;
-using LAVAX_UTIL.indep_do.utilities;
-using LAVAX_UTIL.indeps.maths;
-using LAVAX_UTIL.indeps.strings;
-using LAVAX_UTIL.indeps.utilities;
-using LAVAX_UTIL.indeps.xmls;
-using LAVAX_VB.cmds;
-using SAPFEW.modifers;
-using SAPFEW.modifers.flags;
-using SAPFEW.mods_uvloads;
-using SAPFEW.prc;
 using System.Windows.Forms;
-using FRM = ENUM_solritec.DesignCodeType;
 
 namespace SOLRITEC.mains
 {
-	internal partial class LAVAXData_Hd
+	internal partial class CYDAVANData_Hd
 	{
 		/// <summary>
 		/// Builds the catalog table tagged "T1B" as one string. It holds a placeholder row, the

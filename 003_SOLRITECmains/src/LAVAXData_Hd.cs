@@ -1,7 +1,7 @@
 using System.Text;
 
 namespace SOLRITEC.mains {
-    internal partial class LAVAXData_Hd {
+    internal partial class CYDAVANData_Hd {
         /// <summary>
         /// Returns the wood hold-down schedule "T1B" as one XML string. Each row's text comes from
         /// BuildXmlStr, and the rows are joined in the same order as the Append calls. The row

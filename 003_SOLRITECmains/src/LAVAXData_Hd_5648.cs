@@ -2,11 +2,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using SOLRITEC.mains;
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
-	internal partial class LAVAXData_Hd
+	internal partial class CYDAVANData_Hd
 	{
         /// <summary>
         /// Builds the catalogue for table "T1D" as one string: each call to BuildXmlStr turns a

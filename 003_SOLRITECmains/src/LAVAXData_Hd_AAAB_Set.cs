@@ -4,7 +4,7 @@ using System.Text;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Hd
+    internal partial class CYDAVANData_Hd
     {
         /// <summary>
         /// Builds the T1B hold-down catalogue as one string. Each call to BuildXmlStr turns one

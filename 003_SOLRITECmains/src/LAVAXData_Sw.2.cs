@@ -9,7 +9,7 @@ namespace SOLRITEC.mains
     /// Also names empirical Test Series (syn: EmpyConfig)
     /// Data for each EmpyConfig is input as an xml-formatted string
     /// </summary>
-    internal partial class LAVAXData_Sw
+    internal partial class CYDAVANData_Sw
     {
         /// <summary>
         /// XmlStr for the 2025 test series, design group T1A

@@ -1,13 +1,11 @@
 using System.Linq;
 using System.Text;
-using LAVAX_UTIL.modules;
-using LAVAX_VB;
 using System.Text.RegularExpressions;
 
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Sw
+    internal partial class CYDAVANData_Sw
     {
         /// <summary>
         /// Builds the table's XML in a fixed order: name, revision, spec, comment and column

@@ -1,12 +1,8 @@
-using static LAVAX_GLOBAL.GlobalArrays;
-using static LAVAX_GLOBAL.GlobalConstVars;
-using static LAVAX_GLOBAL.GlobalFunctions;
-using static LAVAX_GLOBAL.GlobalVars;
 using SOLRITEC;
 
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Sw
+    partial class CYDAVANData_Sw
     {
         #region 1-Wood
 

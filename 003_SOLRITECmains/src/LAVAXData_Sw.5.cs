@@ -1,17 +1,9 @@
 using System.Data.OleDb;
-using LAVAX;
 using SOLRITEC;
-using SOLRITEC.subs;
-using LAVAX_UTIL.DataUtil;
-using SOLRITEC.gen_data;
-using SOLRITEC.subroutines;
-using LAVAX_UTIL;
-using LAVAX_UTIL.DataUtil.data;
-using UtilityToolkit;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Sw
+    internal partial class CYDAVANData_Sw
     {
 
 #region InitSwWood

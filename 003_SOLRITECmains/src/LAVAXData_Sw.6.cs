@@ -4,7 +4,7 @@ using System.Text;
 using Microsoft.SqlServer.Server;
 namespace SOLRITEC.mains
 {
-    partial class LAVAXData_Sw
+    partial class CYDAVANData_Sw
     {
         /// <summary>
         /// Builds the XML text for the concrete surface-mount portal schedule: four header records

@@ -3,21 +3,13 @@ using System.Text;
 using System.Media;
 using System.Windows.Forms;
 
-using SystemHelperBasic;
 
-using LAVAX;
-using LAVAX.util;
-using LAVAX.vb2;
-using LAVAX.util.XMLUtil;
-using LAVAX.util.GenUtil;
-using LAVAX.util.CtrlHdrUtil;
-using LAVAX.util.CtrlTblUtil;
 
 namespace SOLRITEC.mains
 {
-    internal partial class LAVAXData_Sw
+    internal partial class CYDAVANData_Sw
     {
-        public LAVAXData_Sw() { }
+        public CYDAVANData_Sw() { }
 
         /// <summary>
         /// Builds one element named ParentNodeName holding a child element per column, with the

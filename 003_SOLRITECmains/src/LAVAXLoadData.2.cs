@@ -1,8 +1,7 @@
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXLoadData
+    public partial class CYDAVANLoadData
     {
         // Returns the XML string that represents the wall Load Cases
         private string IntWallLdStr()

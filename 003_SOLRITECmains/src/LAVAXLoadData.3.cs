@@ -1,11 +1,9 @@
-using LAVAX_UTIL;
-using LAVAX_VB;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
 namespace SOLRITEC.mains {
-    public partial class LAVAXLoadData {
+    public partial class CYDAVANLoadData {
         /// <summary>
         /// Builds every combination as XML elements appended one after another, with no enclosing
         /// root element, so callers get a fragment that must be wrapped before it is parsed as a

@@ -1,5 +1,3 @@
-using LAVAX_UTIL;
-using MADModel;
 using System.Linq;
 using System.Text;
 
@@ -11,7 +9,7 @@ namespace SOLRITEC.mains
     /// two region-less single-family presets (Roll, Rock) and four multi-family presets (Tile,
     /// Comp, Roll, Rock). That makes 18 LOADAPPLICATION elements in all.
     /// </summary>
-    public class LAVAXLoadData
+    public partial class CYDAVANLoadData
     {
 
         //##############################################################################################

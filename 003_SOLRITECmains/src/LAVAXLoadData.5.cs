@@ -1,13 +1,11 @@
 using System.Text;
-using LAVAX_UTIL.datas;
-using LAVAX_UTIL.misc;
 
 namespace SOLRITEC.mains
 {
     /// <summary>
     /// Loaddef Application definitions for LAVAX
     /// </summary>
-    public partial class LAVAXLoadData
+    public partial class CYDAVANLoadData
     {
         // distralised CFS Roof w/ slope
         public string LdApplicationStr_Roof_25()

@@ -1,9 +1,8 @@
 using System.Text;
-using LAVAX_UTIL;
 
 namespace SOLRITEC.mains
 {
-    public partial class LAVAXLoadData
+    public partial class CYDAVANLoadData
     {
         /// <summary>
         /// Returns the wood I-joist floor and deck templates as XML, in a fixed order: SFR floors,

@@ -2,11 +2,10 @@ using System.Windows.Forms;
 
 using System.Text;
 
-using LAVAX_UTIL.data;
 
 namespace SOLRITEC.mains
 {
-	public partial class LAVAXLoadData 
+	public partial class CYDAVANLoadData 
 	{								
 	
 		/// <summary>

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 
-using LAVAX_UTIL;
-using LAVAX_UTIL.mains;
+using CYDAVAN_UTIL;
+using CYDAVAN_UTIL.mains;
 
 namespace WELLERO.forms
 {

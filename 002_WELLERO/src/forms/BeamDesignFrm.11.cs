@@ -3,24 +3,12 @@ using System.Collections;
 using System.Windows.Forms;
 using WELLERO.controls;
 using SOLRITEC;
-using SOLRITEC.group;
-using SOLRITEC.load;
-using SOLRITEC.member;
 using CYDAVAN_LOAD.mains;
-using CYDAVAN_LOAD.UControls;
-using CYDAVAN_LOAD.UForms;
 using CYDAVAN_RULE;
-using CYDAVAN_RULE.classes.Beam;
-using CYDAVAN_RULE.classes.comp;
-using CYDAVAN_RULE.classes.connect;
-using CYDAVAN_RULE.classes.wood;
 using CYDAVAN_RULE.mains;
 using CYDAVAN_UTIL;
 using CYDAVAN_UTIL.controls;
-using CYDAVAN_UTIL.dialogs;
 using CYDAVAN_UTIL.forms;
-using CYDAVAN_UTIL.menustrips;
-using CYDAVAN_UTIL.styles;
 using SystemHelperBasic;
 
 namespace WELLERO.forms

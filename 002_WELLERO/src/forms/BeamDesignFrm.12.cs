@@ -1,20 +1,16 @@
 using CYDAVAN_LOAD.mains;
+using SystemHelperBasic;
 using WELLERO.controls;
-using WELLERO.reports.EN;
 using SOLRITEC.mains;
-using SOLRITEC.settings;
 using CYDAVAN_UTIL.controls;
 using CYDAVAN_UTIL.forms;
 using CYDAVAN_UTIL.mains;
 using CYDAVAN_UTIL.supports;
-using CYDAVAN_UTIL.supports.drawings;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using static CYDAVAN_UTIL.controls.PictureBox_View;
-using static CYDAVAN_UTIL.CYDAVANConstant;
 
 namespace WELLERO.forms
 {

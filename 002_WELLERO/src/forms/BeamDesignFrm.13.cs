@@ -169,7 +169,7 @@ namespace WELLERO.forms
                 // the suffix that setting adds to the names. All other types read from reacttmp.
                 if (curldtype.name == "E" || curldtype.name == "W(+)" || curldtype.name == "W(-)")
                 {
-                    if (lats_ == LatSettingB.Flexible)
+                    if (lats_ == LatSettingB.Flex)
                     {
                         pt0 = (PointLoad)reactflex.FindItemByName("Reaction_Z0_" + curldtype.name);
                         pt1 = (PointLoad)reactflex.FindItemByName("Reaction_Z1_" + curldtype.name);
@@ -239,7 +239,7 @@ namespace WELLERO.forms
 
 
                 /////adjust the pt if it is ldsflex list     
-                if (lats_ == LatSettingB.Flexible)
+                if (lats_ == LatSettingB.Flex)
                 {
                     // Only the lateral list for the active setting is added to the non-lateral
                     // pool. The other two settings' loads are left out of the internal forces.
@@ -382,7 +382,7 @@ namespace WELLERO.forms
             // reactions, not envelope ones.
             this.Reactions = reacttmp;
 
-            if (lats_ == LatSettingB.Flexible)
+            if (lats_ == LatSettingB.Flex)
             {
 
                 Reactions.ptlds = reacttmp.ptlds + reactflex.ptlds;

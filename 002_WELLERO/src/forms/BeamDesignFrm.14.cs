@@ -1,6 +1,4 @@
-using WELLERO.element;
 using SOLRITEC;
-using CYDAVAN_LOAD.load;
 using CYDAVAN_LOAD.mains;
 using CYDAVAN_RULE.mains;
 using CYDAVAN_UTIL;

@@ -13,7 +13,6 @@ using SOLRITEC.mains;
 using CYDAVAN_RULE;
 using CYDAVAN_RULE.mains;
 using CYDAVAN_LOAD.mains;
-using CYDAVAN_LOAD.forms;
 
 using WELLERO.controls;
 
@@ -702,7 +701,7 @@ namespace WELLERO.forms
                         listView_BmDefls.Items.Remove(sel_item);
                         statbrpanel_BmDesign.Text = "Deflection " + sel_defl_name + " removed.";
                         // Every local entry with that name is removed, not just one.
-                        ArrayList rem_BeamDefls = BeamDeflList_Local.FindItemsByName(sel_defl_name);
+                        BeamDefls rem_BeamDefls = BeamDeflList_Local.FindItemsByName(sel_defl_name);
                         foreach (BeamDefl rem_BeamDefl in rem_BeamDefls)
                             BeamDeflList_Local.Remove(rem_BeamDefl);
                     }
@@ -775,7 +774,7 @@ namespace WELLERO.forms
                 {
                     listView_DesignValFactor.Items.Remove(sel_item);
                     statbrpanel_BmDesign.Text = "Factor " + sel_factor_name + " removed.";
-                    ArrayList rem_beamstrenfactors = BeamStrenFactorList.FindItemsByName(sel_factor_name);
+                    BeamStrengthFactors rem_beamstrenfactors = BeamStrenFactorList.FindItemsByName(sel_factor_name);
                     foreach (BeamStrengthFactor rem_beamstrenfactor in rem_beamstrenfactors)
                         BeamStrenFactorList.Remove(rem_beamstrenfactor);
                 }

@@ -5,21 +5,12 @@ using System.Windows.Forms;
 
 using CYDAVAN_UTIL.supports;
 
-using CYDAVAN_RULE.AISC;
 
 using CYDAVAN_UTIL;
 using CYDAVAN_UTIL.mains;
-using CYDAVAN_UTIL.uirules;
 using CYDAVAN_UTIL.forms;
-using CYDAVAN_UTIL.control.table;
 
 using CYDAVAN_RULE;
-using CYDAVAN_RULE.icc;
-using CYDAVAN_RULE.csa;
-using CYDAVAN_RULE.nds;
-using CYDAVAN_RULE.nds.record;
-using CYDAVAN_RULE.table;
-using CYDAVAN_RULE.nds.WoodMaterial;
 
 using WELLERO.controls;
 

@@ -230,7 +230,7 @@ using CYDAVAN_RULE.mains;
 
             // All three Cr text boxes start with the same initial value.
             this.txtbox_BeamCr1.Text = this.txtbox_BeamCr2.Text = this.txtbox_BeamCr3.Text =
-                this.Beam_ini_Cr_.ToString();
+                Beam_ini_Cr_.ToString();
 
         #region Link
             this.ElList_Z = "";

@@ -10,16 +10,10 @@ using System.Xml.Serialization;
 using CYDAVAN_UTIL.controls;
 using CYDAVAN_UTIL.forms;
 
-using SOLRITEC.designs;
 using SOLRITEC.mains;
 using SOLRITEC.models;
-using SOLRITEC.utilities;
 
 using WELLERO.controls;
-using WELLERO.initial;
-using WELLERO.specificbeamsizingaid;
-using LIB = CYDAVAN_RULE.AIIBS.BM.LIB;
-using static CYDAVAN_RULE.AIIBS.BM.LIB.BM_LIB_def;
 
 namespace WELLERO.forms
 {

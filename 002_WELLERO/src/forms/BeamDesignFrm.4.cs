@@ -1,18 +1,10 @@
 using WELLERO.controls;
-using WELLERO.datastructures;
-using WELLERO.design;
-using WELLERO.graphics;
-using WELLERO.processing;
-using WELLERO.sizing;
-using WELLERO.translater;
-using WELLERO.utilities;
 using SOLRITEC;
 using CYDAVAN_LOAD;
 using CYDAVAN_RULE;
 using CYDAVAN_UTIL;
 using CYDAVAN_UTIL.controls;
 using CYDAVAN_UTIL.forms;
-using CYDAVAN_UTIL.utilities;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -257,7 +249,6 @@ namespace WELLERO.forms
 			Controls.Add(Grp_BeamDesign);
 			Controls.Add(tbr_BeamDesign);
 			FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-			Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
 			MaximizeBox = false;
 			MinimizeBox = false;
 			Name = "BeamDesignFrm";

@@ -731,7 +731,7 @@ namespace WELLERO.forms
                                         // An element type of Bm at the current level enables both
                                         // strength and deflection use. The ST subtype enables
                                         // strength only.
-                                        if (combn.ForSizingEl_Types.IndexOf(enumElType.Bm.ToString()) >= 0 && lvl == curlvl)
+                                        if (combn.ForSizingEl_Types.IndexOf(enumElType.BM.ToString()) >= 0 && lvl == curlvl)
                                         {
                                             bStrength = bDefl = true;
                                         }

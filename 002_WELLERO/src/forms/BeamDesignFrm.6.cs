@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CYDAVAN_LOAD.mains;
-using CYDAVAN_UTIL.control;
+using CYDAVAN_UTIL.mains;
 using CYDAVAN_UTIL.supports;
 using CYDAVAN_RULE.mains;
 using SOLRITEC.models;

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SystemHelperBasic;
-using SystemHelperBasic.Datatypes;
-using SystemHelperBasic.FO;
 
 using SOLRITEC;
 using CYDAVAN_LOAD.mains;

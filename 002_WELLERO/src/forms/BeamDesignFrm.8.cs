@@ -4,19 +4,19 @@ using System.Data;
 using System.Collections;
 using System.Windows.Forms;
 using SystemHelperBasic;
-using LAVAX_UTIL;
-using LAVAX_UTIL.controls;
-using LAVAX_UTIL.forms;
-using LAVAX_UTIL.mains;
+using CYDAVAN_UTIL;
+using CYDAVAN_UTIL.controls;
+using CYDAVAN_UTIL.forms;
+using CYDAVAN_UTIL.mains;
 using SOLRITEC;
-using LAVAX_LOAD;
-using LAVAX_LOAD.mains;
-using LAVAX_RULE.mains;
+using CYDAVAN_LOAD;
+using CYDAVAN_LOAD.mains;
+using CYDAVAN_RULE.mains;
 using WELLERO.controls;
 
 namespace WELLERO.forms
 {
-	public partial class BeamDesignFrm : LAVAX_UTIL.forms.ElementBaseDesignFrm
+	public partial class BeamDesignFrm : CYDAVAN_UTIL.forms.ElementBaseDesignFrm
 	{
     #region Event Handlers  
     void dg_ModLd_RowChanged(object sender, System.Data.DataRowChangeEventArgs e)
@@ -48,7 +48,7 @@ namespace WELLERO.forms
             if (ldname != oldname)
             {
               // name changed
-              e.Row[ModifyLd.OldLoadName.ToString()] = ldname;
+              e.Row[ModifyBmLd.OldLoadName.ToString()] = ldname;
             }
 
             // update name for outside
@@ -447,7 +447,7 @@ namespace WELLERO.forms
 
       if (lddefnlist.ptlddefns != null)
       {
-        foreach (LAVAX_LOAD.mains.PointLoadDefn item in lddefnlist.ptlddefns)
+        foreach (CYDAVAN_LOAD.mains.PointLoadDefn item in lddefnlist.ptlddefns)
         {
           if (lddir == "")
           {
@@ -465,7 +465,7 @@ namespace WELLERO.forms
       
       if (lddefnlist.lnlddefns != null)
       {
-        foreach (LAVAX_LOAD.mains.LineLoadDefn item in lddefnlist.lnlddefns)
+        foreach (CYDAVAN_LOAD.mains.LineLoadDefn item in lddefnlist.lnlddefns)
         {
           if (lddir == "")
           {
@@ -483,7 +483,7 @@ namespace WELLERO.forms
 
       if (lddefnlist.sflddefns != null)
       {
-        foreach (LAVAX_LOAD.mains.SurfaceLoadDefn item in lddefnlist.sflddefns)
+        foreach (CYDAVAN_LOAD.mains.SurfaceLoadDefn item in lddefnlist.sflddefns)
         {
           if (lddir == "")
           {
@@ -651,7 +651,7 @@ namespace WELLERO.forms
       bool bOk = false;
       PointLoad ptld = new PointLoad();
 
-      LAVAX_LOAD.mains.PointLoadDefn ptldefn 
+      CYDAVAN_LOAD.mains.PointLoadDefn ptldefn 
         = this.LdDefnList.ptlddefns.FindItemByName(lddefnname);
       LoadType tmpldtype = null;
       // When the definition is not in the library, the load type comes from the type combo instead

@@ -4,25 +4,13 @@ using System.Collections;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Data;
-using mth=CYDAVAN_UTIL.maths;
-using CYDAVAN_UTIL.maths;
-using galcv = CYDAVAN_UTIL.BasicStruct.galaxyCivilConcrete;
 using CYDAVAN_UTIL.forms;
 using CYDAVAN_UTIL.mains;
 using CYDAVAN_UTIL.controls;
 using WELLERO.controls;
-using CYDAVAN_UTIL.dialuis;
-using CYDAVAN_UTIL.BasicStruct;
-using bsG2=CYDAVAN_UTIL.BasicStruct; 
-using CYDAVAN_UTIL.fileUtil;
 using SystemHelperBasic;
 using bmdl=WELLERO.mains;
-using slvr=WELLERO.mains._Beam_Supporting_Slab_Solver;
 using CYDAVAN_RULE.mains;
-using SOLRITEC.math;
-using SOLRITEC.BasicStruct;
-using SOLRITEC.galaxy.mains;
-using lic = WELLERO.dialuis._LandingInterconnecter;
 using CYDAVAN_LOAD.mains;
 
 namespace WELLERO.forms

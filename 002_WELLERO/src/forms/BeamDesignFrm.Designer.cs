@@ -2,7 +2,7 @@
 
 namespace WELLERO.forms
 {
-    partial class BeamDesignFrm : LAVAX_UTIL.forms.ElementBaseDesignFrm
+    partial class BeamDesignFrm : CYDAVAN_UTIL.forms.ElementBaseDesignFrm
     {
         #region Windows Form Designer generated code
         /// <summary>
@@ -26,8 +26,8 @@ namespace WELLERO.forms
             this.tbctrl_BmDesign = new System.Windows.Forms.TabControl();
             this.tabPage_Main = new System.Windows.Forms.TabPage();
             this.panel_BmDefn1 = new System.Windows.Forms.Panel();
-            this.txtbox_BmPlateHeight = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_BmLvlHeight = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BmPlateHeight = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BmLvlHeight = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.grpbox_bmdefn = new System.Windows.Forms.GroupBox();
             this.chkbox_fullybraced = new System.Windows.Forms.CheckBox();
             this.chkbox_LLReduction_Bm = new System.Windows.Forms.CheckBox();
@@ -35,38 +35,38 @@ namespace WELLERO.forms
             this.lbl_BmSystemID = new System.Windows.Forms.Label();
             this.txtbox_BmDisplayName = new System.Windows.Forms.TextBox();
             this.lbl_UnbraceLenTor = new System.Windows.Forms.Label();
-            this.txtbox_UnbraceLenTor = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_UnbraceLenTor = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_UnbraceLenBot = new System.Windows.Forms.Label();
-            this.txtbox_UnbraceLenBot = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_UnbraceLenTop = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_UnbraceLenBot = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_UnbraceLenTop = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_UnBraceLenTop = new System.Windows.Forms.Label();
             this.lbl_unbracedlen = new System.Windows.Forms.Label();
-            this.txtbox_RFactor = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_RFactor = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_EmDesc = new System.Windows.Forms.Label();
             this.lbl_Rfactor = new System.Windows.Forms.Label();
-            this.txtbox_Sds = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_Sds = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_Sds = new System.Windows.Forms.Label();
             this.cbx_BmLocType = new System.Windows.Forms.ComboBox();
             this.lbl_BmLocType = new System.Windows.Forms.Label();
             this.cbx_BmSupportType = new System.Windows.Forms.ComboBox();
             this.lbl_BmSupportType = new System.Windows.Forms.Label();
-            this.txtbox_RSupportLoc = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_RSupportLoc = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_RSupportDist = new System.Windows.Forms.Label();
-            this.txtbox_LSupportLoc = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_LSupportLoc = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_LSupportDist = new System.Windows.Forms.Label();
-            this.txtbox_ScaleInterval = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_ScaleInterval = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_ScaleInterval = new System.Windows.Forms.Label();
             this.lbl_BmPrecision = new System.Windows.Forms.Label();
-            this.txtbox_BmPrecision = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_BmSpanY = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_BmSpanX = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BmPrecision = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BmSpanY = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BmSpanX = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BmSpanY = new System.Windows.Forms.Label();
             this.lbl_BmSpanX = new System.Windows.Forms.Label();
             this.lbl_SpanDir = new System.Windows.Forms.Label();
-            this.txtbox_BmLength = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BmLength = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BmLocY = new System.Windows.Forms.Label();
-            this.txtbox_BmLocY = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_BmLocX = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BmLocY = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BmLocX = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_FramingLevel = new System.Windows.Forms.Label();
             this.txtbox_BmName = new System.Windows.Forms.TextBox();
             this.lbl_BmLocX = new System.Windows.Forms.Label();
@@ -89,19 +89,19 @@ namespace WELLERO.forms
             this.tbpage_ModifyLoads = new System.Windows.Forms.TabPage();
             this.grpbox_ModLd_Input = new System.Windows.Forms.GroupBox();
             this.GrpBox_NewLoad = new System.Windows.Forms.GroupBox();
-            this.txtbox_customlddefnval = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txt_LoadLoc_Length = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_customlddefnval = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txt_LoadLoc_Length = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.cbx_loaddir = new System.Windows.Forms.ComboBox();
             this.cbx_loadclass = new System.Windows.Forms.ComboBox();
             this.lbl_Width = new System.Windows.Forms.Label();
-            this.txt_LoadLoc_Width = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txt_LoadLoc_Width = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_LdLocation = new System.Windows.Forms.Label();
             this.lbl_Length = new System.Windows.Forms.Label();
             this.lbl_X = new System.Windows.Forms.Label();
             this.lbl_LoadName = new System.Windows.Forms.Label();
             this.cbx_AvaliableLoads = new System.Windows.Forms.ComboBox();
             this.txtbox_LoadName = new System.Windows.Forms.TextBox();
-            this.txt_LoadLoc_X = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txt_LoadLoc_X = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_customlddefnval = new System.Windows.Forms.Label();
             this.lbl_LoadDefns = new System.Windows.Forms.Label();
             this.cbx_LdDir = new System.Windows.Forms.ComboBox();
@@ -119,21 +119,21 @@ namespace WELLERO.forms
             this.panel_BmModLd = new System.Windows.Forms.Panel();
             this.tabPage_LinkTo = new System.Windows.Forms.TabPage();
             this.grpbox_LinkMargin = new System.Windows.Forms.GroupBox();
-            this.txtbox_X0_half_d = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_X0_half_d = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_X1_half_d = new System.Windows.Forms.Label();
-            this.txtbox_X1_half_d = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_X1_half_d = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_Y0_half_d = new System.Windows.Forms.Label();
-            this.txtbox_Y0_half_d = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_Y0_half_d = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_Y1_half_d = new System.Windows.Forms.Label();
-            this.txtbox_Y1_half_d = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_Y1_half_d = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_X0_half_d = new System.Windows.Forms.Label();
             this.datagrid_LinkToElements = new System.Windows.Forms.DataGrid();
             this.datagrid_LinkToHeading = new System.Windows.Forms.DataGrid();
             this.PicBox_LinkElement = new System.Windows.Forms.PictureBox();
             this.grpbox_manualLink = new System.Windows.Forms.GroupBox();
             this.cbx_linkElName = new System.Windows.Forms.ComboBox();
-            this.txtbox_linkpt1 = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_LinkPercent = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_linkpt1 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_LinkPercent = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_LinkPercent = new System.Windows.Forms.Label();
             this.cbx_ManualLinkLevel = new System.Windows.Forms.ComboBox();
             this.lbl_ManualLinkLevel = new System.Windows.Forms.Label();
@@ -145,8 +145,8 @@ namespace WELLERO.forms
             this.lbl_linkpt2 = new System.Windows.Forms.Label();
             this.lbl_linkpt1 = new System.Windows.Forms.Label();
             this.lbl_RefPt = new System.Windows.Forms.Label();
-            this.txtbox_refpt = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_linkpt2 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_refpt = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_linkpt2 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.BtnAddLink = new System.Windows.Forms.Button();
             this.chkbx_ManualLinking = new System.Windows.Forms.CheckBox();
             this.tbpage_BasicLoads = new System.Windows.Forms.TabPage();
@@ -167,17 +167,17 @@ namespace WELLERO.forms
             this.tabPage_BmSizes = new System.Windows.Forms.TabPage();
             this.panel_BmChoice1 = new System.Windows.Forms.Panel();
             this.chkbox_multibm_width1 = new System.Windows.Forms.CheckBox();
-            this.txtbox_BeamCr1 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamCr1 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamFy1 = new System.Windows.Forms.Label();
-            this.txtbox_BeamPostWidth1 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamPostWidth1 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamPostWidth1 = new System.Windows.Forms.Label();
             this.chkbox_BeamCripStud1 = new System.Windows.Forms.CheckBox();
             this.chkbox_BeamCripplingIncrease1 = new System.Windows.Forms.CheckBox();
-            this.txtbox_BeamBottomBearingLen1 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamBottomBearingLen1 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamBottomBearingLen1 = new System.Windows.Forms.Label();
-            this.txtbox_BeamTopBearingLen1 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamTopBearingLen1 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamTopBearingLen1 = new System.Windows.Forms.Label();
-            this.txtbox_AAF1 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_AAF1 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.cbx_BeamSubType1 = new System.Windows.Forms.ComboBox();
             this.cbx_BeamDepth1 = new System.Windows.Forms.ComboBox();
             this.cbx_BeamType1 = new System.Windows.Forms.ComboBox();
@@ -188,7 +188,7 @@ namespace WELLERO.forms
             this.cbx_BeamThk1 = new System.Windows.Forms.ComboBox();
             this.chkbox_BeamPunchout1 = new System.Windows.Forms.CheckBox();
             this.chkbox_BeamFastened1 = new System.Windows.Forms.CheckBox();
-            this.txtbox_BeamCb1 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamCb1 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamCb1 = new System.Windows.Forms.Label();
             this.lbl_AAF1 = new System.Windows.Forms.Label();
             this.lbl_BeamDepth1 = new System.Windows.Forms.Label();
@@ -197,7 +197,7 @@ namespace WELLERO.forms
             this.lbl_BeamType1 = new System.Windows.Forms.Label();
             this.chkBox_BeamCr1 = new System.Windows.Forms.CheckBox();
             this.lbl_BeamNum1 = new System.Windows.Forms.Label();
-            this.txtbox_BeamNum1 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamNum1 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.cbx_BeamSizeList1 = new System.Windows.Forms.ComboBox();
             this.lbl_BeamSizeList1 = new System.Windows.Forms.Label();
             this.lbl_BeamConn1_1 = new System.Windows.Forms.Label();
@@ -210,8 +210,8 @@ namespace WELLERO.forms
             this.txtbox_BmInfo = new System.Windows.Forms.RichTextBox();
             this.panel_BmChoice3 = new System.Windows.Forms.Panel();
             this.chkbox_multibm_width3 = new System.Windows.Forms.CheckBox();
-            this.txtbox_BeamCr3 = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_AAF3 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamCr3 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_AAF3 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.cbx_BeamSubType3 = new System.Windows.Forms.ComboBox();
             this.lbl_BeamThk3 = new System.Windows.Forms.Label();
             this.cbx_BeamWidth3 = new System.Windows.Forms.ComboBox();
@@ -221,17 +221,17 @@ namespace WELLERO.forms
             this.txtbox_BeamSize3 = new System.Windows.Forms.TextBox();
             this.cbx_BeamThk3 = new System.Windows.Forms.ComboBox();
             this.lbl_BeamTopBearingLen3 = new System.Windows.Forms.Label();
-            this.txtbox_BeamBottomBearingLen3 = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_BeamTopBearingLen3 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamBottomBearingLen3 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamTopBearingLen3 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamBottomBearingLen3 = new System.Windows.Forms.Label();
             this.chkbox_BeamPunchout3 = new System.Windows.Forms.CheckBox();
             this.chkbox_BeamFastened3 = new System.Windows.Forms.CheckBox();
-            this.txtbox_BeamCb3 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamCb3 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamCb3 = new System.Windows.Forms.Label();
             this.chkbox_BeamCripplingIncrease3 = new System.Windows.Forms.CheckBox();
             this.chkbox_BeamCripStud3 = new System.Windows.Forms.CheckBox();
             this.cbx_BeamConn3_1 = new System.Windows.Forms.ComboBox();
-            this.txtbox_BeamNum3 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamNum3 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamConn3_0 = new System.Windows.Forms.Label();
             this.chkBox_BeamCr3 = new System.Windows.Forms.CheckBox();
             this.cbx_BeamConn3_0 = new System.Windows.Forms.ComboBox();
@@ -244,14 +244,14 @@ namespace WELLERO.forms
             this.lbl_BeamWidth3 = new System.Windows.Forms.Label();
             this.lbl_BeamRecommend3 = new System.Windows.Forms.Label();
             this.lbl_BeamDepth3 = new System.Windows.Forms.Label();
-            this.txtbox_BeamPostWidth3 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamPostWidth3 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamPostWidth3 = new System.Windows.Forms.Label();
             this.lbl_BeamFy3 = new System.Windows.Forms.Label();
             this.panel_BmChoice2 = new System.Windows.Forms.Panel();
             this.chkbox_multibm_width2 = new System.Windows.Forms.CheckBox();
-            this.txtbox_BeamCr2 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamCr2 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.cbx_BeamDepth2 = new System.Windows.Forms.ComboBox();
-            this.txtbox_AAF2 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_AAF2 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.cbx_BeamSubType2 = new System.Windows.Forms.ComboBox();
             this.lbl_BeamThk2 = new System.Windows.Forms.Label();
             this.txtbox_BeamSize2 = new System.Windows.Forms.TextBox();
@@ -261,16 +261,16 @@ namespace WELLERO.forms
             this.cbx_BeamThk2 = new System.Windows.Forms.ComboBox();
             this.lbl_BeamTopBearingLen2 = new System.Windows.Forms.Label();
             this.lbl_BeamBottomBearingLen2 = new System.Windows.Forms.Label();
-            this.txtbox_BeamTopBearingLen2 = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_BeamBottomBearingLen2 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamTopBearingLen2 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamBottomBearingLen2 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.chkbox_BeamPunchout2 = new System.Windows.Forms.CheckBox();
-            this.txtbox_BeamCb2 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamCb2 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.chkbox_BeamFastened2 = new System.Windows.Forms.CheckBox();
             this.lbl_BeamCb2 = new System.Windows.Forms.Label();
             this.chkbox_BeamCripStud2 = new System.Windows.Forms.CheckBox();
             this.chkbox_BeamCripplingIncrease2 = new System.Windows.Forms.CheckBox();
             this.cbx_BeamConn2_1 = new System.Windows.Forms.ComboBox();
-            this.txtbox_BeamNum2 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamNum2 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamConn2_0 = new System.Windows.Forms.Label();
             this.chkBox_BeamCr2 = new System.Windows.Forms.CheckBox();
             this.cbx_BeamConn2_0 = new System.Windows.Forms.ComboBox();
@@ -284,7 +284,7 @@ namespace WELLERO.forms
             this.lbl_BeamWidth2 = new System.Windows.Forms.Label();
             this.lbl_BeamType2 = new System.Windows.Forms.Label();
             this.lbl_BeamPostWidth2 = new System.Windows.Forms.Label();
-            this.txtbox_BeamPostWidth2 = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_BeamPostWidth2 = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_BeamFy2 = new System.Windows.Forms.Label();
             this.listView_AllLoads = new System.Windows.Forms.ListView();
             this.tabPage_BmSupports = new System.Windows.Forms.TabPage();
@@ -366,12 +366,12 @@ namespace WELLERO.forms
             this.grpbox_BmDefl = new System.Windows.Forms.GroupBox();
             this.btn_RemDefl = new System.Windows.Forms.Button();
             this.btn_AddDefl = new System.Windows.Forms.Button();
-            this.txtbox_ver_BmRelCrit = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_ver_BmRelCrit = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.rdbtn_ver_BmRelCrit = new System.Windows.Forms.RadioButton();
             this.cbx_DeflLdCombn = new System.Windows.Forms.ComboBox();
             this.lbl_DeflLdCombn = new System.Windows.Forms.Label();
             this.lbl_ver_BmDefl = new System.Windows.Forms.Label();
-            this.txtbox_ver_BmAbsCrit = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_ver_BmAbsCrit = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.txtbox_DeflName = new System.Windows.Forms.TextBox();
             this.lbl_DeflName = new System.Windows.Forms.Label();
             this.cbxdeflections = new System.Windows.Forms.ComboBox();
@@ -407,13 +407,13 @@ namespace WELLERO.forms
             this.cbx_DesignValLdCombn = new System.Windows.Forms.ComboBox();
             this.lbl_DesignValLdCombn = new System.Windows.Forms.Label();
             this.listView_DesignValFactor = new System.Windows.Forms.ListView();
-            this.txtbox_DesignValFactor = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_DesignValFactor = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.progressBar_BM = new System.Windows.Forms.ProgressBar();
             this.StatBar_BmDesign = new System.Windows.Forms.StatusBar();
             this.statbrpanel_BmDesign = new System.Windows.Forms.StatusBarPanel();
             this.statbrpanel_BmSize = new System.Windows.Forms.StatusBarPanel();
-            this.txtbox_from = new LAVAX_UTIL.controls.TextBox_Numeric();
-            this.txtbox_to = new LAVAX_UTIL.controls.TextBox_Numeric();
+            this.txtbox_from = new CYDAVAN_UTIL.controls.TextBox_Numeric();
+            this.txtbox_to = new CYDAVAN_UTIL.controls.TextBox_Numeric();
             this.lbl_from = new System.Windows.Forms.Label();
             this.lbl_to = new System.Windows.Forms.Label();
             this.btndraw = new System.Windows.Forms.Button();
@@ -557,7 +557,7 @@ namespace WELLERO.forms
             // 
             // ImageList_BMDesign
             // 
-            this.ImageList_BMDesign.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImageList_BMDesign.ImageStream")));
+            for (int i = 0; i < 7; i++) this.ImageList_BMDesign.Images.Add(new System.Drawing.Bitmap(16, 16)); // blank placeholders for the 7 toolbar images
             this.ImageList_BMDesign.TransparentColor = System.Drawing.Color.Transparent;
             this.ImageList_BMDesign.Images.SetKeyName(0, "");
             this.ImageList_BMDesign.Images.SetKeyName(1, "");

@@ -1552,6 +1552,48 @@ namespace WELLERO.forms
             return str;
         }
 
+        /// <summary>Actual wood stresses fv and fb from the governing shear and moments.</summary>
+        public void CalStress()
+        {
+            this.BWoodProp.CalStress(this.Vmax.val.Y, this.Mmax[0].val.Y, this.Mmax[1].val.Y);
+        }
+
+        public string BeamInfoString_Defl_BtwnSupport(enumBmLoadPattern[] ldpatterns)
+        {
+            enumBmLoadPattern bmPattern = ldpatterns[5];
+            string str = "";
+            if (this.dYmax.ldcombn != "")
+            {
+                str = str + "Load Combination for Defl max between supports: \n(" + this.dYmax.ldcombn + ")\n";
+                str = str + "(" + BeamDesignFrm.LdPatternDesc(bmPattern) + ") \n";
+            }
+            return str + this.BeamInfoString_Defl_Vals();
+        }
+
+        public string BeamInfoString_Defl_SimpleSpan()
+        {
+            string str = "";
+            if (this.dYmax.ldcombn != "")
+            {
+                str = str + "Load Combination for Defl max: \n(" + this.dYmax.ldcombn + ")\n";
+            }
+            return str + this.BeamInfoString_Defl_Vals();
+        }
+
+        string BeamInfoString_Defl_Vals()
+        {
+            string str = "Defl max\t= " + this.FUtil.RoundOff(this.dYmax.val.Y, 3) + "\" at " + this.FUtil.RoundOff(this.dYmax.val.X, 2) + "'\n";
+            if (this.dYallow.desc.IndexOf('=') >= 0)
+            {
+                str = str + "Defl allow\t= " + this.dYallow.desc + "\n";
+            }
+            else
+            {
+                str = str + "Defl allow\t= " + this.dYallow.desc + "\t= " + this.FUtil.RoundOff(this.dYallow.val, 3) + "\"\n";
+            }
+            return str + "\n";
+        }
+
         public string BeamInfoString_Defl_LeftCant(enumBmLoadPattern[] ldpatterns)
         {
             string str = "";

@@ -259,5 +259,27 @@ namespace WELLERO.forms
 			
 			return Bmax;
 		}
+
+		public BeamProp GetMaxDefl_BtwnSupport()
+		{
+			//get the extreme i among the list
+			BeamProp Bmax = null;
+			float max_gst_life = 0;
+
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this.GetItem(i).GetType() == typeof(BeamProp))
+				{
+					BeamProp Bi = (BeamProp)this.GetItem(i);
+					if ((Bmax == null) || (Math.Abs((Bi.dYmax.val.Y)) > Math.Abs(max_gst_life)))
+					{
+						Bmax = Bi;
+						max_gst_life = Bmax.dYmax.val.Y;
+					}
+				}
+			}
+			
+			return Bmax;
+		}
 	}
 }

@@ -14,7 +14,6 @@ using CYDAVAN_LOAD.mains;
 using CYDAVAN_RULE.mains;
 
 using WELLERO;
-using WELLERO.DAL;
 
 
 namespace WELLERO.forms

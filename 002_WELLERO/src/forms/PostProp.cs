@@ -1,8 +1,8 @@
 using System;
 using System.Xml;
 
-using LAVAX_UTIL;
-using LAVAX_UTIL.mains;
+using CYDAVAN_UTIL;
+using CYDAVAN_UTIL.mains;
 using SystemHelperBasic;
 
 namespace WELLERO.forms

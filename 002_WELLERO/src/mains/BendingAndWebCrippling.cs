@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
-using LAVAX_UTIL;
-using LAVAX_RULE.mains;
+using CYDAVAN_RULE.mains;
 using WELLERO.controls;
 
 namespace WELLERO.mains

@@ -1,7 +1,6 @@
 using System;
 using SystemHelperBasic;
 using static System.Math;
-using WELLERO.base_model;
 using WELLERO.mains;
 
 namespace WELLERO.mains

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Xml;
-using Cydavan.Rule;
 using SystemHelperBasic;
 
 namespace WELLERO.mains

@@ -1,6 +1,5 @@
 using System.Xml;
 using SystemHelperBasic;
-using Cydavan.Rule;
 
 namespace WELLERO.mains
 {	

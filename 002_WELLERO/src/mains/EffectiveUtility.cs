@@ -1,6 +1,5 @@
 using System;
 using static System.Math;
-using WELLERO.base_model;
 using WELLERO.mains;
 
 namespace WELLERO.mains
@@ -62,7 +61,7 @@ namespace WELLERO.mains
 
 			BasicShapeDimension bsh = mo_ps.mo_shape;
 
-			if (shapetype == eCombination.eSingleShape)
+			if (shapetype == eCombination.Single)
 			{
 				return GetIxYcg_Single(ref Ix, ref Ycg);
 			}
@@ -162,7 +161,7 @@ namespace WELLERO.mains
 
 		public double GetAx(eCombination shapetype)
 		{
-            if (shapetype == eCombination.eSingleShape)
+            if (shapetype == eCombination.Single)
             {
                 return GetAx_Single();
             }
@@ -242,7 +241,7 @@ namespace WELLERO.mains
 			#region Single shape
 			BasicShapeDimension bsh = mo_ps.mo_shape;
 
-			if (shapetype == eCombination.eSingleShape)
+			if (shapetype == eCombination.Single)
 			{
 				return GetServiceIx_Single(Ix, Ycg);
 			}

@@ -1,7 +1,6 @@
 using System;
 using WELLERO.forms;
-using LAVAX_UTIL;
-using LAVAX_RULE.mains;
+using CYDAVAN_RULE.mains;
 using WELLERO.controls;
 
 namespace WELLERO.mains
@@ -168,7 +167,7 @@ namespace WELLERO.mains
                 return this.NominalStrengthWF5(bCompression) / 12;
             else
             {
-                if (mo_steelProp.FlangeSection == enumSteelSection.full)
+                if (mo_steelProp.FlangeSection == enumSteelSection.compact)
                     return this.NominalStrengthWF2(bCompression) / 12;
                 else
                     return this.NominalStrengthWF3(bCompression) / 12;

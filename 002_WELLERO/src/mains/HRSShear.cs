@@ -1,7 +1,6 @@
 using System;
 using WELLERO.forms;
-using LAVAX_UTIL;
-using LAVAX_RULE.mains;
+using CYDAVAN_RULE.mains;
 using WELLERO.controls;
 
 namespace WELLERO.mains
@@ -12,11 +11,11 @@ namespace WELLERO.mains
 public class HRSShear
 {
   protected WELLERO.forms.BeamSteelProp mo_steelProp;
-  protected LAVAX_RULE.mains.PtLdCollection mo_ptlist;
+  protected CYDAVAN_RULE.mains.PtLdCollection mo_ptlist;
   protected BmCalcPts mo_innerForces;
   protected static readonly float ErrorFactor = 1.001F;
 
-  public HRSShear(WELLERO.forms.BeamSteelProp steelProp, LAVAX_RULE.mains.PtLdCollection ptlist, BmCalcPts Innerforce)
+  public HRSShear(WELLERO.forms.BeamSteelProp steelProp, CYDAVAN_RULE.mains.PtLdCollection ptlist, BmCalcPts Innerforce)
   {
       mo_steelProp = steelProp;
       mo_ptlist = ptlist;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using SystemHelperBasic;
-using WELLERO.base_model;
 using WELLERO.mains;
 
 namespace WELLERO.mains

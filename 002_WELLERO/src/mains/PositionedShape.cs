@@ -1,5 +1,4 @@
 using System.Xml;
-using Cydavan.Rule;
 using SystemHelperBasic;
 
 namespace WELLERO.mains

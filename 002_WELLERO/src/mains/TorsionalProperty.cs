@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using SystemHelperBasic;
-using Cydavan.Rule;
 
 namespace WELLERO.mains
 {	

@@ -89,6 +89,7 @@ namespace ALRATOR.forms
 		public int renewcount;
 		private MenuItem menuLevel2_ImportModel;
 		public int renewerrorcount;
+		private bool bSessionExpired;
 
 		public LavaMainFrm()
 		{
@@ -803,13 +804,14 @@ namespace ALRATOR.forms
 				{
 				}
 
-				// Exit goes through Close, which LavaMainFrm_Closing cancels while any project
-				// window is open.
+				// Exit goes through Close; bSessionExpired lets LavaMainFrm_Closing end the program
+				// even while project windows are open.
 				if(MessageBox.Show("Save Project before exit?", "Session Expired", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
 					this.menuLevel2_SaveProject_Click(this.menuLevel2_SaveProject,null);
 				}
 				
+				this.bSessionExpired = true;
 				this.menuLevel2_Exit_Click(this.menuLevel2_Exit,null);
 				
 			}
@@ -1011,8 +1013,8 @@ namespace ALRATOR.forms
 		private void LavaMainFrm_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// Closing is cancelled while any project window is open, so Exit ends the application
-			// only after every project has been closed.
-			if (this.MdiChildren.Length ==0) 
+			// only after every project has been closed; an expired session always ends it.
+			if (this.MdiChildren.Length ==0 || this.bSessionExpired) 
 			{
 				e.Cancel = false;
 			}

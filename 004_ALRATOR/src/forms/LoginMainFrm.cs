@@ -1,8 +1,5 @@
-using LAVAX_IO.Json;
-using LAVAX_IO.Json.Response;
 using LAVAX_UTIL.supports;
 using LAVAX_UI.supports;
-using LAVAX_UTIL.rspCode;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -21,7 +18,6 @@ using Dorsavia.Core.Config;
 using Dorsavia.Core.Auth;
 using Dorsavia.Core.Builder;
 using Dorsavia.Enterprise.Api.LicenseConsumption;
-using static LAVAX_UTIL.lava.CommonConst;
 
 namespace ALRATOR.forms
 {
@@ -593,7 +589,7 @@ System.Windows.Forms.Label lbl_username;
                 string state = "state=";
 
 
-                string url = "https://dev.id.licensing.example/user/oauth20/authz";
+                string url = ServerUrl("DorsaviaDevUrl", "https://dev.id.licensing.example") + "/user/oauth20/authz";
                 url = url + "?" + response_type;
                 url = url + "&" + client_id;
                 url = url + "&" + redirect_uri;
@@ -654,6 +650,14 @@ System.Windows.Forms.Label lbl_username;
             
         }
 
+        /// <summary>
+        /// Sign-in and licensing server address from the App.config appSettings key, or the built-in one.
+        /// </summary>
+        private static string ServerUrl(string key, string defaultUrl)
+        {
+            return System.Configuration.ConfigurationManager.AppSettings[key] ?? defaultUrl;
+        }
+
         public async void DorsaVia_Login(string AppSectionName)
         {
             try
@@ -664,30 +668,32 @@ System.Windows.Forms.Label lbl_username;
 
                     if (AppSectionName == "DorsaviaAppProd")
                     {
-                        config.LicensingApiUrl = new Uri("https://id.licensing.example");
+                        string serverUrl = ServerUrl("DorsaviaProdUrl", "https://id.licensing.example");
+                        config.LicensingApiUrl = new Uri(serverUrl);
                         config.TokenRefreshLeewaySeconds = 30;
                         config.IdpOAuthClientId = "YOUR_PROD_CLIENT_ID";
                         config.AuthRedirectUri = new Uri("http://localhost/drasatec");
-                        config.IdpOidcDiscoveryUrl = new Uri("https://id.licensing.example/.well-known/openid-configuration");
-                        config.IdpOAuthAuthorizationUrl = new Uri("https://id.licensing.example/user/oauth20/authz");
-                        config.IdpOAuthDeviceCodeUrl = new Uri("https://id.licensing.example/user/oauth20/device-authz");
-                        config.IdpOAuthTokenUrl = new Uri("https://id.licensing.example/user/oauth20/token");
-                        config.IdpUserinfoUrl = new Uri("https://id.licensing.example/user/info");
-                        config.IdpJwksUri = new Uri("https://id.licensing.example/user/.well-known/jwks.json");
+                        config.IdpOidcDiscoveryUrl = new Uri(serverUrl + "/.well-known/openid-configuration");
+                        config.IdpOAuthAuthorizationUrl = new Uri(serverUrl + "/user/oauth20/authz");
+                        config.IdpOAuthDeviceCodeUrl = new Uri(serverUrl + "/user/oauth20/device-authz");
+                        config.IdpOAuthTokenUrl = new Uri(serverUrl + "/user/oauth20/token");
+                        config.IdpUserinfoUrl = new Uri(serverUrl + "/user/info");
+                        config.IdpJwksUri = new Uri(serverUrl + "/user/.well-known/jwks.json");
                         config.IdpOAuthScope = "openid profile email";
                     }
                     else if (AppSectionName == "DorsaviaAppDev")
                     {
-                        config.LicensingApiUrl = new Uri("https://dev.id.licensing.example");
+                        string serverUrl = ServerUrl("DorsaviaDevUrl", "https://dev.id.licensing.example");
+                        config.LicensingApiUrl = new Uri(serverUrl);
                         config.TokenRefreshLeewaySeconds = 30;
                         config.IdpOAuthClientId = "YOUR_DEV_CLIENT_ID";
                         config.AuthRedirectUri = new Uri("http://localhost/drasatec");
-                        config.IdpOidcDiscoveryUrl = new Uri("https://dev.id.licensing.example/.well-known/openid-configuration");
-                        config.IdpOAuthAuthorizationUrl = new Uri("https://dev.id.licensing.example/user/oauth20/authz");
-                        config.IdpOAuthDeviceCodeUrl = new Uri("https://dev.id.licensing.example/user/oauth20/device-authz");
-                        config.IdpOAuthTokenUrl = new Uri("https://dev.id.licensing.example/user/oauth20/token");
-                        config.IdpUserinfoUrl = new Uri("https://dev.id.licensing.example/user/info");
-                        config.IdpJwksUri = new Uri("https://dev.id.licensing.example/user/.well-known/jwks.json");
+                        config.IdpOidcDiscoveryUrl = new Uri(serverUrl + "/.well-known/openid-configuration");
+                        config.IdpOAuthAuthorizationUrl = new Uri(serverUrl + "/user/oauth20/authz");
+                        config.IdpOAuthDeviceCodeUrl = new Uri(serverUrl + "/user/oauth20/device-authz");
+                        config.IdpOAuthTokenUrl = new Uri(serverUrl + "/user/oauth20/token");
+                        config.IdpUserinfoUrl = new Uri(serverUrl + "/user/info");
+                        config.IdpJwksUri = new Uri(serverUrl + "/user/.well-known/jwks.json");
                         config.IdpOAuthScope = "openid profile email";
                     }
 
@@ -857,7 +863,7 @@ System.Windows.Forms.Label lbl_username;
             LavaWebRequest webrequest = new LavaWebRequest();
             try
             {
-                webrequest.DoRequestGetAsync("https://www.licensing.example/api/LavaLicenseApi/Activate2/" + LicKey + "/" + computerid + "|" + txtbox_username.Text.Trim() + "/", new AsyncCallback(ActivateLicense_Callback), null);
+                webrequest.DoRequestGetAsync(ServerUrl("LavaLicenseApiUrl", "https://www.licensing.example/api/LavaLicenseApi") + "/Activate2/" + LicKey + "/" + computerid + "|" + txtbox_username.Text.Trim() + "/", new AsyncCallback(ActivateLicense_Callback), null);
             }
             catch (Exception )
             {

@@ -5,11 +5,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using SOLRITEC.mains;
-using CYDAVAN_UI;
-using CYDAVAN_UI.mains;
+using LAVAX_UI.mains;
 using SystemHelperBasic;
-using CYDAVAN_UTIL.utils;
-using CYDAVAN_UTIL.HelperClasses;
 using CYDAVAN_UTIL.controls;
 
 namespace ALRATOR.forms
@@ -32,10 +29,10 @@ namespace ALRATOR.forms
 			#region FORM PREFERENCES
 			// The preference objects are created here, before any handler can write to them, such
 			// as the font handler that sets m_LUFrmPref.
-			m_LUFrmPref = new CYDAVAN_UI.mains.LayoutFrmPreferences();
-            m_ReprtPref = new CYDAVAN_UI.mains.ReportPreference();
-            m_BPFrmPref = new CYDAVAN_UI.mains.BPFrmPreferences();
-            m_DPFrmPref = new CYDAVAN_UI.mains.DesignProcFrmPreferences();
+			m_LUFrmPref = new LAVAX_UI.mains.LayoutFrmPreferences();
+            m_ReprtPref = new LAVAX_UI.mains.ReportPreference();
+            m_BPFrmPref = new LAVAX_UI.mains.BPFrmPreferences();
+            m_DPFrmPref = new LAVAX_UI.mains.DesignProcFrmPreferences();
 			#endregion FORM PREFERENCES
 
 			#region BUILDING COMPONENTS

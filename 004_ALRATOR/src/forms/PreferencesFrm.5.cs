@@ -7,8 +7,7 @@ using Dorsavia.Enterprise;
 
 using CYDAVAN_UTIL.mains;
 using SOLRITEC.mains;
-using CYDAVAN_IO.mains;
-using CYDAVAN_UI.mains;
+using LAVAX_UI.mains;
 using CYDAVAN_LOAD.mains;
 
 namespace ALRATOR.forms
@@ -27,7 +26,7 @@ namespace ALRATOR.forms
 
         private void chkbox_SL_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((CYDAVAN_UI.mains.Preferences)m_LUFrmPref.m_SLPref).m_bOverlay = chkbox_SL_OverLay.Checked;
+            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_SLPref).m_bOverlay = chkbox_SL_OverLay.Checked;
         }
 
         private void chb_SLName_CheckedChanged(object sender, System.EventArgs e)
@@ -59,12 +58,12 @@ namespace ALRATOR.forms
             ComboBox comboBox = (ComboBox)sender;
             Graphics g = comboBox.CreateGraphics();
 
-            enumHdType hd_type_number = CYDAVANData.ConnType(cbx_SlConnType.Text);
+            LAVAX_UTIL.mains.enumHdType hd_type_number = CYDAVANData.ConnType(cbx_SlConnType.Text);
             string[] TableNames;
             float fWidth;
             switch (hd_type_number)
             {
-                case enumHdType.HD_WOOD:
+                case LAVAX_UTIL.mains.enumHdType.Wood:
                     TableNames = RawData.GetHdWoodTableDisplayNames(comboBox.Text);
 
                     cbx_SlConnTables_0.Items.Clear();
@@ -81,7 +80,7 @@ namespace ALRATOR.forms
                     }
                     cbx_SlConnSubType_1.Text = comboBox.Text;
                     break;
-                case enumHdType.HD_ROD:
+                case LAVAX_UTIL.mains.enumHdType.ATS:
                     TableNames = RawData.GetRodTableDisplayNames(comboBox.Text);
 
                     cbx_SlConnTables_0.Items.Clear();
@@ -111,10 +110,10 @@ namespace ALRATOR.forms
             Graphics g = cbxSubType0.CreateGraphics();
             float fWidth = 0;
 
-            enumHdType eType = CYDAVANData.ConnType(cbxType.Text);
+            LAVAX_UTIL.mains.enumHdType eType = CYDAVANData.ConnType(cbxType.Text);
             switch (eType)
             {
-                case enumHdType.HD_WOOD:
+                case LAVAX_UTIL.mains.enumHdType.Wood:
                     if (RawData.str_DataHdWoodsSet != null)
                     {
                         cbxSubType0.Items.AddRange(RawData.str_DataHdWoodsSet);
@@ -126,7 +125,7 @@ namespace ALRATOR.forms
                     }
 
                     break;
-                case enumHdType.HD_ROD:
+                case LAVAX_UTIL.mains.enumHdType.ATS:
                     if (RawData.str_DataHdATSsSet != null)
                     {
                         cbxSubType0.Items.AddRange(RawData.str_DataHdATSsSet);
@@ -219,7 +218,7 @@ namespace ALRATOR.forms
 
         private void chb_DpName_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((CYDAVAN_UI.mains.Preferences)m_LUFrmPref.m_DpPref).m_bShowText = chb_DpName.Checked;
+            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_DpPref).m_bShowText = chb_DpName.Checked;
         }
 
         private void chb_DxfName_CheckedChanged(object sender, System.EventArgs e)
@@ -229,7 +228,7 @@ namespace ALRATOR.forms
 
         private void chb_SWName_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((CYDAVAN_UI.mains.Preferences)m_LUFrmPref.m_SwPref).m_bShowText = chb_SWName.Checked;
+            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_SwPref).m_bShowText = chb_SWName.Checked;
         }
         private void cbx_DefSheathingside_SelectedIndexChanged(object sender, System.EventArgs e)
         {
@@ -243,29 +242,29 @@ namespace ALRATOR.forms
         }
         private void chkbox_Bm_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((CYDAVAN_UI.mains.Preferences)m_LUFrmPref.m_BmPref).m_bOverlay = chkbox_Bm_OverLay.Checked;
+            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_BmPref).m_bOverlay = chkbox_Bm_OverLay.Checked;
         }
 
         private void chkbox_Sw_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((CYDAVAN_UI.mains.Preferences)m_LUFrmPref.m_SwPref).m_bOverlay = chkbox_Sw_OverLay.Checked;
+            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_SwPref).m_bOverlay = chkbox_Sw_OverLay.Checked;
         }
 
         private void chkbox_Dp_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((CYDAVAN_UI.mains.Preferences)m_LUFrmPref.m_DpPref).m_bOverlay = chkbox_Dp_OverLay.Checked;
+            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_DpPref).m_bOverlay = chkbox_Dp_OverLay.Checked;
         }
 
         private void chkbox_Dxf_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((CYDAVAN_UI.mains.Preferences)m_LUFrmPref.m_DxfPref).m_bOverlay = chkbox_Dxf_OverLay.Checked;
+            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_DxfPref).m_bOverlay = chkbox_Dxf_OverLay.Checked;
         }
 
 
 
         private void chkbox_Com_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((CYDAVAN_UI.mains.Preferences)m_LUFrmPref.m_ComPref).m_bOverlay = chkbox_Com_OverLay.Checked;
+            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_ComPref).m_bOverlay = chkbox_Com_OverLay.Checked;
         }
 
         private void chkbox_bShowReport_BW_CheckedChanged(object sender, System.EventArgs e)
@@ -274,7 +273,7 @@ namespace ALRATOR.forms
         }
         #region ReportPreference
 
-        public void SetReportPreference(CYDAVAN_UI.mains.ReportPreference RU)
+        public void SetReportPreference(LAVAX_UI.mains.ReportPreference RU)
         {
             // The report options are stored as "hide" flags, so each checkbox shows the inverse of
             // its flag and is inverted again when read back.
@@ -284,7 +283,7 @@ namespace ALRATOR.forms
             chkbox_ReportProjNumber.Checked = !RU.bHideProjectNumber;
         }
 
-        public void GetReportPreference(CYDAVAN_UI.mains.ReportPreference RU)
+        public void GetReportPreference(LAVAX_UI.mains.ReportPreference RU)
         {
             RU.bHideDate = !chkbox_ReportDate.Checked;
             RU.bHideProjectName = !chkbox_ReportProjName.Checked;

@@ -1,12 +1,12 @@
 using LAVAX_UI.mains;
 using LAVAX_UTIL;
-using LAVAX_UTIL.supports;
-using LAVAX_LOAD.mains;
+using CYDAVAN_UTIL.supports;
+using CYDAVAN_LOAD.mains;
 using System;
 using System.Collections;
 using System.IO.Ports;
 using System.Windows.Forms;
-using static LAVAX_LOAD.mains.LoadApplication;
+using static CYDAVAN_LOAD.mains.LoadApplication;
 
 namespace ALRATOR.forms
 {

@@ -5,15 +5,11 @@ namespace ALRATOR.forms
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using SOLRITEC.layout;
     using LAVAX_IO;
-    using LAVAX_IO.json;
-    using LAVAX_LOAD;
-    using LAVAX_RULE;
+    using CYDAVAN_LOAD;
+    using CYDAVAN_RULE;
     using LAVAX_UI;
     using LAVAX_UI.mains;
-    using LAVAX_UTIL.ANSI;
-    using LAVAX_UTIL.CHILKAT;
 
     public partial class PreferencesFrm : Form
     {
@@ -185,7 +181,6 @@ namespace ALRATOR.forms
     using System;
     using System.Windows.Forms;
     using LAVAX_UI;
-    using LAVAX_UTIL.CHILKAT;
     using System.Collections;
     using System.Data;
 
@@ -479,7 +474,6 @@ namespace ALRATOR.forms
     using System.Collections.Generic;
     using System.Windows.Forms;
     using LAVAX_UI;
-    using LAVAX_UTIL.CHILKAT;
 
     public partial class PreferencesFrm : System.Windows.Forms.Form
     {
@@ -830,10 +824,9 @@ namespace ALRATOR.forms
     using System;
     using System.Windows.Forms;
     using LAVAX_IO;
-    using LAVAX_LOAD;
-    using LAVAX_LOAD.mains;
+    using CYDAVAN_LOAD;
+    using CYDAVAN_LOAD.mains;
     using LAVAX_UI;
-    using LAVAX_UTIL.CHILKAT;
 
     public partial class PreferencesFrm : Form
     {

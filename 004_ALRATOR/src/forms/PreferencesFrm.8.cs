@@ -8,7 +8,7 @@ using LAVAX_UTIL.mains;
 using SOLRITEC;
 using LAVAX_UI;
 using LAVAX_UI.mains;
-using LAVAX_LOAD.mains;
+using CYDAVAN_LOAD.mains;
 
 
 namespace ALRATOR.forms
@@ -31,7 +31,7 @@ namespace ALRATOR.forms
 
             // ConnType turns the displayed type name into the enum. A name that matches neither
             // case leaves both subtype lists empty and the offsets unchanged.
-            enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes.Text);
+            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -117,7 +117,7 @@ namespace ALRATOR.forms
             // its previous items.
             Graphics objGrph = cbx_SwHDTables_0.CreateGraphics();
 
-            enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes.Text);
+            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -183,7 +183,7 @@ namespace ALRATOR.forms
             string[] astrATSTable;
             Graphics objGrph = cbx_SwHDTables_1.CreateGraphics();
 
-            enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes.Text);
+            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -381,7 +381,7 @@ namespace ALRATOR.forms
             SizeF objSizeF;
             float fMaxWidth = 0.0f;
 
-            enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes__.Text);
+            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes__.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -442,7 +442,7 @@ namespace ALRATOR.forms
             string[] astrTable;
             string[] astrATSTable;
 
-            enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes__.Text);
+            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes__.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -498,7 +498,7 @@ namespace ALRATOR.forms
             string[] astrHdTable;
             string[] astrATSTable;
 
-            enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes__.Text);
+            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes__.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -678,7 +678,7 @@ namespace ALRATOR.forms
         {
             // Wood tables rebuild the filter from hold-down groups, and ATS tables rebuild it from
             // tie-down groups.
-            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes.Text);
+            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -694,7 +694,7 @@ namespace ALRATOR.forms
 
         private void cbx_SwHDTables_1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes.Text);
+            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -711,7 +711,7 @@ namespace ALRATOR.forms
         /// </summary>
         private void cbx_SwHDTables_0___SelectedIndexChanged(object sender, EventArgs e)
         {
-            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes.Text);
+            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -725,7 +725,7 @@ namespace ALRATOR.forms
 
         private void cbx_SwHDTables_1___SelectedIndexChanged(object sender, EventArgs e)
         {
-            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.LAVAXData.ConnType(cbx_SwHDTypes.Text);
+            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -814,7 +814,7 @@ namespace ALRATOR.forms
 
             arrGroup.Add("All");
 
-            if (SOLRITEC.mains.LAVAXData.ConnType(SwHDType) == LAVAX_UTIL.mains.enumHdType.Wood &&
+            if (SOLRITEC.mains.CYDAVANData.ConnType(SwHDType) == LAVAX_UTIL.mains.enumHdType.Wood &&
                 RawData != null)
             {
                 DataSet ds = RawData.GetHdWoodSetByDisplayName(SwHDSubType);
@@ -866,7 +866,7 @@ namespace ALRATOR.forms
 
             arrGroup.Add("All");
 
-            if (SOLRITEC.mains.LAVAXData.ConnType(SwHDType) == LAVAX_UTIL.mains.enumHdType.ATS &&
+            if (SOLRITEC.mains.CYDAVANData.ConnType(SwHDType) == LAVAX_UTIL.mains.enumHdType.ATS &&
                 RawData != null)
             {
 

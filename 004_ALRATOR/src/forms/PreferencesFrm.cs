@@ -2,12 +2,8 @@ using System.Windows.Forms;
 using LAVAX_UI.mains;
 using SOLRITEC.mains;
 using LAVAX_UTIL.forms;
-using LAVAX_UTIL.controls;
-using SOLRITEC.tools;
-using LAVAX_LOAD.mains;
-using LAVAX_UTIL.miscs;
-using LAVAX_UTIL.miscs.menus;
-using static LAVAX_UTIL.forms.PickColorFrm;
+using CYDAVAN_UTIL.controls;
+using CYDAVAN_LOAD.mains;
  
 namespace ALRATOR.forms
 {
@@ -109,7 +105,7 @@ namespace ALRATOR.forms
         public TextBox_Numeric txtbox_HDEdgeOffset0;
         private System.Windows.Forms.GroupBox grpbox_Bm_Setting;
         private System.Windows.Forms.GroupBox grpbox_Sw_Setting;
-        public LAVAXData RawData;
+        public CYDAVANData RawData;
         private System.Windows.Forms.TabPage tabPage_Sw_Defn;
         public TextBox_Numeric txtbox_WallWt_Val;
         private System.Windows.Forms.Label lbl_WallWt_Unit;

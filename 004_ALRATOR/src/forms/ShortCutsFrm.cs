@@ -18,7 +18,7 @@ namespace ALRATOR.forms
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 		
-		private LAVAX_UTIL.supports.ListViewUtil LUtil = null;
+		private CYDAVAN_UTIL.supports.ListViewUtil LUtil = null;
 
 		public ShortCutsFrm()
 		{
@@ -27,7 +27,7 @@ namespace ALRATOR.forms
 
 			// Must come after InitializeComponent and before loadshortcutlist, which uses both
 			// this helper and listView_ShortCuts.
-			LUtil = new LAVAX_UTIL.supports.ListViewUtil();
+			LUtil = new CYDAVAN_UTIL.supports.ListViewUtil();
 
 			loadshortcutlist();
 			

@@ -8,7 +8,6 @@ using Microsoft.Win32;
 
 using SystemHelperBasic;
 
-using LAVAX_RULE.bcs;
 using LAVAX_UI.forms;
 using LAVAX_UI.supports;
 using LAVAX_IO.mains;
@@ -16,7 +15,6 @@ using LAVAX_UTIL.forms;
 using ALRATOR.forms;
 using System.Xml;
 using System.Xml.Serialization;
-using SOLRITEC.loads;
 
 namespace ALRATOR.mains
 {

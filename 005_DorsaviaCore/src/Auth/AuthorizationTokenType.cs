@@ -3,6 +3,10 @@ namespace Dorsavia.Core.Auth
     public enum AuthorizationTokenType
     {
         AccessToken,
-        IdToken
+        IdToken,
+        /// <summary>
+        /// The access token, a signed JWT, sent as bearer token like <see cref="AccessToken"/>.
+        /// </summary>
+        JWT
     }
 }

@@ -75,7 +75,7 @@ namespace Dorsavia.Core.Refit
 
                 if (exceptionFactory != null)
                 {
-                    refitSettings.ExceptionFactory = exceptionFactory;
+                    refitSettings.ExceptionFactory = response => new ValueTask<Exception>(exceptionFactory(response));
                 }
             }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 
 namespace Dorsavia.Core.Validation
 {
@@ -16,7 +17,7 @@ namespace Dorsavia.Core.Validation
         /// <typeparam name="T">Type of the argument.</typeparam>
         /// <param name="argument">Parameter value.</param>
         /// <param name="paramName">Parameter name.</param>
-        public static T ThrowIfNull<T>([ValidatedNotNull] T argument, string paramName)
+        public static T ThrowIfNull<T>([ValidatedNotNull] this T argument, [CallerArgumentExpression("argument")] string paramName = null)
         {
             // For a value type this test is never true, so it only guards reference and nullable
             // types.
@@ -53,7 +54,7 @@ namespace Dorsavia.Core.Validation
         /// </summary>
         /// <param name="argument">String value to validate.</param>
         /// <param name="paramName">Parameter name.</param>
-        public static string ThrowIfNullOrWhitespace([ValidatedNotNull] string argument, string paramName)
+        public static string ThrowIfNullOrWhitespace([ValidatedNotNull] this string argument, [CallerArgumentExpression("argument")] string paramName = null)
         {
             // Runs the null and empty checks first, so each failure keeps its own exception and
             // message.
@@ -85,7 +86,7 @@ namespace Dorsavia.Core.Validation
             return fileNameArgument;
         }
 
-        public static IEnumerable<T> ThrowIfEmpty<T>(IEnumerable<T> list, string paramName)
+        public static IEnumerable<T> ThrowIfEmpty<T>(this IEnumerable<T> list, [CallerArgumentExpression("list")] string paramName = null)
         {
             // A null list throws here; a lazy sequence is enumerated once by Any and again later
             // by the caller.
@@ -100,7 +101,7 @@ namespace Dorsavia.Core.Validation
         /// Ensures that the given parameter is a non-negative and non-zero long value,
         /// throws <see cref="ArgumentOutOfRangeException"/> otherwise.
         /// </summary>
-        public static long ThrowIfNegativeOrZero(long value, string paramName)
+        public static long ThrowIfNegativeOrZero(this long value, string paramName)
         {
             // Zero is rejected as well as negatives.
             if (value <= 0)
@@ -116,7 +117,7 @@ namespace Dorsavia.Core.Validation
         /// Ensures that the given parameter is a non-negative and non-zero value,
         /// throws <see cref="ArgumentOutOfRangeException"/> otherwise.
         /// </summary>
-        public static double ThrowIfNegativeOrZero(double value, string paramName)
+        public static double ThrowIfNegativeOrZero(this double value, string paramName)
         {
             // NaN compares false with zero, so NaN passes this check.
             if (value <= 0)

@@ -135,9 +135,9 @@ namespace SOLRITEC.models
             }
             return foundit_;
         }
-        public LAVAX_UTIL.mains.FloatEx GetFactorsProduct()
+        public CYDAVAN_UTIL.mains.FloatEx GetFactorsProduct()
         {
-            LAVAX_UTIL.mains.FloatEx val = new LAVAX_UTIL.mains.FloatEx(1f, "");
+            CYDAVAN_UTIL.mains.FloatEx val = new CYDAVAN_UTIL.mains.FloatEx(1f, "");
             foreach (DictionaryEntry de in _ht)
             {
                 if (AdjFactorApplied != null && AdjFactorApplied.Count > 0 && AdjFactorApplied.Contains(de.Key))//if this factor is turned on

@@ -11,7 +11,7 @@ namespace Dorsavia.Core.Config.EnvironmentVariables
     {
         public IDictionary<string, string> GetEnvironmentVariables()
         {
-            IDictionary values = System.Environment.GetEnvironmentVariables();
+            IDictionary values = global::System.Environment.GetEnvironmentVariables();
             // The keys from GetEnvironmentVariables are unique, so ToDictionary cannot throw on a
             // duplicate.
             return values.Keys.Cast<string>().ToDictionary(key => key, key => values[key] as string);

@@ -10,8 +10,9 @@ namespace Dorsavia.Core.Config.Json
     {
         public override IConfigurationProvider Build(IConfigurationBuilder builder)
         {
-            // EnsureDefaults sets a file provider when none was given. The extensions pass null,
-            // so this call is needed.
+            // An absolute path gets a file provider rooted at its folder; otherwise EnsureDefaults
+            // sets the builder's one. The extensions pass null, so these calls are needed.
+            ResolveFileProvider();
             EnsureDefaults(builder);
             return new JsonConfigurationProvider(this);
         }

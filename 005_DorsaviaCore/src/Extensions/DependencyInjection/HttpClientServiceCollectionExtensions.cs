@@ -46,6 +46,17 @@ namespace Dorsavia.Core.Extensions.DependencyInjection
             return services.AddHttpClientsForOidcBasedStrategy<IdTokenAuthorizationHttpMessageHandler>(userAgent, oidcHttpClientName, licensingHttpClientName);
         }
 
+        /// <summary>
+        /// Adds HTTP clients for the access token strategy with the default client names.
+        /// </summary>
+        /// <param name="services">The <see cref="IServiceCollection"/>.</param>
+        /// <param name="userAgent">Value for the user-agent HTTP header in requests sent through the HTTP client.</param>
+        /// <returns>The <paramref name="services"/> parameter.</returns>
+        public static IServiceCollection AddHttpClientsForAccessTokenStrategy(this IServiceCollection services, string userAgent)
+        {
+            return services.AddHttpClientsForAccessTokenStrategy(userAgent, null, null);
+        }
+
         /// <summary> 
         /// Adds HTTP clients for the access token strategy.
         /// </summary>

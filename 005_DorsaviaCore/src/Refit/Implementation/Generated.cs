@@ -16,7 +16,7 @@ namespace Refit.Implementation {
 [global::Dorsavia.CoreRefitInternalGenerated.Preserve]
 [global::System.Reflection.Obfuscation(Exclude=true)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-internal static partial class Generated {
+internal static partial class GeneratedDorsavia_Core {
 /// <summary>
 /// Implements the discovery interface by asking Refit's request builder for a function that
 /// performs the call.
@@ -47,7 +47,7 @@ private class DorsaviaCoreAuthIOpenIdProviderDiscoveryApi : global::Dorsavia.Cor
         // The function is looked up by method name and parameter types. Renaming the interface
         // method or adding parameters means this string and the empty type array must change to
         // match.
-        return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Dorsavia.Core.Auth.OpenIdProviderConfiguration>>)((Func<HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("GetOpenIdProviderConfigurationAsync", new global::System.Type[] {  })(Client, arguments))).ConfigureAwait(false);
+        return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Dorsavia.Core.Auth.OpenIdProviderConfiguration>>)((Func<HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("GetOpenIdProviderConfigurationAsync", new global::System.Type[] {  }))(Client, arguments)).ConfigureAwait(false);
     }
 
     /// <summary>
@@ -58,19 +58,14 @@ private class DorsaviaCoreAuthIOpenIdProviderDiscoveryApi : global::Dorsavia.Cor
         var arguments = new object[] {  };
         // Returns ApiResponse, so a non-success status comes back to the caller instead of
         // throwing.
-        return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Dorsavia.Core.Auth.OpenIdProviderConfiguration>>)((Func<HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("GetOpenIdProviderConfigurationAsync", new global::System.Type[] {  })(Client, arguments))).ConfigureAwait(false);
+        return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Dorsavia.Core.Auth.OpenIdProviderConfiguration>>)((Func<HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("GetOpenIdProviderConfigurationAsync", new global::System.Type[] {  }))(Client, arguments)).ConfigureAwait(false);
     }
 }
 }
 }
 
 namespace Refit.Implementation {
-[global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-[global::System.Diagnostics.DebuggerNonUserCode]
-[global::Dorsavia.CoreRefitInternalGenerated.Preserve]
-[global::System.Reflection.Obfuscation(Exclude=true)]
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-internal static partial class Generated {
+internal static partial class GeneratedDorsavia_Core {
 [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 [global::System.Diagnostics.DebuggerNonUserCode]
 [global::Dorsavia.CoreRefitInternalGenerated.Preserve]
@@ -96,7 +91,7 @@ private class DorsaviaCoreJwtIJwksApi : global::Dorsavia.Core.Jwt.IJwksApi
         var arguments = new object[] {  };
         // The body is returned directly, so with Refit a non-success status surfaces as an
         // exception rather than a value.
-        return await ((global::System.Threading.Tasks.Task<global::Dorsavia.Core.Jwt.Jwks>)((Func<HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("GetJwksAsync", new global::System.Type[] {  })(Client, arguments))).ConfigureAwait(false);
+        return await ((global::System.Threading.Tasks.Task<global::Dorsavia.Core.Jwt.Jwks>)((Func<HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("GetJwksAsync", new global::System.Type[] {  }))(Client, arguments)).ConfigureAwait(false);
     }
 
     /// <summary>
@@ -106,7 +101,7 @@ private class DorsaviaCoreJwtIJwksApi : global::Dorsavia.Core.Jwt.IJwksApi
     async Task<global::Dorsavia.Core.Jwt.Jwks> global::Dorsavia.Core.Jwt.IJwksApi.GetJwksAsync()
     {
         var arguments = new object[] {  };
-        return await ((global::System.Threading.Tasks.Task<global::Dorsavia.Core.Jwt.Jwks>)((Func<HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("GetJwksAsync", new global::System.Type[] {  })(Client, arguments))).ConfigureAwait(false);
+        return await ((global::System.Threading.Tasks.Task<global::Dorsavia.Core.Jwt.Jwks>)((Func<HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("GetJwksAsync", new global::System.Type[] {  }))(Client, arguments)).ConfigureAwait(false);
     }
 }
 }

@@ -14,5 +14,15 @@ namespace Dorsavia.Enterprise.Api.LicenseConsumption
         /// Always checkout new token from server (client OS and IP are always set)
         /// </summary>
         Checkout,
+        /// <summary>
+        /// The login dialog's checkout mode; like Cache, it adds no consumptionMode parameter to
+        /// the request.
+        /// </summary>
+        FixedValue,
+        /// <summary>
+        /// The renewal timer's mode; like Cache, it adds no consumptionMode parameter to the
+        /// request.
+        /// </summary>
+        REPLACE_WITH_NEW_LEASE,
     }
 }

@@ -17,6 +17,8 @@ namespace System.Runtime.CompilerServices
     internal sealed partial class RefSafetyRulesAttribute : Attribute
     {
         public RefSafetyRulesAttribute(int version) => Version = version;
+
+        public readonly int Version;
     }
 #pragma warning restore CS1591
 }

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System;
 using Microsoft.IdentityModel.JsonWebTokens;
 using Dorsavia.Core.Validation;
-using Dorsavia.Core.System.Text.Json;
 
 
 namespace Dorsavia.Enterprise.Api.LicenseConsumption.TokenStore
@@ -47,7 +46,7 @@ namespace Dorsavia.Enterprise.Api.LicenseConsumption.TokenStore
             {
                 // The error check comes first, so a token with an "_errorCode" claim is an error
                 // even if it also names a lease.
-                return ParseAsError(x) ?? ParseReleaseAsSuccess(x, leaseIds);
+                return (LicenseConsumptionApiResponse)ParseAsError(x) ?? ParseReleaseAsSuccess(x, leaseIds);
             });
         }
 
@@ -58,7 +57,7 @@ namespace Dorsavia.Enterprise.Api.LicenseConsumption.TokenStore
             var jsonWebTokens = await this.ParseJwtsAsync(tokens).ConfigureAwait(false);
             return jsonWebTokens.Select(x =>
             {
-                return ParseAsError(x) ?? ParseConsumeAsSuccess(x, licensedItemNames);
+                return (LicenseConsumptionApiResponse)ParseAsError(x) ?? ParseConsumeAsSuccess(x, licensedItemNames);
             });
         }
 

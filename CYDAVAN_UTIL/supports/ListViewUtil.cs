@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+
+namespace CYDAVAN_UTIL.supports
+{
+	public class ListViewUtil
+	{
+		/// <summary>Replaces the columns of a details view with the given headers.</summary>
+		public void StoreListViewHeader(ref ListView lview, string[] headers)
+		{
+			lview.Columns.Clear();
+			lview.View = View.Details;
+			foreach (string h in headers)
+				lview.Columns.Add(h, -2, HorizontalAlignment.Left);
+		}
+
+		/// <summary>Appends a row: the first value is the item, the rest its sub-items.</summary>
+		public ListViewItem AddListViewRow(ListView lview, string[] vals, bool bChecked = false)
+		{
+			ListViewItem item = new ListViewItem(vals.Length > 0 ? vals[0] : "");
+			for (int i = 1; i < vals.Length; i++)
+				item.SubItems.Add(vals[i]);
+			item.Checked = bChecked;
+			lview.Items.Add(item);
+			return item;
+		}
+	}
+}

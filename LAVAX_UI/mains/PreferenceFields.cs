@@ -1,0 +1,77 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Reflection;
+using Microsoft.Win32;
+
+namespace LAVAX_UI.mains
+{
+	/// <summary>
+	/// Field-by-field copy and registry write shared by the preference classes. Nested preference
+	/// objects (types of this namespace) are copied into the object the target already holds and
+	/// written as a sub key named after the field; arrays are cloned, and written as one value
+	/// joined by ';'.
+	/// </summary>
+	internal static class PreferenceFields
+	{
+		internal static void Copy(object from, object to)
+		{
+			foreach (FieldInfo fi in to.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+			{
+				object val = fi.GetValue(from);
+				if (val is Array)
+				{
+					fi.SetValue(to, ((Array)val).Clone());
+				}
+				else if (val != null && fi.FieldType.Namespace == typeof(PreferenceFields).Namespace && fi.GetValue(to) != null)
+				{
+					Copy(val, fi.GetValue(to));
+				}
+				else
+				{
+					fi.SetValue(to, val);
+				}
+			}
+		}
+
+		internal static void Write(object obj, RegistryKey key)
+		{
+			foreach (FieldInfo fi in obj.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+			{
+				object val = fi.GetValue(obj);
+				if (val == null)
+				{
+					continue;
+				}
+				if (val is Array)
+				{
+					ArrayList items = new ArrayList();
+					foreach (object item in (Array)val)
+					{
+						items.Add(ToText(item));
+					}
+					key.SetValue(fi.Name, string.Join(";", (string[])items.ToArray(typeof(string))));
+				}
+				else if (fi.FieldType.Namespace == typeof(PreferenceFields).Namespace)
+				{
+					Write(val, key.CreateSubKey(fi.Name));
+				}
+				else
+				{
+					key.SetValue(fi.Name, ToText(val));
+				}
+			}
+		}
+
+		private static string ToText(object val)
+		{
+			if (val is Font)
+			{
+				return TypeDescriptor.GetConverter(typeof(Font)).ConvertToInvariantString(val);
+			}
+			return Convert.ToString(val, CultureInfo.InvariantCulture);
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace LAVAX_UTIL.mains
+{
+    public enum enumHdType
+    {
+        Wood,
+        ATS
+    }
+}

@@ -1,0 +1,246 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using CYDAVAN_LOAD.mains;
+using CYDAVAN_RULE.mains;
+using CYDAVAN_UTIL.forms;
+using CYDAVAN_UTIL.mains;
+using SOLRITEC.mains;
+using SystemHelperBasic;
+using WELLERO.forms;
+using Xunit;
+
+namespace LAVA.Tests.BeamDesign
+{
+	/// <summary>
+	/// Jobs 14-17 through the beam dialog as the project window drives it: a beam with point and
+	/// line loads, Analyze, pass/fail, deflection table and the result handed to Set2Element.
+	/// </summary>
+	public class DialogTests
+	{
+		const string Dict =
+			"<LOADDICTIONARY>" +
+			"<LOADDEFNS class=\"Point\" /><LOADDEFNS class=\"Line\" /><LOADDEFNS class=\"Surface\" />" +
+			"<LOADTYPES>" +
+			"<LOADTYPE name=\"D\" desc=\"Dead\" InclBmWt=\"True\" InclSwWt=\"True\" />" +
+			"<LOADTYPE name=\"L\" desc=\"Live\" InclBmWt=\"False\" InclSwWt=\"False\" />" +
+			"</LOADTYPES>" +
+			"<LOADCOMBINATIONS>" +
+			"<LOADCOMBINATION name=\"IBC 18 ASD (16-9) D+L\" cd_wood=\"1.0\" cd_soil=\"1.0\" eltypes=\"SD CN FJ BM FG\" leveltype_bm=\"Floor\"><LOADTYPES><LOADTYPE name=\"D\" const=\"1.0\" /> <LOADTYPE name=\"L\" const=\"1.0\" /> </LOADTYPES></LOADCOMBINATION>" +
+			"</LOADCOMBINATIONS>" +
+			"<LOADGROUPS>" +
+			"<LOADGROUP name=\"2018 IBC ASD Regular\" bc=\"IBC 18\" method=\"ASD\"><LOADCOMBINATIONS><LOADCOMBINATION name=\"IBC 18 ASD (16-9) D+L\"/></LOADCOMBINATIONS></LOADGROUP>" +
+			"</LOADGROUPS>" +
+			"</LOADDICTIONARY>";
+		const string Combn = "IBC 18 ASD (16-9) D+L";
+
+		static CYDAVANData catalogue;
+
+		static CYDAVANData Catalogue()
+		{
+			if (catalogue == null)
+			{
+				XmlDocument proj = new XmlDocument();
+				proj.LoadXml("<DATA/>");
+				CYDAVANData d = new CYDAVANData();
+				d.Init();
+				d.InitBmTimberSource2025(d.Schs_BmTimber, "DF-L", proj.DocumentElement);
+				d.InitBmSteelSource("AISC", proj.DocumentElement);
+				d.InitBmCFSSource("Generic", proj.DocumentElement);
+				catalogue = d;
+			}
+			return catalogue;
+		}
+
+		sealed class Result
+		{
+			public int Calls;
+			public BeamProp BProp;
+		}
+
+		/// <summary>
+		/// Opens a 12 ft beam (level "L1", along X) as the project window does, with a dead line
+		/// load, a live line load and a live point load at midspan, and selects the member.
+		/// </summary>
+		static BeamDesignFrm Open(string type, string subtype, string width, string depth, float wD, float wL, float P, Result res)
+		{
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml(Dict);
+			XmlNode root = doc.DocumentElement;
+			LoadDefns defns = new LoadDefns();
+			defns.LoadFromXmlNode(root);
+			LoadTypes types = new LoadTypes();
+			types.LoadFromXmlNode(root.SelectSingleNode("LOADTYPES"), defns);
+			LoadCombinations combns = new LoadCombinations();
+			combns.LoadFromXmlNode(root.SelectSingleNode("LOADCOMBINATIONS"), types);
+			LoadGroups groups = new LoadGroups();
+			groups.LoadFromXmlNode(root.SelectSingleNode("LOADGROUPS"), combns);
+			IBCBaseCode code = new IBCBaseCode();
+			code.LdGroupList.Add("2018 IBC ASD Regular");
+
+			Loads ext = new Loads("EXT");
+			ext.lnlds.Add(Line("wD", types.FindItemByName("D"), wD));
+			ext.lnlds.Add(Line("wL", types.FindItemByName("L"), wL));
+			PointLoad p = new PointLoad();
+			p.name = "P";
+			p.CurLdType = types.FindItemByName("L");
+			p.PtLdDefn = new PointLoadDefn();
+			p.PtLdDefn.LdVec_WC[0] = new Vector(0, 0, -P);
+			p.LdPtLocation_WC.X = 6f;
+			ext.ptlds.Add(p);
+
+			BeamDesignFrm frm = new BeamDesignFrm();
+			frm.RawData = Catalogue();
+			frm.ProportionMethod = "ASD";
+			frm.Set2Element = delegate (ElementBaseDesignFrm f, bool b) { res.Calls++; res.BProp = ((BeamDesignFrm)f).BProp; };
+			frm.txtbox_BmName.Text = "B1";
+			frm.txtbox_BmDisplayName.Text = "B1";
+			frm.txtbox_FrameLevel.Text = "L1";
+			frm.txtbox_BmLocX.Text = "0";
+			frm.txtbox_BmLocY.Text = "0";
+			frm.SetSpanDir(new PointF(12f, 0f));
+			frm.txtbox_BmLength.Text = "12";
+			frm.txtbox_LSupportLoc.Text = "0";
+			frm.txtbox_RSupportLoc.Text = "12";
+			frm.SetLdDefnReference(defns);
+			frm.ldtypes = types;
+			frm.ldcombos = combns;
+			frm.ExcludeLdCombn = new ArrayList();
+			frm.IncludeLdCombn = new ArrayList();
+			frm.SetLdGroupReference(groups);
+			frm.BuildingCode = code;
+			frm.SetLdReference(ext, new Loads("INT"), new Loads("RTN"), false);
+			frm.SetLdCombnReference(groups, code, FrameLevel.GRD, false);
+			frm.cbx_ldcombos.SelectedItem = Combn;
+			frm.SetBmType(new string[] { type });
+			// the element's stored choice of panel 1: "type,subtype,width,depth,size,AAF"
+			BeamProp stored = new BeamProp();
+			stored.BmSizes_Recommend[0] = type + "," + subtype + "," + width + "," + depth + ",,1";
+			frm.SetBProp(stored);
+			return frm;
+		}
+
+		static LineLoad Line(string name, LoadType type, float w)
+		{
+			LineLoad l = new LineLoad();
+			l.name = name;
+			l.CurLdType = type;
+			l.LnLdDefn = new LineLoadDefn(enumLoadDefnType.LIN, name);
+			l.LnLdDefn.LdVec_WC[0] = new Vector(0, 0, -w);
+			l.LdLnLocation_WC.PtLdCoord.X = 0f;
+			l.LdLnLocation_WC.PtLdCoord2.X = 12f;
+			return l;
+		}
+
+		static void Analyze(BeamDesignFrm frm)
+		{
+			ToolBarButton analyze = null;
+			foreach (ToolBarButton b in frm.tbr_BeamDesign.Buttons)
+				if (b.Text == "Analyze") analyze = b;
+			Click(frm, analyze);
+		}
+
+		// a toolbar click as the tool bar raises it
+		static void Click(BeamDesignFrm frm, ToolBarButton b)
+		{
+			typeof(BeamDesignFrm).GetMethod("tbr_BeamDesign_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(frm, new object[] { frm.tbr_BeamDesign, new ToolBarButtonClickEventArgs(b) });
+		}
+
+		static void Ok(BeamDesignFrm frm)
+		{
+			foreach (ToolBarButton b in frm.tbr_BeamDesign.Buttons)
+				if (b.Text == "OK")
+					Click(frm, b);
+		}
+
+		[Fact]
+		public void WoodBeam_PassesAndIsStoredInTheElement()
+		{
+			Result res = new Result();
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 100f, 200f, 500f, res);
+			Analyze(frm);
+			// 12 ft, w = 300 plf + self weight, P = 500 at midspan: V = (300 x 12 + 500) / 2 = 2050 + self weight
+			Assert.True(frm.BProp.IsBmCheck(), frm.BmInfo);
+			Assert.Equal("Timber", frm.BProp.BMTYPE);
+			Assert.NotEqual("Beam Failed", frm.txtbox_BeamSize1.Text);
+			Assert.InRange(Math.Abs(frm.BProp.Vmax.val.Y), 2050f, 2300f);
+			Assert.InRange(frm.BProp.Mmax[0].val.Y, 300f * 144f / 8f + 500f * 3f, 300f * 144f / 8f + 500f * 3f + 600f);
+			Ok(frm);
+			Assert.Equal(1, res.Calls);
+			Assert.Same(frm.BProp, res.BProp);
+			ArrayList rows = new ArrayList();
+			res.BProp.DrawReportLine("B1", rows);
+			Assert.NotEmpty(rows);
+		}
+
+		[Fact]
+		public void WoodBeam_PostAtLeftSupportIsSized()
+		{
+			Result res = new Result();
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 100f, 200f, 500f, res);
+			frm.SetPostCtrls(new string[] { "Timber" });
+			foreach (string name in new string[] { "cbx_BmSupportTypes0", "cbx_Post0_type" })	// "Post", "Timber"
+				((ComboBox)typeof(BeamDesignFrm).GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).SelectedIndex = 0;
+			Analyze(frm);
+			Assert.True(frm.BProp.post0.bPtCheck, frm.BProp.post0.info_post);
+			Assert.Contains("Passed!", frm.BProp.post0.info_post);
+			Assert.True(frm.BProp.IsBmCheck());
+		}
+
+		[Fact]
+		public void SteelBeam_Passes()
+		{
+			Result res = new Result();
+			BeamDesignFrm frm = Open("Steel", "W Shape", "- ALL -", "- ALL -", 500f, 1000f, 2000f, res);
+			Analyze(frm);
+			Assert.True(frm.BProp.IsBmCheck(), frm.BmInfo);
+			Assert.True(frm.BProp.bSteel);
+			Assert.NotEqual("Beam Failed", frm.txtbox_BeamSize1.Text);
+		}
+
+		[Fact]
+		public void ColdFormedBeam_IsCheckedWithTheSectionEngine()
+		{
+			Result res = new Result();
+			BeamDesignFrm frm = Open("CFS", "S Single", "- ALL -", "- ALL -", 20f, 40f, 100f, res);
+			Analyze(frm);
+			Assert.True(frm.BProp.bCFS);
+			Assert.True(frm.BProp.IsBmCheck(), frm.BmInfo);
+			Assert.True(frm.BProp.BCFSProp.FactoredStrengthV_.val > Math.Abs(frm.BProp.Vmax.val.Y));
+			Assert.True(frm.BProp.BCFSProp.FactoredStrengthMpos_.val > frm.BProp.Mmax[0].val.Y);
+		}
+
+		[Fact]
+		public void DeflectionTable_ShowsCalculatedDeflection()
+		{
+			Result res = new Result();
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 100f, 200f, 500f, res);
+			BeamDefl defl = new BeamDefl();
+			defl.deflname = "L/360 (r)";
+			defl.deflldcombn = Combn;
+			defl.dist_btwn_supports = 12f;
+			defl.deflallow = 12f / 360f * 12f;
+			defl.deflallow_desc = "L / 360";
+			frm.BeamDeflList_Global.Add(defl);
+			Analyze(frm);
+			Assert.True(defl.deflval != 0f);
+			Assert.True(Math.Abs(defl.deflval) <= defl.deflallow, frm.BmInfo);
+			Assert.Equal(1, frm.listView_BmDefls.Items.Count);
+		}
+
+		[Fact]
+		public void OverloadedBeam_Fails()
+		{
+			Result res = new Result();
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 5000f, 20000f, 50000f, res);
+			Analyze(frm);
+			Assert.False(frm.BProp.IsBmCheck());
+			Assert.Equal("Beam Failed", frm.txtbox_BeamSize1.Text);
+			Assert.Contains("Beam Failed", frm.BmInfo);
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using WELLERO.controls;
+using WELLERO.mains;
+using CYDAVAN_RULE.mains;
+using Xunit;
+
+namespace LAVA.Tests.BeamDesign
+{
+	/// <summary>
+	/// Web crippling of the 600S162-54 C (kips, in) under one end load and under interior loads
+	/// (AISI S100 G5, unfastened stiffened C), and the L-header case that skips the check.
+	/// </summary>
+	public class WebCripplingTests
+	{
+		const double T = 0.0566, R = 0.0849, H = 6.0 - 2 * (0.0849 + 0.0566), N = 1.5, Fy = 33.0;
+
+		static double Pn(double C, double CR, double CN, double Ch)
+		{
+			return C * T * T * Fy * (1 - CR * Math.Sqrt(R / T)) * (1 + CN * Math.Sqrt(N / T)) * (1 - Ch * Math.Sqrt(H / T));
+		}
+
+		static PtLdCollection Loads(params float[] xp)
+		{
+			PtLdCollection c = new PtLdCollection();
+			for (int i = 0; i < xp.Length; i += 2) c.Add(new PtLd("", xp[i], xp[i + 1], 1f));
+			return c;
+		}
+
+		[Fact]
+		public void SingleLoadIsEndOneFlangeLoading()
+		{
+			DesignMethod.CurrentMethod = DesignMethod.DesignProvision.ASD;
+			LinearMember lm = ColdFormedSectionTests.BuildC(10, 0);
+			double pa = Math.Round(Pn(4, 0.14, 0.35, 0.02) / 1.85, 1);
+			string desc = "";
+			Assert.True(new WebCrippling(lm, Loads(0f, 0.2f), new BmCalcPts()).CheckMe(ref desc, 1f));
+			Assert.Contains("OK", desc);
+			Assert.False(new WebCrippling(lm, Loads(0f, (float)(pa + 0.3)), new BmCalcPts()).CheckMe(ref desc, 1f));
+			Assert.Contains("Bearing Strength = " + pa, desc);
+		}
+
+		[Fact]
+		public void LoadsAwayFromTheEndsAreInteriorLoading()
+		{
+			DesignMethod.CurrentMethod = DesignMethod.DesignProvision.ASD;
+			LinearMember lm = ColdFormedSectionTests.BuildC(10, 0);
+			double pa = Math.Round(Pn(13, 0.23, 0.14, 0.01) / 1.65, 1);
+			string desc = "";
+			Assert.True(new WebCrippling(lm, Loads(30f, (float)(pa - 0.1), 60f, 0.5f), new BmCalcPts()).CheckMe(ref desc, 1f));
+			Assert.False(new WebCrippling(lm, Loads(30f, 0.5f, 60f, (float)(pa + 0.2)), new BmCalcPts()).CheckMe(ref desc, 1f));
+			Assert.Contains("--->NG", desc);
+		}
+
+		[Fact]
+		public void LHeaderSkipsWebCrippling()
+		{
+			LinearMember lm = ColdFormedSectionTests.BuildC(10, 0);
+			BasicShapeDimension l = new BasicShapeDimension();
+			l.SetValues(1.342, 0, 5.717, R, T, 0);
+			((PositionedShape)lm.Section.PShapes[0]).Shape = l;
+			lm.Section.bHeader = true;
+			lm.Section.bCripStud = true;
+			string desc = "";
+			Assert.True(new WebCrippling(lm, Loads(0f, 100f), new BmCalcPts()).CheckMe(ref desc, 1f));
+			Assert.Contains("need not be considered", desc);
+		}
+	}
+}

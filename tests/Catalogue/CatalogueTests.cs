@@ -1,0 +1,194 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Text;
+using System.Xml;
+using LAVAX_UTIL.mains;
+using SOLRITEC.forms;
+using SOLRITEC.mains;
+using SOLRITEC.models;
+using Xunit;
+
+namespace LAVA.Tests.Catalogue
+{
+    // Jobs 19-21: the schedule catalogue as the project window and the beam dialog use it.
+    public class CatalogueTests
+    {
+        static CYDAVANData NewData()
+        {
+            CYDAVANData d = new CYDAVANData();
+            d.Init();
+            return d;
+        }
+
+        // A new project's data node: it names no saved sets, so the generated tables are used.
+        static XmlNode EmptyProject()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<DATA/>");
+            return doc.DocumentElement;
+        }
+
+        [Fact]
+        public void Init_BuildsScheduleXmlAndFactorTables()
+        {
+            CYDAVANData d = NewData();
+            Assert.Equal("DATA", d.xmldom.DocumentElement.Name);
+            Assert.Equal(8, d.xmldom.SelectNodes("//BMTIMBERSCHS/BMTIMBERSCH").Count);
+            Assert.NotNull(d.xmldom.SelectSingleNode("//HOLDDOWNS"));
+            Assert.Equal(9, d.ds_AdjustmentFactors[0].Tables["Cm"].Rows.Count);
+        }
+
+        [Fact]
+        public void BeamPostStudLookups_ReturnGeneratedRows()
+        {
+            CYDAVANData d = NewData();
+            d.InitBmTimberSource2025(d.Schs_BmTimber, "DF-L", EmptyProject());
+            Assert.Equal(new[] { "No2", "No2 Dense", "No1", "No1 Dense", "SS", "SS Dense" }, d.GetBmSubTypeNames("Timber"));
+            Assert.Equal(40, d.GetBmDataSet("Timber", "No2")[0].Tables[0].Rows.Count);
+            Assert.Equal(d.GetBmSubTypeNames("Timber"), d.GetPostSubTypeNames("Timber"));
+            Assert.Equal(40, d.GetPostDataSet("Timber", "No2")[0].Tables[0].Rows.Count);
+            Assert.Equal(40, d.GetStudDataSet("Timber", "No2")[0].Tables[0].Rows.Count);
+
+            d.InitBmSteelSource("AISC", EmptyProject());
+            Assert.Equal(274, d.GetBmDataSet("Steel", "W Shape")[0].Tables["W_Shape"].Rows.Count);
+        }
+
+        [Fact]
+        public void ShearWallLookups_ReturnGeneratedRows()
+        {
+            CYDAVANData d = NewData();
+            d.InitSwHardyDataSource2025(d.Schs_SwHardy.SchList[0].str_Name, EmptyProject());
+            string set = d.str_DataSwHardySet[0];
+            string[] tables = d.GetSwHardyTableDisplayNames(set);
+            Assert.Equal("Hardy Panels, Concrete Surface Mount - Fnd", tables[0]);
+            Assert.Equal("T1A", d.GetSwHardyTableName(set, tables[0]));
+            Assert.Contains("1.25", d.GetSwHardyByCol(set, tables[0], "Length", "Usage (y/n)", "10"));
+
+            d.InitSwSteelStrgDataSource2025(d.Schs_SwSteelStrg.SchList[0].str_Name, EmptyProject());
+            set = d.str_DataSwSteelStrgSet[0];
+            tables = d.GetSwSteelStrgTableDisplayNames(set);
+            Assert.NotEmpty(d.GetSwSteelStrgByCol(set, tables[0], "Length", "Usage (y/n)", "10"));
+            Assert.Same(d.GetSwSteelStrgSetByDisplayName(set), d.GetSwDataSet("Simp Steel Strong", set));
+        }
+
+        [Fact]
+        public void HoldDownLookups_ReturnGeneratedRows()
+        {
+            CYDAVANData d = NewData();
+            // The project lists the schedules and sets; the catalogue supplies their tables.
+            XmlDocument proj = new XmlDocument();
+            proj.LoadXml("<DATA><HOLDDOWNS><HDWOOD><HDWOODSCHS><HDWOODSCH name='Holdowns - 2025 - DF SP - Simpson - SDC AB'>"
+                + "<HDWOODSET name='1-Pour 2.5ksi SDC AB 0.50G'/></HDWOODSCH></HDWOODSCHS></HDWOOD>"
+                + "<HDATS><HDATSSCHS_ROD><HDATSSCH_ROD name='ATS - Simpson - 18 IBC'><HDATSSET_ROD name='G=0.50 fc=2.5 Foundation'/>"
+                + "</HDATSSCH_ROD></HDATSSCHS_ROD></HDATS></HOLDDOWNS></DATA>");
+            d.RefreshHdSchList(proj.DocumentElement);
+            d.InitHdWoodDataSource2025("Holdowns - 2025 - DF SP - Simpson - SDC AB", EmptyProject());
+            string[] tables = d.GetHdWoodTableDisplayNames("1-Pour 2.5ksi SDC AB 0.50G");
+            Assert.Equal("1-Pour SOG Field, 2.5ksi SDC AB 0.5G", tables[0]);
+            Assert.Equal("T1A", d.GetHdWoodTableName("1-Pour 2.5ksi SDC AB 0.50G", tables[0]));
+            Assert.Equal(77, d.GetHdDataSet("Wood", "1-Pour 2.5ksi SDC AB 0.50G").Tables["T1A"].Rows.Count);
+
+            d.RefreshHdATS_ROD_SchList(proj.DocumentElement);
+            d.InitHdATSDataSource("ATS - Simpson - 18 IBC", EmptyProject());
+            Assert.Equal(new[] { "Foundations" }, d.GetRodTableDisplayNames("G=0.50 fc=2.5 Foundation"));
+            Assert.Equal(17, d.GetHdDataSet("ATS", "G=0.50 fc=2.5 Foundation").Tables["T1A"].Rows.Count);
+
+            Assert.Equal(enumHdType.ATS, CYDAVANData.ConnType("Tie-Down"));
+            Assert.Equal(enumHdType.Wood, CYDAVANData.ConnType("Hold-Down"));
+        }
+
+        [Fact]
+        public void Lookups_UnknownNamesAndEmptySchedules()
+        {
+            CYDAVANData d = NewData();
+            Assert.Null(d.GetBmSubTypeNames("Timber"));          // no active schedule yet
+            Assert.Null(d.GetBmSubTypeNames("No Such Type"));
+            Assert.Null(d.GetBmDataSet("No Such Type", "No2")[0]);
+            Assert.Empty(d.GetHdWoodTableDisplayNames("No Such Set"));
+            Assert.Null(d.GetHdDataSet("Wood", "No Such Set"));
+            Assert.Equal(0, d.GetSwDataSet("No Such Wall", "x").Tables.Count);
+            Assert.Equal(enumHdType.Wood, CYDAVANData.ConnType("unknown"));
+
+            // A schedule whose rows are not in the data exists and is empty.
+            d.InitBmGLBSource2025("Combination 26F-V5 SP 1.9E (Balanced)", EmptyProject());
+            Assert.Equal(new[] { "26F-V5 SP 1.9E (Balanced)" }, d.GetBmSubTypeNames("GLB-Std"));
+            Assert.Equal(0, d.GetBmDataSet("GLB-Std", "26F-V5 SP 1.9E (Balanced)")[0].Tables.Count);
+        }
+
+        [Fact]
+        public void ImportTabSeparatedSchedule_AddsItsRows()
+        {
+            CYDAVANData d = NewData();
+            string file = Path.Combine(Path.GetTempPath(), "cat_import_" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(file, string.Join("\r\n", new[] {
+                "* test schedule", "Building Code:\tIBC21", "Design Categories:\tABCDEF", "Schedule Name:\tTest Rods", "",
+                "Set:\tRods", "ColumnNames:\tUsage (y/n)\tMark\tASD-E",
+                "Table:\tFoundation rods", "Rev:\t01/01/25", "Spec:\tTest spec", "Comment:\tNone",
+                "Y\tR1\t1000", "N\tR2\t2000", "", "End Set", "" }));
+            CYDAVANSchedules schs = new CYDAVANSchedules("ATS_ROD", "HDATSSCHS_ROD");
+            schs.SchList = new[] { new CYDAVANSchedule("", "HDATSSCH_ROD", "") };
+            string[] names = { "", "HOLDDOWNS", "HDATS", "HDATSSCHS_ROD", "HDATSSCH_ROD", "HDATSSET_ROD" };
+            CYDAVANSchedule sch;
+            using (StreamReader sr = new StreamReader(file))
+                sch = d.Import_ATS_Schedule_Core_2(sr, schs, names, false, 3, true, d.xmldom.DocumentElement);
+            File.Delete(file);
+
+            Assert.Equal("Test Rods", sch.str_Name);
+            Assert.Equal(2, schs.SchList.Length);
+            DataSet ds = sch.GetSetByName("Rods").ds_Sch;
+            Assert.Equal(2, ds.Tables["T1A"].Rows.Count);
+            Assert.Equal(2000f, ds.Tables["T1A"].Rows[1]["C3"]);
+            Assert.Equal("C2", d.GetColNameByColVals(ds.Tables["TBLDEFN"], new[] { "Nope", "Mark" }));
+            Assert.Same(ds.Tables["T1A"], d.GetBmTableByIndex(ds, 1));
+            Assert.NotNull(d.xmldom.SelectSingleNode("//HDATSSCH_ROD[@name='Test Rods']/HDATSSET_ROD[@name='Rods']"));
+        }
+
+        [Fact]
+        public void ImportDialog_HasWhatTheImportUses()
+        {
+            using (Import_Schedule_frm frm = new Import_Schedule_frm())
+            {
+                frm.txtbox_ImportContents.Text = "Schedule Name:\tx";
+                frm.btn_Import_OK.Enabled = false;
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, frm.btn_Import_OK.DialogResult);
+                Assert.Equal(System.Windows.Forms.DialogResult.Cancel, frm.btn_Import_Cancel.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void LoadDefaults_AreOneDictionary()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(new CYDAVANLoadData().DefaultLoadStr());
+            Assert.Equal("LOADDICTIONARY", doc.DocumentElement.Name);
+            Assert.NotNull(doc.SelectSingleNode("//LOADDEFN[@name='Equipment']"));
+            Assert.NotEmpty(doc.SelectNodes("//LOADCOMBINATIONS/LOADCOMBINATION"));
+            Assert.NotEmpty(doc.SelectNodes("/LOADDICTIONARY/LOADAPPLICATIONS/*"));
+        }
+
+        [Fact]
+        public void AdjustmentFactors_ProductAndXmlRoundTrip()
+        {
+            CYDAVANData d = NewData();
+            AdjustmentFactors af = new AdjustmentFactors("Lumber");
+            // The beam dialog fills each factor from the catalogue's tables for its member type.
+            Assert.True(af.GetItem("Fb").GetFromDataSet(new[] { "Cm", "Ct" }, "Lumber", d.ds_AdjustmentFactors, "Beam"));
+            af.AdjFactorApplied = AdjustmentFactor.ConvertToFactorList(1);   // Cm only
+            Assert.Equal(0.85f, af.GetItem("Fb").GetFactorsProduct().val, 3);
+            Assert.Equal("0.85(Cm)", af.GetItem("Fb").GetFactorsProduct().desc);
+            af.AdjFactorApplied = AdjustmentFactor.ConvertToFactorList(3);   // Cm and Ct
+            Assert.Equal(0.68f, af.GetItem("Fb").GetFactorsProduct().val, 3);
+            Assert.Null(af.GetItem("Nope"));
+
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<BEAM/>");
+            af.WriteToXmlNode(doc.DocumentElement, "ADJ");
+            AdjustmentFactors back = new AdjustmentFactors("Lumber");
+            back.AdjFactorApplied = new ArrayList();   // as BeamProp sets it up
+            back.LoadFromXmlNode(doc.DocumentElement, "ADJ");
+            Assert.Equal(0.68f, back.GetItem("Fb").GetFactorsProduct().val, 3);
+        }
+    }
+}

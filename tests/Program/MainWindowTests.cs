@@ -1,0 +1,302 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+using ALRATOR.forms;
+using LAVAX_UI.forms;
+using LAVAX_UI.supports;
+using SystemHelperBasic;
+
+namespace LAVA.Tests.Program
+{
+	// The main window as Main runs it after a successful login: menus, preferences, window
+	// layout, bookmarks, help dialogs, resolution warning, session end, second instance.
+	public class MainWindowTests : IDisposable
+	{
+		private readonly LavaMainFrm main;
+
+		public MainWindowTests()
+		{
+			main = new LavaMainFrm();
+			main.Show();
+		}
+
+		public void Dispose()
+		{
+			foreach (Form f in Application.OpenForms.OfType<PreferencesFrm>().ToArray())
+				f.Dispose();
+			foreach (Form f in main.MdiChildren)
+				f.Dispose();
+			if (!main.IsDisposed)
+				main.Dispose();
+		}
+
+		private MenuItem Item(string top, string sub)
+		{
+			MenuItem t = main.mainMenu1.MenuItems.Cast<MenuItem>().First(m => m.Text.Replace("&", "") == top);
+			return t.MenuItems.Cast<MenuItem>().First(m => m.Text.Replace("&", "").StartsWith(sub));
+		}
+
+		// Runs action; each modal dialog it opens is passed to onDialog (then closed if still open).
+		private static void WithDialogs(Action action, Action<Form> onDialog)
+		{
+			System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+			t.Tick += (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+				{
+					t.Stop();
+					onDialog(f);
+					if (!f.IsDisposed && f.Visible) f.Close();
+					t.Start();
+				}
+			};
+			t.Start();
+			try { action(); }
+			finally { t.Stop(); t.Dispose(); }
+		}
+
+		private static void Press(Control c, string text)
+		{
+			foreach (Control k in c.Controls)
+			{
+				if (k is Button && k.Text.Replace("&", "") == text) { ((Button)k).PerformClick(); return; }
+				Press(k, text);
+			}
+		}
+
+		private static T Find<T>(Control c) where T : Control
+		{
+			foreach (Control k in c.Controls)
+			{
+				if (k is T) return (T)k;
+				T r = Find<T>(k);
+				if (r != null) return r;
+			}
+			return null;
+		}
+
+		private LavaProjectFrm NewProject()
+		{
+			Item("File", "New").PerformClick();
+			return (LavaProjectFrm)main.ActiveMdiChild;
+		}
+
+		private PreferencesFrm OpenPreferences(LavaProjectFrm proj)
+		{
+			Item("Setting", "Preferences").PerformClick();
+			return Application.OpenForms.OfType<PreferencesFrm>().Last();
+		}
+
+		[Fact]
+		public void Preferences_ShowProjectAndCatalogue_OkApplyWriteBack()
+		{
+			LavaProjectFrm proj = NewProject();
+			PreferencesFrm pf = OpenPreferences(proj);
+
+			Assert.Contains(proj.DFm.RawData.Schs_BmTimber.str_Desc, pf.cbx_BeamType.Items.Cast<object>().Select(o => o.ToString()));
+			Assert.True(pf.chkbox_ReportDate.Checked);
+
+			pf.chkbox_ReportDate.Checked = false;
+			Press(pf, "Apply");
+			Assert.True(proj.m_ReprtPref.bHideDate);
+
+			pf.chkbox_ReportProjName.Checked = false;
+			Press(pf, "OK");
+			Assert.True(proj.m_ReprtPref.bHideProjectName);
+			Assert.True(pf.IsDisposed);
+		}
+
+		[Fact]
+		public void Preferences_CancelKeepsProject_RestoreGivesOriginals()
+		{
+			LavaProjectFrm proj = NewProject();
+			PreferencesFrm pf = OpenPreferences(proj);
+			pf.chkbox_ReportDate.Checked = false;
+			Press(pf, "Cancel");
+			Assert.False(proj.m_ReprtPref.bHideDate);
+
+			proj.m_LUFrmPref.m_GenPref.GridSize = 7;
+			pf = OpenPreferences(proj);
+			Assert.Equal(7f, pf.m_LUFrmPref.m_GenPref.GridSize);
+			WithDialogs(() => Press(pf, "Restore all preferences to original values"), d => Press(d, "Yes"));
+			Assert.Equal(100f, pf.m_LUFrmPref.m_GenPref.GridSize);
+			Press(pf, "OK");
+			Assert.Equal(100f, proj.m_LUFrmPref.m_GenPref.GridSize);
+		}
+
+		[Fact]
+		public void Preferences_ApplyToNewProjects_WritesRegistry()
+		{
+			bool hadPref = Registry.CurrentUser.OpenSubKey("Software\\Lava\\Pref") != null;
+			LavaProjectFrm proj = NewProject();
+			PreferencesFrm pf = OpenPreferences(proj);
+			pf.chkbox_ReportDate.Checked = false;
+			pf.chkbox_SetNewProj.Checked = true;
+			Press(pf, "OK");
+			try
+			{
+				RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\Lava\\Pref\\Report");
+				Assert.Equal("True", rk.GetValue("bHideDate"));
+				Assert.NotNull(Registry.CurrentUser.OpenSubKey("Software\\Lava\\Pref\\Layout\\Beam"));
+				Assert.NotNull(Registry.CurrentUser.OpenSubKey("Software\\Lava\\Setting\\Layout").GetValue("GridSize"));
+			}
+			finally
+			{
+				if (!hadPref)
+					foreach (string k in new[] { "Pref", "Setting\\Layout", "Setting\\BldgPerf" })
+						Registry.CurrentUser.DeleteSubKeyTree("Software\\Lava\\" + k, false);
+			}
+		}
+
+		[Fact]
+		public void NoActiveProject_MenusDoNothing()
+		{
+			Item("Setting", "Preferences").PerformClick();
+			Item("Window", "Add Tab BookMark").PerformClick();
+			Item("Window", "Cascade").PerformClick();
+			Assert.Empty(main.MdiChildren);
+			Assert.Empty(Application.OpenForms.OfType<PreferencesFrm>());
+		}
+
+		[Fact]
+		public void Window_CascadeTile_Bookmarks()
+		{
+			LavaProjectFrm p1 = NewProject();
+			LavaProjectFrm p2 = NewProject();
+			Assert.Equal(2, main.MdiChildren.Length);
+
+			Item("Window", "Tile Vertically").PerformClick();
+			Assert.NotEqual(p1.Left, p2.Left);
+			Assert.Equal(p1.Top, p2.Top);
+			Item("Window", "Tile Horizontally").PerformClick();
+			Assert.NotEqual(p1.Top, p2.Top);
+			Item("Window", "Cascade").PerformClick();
+			Assert.NotEqual(p1.Location, p2.Location);
+			Item("Window", "Arrange").PerformClick();
+
+			LavaProjectFrm active = (LavaProjectFrm)main.ActiveMdiChild;
+			string tab = active.tabCtrl_LavaProj.SelectedTab.Text;
+			Item("Window", "Add Tab BookMark").PerformClick();
+			MenuItem bm = Item("Window", "1 - ");
+			Assert.Equal("1 - " + tab, bm.Text);
+			Assert.True(bm.Visible);
+
+			active.tabCtrl_LavaProj.SelectedIndex = (active.tabCtrl_LavaProj.SelectedIndex + 1) % active.tabCtrl_LavaProj.TabCount;
+			bm.PerformClick();
+			Assert.Equal(tab, active.tabCtrl_LavaProj.SelectedTab.Text);
+
+			Item("Window", "Clear Tab BookMark").PerformClick();
+			Assert.Empty(active.TabBookmarks);
+			Assert.False(bm.Visible);
+		}
+
+		[Fact]
+		public void Help_ShortcutsAndAbout()
+		{
+			Item("Help", "ShortCuts").PerformClick();
+			ShortCutsFrm sc = Application.OpenForms.OfType<ShortCutsFrm>().Last();
+			ListView lv = Find<ListView>(sc);
+			Assert.Equal("Space or Esc", lv.Items[0].Text);
+			Assert.Contains(lv.Items.Cast<ListViewItem>(), i => i.Text == "Ctrl + B" && i.SubItems[1].Text == "Add Tab BookMark");
+			sc.Close();
+
+			string version = null, notes = null;
+			WithDialogs(() => Item("Help", "About").PerformClick(), d =>
+			{
+				AboutFrm a = (AboutFrm)d;
+				version = a.lbl_version1.Text;
+				notes = Find<TextBox>(a).Text;
+			});
+			Assert.Equal("Version " + LavaVersion.FullVersion_, version);
+			Assert.Contains("Release Notes", notes);
+		}
+
+		[Fact]
+		public void ResolutionWarning_DoNotShowAgainIsKept()
+		{
+			RegistryKey setting = Registry.CurrentUser.CreateSubKey("Software\\Lava\\Setting");
+			object saved = setting.GetValue("NeedConfirm");
+			try
+			{
+				setting.DeleteValue("NeedConfirm", false);
+				Assert.True(RegistryKeyUtil.NeedConfirm);
+
+				// As Main does after showing the warning.
+				FormWarning warning = new FormWarning { WarningMsg = "resolution", ShowCancel = false };
+				WithDialogs(() => warning.ShowDialog(main), d =>
+				{
+					Find<CheckBox>(d).Checked = true;
+					Press(d, "OK");
+				});
+				Assert.True(warning.DoNotShowMeAgain);
+				RegistryKeyUtil.NeedConfirm = false;
+
+				Assert.False(RegistryKeyUtil.NeedConfirm);
+				Assert.Equal("False", Registry.CurrentUser.OpenSubKey("Software\\Lava\\Setting").GetValue("NeedConfirm"));
+			}
+			finally
+			{
+				if (saved != null) setting.SetValue("NeedConfirm", saved);
+				else setting.DeleteValue("NeedConfirm", false);
+			}
+		}
+
+		[Fact]
+		public void SessionExpired_EndsEvenWithOpenProject()
+		{
+			NewProject();
+			main.Login = new LoginMainFrm(LavaVersion.MainRelease_);
+			main.Dorsavia_Timer = new System.Windows.Forms.Timer();
+			string cwd = Environment.CurrentDirectory;
+			string dir = Path.Combine(Path.GetTempPath(), "lavaexp_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			Environment.CurrentDirectory = dir;
+			try
+			{
+				// No licence client: the renewal fails and the session-expired path runs; the
+				// save question is answered No.
+				MethodInfo tick = typeof(LavaMainFrm).GetMethod("Dorsavia_Timer_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+				WithDialogs(() => tick.Invoke(main, new object[] { null, EventArgs.Empty }), d => Press(d, "No"));
+				Assert.Equal(1, main.renewerrorcount);
+				Assert.True(main.IsDisposed || !main.Visible);
+				Assert.True(File.Exists(Path.Combine(dir, "LicenseErr.log")));
+			}
+			finally
+			{
+				Environment.CurrentDirectory = cwd;
+				main.Login.Dispose();
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
+		public void Exit_WithOpenProject_IsRefused()
+		{
+			NewProject();
+			Item("File", "Exit").PerformClick();
+			Assert.False(main.IsDisposed);
+			Assert.Single(main.MdiChildren);
+		}
+
+		[Fact]
+		public void SecondInstance_SaysAlreadyOpened()
+		{
+			bool createdNew;
+			using (Mutex m = new Mutex(true, Application.UserAppDataPath.Replace("\\", "_"), out createdNew))
+			{
+				List<string> dialogs = new List<string>();
+				MethodInfo entry = typeof(LavaMainFrm).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+				WithDialogs(() => entry.Invoke(null, new object[] { new string[0] }), d => dialogs.Add(d.GetType().Name));
+				Assert.Single(dialogs);
+				Assert.DoesNotContain("LoginMainFrm", dialogs);
+			}
+		}
+	}
+}

@@ -1,0 +1,288 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+using LAVAX_UI.forms;
+using LAVAX_UTIL.mains;
+using WELLERO.forms;
+
+namespace LAVA.Tests.Project
+{
+	public class ProjectWindowTests : IDisposable
+	{
+		private readonly string dir = Path.Combine(Path.GetTempPath(), "lavaproj_" + Guid.NewGuid().ToString("N"));
+		private readonly List<Form> forms = new List<Form>();
+
+		public ProjectWindowTests()
+		{
+			Directory.CreateDirectory(dir);
+		}
+
+		public void Dispose()
+		{
+			foreach (Form f in forms)
+				if (!f.IsDisposed) f.Dispose();
+			Directory.Delete(dir, true);
+		}
+
+		// File > New as LavaManager.InitProj does it.
+		private LavaProjectFrm NewProject(string name)
+		{
+			LavaProjectFrm f = new LavaProjectFrm();
+			forms.Add(f);
+			f.Show();
+			f.Text = name;
+			f.picBox_Layout.MaxWidth = 400;
+			f.picBox_Layout.MaxHeight = 300;
+			f.SetScale();
+			f.SetPan();
+			f.picBox_Layout.SetImageSize();
+			f.picBox_Layout.SetScale(1.0f, 1.0f);
+			f.LavaProjTree.Nodes.Add(new TreeNode(f.TreeRootNodeName));
+			f.InitNewProj();
+			return f;
+		}
+
+		private LavaProjectFrm OpenProject(string file)
+		{
+			LavaProjectFrm f = new LavaProjectFrm();
+			forms.Add(f);
+			f.LoadProject(file, null);
+			return f;
+		}
+
+		// Closes the modal dialogs (message boxes) the action opens; returns how many there were.
+		private static int CloseDialogs(Action action)
+		{
+			int n = 0;
+			Timer t = new Timer { Interval = 100 };
+			t.Tick += (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+				{
+					n++;
+					f.Close();
+				}
+			};
+			t.Start();
+			try { action(); }
+			finally { t.Stop(); t.Dispose(); }
+			return n;
+		}
+
+		private string Tmp(string name) { return Path.Combine(dir, name); }
+
+		[Fact]
+		public void NewProject_HasTabsTreeLevelAndCatalogue()
+		{
+			LavaProjectFrm f = NewProject("New Project 0");
+			Assert.Equal(3, f.tabCtrl_LavaProj.TabPages.Count);
+			Assert.Equal("Level 1", f.treenode_CurrentFrame.Text);
+			Assert.NotNull(f.DFm.RawData);
+			Assert.NotNull(f.LdAppList);
+			Assert.Equal("New Project 0", f.PFm.txtbox_ProjName.Text);
+			Assert.Empty(f.Elements);
+			Assert.Equal(new[] { "Level 1" }, f.SortFramingByHeight());
+		}
+
+		[Fact]
+		public void AddBeamThroughDialog_StoresResultBack()
+		{
+			LavaProjectFrm f = NewProject("P");
+			LayoutElement el = f.AddBeam(new PointF(0, 0), new PointF(12, 0), false);
+			BeamDesignFrm frm = f.OpenBeamFrm(el);
+			forms.Add(frm);
+			Assert.Equal(el.Name, frm.txtbox_BmName.Text);
+			Assert.Equal("12", frm.txtbox_BmLength.Text);
+			frm.txtbox_BmDisplayName.Text = "Header A";
+			frm.txtbox_BmLength.Text = "14";
+			frm.Set2Element(frm, true);
+			Assert.Equal("Header A", el.DisplayName);
+			Assert.Equal(14f, el.Pt1.X, 3);
+			Assert.Equal("Header A", f.LavaProjTree.Nodes[0].Nodes[0].Nodes[0].Text);
+		}
+
+		[Fact]
+		public void SaveAndOpen_GivesSameProject()
+		{
+			LavaProjectFrm f = NewProject("P");
+			f.PFm.txtbox_ProjName.Text = "Round Trip";
+			f.AddBeam(new PointF(0, 0), new PointF(10, 0), false).BmSize = "4x10";
+			LayoutElement b2 = f.AddBeam(new PointF(0, 5), new PointF(0, 20), false);
+			b2.Reactions.Add(new[] { "D", "300", "450" });
+			f.AddTabBookMark();
+			string file = Tmp("p.x1");
+			f.SaveProject(file);
+			Assert.Equal(file, f.filepath);
+
+			LavaProjectFrm g = OpenProject(file);
+			Assert.False(g.IsDisposed);
+			Assert.Equal("Round Trip", g.PFm.txtbox_ProjName.Text);
+			Assert.Equal(2, g.Elements.Count);
+			LayoutElement a = (LayoutElement)g.Elements[0], b = (LayoutElement)g.Elements[1];
+			Assert.Equal("4x10", a.BmSize);
+			Assert.Equal(new PointF(0, 5), b.Pt0);
+			Assert.Equal(new PointF(0, 20), b.Pt1);
+			Assert.Equal("450", ((string[])b.Reactions[0])[2]);
+			Assert.Equal("Level 1", g.treenode_CurrentFrame.Text);
+			Assert.Single(g.TabBookmarks);
+			Assert.Equal(f.DFm.RawData.xmldom.DocumentElement.OuterXml, g.DFm.RawData.xmldom.DocumentElement.OuterXml);
+		}
+
+		[Fact]
+		public void OpenBadFile_ReportsAndClosesWindow()
+		{
+			string bad = Tmp("bad.x1");
+			File.WriteAllText(bad, "this is not xml");
+			LavaProjectFrm g = null;
+			int dialogs = CloseDialogs(() => g = OpenProject(bad));
+			Assert.Equal(1, dialogs);
+			Assert.True(g.IsDisposed);
+		}
+
+		[Fact]
+		public void ImportModel_AddsOtherProjectsBeamsWithNewNames()
+		{
+			LavaProjectFrm a = NewProject("A");
+			a.AddBeam(new PointF(0, 0), new PointF(8, 0), false);
+			a.AddBeam(new PointF(0, 4), new PointF(8, 4), false);
+			string file = Tmp("a.x1");
+			a.SaveProject(file);
+
+			LavaProjectFrm b = NewProject("B");
+			b.AddBeam(new PointF(1, 1), new PointF(2, 2), false);
+			b.AddModel(file);
+			Assert.Equal(3, b.Elements.Count);
+			Assert.Equal(3, b.Elements.Cast<LayoutElement>().Select(e => e.Name).Distinct().Count());
+			Assert.Contains(b.Elements.Cast<LayoutElement>(), e => e.Pt0 == new PointF(0, 4));
+		}
+
+		[Fact]
+		public void CutCopyPaste_ThroughXmlClipboard()
+		{
+			LavaProjectFrm f = NewProject("P");
+			Assert.Equal("", f.CopySelectedItems().InnerXml);
+			LayoutElement b1 = f.AddBeam(new PointF(0, 0), new PointF(10, 0), false);
+			f.AddBeam(new PointF(0, 3), new PointF(10, 3), false);
+			b1.bSelected = true;
+			f.tabCtrl_LavaProj.SelectedTab = f.tabPage_Layout;
+			Assert.Equal(3, f.GetActiveTab());
+
+			XmlDocument clip = f.CopySelectedItems();
+			Assert.Equal(1, clip.SelectNodes("ELEMENTS/BEAM").Count);
+			f.PasteSelectedItems(clip);
+			Assert.Equal(3, f.Elements.Count);
+			LayoutElement pasted = (LayoutElement)f.Elements[2];
+			Assert.True(pasted.bSelected);
+			Assert.False(b1.bSelected);
+			Assert.NotEqual(b1.Name, pasted.Name);
+			Assert.Equal(b1.Pt1, pasted.Pt1);
+
+			XmlDocument cut = f.CutSelectedItems();
+			Assert.Equal(pasted.Name, ((XmlElement)cut.SelectSingleNode("ELEMENTS/BEAM")).GetAttribute("name"));
+			Assert.Equal(2, f.Elements.Count);
+			Assert.DoesNotContain(pasted, f.Elements.Cast<LayoutElement>());
+		}
+
+		[Fact]
+		public void ExportDxf_LinesAtBeamCoordinates()
+		{
+			LavaProjectFrm f = NewProject("Dxf Project");
+			f.AddBeam(new PointF(1, 2), new PointF(11, 2), false);
+			f.AddBeam(new PointF(0, 0), new PointF(0, 7.5f), false);
+			string file = Tmp("p.dxf");
+			new DxfUtil().Export(file, f.GetXmlForDxfExport(), f.PFm.txtbox_ProjName.Text);
+
+			string[] lines = File.ReadAllLines(file).Select(l => l.Trim()).ToArray();
+			Assert.Equal("Dxf Project", lines[1]);
+			Assert.Equal("EOF", lines[lines.Length - 1]);
+			var found = new List<float[]>();
+			for (int i = 0; i < lines.Length - 1; i += 2)
+			{
+				if (lines[i] == "0" && lines[i + 1] == "LINE")
+				{
+					var v = new Dictionary<string, float>();
+					for (int j = i + 2; j < lines.Length - 1 && lines[j] != "0"; j += 2)
+						if (lines[j] != "8") v[lines[j]] = float.Parse(lines[j + 1], CultureInfo.InvariantCulture);
+					found.Add(new[] { v["10"], v["20"], v["11"], v["21"] });
+				}
+			}
+			Assert.Equal(2, found.Count);
+			Assert.Equal(new[] { 1f, 2f, 11f, 2f }, found[0]);
+			Assert.Equal(new[] { 0f, 0f, 0f, 7.5f }, found[1]);
+			Assert.Contains("TEXT", lines);
+		}
+
+		[Fact]
+		public void ExportReactions_WritesValuesPerBeamAndLoadType()
+		{
+			LavaProjectFrm f = NewProject("R");
+			LayoutElement el = f.AddBeam(new PointF(0, 0), new PointF(10, 0), false);
+			el.Reactions.Add(new[] { "D", "500", "500" });
+			el.Reactions.Add(new[] { "L", "1200.5", "800" });
+			string file = Tmp("r.txt");
+			f.ExportReactions(file);
+			string[] lines = File.ReadAllLines(file);
+			Assert.Equal(4, lines.Length);
+			Assert.Equal(new[] { "Level 1", el.DisplayName, "L", "1200.5", "800" }, lines[3].Split('\t'));
+		}
+
+		[Fact]
+		public void Print_ToFileOrNoPrinterMessage()
+		{
+			LavaProjectFrm f = NewProject("Print");
+			LayoutElement el = f.AddBeam(new PointF(0, 0), new PointF(10, 0), false);
+			el.ReportLine2 = new[] { "<59|71|126Color>B1", "4x10", "", "" };
+			string file = Tmp("print.ps");
+			f.Document.PrinterSettings.PrintToFile = true;
+			f.Document.PrinterSettings.PrintFileName = file;
+			int dialogs = CloseDialogs(() => f.tbr_Report_ButtonClick(null, new ToolBarButtonClickEventArgs(new ToolBarButton("Print"))));
+			if (PrinterSettings.InstalledPrinters.Count == 0)
+			{
+				Assert.Equal(1, dialogs);
+				Assert.False(File.Exists(file));
+			}
+			else
+			{
+				Assert.True(new FileInfo(file).Length > 0);
+			}
+		}
+
+		[Fact]
+		public void EmptyProject_OutputsAndRoundTrip()
+		{
+			LavaProjectFrm f = NewProject("Empty");
+			XmlDocument dxf = new XmlDocument();
+			dxf.LoadXml(f.GetXmlForDxfExport());
+			Assert.Equal(0, dxf.DocumentElement.ChildNodes.Count);
+			f.PasteSelectedItems(new XmlDocument());
+			Assert.Empty(f.Elements);
+			string file = Tmp("e.x1");
+			f.SaveProject(file);
+			LavaProjectFrm g = OpenProject(file);
+			Assert.Empty(g.Elements);
+			f.ExportReactions(Tmp("e.txt"));
+			Assert.Equal(2, File.ReadAllLines(Tmp("e.txt")).Length);
+		}
+
+		[Fact]
+		public void TabBookmarks_AddAndActivate()
+		{
+			LavaProjectFrm f = NewProject("T");
+			f.tabCtrl_LavaProj.SelectedTab = f.tabPage_Layout;
+			f.AddTabBookMark();
+			f.AddTabBookMark();
+			Assert.Single(f.TabBookmarks);
+			f.tabCtrl_LavaProj.SelectedTab = f.tabPage_ProjDefn;
+			f.ActivateTabBookMark(new MenuItem("1 - Layout"), EventArgs.Empty);
+			Assert.Same(f.tabPage_Layout, f.tabCtrl_LavaProj.SelectedTab);
+		}
+	}
+}
