@@ -194,7 +194,7 @@ namespace LAVAX_UI.forms
 				AddFrame(f.GetAttribute("name"), LayoutElement.P(f.GetAttribute("height")));
 			Elements.Clear();
 			foreach (XmlElement b in root.SelectNodes("ELEMENTS/BEAM"))
-				Elements.Add(LayoutElement.FromXml(b));
+				Elements.Add(LayoutElement.FromXml(b, LdDefnList, LdTypes));
 			TabBookmarks.Clear();
 			foreach (XmlElement b in root.SelectNodes("TABBOOKMARKS/BOOKMARK"))
 				TabBookmarks.Add(b.InnerText);
@@ -264,7 +264,7 @@ namespace LAVAX_UI.forms
 			PointF offset = new PointF(picBox_Layout.PtPasteWC.X - picBox_Layout.PtCopyWC.X, picBox_Layout.PtPasteWC.Y - picBox_Layout.PtCopyWC.Y);
 			foreach (XmlElement b in els.SelectNodes("BEAM"))
 			{
-				LayoutElement el = LayoutElement.FromXml(b);
+				LayoutElement el = LayoutElement.FromXml(b, LdDefnList, LdTypes);
 				if (bToCurrentFrame && treenode_CurrentFrame != null)
 					el.Level = treenode_CurrentFrame.Text;
 				else if (FindFrame(el.Level) == null)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -52,6 +53,44 @@ namespace LAVA.Tests.Dorsavia
 		}
 
 		/// <summary>
+		/// Behind the login (a lease id held as after a successful checkout): the main window's
+		/// release, its plain HTTP release and a renewal tick all reach the stand-in and are
+		/// refused; the renewal takes the session-expired path (save question answered No).
+		/// </summary>
+		[Fact]
+		public void RenewAndRelease_ReachStandIn_Refused()
+		{
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", Path.Combine(_standIn.RepoRoot, "stubs", "bin") + Path.PathSeparator + path);
+			string file = ConfigWithAppSettings("DorsaviaProdUrl", _standIn.BaseUrl);
+			string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lavarenew_" + Guid.NewGuid().ToString("N"))).FullName;
+			AppDomain domain = AppDomain.CreateDomain("renew-release", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = file });
+			try
+			{
+				LoginDialogProbe probe = (LoginDialogProbe)domain.CreateInstanceAndUnwrap(typeof(LoginDialogProbe).Assembly.FullName, typeof(LoginDialogProbe).FullName);
+
+				string[] result = probe.RenewAndRelease(60, dir);
+				string lease = result[0];
+				File.WriteAllLines("/tmp/fix3_requests.txt", _standIn.Requests); File.WriteAllLines("/tmp/fix3_result.txt", result);
+
+				Assert.Equal("License Release Failed", result[1]);
+				Assert.Equal("1", result[2]);
+				Assert.Contains("403", result[3]);
+				Assert.Equal("True", result[4]);
+				Assert.Contains(_standIn.Requests, r => r == "POST /authz/.json?release?" + lease);
+				Assert.Contains(_standIn.Requests, r => r.StartsWith("GET /authz/jwt?release&" + lease));
+				Assert.Contains(_standIn.Requests, r => r.StartsWith("GET /authz/") && r.Contains("leaseId=" + lease));
+			}
+			finally
+			{
+				AppDomain.Unload(domain);
+				File.Delete(file);
+				Directory.Delete(dir, true);
+				Environment.SetEnvironmentVariable("PATH", path);
+			}
+		}
+
+		/// <summary>
 		/// The test assembly's configuration file with one appSettings key added.
 		/// </summary>
 		internal static string ConfigWithAppSettings(string key, string value)
@@ -90,6 +129,70 @@ namespace LAVA.Tests.Dorsavia
 						Thread.Sleep(20);
 					}
 					return new[] { button.Text, log.Text, form.DialogResult.ToString(), form.Dorsavia_LicenseConsumption?.LeaseId?.ToString() ?? "" };
+				}
+			}
+
+			/// <summary>
+			/// Signs in (refused), then as Main would after a successful login holds a lease id
+			/// and runs LavaMainFrm's release, HTTP release and renewal tick, each dialog answered
+			/// No. Returns the lease id, the release status text, the renewal error count, the
+			/// renewal's error log (written to dir) and whether the session was ended.
+			/// </summary>
+			public string[] RenewAndRelease(int timeoutSeconds, string dir)
+			{
+				string cwd = Environment.CurrentDirectory;
+				Environment.CurrentDirectory = dir;
+				int dialogs = 0;
+				System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+				answer.Tick += (s, e) =>
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
+					{
+						dialogs++;
+						f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.No));
+					}
+				};
+				try
+				{
+					using (LoginMainFrm login = new LoginMainFrm("test"))
+					{
+						Button button = (Button)Field(login, "btn_DorsaVia");
+						login.DorsaVia_Login("DorsaviaAppProd");
+						Wait(() => button.Text == "Try again", timeoutSeconds);
+						LavaMainFrm main = new LavaMainFrm { Login = login };
+						StatusBarPanel status = (StatusBarPanel)Field(main, "statusBarPanel1");
+						Guid lease = Guid.NewGuid();
+						login.Dorsavia_LicenseConsumption.LeaseId = lease;
+						answer.Start();
+
+						main.Dorsavia_ReleaseLicense();
+						Wait(() => status.Text.StartsWith("License Release"), timeoutSeconds);
+						string released = status.Text;
+
+						main.Dorsavia_HTTP_ReleaseLicense();
+						Wait(() => dialogs == 1 && !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible), timeoutSeconds);
+
+						main.Dorsavia_Timer = new System.Windows.Forms.Timer();
+						typeof(LavaMainFrm).GetMethod("Dorsavia_Timer_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+						Wait(() => main.renewerrorcount > 0, timeoutSeconds);
+
+						return new[] { lease.ToString(), released, main.renewerrorcount.ToString(), File.ReadAllText("LicenseErr.log"), Field(main, "bSessionExpired").ToString() };
+					}
+				}
+				finally
+				{
+					answer.Dispose();
+					Environment.CurrentDirectory = cwd;
+				}
+			}
+
+			private static void Wait(Func<bool> done, int timeoutSeconds)
+			{
+				DateTime end = DateTime.UtcNow.AddSeconds(timeoutSeconds);
+				while (!done() && DateTime.UtcNow < end)
+				{
+					Application.DoEvents();
+					Thread.Sleep(20);
 				}
 			}
 

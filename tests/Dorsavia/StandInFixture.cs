@@ -43,10 +43,15 @@ namespace LAVA.Tests.Dorsavia
 				throw new InvalidOperationException("stand-in did not start: " + _process.StandardError.ReadToEnd());
 			}
 			BaseUrl = line.Substring(line.IndexOf("http://", StringComparison.Ordinal)).TrimEnd('/');
-			Task.Run(() => { while (_process.StandardOutput.ReadLine() != null) { } });
+			Task.Run(() => { string l; while ((l = _process.StandardOutput.ReadLine()) != null) Requests.Enqueue(l); });
 		}
 
 		public string BaseUrl { get; }
+
+		/// <summary>
+		/// The requests the stand-in has logged ("METHOD /path?query").
+		/// </summary>
+		public System.Collections.Concurrent.ConcurrentQueue<string> Requests { get; } = new System.Collections.Concurrent.ConcurrentQueue<string>();
 
 		public string RepoRoot { get; }
 

@@ -842,7 +842,7 @@ namespace ALRATOR.forms
 			{
                 // A missing LeaseId turns into an empty string in the query text; a null Login
                 // throws and ends in the catch below.
-                string relicUrl = new Dorsavia.Core.Config.DorsaviaConfig().LicensingApiUrl?.ToString() + "/authz/.json?release";
+                string relicUrl = this.Login.Dorsavia_Config?.LicensingApiUrl?.ToString().TrimEnd('/') + "/authz/.json?release";
                 relicUrl = relicUrl + "?" + this.Login.Dorsavia_LicenseConsumption.LeaseId.ToString();
 
                 // The reply is handled in the callback, not waited for here.
@@ -868,9 +868,9 @@ namespace ALRATOR.forms
 				// The reply text is read and stripped of quotes but not used further.
 				String Response = streamRead.ReadToEnd().Replace("\"", "");
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-				System.Windows.Forms.MessageBox.Show("Error - " + myRequestState.response.GetResponseStream().ToString());
+				System.Windows.Forms.MessageBox.Show("Error - " + (myRequestState.response != null ? myRequestState.response.GetResponseStream().ToString() : ex.Message));
 			}
 		}
 

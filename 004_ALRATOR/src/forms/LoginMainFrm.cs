@@ -63,6 +63,7 @@ System.Windows.Forms.Label lbl_username;
         public LicenseConsumptionApiResponse Dorsavia_LicenseResponse;
         public List<LicenseConsumptionArguments> Dorsavia_ConsumptionArguments_list;
         public LicenseConsumptionArguments Dorsavia_LicenseConsumption;
+        public DorsaviaConfig Dorsavia_Config;
 
         public LoginMainFrm(string MainVersionStr)
         {
@@ -701,6 +702,7 @@ System.Windows.Forms.Label lbl_username;
 
                     Dorsavia_LoginService = Dorsavia_LoginService_local;
                     Dorsavia_LoginClient = Dorsavia_LoginClient_local;
+                    Dorsavia_Config = config;
                     btn_DorsaVia.Enabled = false;
                     btn_DorsaVia.Text = "Please wait ...";
                 }
