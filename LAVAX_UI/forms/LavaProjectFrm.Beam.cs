@@ -4,8 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CYDAVAN_LOAD.mains;
+using CYDAVAN_RULE.mains;
 using CYDAVAN_UTIL.mains;
 using CYDAVAN_UTIL.forms;
+using LAVAX_UI.mains;
 using SOLRITEC.mains;
 using WELLERO.forms;
 
@@ -65,13 +67,29 @@ namespace LAVAX_UI.forms
 			frm.SetLdGroupReference(LdGroups);
 			frm.BuildingCode = CurBuildingCode;
 			frm.SetLdReference(el.ExtLds, el.IntLds, el.RtnLds, false);
+			// the code's load groups: those of its bc for the project's design method
+			Rule_BuildingCode code = CurBuildingCode;
+			string bc = code == bc_UBC_97 ? "UBC 97" : (code == bc_IBC_24 ? "IBC 24" : "IBC 18");
+			code.LdGroupList.Clear();
+			foreach (LoadGroup g in LdGroups)
+				if (g.bc == bc && g.method.Contains("(" + frm.ProportionMethod + ")"))
+					code.LdGroupList.Add(g.name);
 			string[] frames = SortFramingByHeight();
 			FrameLevel lvl = frames != null && frames[0] == el.Level ? FrameLevel.GRD : FrameLevel.UPP;
 			frm.SetLdCombnReference(LdGroups, CurBuildingCode, lvl, m_LUFrmPref.m_GenPref.bUseRedundancy);
 			frm.SetBmType(GetBmTypes(true));
 			frm.SetPostCtrls(GetBmTypes(false));
-			if (el.BProp != null)
-				frm.SetBProp(el.BProp);
+			BeamProp bp = el.BProp;
+			if (bp == null)
+			{
+				// a new beam: the preferred member in panel 1, AAF 1 (SetBProp's default for all
+				// three panels), all combinations
+				BMPreferences pref = m_LUFrmPref.m_BmPref;
+				bp = new BeamProp();
+				bp.BmSizes_Recommend[0] = pref.BmType + "," + pref.BmSubType + "," + pref.BmWidth + "," + pref.BmDepth + ",,1";
+				bp.Curldcombn = "- Compare All -";
+			}
+			frm.SetBProp(bp);
 		}
 
 		/// <summary>
@@ -99,6 +117,10 @@ namespace LAVAX_UI.forms
 				list.Add(RawData.Schs_BmIJC.str_Desc);
 				if (RawData.Schs_BmSteel.ActiveSch != null)
 					list.Add(RawData.Schs_BmSteel.str_Desc);
+				if (RawData.Schs_BmCFS.ActiveSch != null)
+					list.Add(RawData.Schs_BmCFS.str_Desc);
+				if (RawData.Schs_HeaderCFS.ActiveSch != null)
+					list.Add(RawData.Schs_HeaderCFS.str_Desc);
 			}
 			return (string[])list.ToArray(typeof(string));
 		}

@@ -80,6 +80,7 @@ namespace LAVAX_UI.forms
 		{
 			DFm.RawData = new CYDAVANData();
 			DFm.RawData.Init();
+			ActivateSchedules();
 			DFm.ShowData();
 			FillScheduleSets();
 			btn_ResetLoads_Click(null, null);
@@ -185,6 +186,7 @@ namespace LAVAX_UI.forms
 			BeamDeflList_Global.LoadFromXmlNode(root.SelectSingleNode("DEFLECTIONS"), new SystemHelperBasic.XmlUtil());
 			DFm.RawData = new CYDAVANData();
 			DFm.RawData.Init(root.SelectSingleNode("DATA").InnerXml);
+			ActivateSchedules();
 			DFm.ShowData();
 			FillScheduleSets();
 			btn_ResetBuildingCode_Click(null, null);
@@ -205,6 +207,27 @@ namespace LAVAX_UI.forms
 				LoadThisFrame(frames[0]);
 			SetLUFrmPreference(m_LUFrmPref);
 			RefreshReport();
+		}
+
+		/// <summary>
+		/// Makes the first schedule of each beam and post family the catalogue's active one, with
+		/// the catalogue's own tables (the project's DATA holds the schedules' names, not their
+		/// tables).
+		/// </summary>
+		private void ActivateSchedules()
+		{
+			CYDAVANData d = DFm.RawData;
+			XmlNode data = new XmlDocument().CreateElement("DATA");
+			d.InitBmTimberSource2025(d.Schs_BmTimber, d.Schs_BmTimber.SchList[0].str_Name, data);
+			d.InitBmLumberSource2025(d.Schs_BmLumber, d.Schs_BmLumber.SchList[0].str_Name, data);
+			d.InitBmGLBSource2025(d.Schs_BmGLB.SchList[0].str_Name, data);
+			d.InitBmLSLSource2025(d.Schs_BmLSL.SchList[0].str_Name, data);
+			d.InitBmLVLSource2025(d.Schs_BmLVL.SchList[0].str_Name, data);
+			d.InitBmPSLSource2025(d.Schs_BmPSL.SchList[0].str_Name, data);
+			d.InitBmIJCSource2025(d.Schs_BmIJC.SchList[0].str_Name, data);
+			d.InitBmSteelSource(d.Schs_BmSteel.SchList[0].str_Name, data);
+			d.InitBmCFSSource(d.Schs_BmCFS.SchList[0].str_Name, data);
+			d.InitHeaderCFSSource(d.Schs_HeaderCFS.SchList[0].str_Name, data);
 		}
 
 		/// <summary>

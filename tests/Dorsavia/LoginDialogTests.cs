@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -46,7 +47,8 @@ namespace LAVA.Tests.Dorsavia
 			}
 			finally
 			{
-				AppDomain.Unload(domain);
+				// The domain is not unloaded: under Mono a later domain that builds the SDK client
+				// after an unload crashes the runtime (one test class runs per process).
 				File.Delete(file);
 				Environment.SetEnvironmentVariable("PATH", path);
 			}
@@ -71,19 +73,20 @@ namespace LAVA.Tests.Dorsavia
 
 				string[] result = probe.RenewAndRelease(60, dir);
 				string lease = result[0];
-				File.WriteAllLines("/tmp/fix3_requests.txt", _standIn.Requests); File.WriteAllLines("/tmp/fix3_result.txt", result);
 
 				Assert.Equal("License Release Failed", result[1]);
 				Assert.Equal("1", result[2]);
 				Assert.Contains("403", result[3]);
 				Assert.Equal("True", result[4]);
-				Assert.Contains(_standIn.Requests, r => r == "POST /authz/.json?release?" + lease);
-				Assert.Contains(_standIn.Requests, r => r.StartsWith("GET /authz/jwt?release&" + lease));
-				Assert.Contains(_standIn.Requests, r => r.StartsWith("GET /authz/") && r.Contains("leaseId=" + lease));
+				Assert.Equal("2", result[5]);
+				Assert.Contains("GET /authz/.jwt?release&" + lease, _standIn.Requests);
+				Assert.Contains("POST /authz/.json?release?" + lease, _standIn.Requests);
+				Assert.Contains(_standIn.Requests, r => r.StartsWith("GET /authz/.jwt?") && r.Contains(";leaseId=" + lease));
 			}
 			finally
 			{
-				AppDomain.Unload(domain);
+				// The domain is not unloaded: under Mono a later domain that builds the SDK client
+				// after an unload crashes the runtime (one test class runs per process).
 				File.Delete(file);
 				Directory.Delete(dir, true);
 				Environment.SetEnvironmentVariable("PATH", path);
@@ -136,19 +139,20 @@ namespace LAVA.Tests.Dorsavia
 			/// Signs in (refused), then as Main would after a successful login holds a lease id
 			/// and runs LavaMainFrm's release, HTTP release and renewal tick, each dialog answered
 			/// No. Returns the lease id, the release status text, the renewal error count, the
-			/// renewal's error log (written to dir) and whether the session was ended.
+			/// renewal's error log (written to dir), whether the session was ended and the number
+			/// of dialogs shown.
 			/// </summary>
 			public string[] RenewAndRelease(int timeoutSeconds, string dir)
 			{
 				string cwd = Environment.CurrentDirectory;
 				Environment.CurrentDirectory = dir;
-				int dialogs = 0;
+				HashSet<Form> dialogs = new HashSet<Form>();
 				System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
 				answer.Tick += (s, e) =>
 				{
 					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
 					{
-						dialogs++;
+						dialogs.Add(f);
 						f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.No));
 					}
 				};
@@ -170,13 +174,13 @@ namespace LAVA.Tests.Dorsavia
 						string released = status.Text;
 
 						main.Dorsavia_HTTP_ReleaseLicense();
-						Wait(() => dialogs == 1 && !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible), timeoutSeconds);
+						Wait(() => dialogs.Count == 1 && !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible), timeoutSeconds);
 
 						main.Dorsavia_Timer = new System.Windows.Forms.Timer();
 						typeof(LavaMainFrm).GetMethod("Dorsavia_Timer_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
 						Wait(() => main.renewerrorcount > 0, timeoutSeconds);
 
-						return new[] { lease.ToString(), released, main.renewerrorcount.ToString(), File.ReadAllText("LicenseErr.log"), Field(main, "bSessionExpired").ToString() };
+						return new[] { lease.ToString(), released, main.renewerrorcount.ToString(), File.ReadAllText("LicenseErr.log"), Field(main, "bSessionExpired").ToString(), dialogs.Count.ToString() };
 					}
 				}
 				finally

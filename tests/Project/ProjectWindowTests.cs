@@ -5,6 +5,7 @@ using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
@@ -104,10 +105,30 @@ namespace LAVA.Tests.Project
 			Assert.Equal("12", frm.txtbox_BmLength.Text);
 			frm.txtbox_BmDisplayName.Text = "Header A";
 			frm.txtbox_BmLength.Text = "14";
+			el.ExtLds.lnlds.Add(Line(f.LdTypes.FindItemByName("D"), 100f, 14f));
+			el.ExtLds.lnlds.Add(Line(f.LdTypes.FindItemByName("L"), 200f, 14f));
+			ToolBarButton analyze = frm.tbr_BeamDesign.Buttons.Cast<ToolBarButton>().First(b => b.Text == "Analyze");
+			typeof(BeamDesignFrm).GetMethod("tbr_BeamDesign_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(frm, new object[] { frm.tbr_BeamDesign, new ToolBarButtonClickEventArgs(analyze) });
 			frm.Set2Element(frm, true);
 			Assert.Equal("Header A", el.DisplayName);
 			Assert.Equal(14f, el.Pt1.X, 3);
+			// analysed: a passing size of the catalogue stored in the element, with its reactions
+			Assert.True(el.BProp.IsBmCheck(), frm.BmInfo);
+			Assert.NotEqual("", el.BmSize);
+			Assert.Equal(el.BProp.BMSIZE, el.BmSize);
+			string[] rL = el.Reactions.Cast<string[]>().First(r => r[0] == "L");
+			Assert.Equal(1400f, Math.Abs(float.Parse(rL[1], CultureInfo.InvariantCulture)), 0);	// 200 plf x 14 ft / 2
 			Assert.Equal("Header A", f.LavaProjTree.Nodes[0].Nodes[0].Nodes[0].Text);
+		}
+
+		// a uniform line load w (plf, downward) over 0..len
+		private static LineLoad Line(LoadType type, float w, float len)
+		{
+			LineLoad l = new LineLoad { name = "w" + type.name, CurLdType = type, LnLdDefn = new LineLoadDefn(enumLoadDefnType.LIN, "w" + type.name) };
+			l.LnLdDefn.LdVec_WC[0] = new SystemHelperBasic.Vector(0, 0, -w);
+			l.LdLnLocation_WC.PtLdCoord2.X = len;
+			return l;
 		}
 
 		[Fact]
@@ -156,6 +177,30 @@ namespace LAVA.Tests.Project
 			Assert.Equal("Level 1", g.treenode_CurrentFrame.Text);
 			Assert.Single(g.TabBookmarks);
 			Assert.Equal(f.DFm.RawData.xmldom.DocumentElement.OuterXml, g.DFm.RawData.xmldom.DocumentElement.OuterXml);
+
+			// the reopened project's catalogue sizes hot-rolled and cold-formed steel beams (the
+			// preferred member of a new beam) as well as wood
+			Assert.Contains("Timber", frm.cbx_BeamType1.Items.Cast<object>());
+			foreach (string[] m in new[] { new[] { "Steel", "W Shape", "500", "1000" }, new[] { "CFS", "S Single", "20", "40" } })
+			{
+				g.m_LUFrmPref.m_BmPref.BmType = m[0];
+				g.m_LUFrmPref.m_BmPref.BmSubType = m[1];
+				g.m_LUFrmPref.m_BmPref.BmWidth = g.m_LUFrmPref.m_BmPref.BmDepth = "- ALL -";
+				LayoutElement s = g.AddBeam(new PointF(0, 30), new PointF(12, 30), false);
+				BeamDesignFrm sf = g.OpenBeamFrm(s);
+				forms.Add(sf);
+				Assert.Contains(m[0], sf.cbx_BeamType1.Items.Cast<object>());
+				Assert.Contains(m[1], sf.cbx_BeamSubType1.Items.Cast<object>());
+				s.ExtLds.lnlds.Add(Line(g.LdTypes.FindItemByName("D"), float.Parse(m[2]), 12f));
+				s.ExtLds.lnlds.Add(Line(g.LdTypes.FindItemByName("L"), float.Parse(m[3]), 12f));
+				ToolBarButton analyze = sf.tbr_BeamDesign.Buttons.Cast<ToolBarButton>().First(t => t.Text == "Analyze");
+				typeof(BeamDesignFrm).GetMethod("tbr_BeamDesign_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(sf, new object[] { sf.tbr_BeamDesign, new ToolBarButtonClickEventArgs(analyze) });
+				sf.Set2Element(sf, true);
+				Assert.True(s.BProp.IsBmCheck(), sf.BmInfo);
+				Assert.Equal(m[0], s.BmType);
+				Assert.NotEqual("", s.BmSize);
+			}
 		}
 
 		[Fact]

@@ -562,6 +562,15 @@ namespace ALRATOR.forms
 			// namespace prefix. The path makes the lock per user and per application version
 			// folder; createdNew is false when another process already holds the name.
 			Mutex m = new Mutex(true, uniqueString, out createdNew);
+			// Under Mono a named mutex does not reach other processes: a lock on a file in the
+			// same folder stands in for it there.
+			FileStream instanceLock = null;
+			if (createdNew && Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				instanceLock = new FileStream(Path.Combine(Application.UserAppDataPath, "instance.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+				try { instanceLock.Lock(0, 1); }
+				catch (IOException) { createdNew = false; }
+			}
 			// The form is built even when another instance is running; in that case it is never
 			// shown.
 			LavaMainFrm mainfrm = new LavaMainFrm();
