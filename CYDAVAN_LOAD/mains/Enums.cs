@@ -77,13 +77,6 @@ namespace CYDAVAN_LOAD.mains
 		LinkElement
 	}
 
-	public enum enumLdPattern
-	{
-		Pattern_Factored,
-		Pattern_Envelop,
-		Pattern_Unfactored
-	}
-
 	public enum enumLoadDefnType
 	{
 		PT,

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
@@ -230,6 +231,115 @@ namespace LAVA.Tests.BeamDesign
 			Assert.True(defl.deflval != 0f);
 			Assert.True(Math.Abs(defl.deflval) <= defl.deflallow, frm.BmInfo);
 			Assert.Equal(1, frm.listView_BmDefls.Items.Count);
+		}
+
+		static T Field<T>(BeamDesignFrm frm, string name)
+		{
+			return (T)typeof(BeamDesignFrm).GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+		}
+
+		// raises a control's Click as a mouse click does, answering Yes to each message box it
+		// opens; returns how many there were
+		static int ClickYes(Control c)
+		{
+			int n = 0;
+			Timer t = new Timer { Interval = 100 };
+			t.Tick += (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms)
+					if (f.Modal)
+					{
+						n++;
+						foreach (Control k in f.Controls)
+							if (k is Button && k.Text.Replace("&", "") == "Yes") ((Button)k).PerformClick();
+						if (f.Visible) f.Close();
+						return;
+					}
+			};
+			t.Start();
+			try { typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty }); }
+			finally { t.Stop(); t.Dispose(); }
+			return n;
+		}
+
+		// fills the New Load fields (custom definition, downward) and presses Add
+		static void AddLoad(BeamDesignFrm frm, string cls, string type, string name, string val, string x, string len)
+		{
+			frm.cbx_loadclass.SelectedItem = cls;
+			Field<ComboBox>(frm, "cbx_loaddir").SelectedItem = "Ver Z-";
+			Field<ComboBox>(frm, "cbx_ldtypes").SelectedItem = type;
+			frm.cbx_AvaliableLoads.SelectedItem = "* custom load defn *";
+			frm.txtbox_LoadName.Text = name;
+			frm.txtbox_customlddefnval.Text = val;
+			frm.txt_LoadLoc_X.Text = x;
+			frm.txt_LoadLoc_Length.Text = len;
+			Assert.Equal(1, ClickYes(Field<Button>(frm, "BtnAddLoad")));
+		}
+
+		// clicks the load's row in the load list (its tab brought to front)
+		static void Select(BeamDesignFrm frm, string name)
+		{
+			for (Control c = frm.listView_AllLoads; c.Parent != null; c = c.Parent)
+				if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+			foreach (ListViewItem i in frm.listView_AllLoads.Items)
+				i.Selected = i.SubItems[8].Text == name;
+			Assert.Equal(1, frm.listView_AllLoads.SelectedItems.Count);
+			ClickYes(frm.listView_AllLoads);
+		}
+
+		// unfactored reactions (left, right) of a load type after Analyze
+		static float[] Rtn(BeamDesignFrm frm, string type)
+		{
+			for (int i = 0; i < frm.UniqueLdTypes.Count; i++)
+				if (((LoadType)frm.UniqueLdTypes.GetItem(i)).name == type)
+					return new float[] { Math.Abs(frm.PB_Bm.Pts_ldtype[i].rtn0), Math.Abs(frm.PB_Bm.Pts_ldtype[i].rtn1) };
+			return null;
+		}
+
+		[Fact]
+		public void Loads_AddModifyRemoveThroughTheLoadButtons_ChangeReactions()
+		{
+			Result res = new Result();
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 100f, 200f, 500f, res);
+			frm.Show();
+			Analyze(frm);
+			float[] d0 = Rtn(frm, "D"), l0 = Rtn(frm, "L");
+			Assert.Equal(200f * 6f + 250f, l0[0], 0);
+
+			AddLoad(frm, "Point", "L", "P2", "1000", "3", "");
+			AddLoad(frm, "Line", "D", "w2", "50", "0", "12");
+			PointLoad p2 = frm.ExtLds.ptlds.FindItemByName("P2");
+			Assert.Equal(-1000f, p2.PtLdDefn.LdVec_WC[0].PtVector.Z);
+			Assert.Equal(3f, p2.LdPtLocation_WC.X);
+			Assert.Equal("L", p2.CurLdType.name);
+			Assert.Equal(12f, frm.ExtLds.lnlds.FindItemByName("w2").LdLnLocation_WC.PtLdCoord2.X);
+			Assert.Equal(5, frm.ExtLds.TotalCount());
+			Analyze(frm);
+			Assert.Equal(l0[0] + 750f, Rtn(frm, "L")[0], 0);	// 1000 lbs at 3 ft of 12
+			Assert.Equal(l0[1] + 250f, Rtn(frm, "L")[1], 0);
+			Assert.InRange(Rtn(frm, "D")[0] - d0[0], 299f, 340f);	// 50 plf x 12 / 2 (+ a deeper beam's weight)
+
+			// modify: the picked load shows in the fields; its value changed to 2000
+			Select(frm, "P2");
+			Assert.Equal("P2", frm.txtbox_LoadName.Text);
+			Assert.Equal("3", frm.txt_LoadLoc_X.Text);
+			frm.txtbox_customlddefnval.Text = "2000";
+			Assert.Equal(1, ClickYes(Field<Button>(frm, "btnEditLoad")));
+			Assert.Equal(-2000f, frm.ExtLds.ptlds.FindItemByName("P2").PtLdDefn.LdVec_WC[0].PtVector.Z);
+			Assert.Equal(5, frm.ExtLds.TotalCount());
+
+			// remove the line load
+			Select(frm, "w2");
+			Assert.Equal(1, ClickYes(Field<Button>(frm, "BtnRemoveLoad")));
+			Assert.Null(frm.ExtLds.FindItemByName("w2"));
+			Assert.DoesNotContain(frm.listView_AllLoads.Items.Cast<ListViewItem>(), i => i.SubItems[8].Text == "w2");
+			Assert.Contains(frm.listView_AllLoads.Items.Cast<ListViewItem>(), i => i.SubItems[8].Text == "P2");
+
+			Analyze(frm);
+			Assert.Equal(l0[0] + 1500f, Rtn(frm, "L")[0], 0);
+			Assert.Equal(l0[1] + 500f, Rtn(frm, "L")[1], 0);
+			Assert.Equal(d0[0], Rtn(frm, "D")[0], 0);
+			frm.Dispose();
 		}
 
 		[Fact]

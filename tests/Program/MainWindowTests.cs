@@ -156,6 +156,57 @@ namespace LAVA.Tests.Program
 		}
 
 		[Fact]
+		public void SaveAs_ThenOpenGivenOnCommandLine_HoldsTheBeams()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "lavacmd_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string file = Path.Combine(dir, "cmd.x1");
+			RegistryKey fp = Registry.CurrentUser.OpenSubKey("Software\\Lava\\FilePath");
+			object x1 = fp == null ? null : fp.GetValue("X1"), name = fp == null ? null : fp.GetValue("FileName");
+			try
+			{
+				ALRATOR.mains.LavaManager xm = (ALRATOR.mains.LavaManager)typeof(LavaMainFrm).GetField("XManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+				LavaProjectFrm proj = NewProject();
+				proj.AddBeam(new System.Drawing.PointF(0, 0), new System.Drawing.PointF(10, 0), false);
+				proj.AddBeam(new System.Drawing.PointF(0, 5), new System.Drawing.PointF(0, 20), false);
+
+				// File > Save As, the file name typed into the save dialog
+				FileDialog sd = (FileDialog)typeof(ALRATOR.mains.LavaManager).GetField("saveProjectDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(xm);
+				WithDialogs(() => Item("File", "Save As").PerformClick(), d =>
+				{
+					((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sd)).Text = file;
+					((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sd)).PerformClick();
+				});
+				Assert.True(File.Exists(file));
+				RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\Lava\\FilePath");
+				Assert.Equal(dir, rk.GetValue("X1"));
+				Assert.Equal("cmd.x1", rk.GetValue("FileName"));
+
+				// as Main does after the login for a file given on the command line
+				LavaProjectFrm opened = xm.LoadProj(file, new GetLocation_Callback(main.GetLocation));
+				main.VerifyDomainConn();
+				main.RefreshTabBookMark();
+				Assert.False(opened.IsDisposed);
+				Assert.Same(opened, main.ActiveMdiChild);
+				Assert.Equal(file, opened.filepath);
+				Assert.Equal(2, opened.Elements.Count);
+				Assert.Equal(new System.Drawing.PointF(10, 0), ((LayoutElement)opened.Elements[0]).Pt1);
+				Assert.Equal(new System.Drawing.PointF(0, 20), ((LayoutElement)opened.Elements[1]).Pt1);
+			}
+			finally
+			{
+				if (fp == null) Registry.CurrentUser.DeleteSubKeyTree("Software\\Lava\\FilePath", false);
+				else
+				{
+					RegistryKey wk = Registry.CurrentUser.CreateSubKey("Software\\Lava\\FilePath");
+					if (x1 != null) wk.SetValue("X1", x1); else wk.DeleteValue("X1", false);
+					if (name != null) wk.SetValue("FileName", name); else wk.DeleteValue("FileName", false);
+				}
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
 		public void NoActiveProject_MenusDoNothing()
 		{
 			Item("Setting", "Preferences").PerformClick();

@@ -693,6 +693,12 @@ namespace WELLERO.forms
 
             }
 
+            // The external load picked last is the one Modify replaces; the load fields show it.
+            curld = SelectedLdName.Count > 0 ? ExtLds.FindItemByName((string)SelectedLdName[SelectedLdName.Count - 1]) : null;
+            if (curld is PointLoad) ShowPtLd(curld);
+            if (curld is LineLoad) ShowLnLd(curld);
+            if (curld is SurfaceLoad) ShowSfLd(curld);
+
             PB_Bm.Invalidate();
         }
 

@@ -515,11 +515,9 @@ using CYDAVAN_RULE.mains;
 
 
             #region Items
-                    // The entries are the enum names as text, so code comparing against them must
-                    // use the same enum-to-string form.
-                    this.cbx_loadclass.Items.Add(enumLdPattern.Pattern_Factored + "");
-                    this.cbx_loadclass.Items.Add(enumLdPattern.Pattern_Envelop + "");
-                    this.cbx_loadclass.Items.Add(enumLdPattern.Pattern_Unfactored + "");
+                    this.cbx_loadclass.Items.Add("Point");
+                    this.cbx_loadclass.Items.Add("Line");
+                    this.cbx_loadclass.Items.Add("Surface");
 
                     
                     this.cbx_loaddir.Items.Add("Lat X-");

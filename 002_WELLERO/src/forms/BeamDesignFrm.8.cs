@@ -258,11 +258,11 @@ namespace WELLERO.forms
     private void BtnAddLoad_Click(object sender, System.EventArgs e)
     {
       bool bcontinue = true;
-      // Subitem 3 holds the load name in the list view. Every existing name is checked, and a
-      // match blocks the add.
+      // Subitem 8 holds the load name (Load ID) in the list view. Every existing name is checked,
+      // and a match blocks the add.
       foreach(ListViewItem loadval in listView_AllLoads.Items)
       {
-        if(this.txtbox_LoadName.Text == loadval.SubItems[3].Text )
+        if(this.txtbox_LoadName.Text == loadval.SubItems[8].Text )
         {
           bcontinue = false;
           MessageBox.Show("Load already existed");
@@ -313,7 +313,7 @@ namespace WELLERO.forms
 			    ListViewItem lvi = (ListViewItem) obj;
           // Each selected load is confirmed on its own. Answering No for one load still lets the
           // others be removed.
-          string s = lvi.SubItems[3].Text;
+          string s = lvi.SubItems[8].Text;
           DialogResult dlgoption = 
             MessageBox.Show("Do you want to remove load" + s ,"",MessageBoxButtons.YesNo);
           if(dlgoption == DialogResult.Yes)
