@@ -210,9 +210,9 @@ namespace LAVAX_UI.forms
 		}
 
 		/// <summary>
-		/// Makes the first schedule of each beam and post family the catalogue's active one, with
-		/// the catalogue's own tables (the project's DATA holds the schedules' names, not their
-		/// tables).
+		/// Makes the first schedule of each beam, post, shear-wall and hold-down family the
+		/// catalogue's active one, with the catalogue's own tables (the project's DATA holds the
+		/// schedules' names, not their tables; the hold-down schedules are listed from it).
 		/// </summary>
 		private void ActivateSchedules()
 		{
@@ -228,6 +228,20 @@ namespace LAVAX_UI.forms
 			d.InitBmSteelSource(d.Schs_BmSteel.SchList[0].str_Name, data);
 			d.InitBmCFSSource(d.Schs_BmCFS.SchList[0].str_Name, data);
 			d.InitHeaderCFSSource(d.Schs_HeaderCFS.SchList[0].str_Name, data);
+			d.InitSwWoodDataSource(d.Schs_SwWood.SchList[0].str_Name, data);
+			d.InitSwCFSGyDataSource(d.Schs_SwCFSGy.SchList[0].str_Name, data);
+			d.InitSwCFSWPDataSource(d.Schs_SwCFSWP.SchList[0].str_Name, data);
+			d.InitSwCFSSSDataSource(d.Schs_SwCFSSS.SchList[0].str_Name, data);
+			d.InitSwHardyDataSource2025(d.Schs_SwHardy.SchList[0].str_Name, data);
+			d.InitSwSteelStrgDataSource2025(d.Schs_SwSteelStrg.SchList[0].str_Name, data);
+			d.InitSwWoodStrgDataSource2025(d.Schs_SwWoodStrg.SchList[0].str_Name, data);
+			d.InitSwWoodHighStrDataSource(d.Schs_SwWoodHighStr.SchList[0].str_Name, data);
+			d.InitSwTJDataSource(d.Schs_SwTJ.SchList[0].str_Name, data);
+			d.RefreshHdSchList(d.xmldom.DocumentElement);
+			if (d.Schs_HdWood.SchList.Length > 0)
+				d.InitHdWoodDataSource2025(d.Schs_HdWood.SchList[0].str_Name, data);
+			d.RefreshHdATS_ROD_SchList(d.xmldom.DocumentElement);
+			d.InitHdATSDataSource(d.Schs_HdATS.SchList[0].str_Name, data);
 		}
 
 		/// <summary>

@@ -101,6 +101,9 @@ namespace LAVA.Tests.Program
 			PreferencesFrm pf = OpenPreferences(proj);
 
 			Assert.Contains(proj.DFm.RawData.Schs_BmTimber.str_Desc, pf.cbx_BeamType.Items.Cast<object>().Select(o => o.ToString()));
+			pf.cbx_SwWallTypes.SelectedItem = "Wood";
+			Assert.Equal("Stud at 16 Nail DW", pf.cbx_SwWallSubTypes.Text);
+			Assert.NotEmpty(pf.cbx_SwWallTables.Items);
 			Assert.True(pf.chkbox_ReportDate.Checked);
 
 			pf.chkbox_ReportDate.Checked = false;
