@@ -62,16 +62,17 @@ namespace CYDAVAN_LOAD.mains
 			}
 		}
 
+		static readonly XmlUtil xu = new XmlUtil();
+		static readonly StringUtil su = new StringUtil();
+
 		internal static string Attr(XmlNode node, string name)
 		{
-			XmlAttribute a = node.Attributes == null ? null : node.Attributes[name];
-			return a == null ? "" : a.Value;
+			return xu.GetAttrNodeVal(node, name);
 		}
 
 		internal static float ToFloat(string s)
 		{
-			float f;
-			return float.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out f) ? f : 0f;
+			return su.ConvertToFloat(s, 0f);
 		}
 	}
 

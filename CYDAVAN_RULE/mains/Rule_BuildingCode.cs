@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
-using System.Globalization;
 using CYDAVAN_LOAD.mains;
+using SystemHelperBasic;
 
 namespace CYDAVAN_RULE.mains
 {
@@ -19,8 +19,7 @@ namespace CYDAVAN_RULE.mains
 
 		public float ToFloat(float def)
 		{
-			float f;
-			return float.TryParse(Text, NumberStyles.Float, CultureInfo.InvariantCulture, out f) ? f : def;
+			return new StringUtil().ConvertToFloat(Text, def);
 		}
 	}
 

@@ -229,8 +229,7 @@ namespace LAVAX_UI.forms
 
 		public static float P(string s)
 		{
-			float v;
-			return float.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out v) ? v : 0f;
+			return new StringUtil().ConvertToFloat(s, 0f);
 		}
 	}
 }

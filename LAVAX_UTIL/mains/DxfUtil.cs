@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Xml;
+using SystemHelperBasic;
 
 namespace LAVAX_UTIL.mains
 {
@@ -70,8 +71,7 @@ namespace LAVAX_UTIL.mains
 
 		private static string Attr(XmlNode node, string name, string def)
 		{
-			XmlAttribute a = node.Attributes[name];
-			return a != null ? a.Value : def;
+			return new XmlUtil().GetAttrNodeVal(node, name, false, def);
 		}
 
 		private static void Pair(StreamWriter sw, int code, string val)
