@@ -14,13 +14,15 @@ namespace CYDAVAN_UTIL.controls
 		/// <summary>Step for the Up/Down keys; 0 switches stepping off.</summary>
 		public float Increment { get; set; }
 
-		/// <summary>The value in the box, 0 when it holds no number.</summary>
+		/// <summary>
+		/// The value in the box, 0 when it is blank; text that is no number (IsNumeric false)
+		/// throws a FormatException, which the box's owners catch to put the last good value back.
+		/// </summary>
 		public float ToFloat()
 		{
-			float val;
-			if (float.TryParse(this.Text.Trim(), out val))
-				return val;
-			return 0f;
+			if (this.Text.Trim() == "")
+				return 0f;
+			return float.Parse(this.Text.Trim());
 		}
 
 		public bool IsNumeric()
@@ -38,7 +40,7 @@ namespace CYDAVAN_UTIL.controls
 
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
-			if (Increment != 0 && !this.ReadOnly && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down))
+			if (Increment != 0 && !this.ReadOnly && IsNumeric() && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down))
 			{
 				float val = ToFloat() + (e.KeyCode == Keys.Up ? Increment : -Increment);
 				this.Text = ((float)Math.Round(val, 4)).ToString();

@@ -352,5 +352,16 @@ namespace LAVA.Tests.BeamDesign
 			Assert.Equal("Beam Failed", frm.txtbox_BeamSize1.Text);
 			Assert.Contains("Beam Failed", frm.BmInfo);
 		}
+
+		[Fact]
+		public void SpanThatIsNoNumber_IsPutBackToTheLastGoodOne()
+		{
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 100f, 200f, 500f, new Result());
+			frm.txtbox_BmLength.Text = "12ft";
+			Assert.Equal("12", frm.txtbox_BmLength.Text);
+			Assert.Equal("12", frm.txtbox_RSupportLoc.Text);
+			Analyze(frm);
+			Assert.True(frm.BProp.IsBmCheck(), frm.BmInfo);
+		}
 	}
 }
