@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -9,6 +10,7 @@ using CYDAVAN_UTIL.mains;
 using CYDAVAN_UTIL.forms;
 using LAVAX_UI.mains;
 using SOLRITEC.mains;
+using SOLRITEC.models;
 using WELLERO.forms;
 
 namespace LAVAX_UI.forms
@@ -48,6 +50,16 @@ namespace LAVAX_UI.forms
 			}
 			frm.Tag = el;
 			frm.RawData = DFm.RawData;
+			// the catalogue's adjustment factors, listed on the Adjustment Factors tab; each factor
+			// it has applies where the beam's own box for it is ticked
+			frm.ds_AdjustmentFactors = DFm.RawData.ds_AdjustmentFactors;
+			frm.cbx_BmAdjFactors.Items.Clear();
+			frm.AdjustmentFactorsSelected = 0;
+			foreach (DataTable t in frm.ds_AdjustmentFactors[0].Tables)
+			{
+				frm.cbx_BmAdjFactors.Items.Add(t.TableName);
+				frm.AdjustmentFactorsSelected |= (int)Enum.Parse(typeof(AdjustmentFactorType), t.TableName);
+			}
 			frm.ProportionMethod = BFm.rdbtn_ASD.Checked ? "ASD" : "LRFD";
 			frm.txtbox_BmName.Text = el.Name;
 			frm.txtbox_BmDisplayName.Text = el.DisplayName;

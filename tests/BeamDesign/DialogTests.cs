@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -9,6 +10,8 @@ using CYDAVAN_LOAD.mains;
 using CYDAVAN_RULE.mains;
 using CYDAVAN_UTIL.forms;
 using CYDAVAN_UTIL.mains;
+using LAVAX_UI.forms;
+using LAVAX_UTIL.mains;
 using SOLRITEC.mains;
 using SystemHelperBasic;
 using WELLERO.forms;
@@ -362,6 +365,33 @@ namespace LAVA.Tests.BeamDesign
 			Assert.Equal("12", frm.txtbox_RSupportLoc.Text);
 			Analyze(frm);
 			Assert.True(frm.BProp.IsBmCheck(), frm.BmInfo);
+		}
+
+		// a beam of length len along X in a new project window, opened in the dialog from there
+		static BeamDesignFrm OpenInProject(float len, out LavaProjectFrm f, out LayoutElement el)
+		{
+			f = new LavaProjectFrm();
+			f.Show();
+			f.LavaProjTree.Nodes.Add(new TreeNode(f.TreeRootNodeName));
+			f.InitNewProj();
+			el = f.AddBeam(new PointF(0, 0), new PointF(len, 0), false);
+			return f.OpenBeamFrm(el);
+		}
+
+		[Fact]
+		public void ProjectBeam_TickedAdjustmentFactorOfTheCatalogue_ChangesTheAllowable()
+		{
+			BeamDesignFrm frm = OpenInProject(12f, out LavaProjectFrm f, out LayoutElement el);
+			frm.cbx_BmAdjFactors.SelectedItem = "Cm";
+			Assert.Equal(9, ((DataView)frm.dataGrid_AdjustmentFactors.DataSource).Count);
+			frm.cbx_BeamType1.SelectedItem = "Lumber";
+			frm.txtbox_AAF1.Text = "1";	// the type change empties it
+			frm.cbx_BeamSizeList1.SelectedItem = "2x12 DF-L No.2";
+			frm.chkbox_adjftr_Cm.Checked = true;
+			frm.cbx_ldcombos.SelectedItem = "IBC 18 ASD (16-9) D+L";
+			el.ExtLds.lnlds.Add(Line("wD", f.LdTypes.FindItemByName("D"), 100f));
+			Analyze(frm);
+			Assert.Contains("Fb(+) = 0.85(Cm) x 900 = 765", frm.BProp.bposCheckStr);	// wet service
 		}
 	}
 }
