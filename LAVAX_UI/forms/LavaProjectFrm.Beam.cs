@@ -139,7 +139,8 @@ namespace LAVAX_UI.forms
 
 		/// <summary>
 		/// Stores the dialog's beam in its element: name, place and length, the member and its
-		/// report rows, and the unfactored reactions per load type of the last analysis.
+		/// report rows, and the unfactored reactions per load type of the last analysis, self weight
+		/// included in the types that carry it.
 		/// </summary>
 		private void BeamFrm_Set2Element(ElementBaseDesignFrm baseFrm, bool bSetThisElement2Frm)
 		{
@@ -172,12 +173,16 @@ namespace LAVAX_UI.forms
 			el.Reactions.Clear();
 			if (frm.UniqueLdTypes != null && frm.PB_Bm.Pts_ldtype != null)
 			{
+				// a type that includes the beam weight takes the dialog's self-weight reactions
+				// (worked out for the default weight) scaled to the member's weight
+				float k0 = bp.GetBmWt() / frm.defbmwt;
 				for (int i = 0; i < frm.UniqueLdTypes.Count && i < frm.PB_Bm.Pts_ldtype.Length; i++)
 				{
 					LoadType lt = (LoadType)frm.UniqueLdTypes.GetItem(i);
+					float wt = lt.bInclBmWt ? k0 : 0f;
 					el.Reactions.Add(new string[] { lt.name,
-						Math.Round(frm.PB_Bm.Pts_ldtype[i].rtn0, 1).ToString(),
-						Math.Round(frm.PB_Bm.Pts_ldtype[i].rtn1, 1).ToString() });
+						Math.Round(frm.PB_Bm.Pts_ldtype[i].rtn0 + wt * frm.PB_Bm.Pts_defselfwt.rtn0, 1).ToString(),
+						Math.Round(frm.PB_Bm.Pts_ldtype[i].rtn1 + wt * frm.PB_Bm.Pts_defselfwt.rtn1, 1).ToString() });
 				}
 			}
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -392,6 +393,24 @@ namespace LAVA.Tests.BeamDesign
 			el.ExtLds.lnlds.Add(Line("wD", f.LdTypes.FindItemByName("D"), 100f));
 			Analyze(frm);
 			Assert.Contains("Fb(+) = 0.85(Cm) x 900 = 765", frm.BProp.bposCheckStr);	// wet service
+		}
+
+		[Fact]
+		public void ProjectBeam_StoredAndExportedDReactions_HaveTheSelfWeightOverTheCurrentSpan()
+		{
+			BeamDesignFrm frm = OpenInProject(10f, out LavaProjectFrm f, out LayoutElement el);
+			frm.txtbox_BmLength.Text = "12";
+			el.ExtLds.lnlds.Add(Line("wD", f.LdTypes.FindItemByName("D"), 100f));
+			Analyze(frm);
+			frm.Set2Element(frm, true);
+			// 100 plf x 12 / 2 and the member's weight x 12 / 2 at each end
+			float r = 600f + 6f * frm.BProp.GetBmWt();
+			string[] d = el.Reactions.Cast<string[]>().First(x => x[0] == "D");
+			Assert.Equal(r, float.Parse(d[1]), 0);
+			Assert.Equal(r, float.Parse(d[2]), 0);
+			string file = Path.GetTempFileName();
+			f.ExportReactions(file);
+			Assert.Contains(el.DisplayName + "\tD\t" + d[1] + "\t" + d[2], File.ReadAllText(file));
 		}
 	}
 }

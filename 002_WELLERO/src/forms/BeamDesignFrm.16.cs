@@ -331,7 +331,7 @@ namespace WELLERO.forms
             PointF bmloc_lt_lvl0 = this.GetLSupport();
             PointF bmloc_rt_lvl0 = this.GetRSupport();
 
-            float postspacing = PB_Bm.GetBeamDirZ();
+            float postspacing = PB_Bm.BmSize.WC.X;
 
             string spandir = PB_Bm.GetBeamDirX() > PB_Bm.GetBeamDirY() ? "WIDTH" : "LENGTH";
 
@@ -461,7 +461,7 @@ namespace WELLERO.forms
             string spandir = postspy > postspx ? "WIDTH" : "LENGTH";
 
             int[] label = null;
-            float postspacing = PB_Bm.GetBeamDirZ();
+            float postspacing = PB_Bm.BmSize.WC.X;
 
             dist_after.val = postspacing;
 
