@@ -34,10 +34,11 @@ namespace LAVA.Tests.BeamDesign
 			"<LOADTYPE name=\"L\" desc=\"Live\" InclBmWt=\"False\" InclSwWt=\"False\" />" +
 			"</LOADTYPES>" +
 			"<LOADCOMBINATIONS>" +
+			"<LOADCOMBINATION name=\"IBC 18 ASD (16-8) D\" cd_wood=\"0.9\" cd_soil=\"0.75\" eltypes=\"SD CN FJ BM FG\" leveltype_bm=\"Floor\"><LOADTYPES><LOADTYPE name=\"D\" const=\"1.0\" /> </LOADTYPES></LOADCOMBINATION>" +
 			"<LOADCOMBINATION name=\"IBC 18 ASD (16-9) D+L\" cd_wood=\"1.0\" cd_soil=\"1.0\" eltypes=\"SD CN FJ BM FG\" leveltype_bm=\"Floor\"><LOADTYPES><LOADTYPE name=\"D\" const=\"1.0\" /> <LOADTYPE name=\"L\" const=\"1.0\" /> </LOADTYPES></LOADCOMBINATION>" +
 			"</LOADCOMBINATIONS>" +
 			"<LOADGROUPS>" +
-			"<LOADGROUP name=\"2018 IBC ASD Regular\" bc=\"IBC 18\" method=\"ASD\"><LOADCOMBINATIONS><LOADCOMBINATION name=\"IBC 18 ASD (16-9) D+L\"/></LOADCOMBINATIONS></LOADGROUP>" +
+			"<LOADGROUP name=\"2018 IBC ASD Regular\" bc=\"IBC 18\" method=\"ASD\"><LOADCOMBINATIONS><LOADCOMBINATION name=\"IBC 18 ASD (16-8) D\"/><LOADCOMBINATION name=\"IBC 18 ASD (16-9) D+L\"/></LOADCOMBINATIONS></LOADGROUP>" +
 			"</LOADGROUPS>" +
 			"</LOADDICTIONARY>";
 		const string Combn = "IBC 18 ASD (16-9) D+L";
@@ -355,6 +356,21 @@ namespace LAVA.Tests.BeamDesign
 			Assert.False(frm.BProp.IsBmCheck());
 			Assert.Equal("Beam Failed", frm.txtbox_BeamSize1.Text);
 			Assert.Contains("Beam Failed", frm.BmInfo);
+		}
+
+		[Fact]
+		public void WoodCheck_TakesTheCombinationsCd_AndTheHighestStressRatioGoverns()
+		{
+			// 6x10 (12.11 plf, S 82.7), D 300 and L 20 plf over 12 ft: M(D) = 312.11 x 144 / 8 = 5618 lb-ft
+			// over Cd 0.9 outweighs M(D+L) = 5978 over Cd 1.0; fb = 5618 x 12 / 82.7 = 815.2 > 0.9 x 875
+			BeamDesignFrm frm = Open("Timber", "No2", "5.50", "9.50", 300f, 20f, 0f, new Result());
+			frm.cbx_ldcombos.SelectedItem = "- Compare All -";
+			Analyze(frm);
+			Assert.Equal("6x10 DF-L No.2", frm.BProp.BMSIZE);
+			Assert.Equal("IBC 18 ASD (16-8) D", frm.BProp.Mmax[0].ldcombn);
+			Assert.Equal(815.2f, frm.BProp.BWoodProp.fb[0].val, 0);
+			Assert.False(frm.BProp.IsBmCheck());
+			Assert.Contains("Fb (+)\t= 0.9 x 875\t= 787.5 psi", frm.BmInfo);
 		}
 
 		[Fact]

@@ -206,6 +206,8 @@ namespace WELLERO.forms
 
 				float k0 = BProp_Selected.GetBmWt() / defbmwt;
 				float EI = BProp_Selected.GetEI();
+				float Fb_ref = BProp_Selected.BWoodProp.Fb_Asd[0].val;
+				float[] gov = new float[3];	// stress ratios of the governing V, M+ and M-
 				BeamDefls TempDefls = new BeamDefls();
 				for (int ic = 0; ic < ldcombns.Count; ic++)
 				{
@@ -213,24 +215,29 @@ namespace WELLERO.forms
 					if (ldcombn == null)
 						continue;
 					bool bSatisfySIM = false, bSatisfySFa = false, bSatisfyV = false;
+					float[] strengthfactrs = FactorStrengths(ldcombn, BProp_Selected, Fb_ref, new Stress(), new Stress());
 					object[] vals = GetMaxVM_Vals(bmloadpattern, ldcombn, ic, k0, ref bSatisfySIM, ref bSatisfySFa, ref bSatisfyV,
-						bLLReduction, new float[] { 1f, 1f }, new float[] { 1f, 1f }, ldcombn.bDE);
+						bLLReduction, new float[] { 1f, 1f }, strengthfactrs, ldcombn.bDE);
 					BmCalcPts pts = PB_Bm.Pts_;
 					PointF vpt = MaxAbsPt(pts, 0);
 					PointF mpos = pts.MaxMPositive();
 					PointF mneg = pts.MaxMNegative();
-					if (Math.Abs(vpt.Y) > Math.Abs(BProp_Selected.Vmax.val.Y) || BProp_Selected.Vmax.ldcombn == "")
+					// the governing combination is the one with the highest stress ratio
+					if ((float)vals[4] > gov[0] || BProp_Selected.Vmax.ldcombn == "")
 					{
+						gov[0] = (float)vals[4];
 						BProp_Selected.Vmax.val = vpt;
 						BProp_Selected.Vmax.ldcombn = ldcombn.name;
 					}
-					if (mpos.Y > BProp_Selected.Mmax[0].val.Y || BProp_Selected.Mmax[0].ldcombn == "")
+					if ((float)vals[5] > gov[1] || BProp_Selected.Mmax[0].ldcombn == "")
 					{
+						gov[1] = (float)vals[5];
 						BProp_Selected.Mmax[0].val = mpos;
 						BProp_Selected.Mmax[0].ldcombn = ldcombn.name;
 					}
-					if (mneg.Y < BProp_Selected.Mmax[1].val.Y || BProp_Selected.Mmax[1].ldcombn == "")
+					if ((float)vals[6] < gov[2] || BProp_Selected.Mmax[1].ldcombn == "")
 					{
+						gov[2] = (float)vals[6];
 						BProp_Selected.Mmax[1].val = mneg;
 						BProp_Selected.Mmax[1].ldcombn = ldcombn.name;
 					}
@@ -281,8 +288,13 @@ namespace WELLERO.forms
 					}
 				}
 
-				// forces of the governing combination (also the CFS / HRS point loads)
+				// forces of the governing combination (also the CFS / HRS point loads) and the wood
+				// allowables of the governing combinations
 				UpdateMaxStress(bmloadpattern, ldcombns, BProp_Selected, bLLReduction);
+				BeamWoodProp wood = BProp_Selected.BWoodProp;
+				FactorStrengths(ldcombos.FindItemByName(BProp_Selected.Vmax.ldcombn), BProp_Selected, Fb_ref, wood.Fv_Asd, new Stress());
+				FactorStrengths(ldcombos.FindItemByName(BProp_Selected.Mmax[0].ldcombn), BProp_Selected, Fb_ref, new Stress(), wood.Fb_Asd[0]);
+				FactorStrengths(ldcombos.FindItemByName(BProp_Selected.Mmax[1].ldcombn), BProp_Selected, Fb_ref, new Stress(), wood.Fb_Asd[1]);
 				bool bPass = BProp_Selected.Checked(LdPatternDesc(bmloadpattern), TempDefls, ProportionMethod, IsCantilever());
 				BProp_Selected.SetBmCheck(bPass, bmloadpattern);
 				Checks_ = new string[] { BProp_Selected.vCheckStr, BProp_Selected.bposCheckStr, BProp_Selected.bnegCheckStr,
@@ -298,9 +310,10 @@ namespace WELLERO.forms
 		/// Combines the unfactored shear/moment curves of the load types (Pts_ldtype, self weight
 		/// from Pts_defselfwt scaled by k0) with the factors of ldcombn into PB_Bm.Pts_, and keeps
 		/// the peak shear and moment in PB_Bm.Pts_max.Pt[ind_VMap]. Returns { |V|max, |M|max,
-		/// live load reduction text of L, of Lr }. With bLLReduction the L and Lr factors are
-		/// reduced by fmult (index 0: L, 1: Lr); strengthfactrs and bDE are not used in the sums.
-		/// The bSatisfy flags are left to the member checks.
+		/// live load reduction text of L, of Lr, and the stress ratios |V|max, M+max and M-max
+		/// over strengthfactrs, the combination's multipliers of the shear and bending allowables }.
+		/// With bLLReduction the L and Lr factors are reduced by fmult (index 0: L, 1: Lr); bDE is
+		/// not used in the sums. The bSatisfy flags are left to the member checks.
 		/// </summary>
 		object[] GetMaxVM_Vals(enumBmLoadPattern bmloadpattern, LoadCombination ldcombn, int ind_VMap, float k0,
 			ref bool bSatisfySIM, ref bool bSatisfySFa, ref bool bSatisfyV, bool bLLReduction,
@@ -332,7 +345,24 @@ namespace WELLERO.forms
 				PB_Bm.Pts_max.Pt[ind_VMap].shearpts = MaxAbsPt(pts, 0);
 				PB_Bm.Pts_max.Pt[ind_VMap].momentpts = MaxAbsPt(pts, 1);
 			}
-			return new object[] { vmax, mmax, llr_L, llr_Lr };
+			return new object[] { vmax, mmax, llr_L, llr_Lr,
+				vmax / strengthfactrs[0], pts.MaxMPositive().Y / strengthfactrs[1], pts.MaxMNegative().Y / strengthfactrs[1] };
+		}
+
+		/// <summary>
+		/// For a wood member, puts the strength factors of ldcombn in BeamStrenFactorList (Cd of the
+		/// combination, then CL / Cv from the bottom unbraced length on the reference Fb Fb_ref) and
+		/// factors Fv and Fb with their descriptions as GetStrengthWithFactors does; returns its
+		/// shear and bending multipliers, 1 and 1 for other members.
+		/// </summary>
+		float[] FactorStrengths(LoadCombination ldcombn, BeamProp bp, float Fb_ref, Stress Fv, Stress Fb)
+		{
+			if (!bp.bWood)
+				return new float[] { 1f, 1f };
+			SetStrengthFactor_Cd(ldcombn);
+			SetStrengthFactor_Cl_Cv(bp.GetCfCv(), Fb_ref, strUtil.ConvertToFloat(txtbox_UnbraceLenBot.Text, 0f), bp,
+				strUtil.ConvertToFloat(bp.BMWIDTH, 0f), strUtil.ConvertToFloat(bp.BMDEPTH, 0f));
+			return GetStrengthWithFactors(ref Fv.val, ref Fv.desc, ref Fb.val, ref Fb.desc, ldcombn.name);
 		}
 
 		static void AddPts(BmCalcPts sum, BmCalcPts pts, float factor)
