@@ -249,6 +249,7 @@ namespace WELLERO.forms
 			Controls.Add(Grp_BeamDesign);
 			Controls.Add(tbr_BeamDesign);
 			FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+			Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
 			MaximizeBox = false;
 			MinimizeBox = false;
 			Name = "BeamDesignFrm";
