@@ -293,12 +293,13 @@ namespace LAVAX_UI.forms
 
 		/// <summary>
 		/// Adds the BEAM nodes of els as new beams; a name already used gets a new one. With
-		/// bToCurrentFrame the beams go to the current framing level.
+		/// bToCurrentFrame (paste) the beams go to the current framing level and, when a point was
+		/// clicked on the layout since Copy/Cut (PtPasteWC), the lower left corner of their bounds
+		/// (PtCopyWC) is moved there; otherwise they keep their coordinates.
 		/// </summary>
 		private ArrayList AddElements(XmlNode els, bool bToCurrentFrame)
 		{
 			ArrayList added = new ArrayList();
-			PointF offset = new PointF(picBox_Layout.PtPasteWC.X - picBox_Layout.PtCopyWC.X, picBox_Layout.PtPasteWC.Y - picBox_Layout.PtCopyWC.Y);
 			foreach (XmlElement b in els.SelectNodes("BEAM"))
 			{
 				LayoutElement el = LayoutElement.FromXml(b, LdDefnList, LdTypes);
@@ -306,8 +307,6 @@ namespace LAVAX_UI.forms
 					el.Level = treenode_CurrentFrame.Text;
 				else if (FindFrame(el.Level) == null)
 					AddFrame(el.Level, 10f);
-				el.Pt0 = new PointF(el.Pt0.X + offset.X, el.Pt0.Y + offset.Y);
-				el.Pt1 = new PointF(el.Pt1.X + offset.X, el.Pt1.Y + offset.Y);
 				if (FindElement(el.Level, el.Name) != null)
 				{
 					el.Name = NewElementName();
@@ -315,6 +314,18 @@ namespace LAVAX_UI.forms
 				}
 				Elements.Add(el);
 				added.Add(el);
+			}
+			if (bToCurrentFrame && !picBox_Layout.PtPaste.IsEmpty && added.Count > 0)
+			{
+				picBox_Layout.PtCopyWC = new PointF(float.MaxValue, float.MaxValue);
+				foreach (LayoutElement el in added)
+					picBox_Layout.PtCopyWC = new PointF(Math.Min(picBox_Layout.PtCopyWC.X, Math.Min(el.Pt0.X, el.Pt1.X)), Math.Min(picBox_Layout.PtCopyWC.Y, Math.Min(el.Pt0.Y, el.Pt1.Y)));
+				SizeF offset = new SizeF(picBox_Layout.PtPasteWC.X - picBox_Layout.PtCopyWC.X, picBox_Layout.PtPasteWC.Y - picBox_Layout.PtCopyWC.Y);
+				foreach (LayoutElement el in added)
+				{
+					el.Pt0 += offset;
+					el.Pt1 += offset;
+				}
 			}
 			RefreshTree();
 			picBox_Layout_Redraw(true);
@@ -646,8 +657,8 @@ namespace LAVAX_UI.forms
 				DeSelectItem(treenode_CurrentFrame.Text);
 			if (hit != null)
 				hit.bSelected = !hit.bSelected || (Control.ModifierKeys & Keys.Control) == 0;
-			picBox_Layout.PtCopy = new PointF(e.X, e.Y);
-			picBox_Layout.PtCopyWC = wc;
+			picBox_Layout.PtPaste = new PointF(e.X, e.Y);
+			picBox_Layout.PtPasteWC = wc;
 			picBox_Layout_Redraw(true);
 		}
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -207,6 +208,35 @@ namespace LAVA.Tests.Program
 				}
 				Directory.Delete(dir, true);
 			}
+		}
+
+		// a click on the layout after Edit > Copy is where Edit > Paste puts the copies' lower left
+		// corner; Import Model keeps the file's coordinates whatever was clicked
+		[Fact]
+		public void Paste_GoesToClickedPoint_ImportKeepsFileCoordinates()
+		{
+			LavaProjectFrm proj = NewProject();
+			proj.tabCtrl_LavaProj.SelectedTab = proj.tabPage_Layout;
+			proj.AddBeam(new PointF(5, 10), new PointF(25, 10), false).bSelected = true;
+			proj.AddBeam(new PointF(5, 20), new PointF(25, 20), false).bSelected = true;
+			string file = Path.Combine(Path.GetTempPath(), "lavapaste_" + Guid.NewGuid().ToString("N") + ".x1");
+			proj.SaveProject(file);
+			Action<PointF> click = wc =>
+			{
+				PointF pt = proj.picBox_Layout.ToScreen(wc);
+				typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(proj.picBox_Layout, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)pt.X, (int)pt.Y, 0) });
+			};
+			Item("Edit", "Copy").PerformClick();
+			click(new PointF(50, 35));
+			Item("Edit", "Paste").PerformClick();
+			Assert.Equal(new PointF(50, 35), ((LayoutElement)proj.Elements[2]).Pt0);
+			Assert.Equal(new PointF(70, 45), ((LayoutElement)proj.Elements[3]).Pt1);
+
+			click(new PointF(40, 20));
+			proj.AddModel(file);
+			File.Delete(file);
+			Assert.Equal(new PointF(5, 10), ((LayoutElement)proj.Elements[4]).Pt0);
+			Assert.Equal(new PointF(25, 20), ((LayoutElement)proj.Elements[5]).Pt1);
 		}
 
 		[Fact]
