@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Xml;
+using Microsoft.Win32;
 
 using LAVAX_UI.mains;
 using LAVAX_UI.supports;
@@ -74,10 +75,20 @@ namespace LAVAX_UI.forms
 		#region Project
 
 		/// <summary>
-		/// A new project: default catalogue, loads, building codes and one framing level.
+		/// A new project: default catalogue, loads, building codes and one framing level; the
+		/// preferences stored for new projects (Preferences, "apply to new projects") where there are any.
 		/// </summary>
 		public void InitNewProj()
 		{
+			RegistryKey rkPref = Registry.CurrentUser.OpenSubKey("Software\\Lava\\Pref");
+			if (rkPref != null)
+			{
+				RegistryKey rkSetting = Registry.CurrentUser.OpenSubKey("Software\\Lava\\Setting");
+				m_LUFrmPref.ReadFromRegistry(rkPref, rkSetting);
+				m_DPFrmPref.ReadFromRegistry(rkPref);
+				m_BPFrmPref.ReadFromRegistry(rkPref, rkSetting);
+				m_ReprtPref.ReadFromRegistry(rkPref);
+			}
 			DFm.RawData = new CYDAVANData();
 			DFm.RawData.Init();
 			ActivateSchedules();

@@ -25,5 +25,12 @@ namespace LAVAX_UI.mains
 			PreferenceFields.Write(m_BLPref, rkPref.CreateSubKey("BldgLevel"));
 			rkSetting.CreateSubKey("BldgPerf").SetValue("bManualConfigElev", bManualConfigElev.ToString());
 		}
+
+		/// <summary>Reads back what WriteToRegistry wrote.</summary>
+		public void ReadFromRegistry(RegistryKey rkPref, RegistryKey rkSetting)
+		{
+			PreferenceFields.Read(m_BLPref, rkPref.OpenSubKey("BldgLevel"));
+			PreferenceFields.Read(this, rkSetting.OpenSubKey("BldgPerf"));
+		}
 	}
 }

@@ -23,5 +23,11 @@ namespace LAVAX_UI.mains
 		{
 			PreferenceFields.Write(this, rkPref.CreateSubKey("Design"));
 		}
+
+		/// <summary>Reads back what WriteToRegistry wrote.</summary>
+		public void ReadFromRegistry(RegistryKey rkPref)
+		{
+			PreferenceFields.Read(this, rkPref.OpenSubKey("Design"));
+		}
 	}
 }

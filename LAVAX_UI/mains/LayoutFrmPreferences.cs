@@ -47,5 +47,20 @@ namespace LAVAX_UI.mains
 			PreferenceFields.Write(m_SLPref, rk.CreateSubKey("ShearLine"));
 			PreferenceFields.Write(m_BwPref, rk.CreateSubKey("BearingWall"));
 		}
+
+		/// <summary>Reads back what WriteToRegistry wrote.</summary>
+		public void ReadFromRegistry(RegistryKey rkPref, RegistryKey rkSetting)
+		{
+			PreferenceFields.Read(m_GenPref, rkSetting.OpenSubKey("Layout"));
+			PreferenceFields.Read(m_BmPref, rkPref.OpenSubKey("Layout\\Beam"));
+			PreferenceFields.Read(m_DpPref, rkPref.OpenSubKey("Layout\\Diaphragm"));
+			PreferenceFields.Read(m_PlPref, rkPref.OpenSubKey("Layout\\PostLine"));
+			PreferenceFields.Read(m_DxfPref, rkPref.OpenSubKey("Layout\\Dxf"));
+			PreferenceFields.Read(m_SwPref, rkPref.OpenSubKey("Layout\\ShearWall"));
+			PreferenceFields.Read(m_ComPref, rkPref.OpenSubKey("Layout\\Comment"));
+			PreferenceFields.Read(m_PostPref, rkPref.OpenSubKey("Layout\\Post"));
+			PreferenceFields.Read(m_SLPref, rkPref.OpenSubKey("Layout\\ShearLine"));
+			PreferenceFields.Read(m_BwPref, rkPref.OpenSubKey("Layout\\BearingWall"));
+		}
 	}
 }

@@ -65,6 +65,40 @@ namespace LAVAX_UI.mains
 			}
 		}
 
+		/// <summary>
+		/// Reads back what Write wrote; values missing from key (or a missing key) leave the
+		/// field as it is.
+		/// </summary>
+		internal static void Read(object obj, RegistryKey key)
+		{
+			if (key == null)
+			{
+				return;
+			}
+			foreach (FieldInfo fi in obj.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+			{
+				string val = key.GetValue(fi.Name) as string;
+				if (val != null && fi.FieldType.IsArray)
+				{
+					string[] items = val.Split(';');
+					Array arr = Array.CreateInstance(fi.FieldType.GetElementType(), items.Length);
+					for (int i = 0; i < items.Length; i++)
+					{
+						arr.SetValue(FromText(items[i], fi.FieldType.GetElementType()), i);
+					}
+					fi.SetValue(obj, arr);
+				}
+				else if (val != null)
+				{
+					fi.SetValue(obj, FromText(val, fi.FieldType));
+				}
+				else if (fi.FieldType.Namespace == typeof(PreferenceFields).Namespace && fi.GetValue(obj) != null)
+				{
+					Read(fi.GetValue(obj), key.OpenSubKey(fi.Name));
+				}
+			}
+		}
+
 		private static string ToText(object val)
 		{
 			if (val is Font)
@@ -72,6 +106,15 @@ namespace LAVAX_UI.mains
 				return TypeDescriptor.GetConverter(typeof(Font)).ConvertToInvariantString(val);
 			}
 			return Convert.ToString(val, CultureInfo.InvariantCulture);
+		}
+
+		private static object FromText(string text, Type type)
+		{
+			if (type == typeof(Font))
+			{
+				return TypeDescriptor.GetConverter(typeof(Font)).ConvertFromInvariantString(text);
+			}
+			return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
 		}
 	}
 }

@@ -135,13 +135,16 @@ namespace LAVA.Tests.Program
 			Assert.Equal(100f, proj.m_LUFrmPref.m_GenPref.GridSize);
 		}
 
+		// written to the registry and read back by the next File > New
 		[Fact]
-		public void Preferences_ApplyToNewProjects_WritesRegistry()
+		public void Preferences_ApplyToNewProjects_WritesRegistry_NextNewProjectUsesThem()
 		{
 			bool hadPref = Registry.CurrentUser.OpenSubKey("Software\\Lava\\Pref") != null;
 			LavaProjectFrm proj = NewProject();
 			PreferencesFrm pf = OpenPreferences(proj);
 			pf.chkbox_ReportDate.Checked = false;
+			pf.Controls.Find("txtbox_GridSize", true)[0].Text = "40";
+			pf.cbx_LayoutColor.SelectedIndex = 1;
 			pf.chkbox_SetNewProj.Checked = true;
 			Press(pf, "OK");
 			try
@@ -150,6 +153,10 @@ namespace LAVA.Tests.Program
 				Assert.Equal("True", rk.GetValue("bHideDate"));
 				Assert.NotNull(Registry.CurrentUser.OpenSubKey("Software\\Lava\\Pref\\Layout\\Beam"));
 				Assert.NotNull(Registry.CurrentUser.OpenSubKey("Software\\Lava\\Setting\\Layout").GetValue("GridSize"));
+				LavaProjectFrm next = NewProject();
+				Assert.Equal(40f, next.picBox_Layout.GridSize);
+				Assert.Equal(1, next.cbx_layoutcolor.SelectedIndex);
+				Assert.True(next.m_ReprtPref.bHideDate);
 			}
 			finally
 			{
