@@ -82,23 +82,9 @@ namespace LAVAX_IO.mains
 
                     if (SFD_Directory_New != null)
                     {
-                        string[] StringPathDivided;
-
-                        // Splitting on backslashes and blanking the last part keeps the trailing
-                        // separator, so "C:\Out\a.dxf" is stored as "C:\Out\".
-                        StringPathDivided = SFD.FileName.Split('\\');
-
                         string Path;
 
-                        Path = "";
-
-                        // Split always returns at least one element, so this check always passes.
-                        if (StringPathDivided.Length > 0)
-                        {
-                            StringPathDivided[StringPathDivided.Length - 1] = "";
-
-                            Path = String.Join("\\", StringPathDivided);
-                        }
+                        Path = System.IO.Path.GetDirectoryName(SFD.FileName);
 
                         // The folder is saved before the export runs, so it is remembered even if
                         // the export then fails.

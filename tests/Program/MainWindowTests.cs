@@ -246,6 +246,43 @@ namespace LAVA.Tests.Program
 			Assert.Equal(new PointF(25, 20), ((LayoutElement)proj.Elements[5]).Pt1);
 		}
 
+		// File > Open and File > Export To DXF remember the folder and file of the chosen path
+		[Fact]
+		public void OpenAndExportDxf_RememberFolder()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "lavadirs_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			RegistryKey fp = Registry.CurrentUser.CreateSubKey("Software\\Lava\\FilePath");
+			string[] names = { "X1", "FileName", "Dxf" };
+			object[] saved = names.Select(n => fp.GetValue(n)).ToArray();
+			try
+			{
+				LavaProjectFrm proj = NewProject();
+				proj.SaveProject(Path.Combine(dir, "open.x1"));
+				foreach (string[] m in new[] { new[] { "Open", "open.x1", "Open" }, new[] { "Export To DXF", "out.dxf", "Save" } })
+				{
+					WithDialogs(() => Item("File", m[0]).PerformClick(), d =>
+					{
+						d.ActiveControl.Text = Path.Combine(dir, m[1]);
+						Press(d, m[2]);
+					});
+				}
+				Assert.True(File.Exists(Path.Combine(dir, "out.dxf")));
+				RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\Lava\\FilePath");
+				Assert.Equal(dir, rk.GetValue("X1"));
+				Assert.Equal("open.x1", rk.GetValue("FileName"));
+				Assert.Equal(dir, rk.GetValue("Dxf"));
+			}
+			finally
+			{
+				for (int i = 0; i < names.Length; i++)
+				{
+					if (saved[i] != null) fp.SetValue(names[i], saved[i]); else fp.DeleteValue(names[i], false);
+				}
+				Directory.Delete(dir, true);
+			}
+		}
+
 		[Fact]
 		public void NoActiveProject_MenusDoNothing()
 		{

@@ -272,17 +272,8 @@ namespace ALRATOR.mains
                 RegistryKey wrk = regKeyUtil.GetRegistryKeyForWrite("Lava\\FilePath");
                 if (wrk != null)
                 {
-                    string[] strAry = openFileDialog1.FileName.Split('\\');
-                    string strFilePath = "";
-                    string strFileName = "";
-
-                    if (strAry.Length > 0)
-                    {
-                        strFileName = strAry[strAry.Length-1];
-
-                        strAry[strAry.Length - 1] = "";
-                        strFilePath = String.Join("\\", strAry);
-                    }
+                    string strFilePath = Path.GetDirectoryName(openFileDialog1.FileName);
+                    string strFileName = Path.GetFileName(openFileDialog1.FileName);
 
 
                     wrk.SetValue("X1", strFilePath);
