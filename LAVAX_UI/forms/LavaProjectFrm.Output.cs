@@ -176,9 +176,38 @@ namespace LAVAX_UI.forms
 			DrawReport(e.Graphics, new RectangleF(20, 20, Math.Max(pnl_Report.ClientSize.Width - 40, 400), 100000f), 0, 1);
 		}
 
+		/// <summary>
+		/// The narrowest width at which every cell of the report's tables stays inside its column.
+		/// </summary>
+		private float ReportWidth(Graphics g)
+		{
+			float width = 0;
+			using (Font font = new Font("Arial", 8f))
+			{
+				foreach (string[] cells in GetReportRows())
+				{
+					for (int i = 0; i < cells.Length && cells.Length > 1; i++)
+					{
+						Color c;
+						width = Math.Max(width, Math.Max(cells.Length, 4) * (g.MeasureString(SplitColorTag(cells[i], out c), font).Width + 10f));
+					}
+				}
+			}
+			return width;
+		}
+
+		/// <summary>
+		/// Draws in points inside the page setup's margins (MarginBounds is in hundredths of an
+		/// inch; Mono's printer graphics draws in points whatever its PageUnit), scaled down where
+		/// the report's columns need more than the margins' width.
+		/// </summary>
 		private void Document_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			m_PrintRow = DrawReport(e.Graphics, e.MarginBounds, m_PrintRow, m_PrintPage);
+			e.Graphics.PageUnit = GraphicsUnit.Point;
+			RectangleF m = e.MarginBounds;
+			float s = Math.Min(1f, m.Width * 0.72f / ReportWidth(e.Graphics));
+			e.Graphics.ScaleTransform(s, s);
+			m_PrintRow = DrawReport(e.Graphics, new RectangleF(m.X * 0.72f / s, m.Y * 0.72f / s, m.Width * 0.72f / s, m.Height * 0.72f / s), m_PrintRow, m_PrintPage);
 			m_PrintPage++;
 			e.HasMorePages = m_PrintRow < GetReportRows().Count;
 		}

@@ -301,12 +301,14 @@ namespace LAVA.Tests.Project
 			Assert.Equal(new[] { "Level 1", el.DisplayName, "L", "1200.5", "800" }, lines[3].Split('\t'));
 		}
 
+		// the printed report (PostScript, turned into PDF) lies inside the page setup's margins
 		[Fact]
-		public void Print_ToFileOrNoPrinterMessage()
+		public void Print_ToFileInsideMarginsOrNoPrinterMessage()
 		{
 			LavaProjectFrm f = NewProject("Print");
 			LayoutElement el = f.AddBeam(new PointF(0, 0), new PointF(10, 0), false);
 			el.ReportLine2 = new[] { "<59|71|126Color>B1", "4x10", "", "" };
+			el.ReportLine = new[] { "B1", "(Timber) 6x6 DF-L No.2", "5.50 / 5.50 / 30.30", "27.7 / 76 / 7.01", "170 / 750 / 1300000" };
 			string file = Tmp("print.ps");
 			f.Document.PrinterSettings.PrintToFile = true;
 			f.Document.PrinterSettings.PrintFileName = file;
@@ -318,7 +320,18 @@ namespace LAVA.Tests.Project
 			}
 			else
 			{
-				Assert.True(new FileInfo(file).Length > 0);
+				System.Diagnostics.Process.Start("ps2pdf", file + " " + file + ".pdf").WaitForExit();
+				System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-bbox " + file + ".pdf -") { UseShellExecute = false, RedirectStandardOutput = true });
+				string[] words = p.StandardOutput.ReadToEnd().Split('\n').Where(l => l.Contains("<word")).ToArray();
+				Margins m = f.Document.DefaultPageSettings.Margins;
+				float right = (f.Document.DefaultPageSettings.PaperSize.Width - m.Right) * 0.72f;
+				Assert.Contains(words, w => w.EndsWith(">Fv</word>"));
+				Assert.Contains(words, w => w.EndsWith(">1300000</word>"));
+				foreach (string w in words)
+				{
+					float x0 = float.Parse(w.Split('"')[1], CultureInfo.InvariantCulture), x1 = float.Parse(w.Split('"')[5], CultureInfo.InvariantCulture);
+					Assert.True(x0 >= m.Left * 0.72f - 1 && x1 <= right + 1, w);
+				}
 			}
 		}
 
