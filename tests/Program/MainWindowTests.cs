@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -134,13 +135,16 @@ namespace LAVA.Tests.Program
 			Assert.Equal(100f, proj.m_LUFrmPref.m_GenPref.GridSize);
 		}
 
+		// written to the registry and read back by the next File > New
 		[Fact]
-		public void Preferences_ApplyToNewProjects_WritesRegistry()
+		public void Preferences_ApplyToNewProjects_WritesRegistry_NextNewProjectUsesThem()
 		{
 			bool hadPref = Registry.CurrentUser.OpenSubKey("Software\\Lava\\Pref") != null;
 			LavaProjectFrm proj = NewProject();
 			PreferencesFrm pf = OpenPreferences(proj);
 			pf.chkbox_ReportDate.Checked = false;
+			pf.Controls.Find("txtbox_GridSize", true)[0].Text = "40";
+			pf.cbx_LayoutColor.SelectedIndex = 1;
 			pf.chkbox_SetNewProj.Checked = true;
 			Press(pf, "OK");
 			try
@@ -149,6 +153,10 @@ namespace LAVA.Tests.Program
 				Assert.Equal("True", rk.GetValue("bHideDate"));
 				Assert.NotNull(Registry.CurrentUser.OpenSubKey("Software\\Lava\\Pref\\Layout\\Beam"));
 				Assert.NotNull(Registry.CurrentUser.OpenSubKey("Software\\Lava\\Setting\\Layout").GetValue("GridSize"));
+				LavaProjectFrm next = NewProject();
+				Assert.Equal(40f, next.picBox_Layout.GridSize);
+				Assert.Equal(1, next.cbx_layoutcolor.SelectedIndex);
+				Assert.True(next.m_ReprtPref.bHideDate);
 			}
 			finally
 			{
@@ -204,6 +212,72 @@ namespace LAVA.Tests.Program
 					RegistryKey wk = Registry.CurrentUser.CreateSubKey("Software\\Lava\\FilePath");
 					if (x1 != null) wk.SetValue("X1", x1); else wk.DeleteValue("X1", false);
 					if (name != null) wk.SetValue("FileName", name); else wk.DeleteValue("FileName", false);
+				}
+				Directory.Delete(dir, true);
+			}
+		}
+
+		// a click on the layout after Edit > Copy is where Edit > Paste puts the copies' lower left
+		// corner; Import Model keeps the file's coordinates whatever was clicked
+		[Fact]
+		public void Paste_GoesToClickedPoint_ImportKeepsFileCoordinates()
+		{
+			LavaProjectFrm proj = NewProject();
+			proj.tabCtrl_LavaProj.SelectedTab = proj.tabPage_Layout;
+			proj.AddBeam(new PointF(5, 10), new PointF(25, 10), false).bSelected = true;
+			proj.AddBeam(new PointF(5, 20), new PointF(25, 20), false).bSelected = true;
+			string file = Path.Combine(Path.GetTempPath(), "lavapaste_" + Guid.NewGuid().ToString("N") + ".x1");
+			proj.SaveProject(file);
+			Action<PointF> click = wc =>
+			{
+				PointF pt = proj.picBox_Layout.ToScreen(wc);
+				typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(proj.picBox_Layout, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)pt.X, (int)pt.Y, 0) });
+			};
+			Item("Edit", "Copy").PerformClick();
+			click(new PointF(50, 35));
+			Item("Edit", "Paste").PerformClick();
+			Assert.Equal(new PointF(50, 35), ((LayoutElement)proj.Elements[2]).Pt0);
+			Assert.Equal(new PointF(70, 45), ((LayoutElement)proj.Elements[3]).Pt1);
+
+			click(new PointF(40, 20));
+			proj.AddModel(file);
+			File.Delete(file);
+			Assert.Equal(new PointF(5, 10), ((LayoutElement)proj.Elements[4]).Pt0);
+			Assert.Equal(new PointF(25, 20), ((LayoutElement)proj.Elements[5]).Pt1);
+		}
+
+		// File > Open and File > Export To DXF remember the folder and file of the chosen path
+		[Fact]
+		public void OpenAndExportDxf_RememberFolder()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "lavadirs_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			RegistryKey fp = Registry.CurrentUser.CreateSubKey("Software\\Lava\\FilePath");
+			string[] names = { "X1", "FileName", "Dxf" };
+			object[] saved = names.Select(n => fp.GetValue(n)).ToArray();
+			try
+			{
+				LavaProjectFrm proj = NewProject();
+				proj.SaveProject(Path.Combine(dir, "open.x1"));
+				foreach (string[] m in new[] { new[] { "Open", "open.x1", "Open" }, new[] { "Export To DXF", "out.dxf", "Save" } })
+				{
+					WithDialogs(() => Item("File", m[0]).PerformClick(), d =>
+					{
+						d.ActiveControl.Text = Path.Combine(dir, m[1]);
+						Press(d, m[2]);
+					});
+				}
+				Assert.True(File.Exists(Path.Combine(dir, "out.dxf")));
+				RegistryKey rk = Registry.CurrentUser.OpenSubKey("Software\\Lava\\FilePath");
+				Assert.Equal(dir, rk.GetValue("X1"));
+				Assert.Equal("open.x1", rk.GetValue("FileName"));
+				Assert.Equal(dir, rk.GetValue("Dxf"));
+			}
+			finally
+			{
+				for (int i = 0; i < names.Length; i++)
+				{
+					if (saved[i] != null) fp.SetValue(names[i], saved[i]); else fp.DeleteValue(names[i], false);
 				}
 				Directory.Delete(dir, true);
 			}
