@@ -17,14 +17,17 @@ if [ ${#classes[@]} -eq 0 ]; then
 fi
 n=90; while [ -e /tmp/.X$n-lock ] || [ -e /tmp/.X11-unix/X$n ]; do n=$((n+1)); done
 Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 & XPID=$!
-trap 'kill $XPID 2>/dev/null || true' EXIT
+# a home of the run's own: Mono keeps HKCU there (~/.mono/registry), so what one run's
+# preferences write is not read by the next
+home=$(mktemp -d)
+trap 'kill $XPID 2>/dev/null || true; rm -rf "$home"' EXIT
 sleep 1
 export DISPLAY=:$n MONO_IOMAP=all
 passed=0; failed=0; bad=0
 : > tests/bin/xunit.log
 for c in "${classes[@]}"; do
   set +e
-  mono "$XUNIT" tests/bin/Debug/net48/LAVA.Tests.dll -noshadow -parallel none -class "$c" > tests/bin/class.log 2>&1
+  HOME=$home mono "$XUNIT" tests/bin/Debug/net48/LAVA.Tests.dll -noshadow -parallel none -class "$c" > tests/bin/class.log 2>&1
   rc=$?
   set -e
   cat tests/bin/class.log >> tests/bin/xunit.log
