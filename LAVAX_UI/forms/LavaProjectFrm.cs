@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -26,6 +27,8 @@ namespace LAVAX_UI.forms
 		public string Branch = "";
 		public string CreatedVersionLabel = "";
 		public string TreeRootNodeName = "Project";
+		/// <summary>The data files that list the built-in hold-down schedules and their sets.</summary>
+		private const string HdResource = "SOLRITEC.Resources.Schedules.Hd.";
 		public PrintDocument Document;
 		public TreeNode treenode_CurrentFrame;
 
@@ -212,7 +215,8 @@ namespace LAVAX_UI.forms
 		/// <summary>
 		/// Makes the first schedule of each beam, post, shear-wall and hold-down family the
 		/// catalogue's active one, with the catalogue's own tables (the project's DATA holds the
-		/// schedules' names, not their tables; the hold-down schedules are listed from it).
+		/// schedules' names, not their tables; the hold-down schedules are listed from it, the
+		/// built-in ones' sets from their data files).
 		/// </summary>
 		private void ActivateSchedules()
 		{
@@ -238,10 +242,38 @@ namespace LAVAX_UI.forms
 			d.InitSwWoodHighStrDataSource(d.Schs_SwWoodHighStr.SchList[0].str_Name, data);
 			d.InitSwTJDataSource(d.Schs_SwTJ.SchList[0].str_Name, data);
 			d.RefreshHdSchList(d.xmldom.DocumentElement);
+			foreach (CYDAVANSchedule s in d.Schs_HdWood.SchList)
+			{
+				Stream res = d.assembly_DO.GetManifestResourceStream(HdResource + s.str_Name);
+				if (res != null)
+				{
+					XmlDocument hd = new XmlDocument();
+					hd.Load(res);
+					d.InitHdWoodDataSourceResx(s.str_Name, hd.SelectSingleNode("//HDWOODSCHS"));
+					d.RefreshHdATS_ROD_SchList(hd);
+				}
+			}
 			if (d.Schs_HdWood.SchList.Length > 0)
-				d.InitHdWoodDataSource2025(d.Schs_HdWood.SchList[0].str_Name, data);
+			{
+				ActivateHdWood(d.Schs_HdWood.SchList[0].str_Name);
+			}
 			d.RefreshHdATS_ROD_SchList(d.xmldom.DocumentElement);
 			d.InitHdATSDataSource(d.Schs_HdATS.SchList[0].str_Name, data);
+		}
+
+		/// <summary>
+		/// Makes the named hold-down schedule the active one: a built-in schedule (one with a data
+		/// file) with the catalogue's tables, an imported one with the tables kept in the project.
+		/// </summary>
+		private void ActivateHdWood(string name)
+		{
+			CYDAVANData d = DFm.RawData;
+			XmlNode data = d.xmldom.DocumentElement;
+			if (d.assembly_DO.GetManifestResourceInfo(HdResource + name) != null)
+			{
+				data = new XmlDocument().CreateElement("DATA");
+			}
+			d.InitHdWoodDataSource2025(name, data);
 		}
 
 		/// <summary>

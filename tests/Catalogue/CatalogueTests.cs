@@ -77,13 +77,14 @@ namespace LAVA.Tests.Catalogue
         public void HoldDownLookups_ReturnGeneratedRows()
         {
             CYDAVANData d = NewData();
-            // The project lists the schedules and sets; the catalogue supplies their tables.
+            // The wood schedule is listed from its data file, the rod schedule from the project;
+            // schedule nodes give their sets, the catalogue supplies the tables.
             XmlDocument proj = new XmlDocument();
             proj.LoadXml("<DATA><HOLDDOWNS><HDWOOD><HDWOODSCHS><HDWOODSCH name='Holdowns - 2025 - DF SP - Simpson - SDC AB'>"
                 + "<HDWOODSET name='1-Pour 2.5ksi SDC AB 0.50G'/></HDWOODSCH></HDWOODSCHS></HDWOOD>"
                 + "<HDATS><HDATSSCHS_ROD><HDATSSCH_ROD name='ATS - Simpson - 18 IBC'><HDATSSET_ROD name='G=0.50 fc=2.5 Foundation'/>"
                 + "</HDATSSCH_ROD></HDATSSCHS_ROD></HDATS></HOLDDOWNS></DATA>");
-            d.RefreshHdSchList(proj.DocumentElement);
+            d.InitHdWoodDataSourceResx("Holdowns - 2025 - DF SP - Simpson - SDC AB", proj.SelectSingleNode("//HDWOODSCHS"));
             d.InitHdWoodDataSource2025("Holdowns - 2025 - DF SP - Simpson - SDC AB", EmptyProject());
             string[] tables = d.GetHdWoodTableDisplayNames("1-Pour 2.5ksi SDC AB 0.50G");
             Assert.Equal("1-Pour SOG Field, 2.5ksi SDC AB 0.5G", tables[0]);

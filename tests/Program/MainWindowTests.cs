@@ -117,6 +117,18 @@ namespace LAVA.Tests.Program
 		}
 
 		[Fact]
+		public void Preferences_ListBuiltInHoldDownAndTieDownSets()
+		{
+			PreferencesFrm pf = OpenPreferences(NewProject());
+			pf.cbx_SwHDTypes.SelectedItem = "Tie-Down";
+			Assert.Equal(4, pf.cbx_SwHDSubTypes_0.Items.Count);
+			Assert.NotEmpty(pf.cbx_SwHDTables_0.Items);
+			pf.cbx_SwHDTypes.SelectedItem = "Hold-Down";
+			Assert.Equal(9, pf.cbx_SwHDSubTypes_0.Items.Count);
+			Assert.NotEmpty(pf.cbx_SwHDTables_0.Items);
+		}
+
+		[Fact]
 		public void Preferences_CancelKeepsProject_RestoreGivesOriginals()
 		{
 			LavaProjectFrm proj = NewProject();

@@ -884,7 +884,7 @@ namespace ALRATOR.forms
                         string sSel = ColName1 + " = 'Y'";
                         drs = dt.Select(sSel);
 
-                        if (drs != null)
+                        if (drs != null && ColName2 != "")
                         {
                             foreach (DataRow dr in drs)
                             {
