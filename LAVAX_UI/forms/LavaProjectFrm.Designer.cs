@@ -71,6 +71,7 @@ namespace LAVAX_UI.forms
 			this.PFm.Dock = DockStyle.Top;
 			this.BFm.Dock = DockStyle.Top;
 			this.DFm.Dock = DockStyle.Fill;
+			this.BFm.btn_ImportSchedule.Click += new System.EventHandler(this.btn_ImportSchedule_Click);
 			this.tabPage_ProjDefn.Controls.AddRange(new Control[] { this.DFm, this.BFm, this.PFm });
 			this.tabPage_ProjDefn.Name = "tabPage_ProjDefn";
 			this.tabPage_ProjDefn.Text = "Project Definition";

@@ -277,6 +277,48 @@ namespace LAVAX_UI.forms
 		}
 
 		/// <summary>
+		/// Imports a tab-separated hold-down schedule file through the catalogue, whose dialog
+		/// shows what was read and refuses a malformed file. The new schedule is written with its
+		/// tables into the project's DATA, joins the hold-down schedules from there and becomes
+		/// the active one.
+		/// </summary>
+		private void btn_ImportSchedule_Click(object sender, EventArgs e)
+		{
+			CYDAVANData d = DFm.RawData;
+			CYDAVANSchedules tmp = new CYDAVANSchedules(d.Schs_HdWood.str_Desc, d.Schs_HdWood.str_rootnodename);
+			tmp.SchList = new CYDAVANSchedule[] { new CYDAVANSchedule("", "HDWOODSCH", "") };
+			CYDAVANSchedule sch = null;
+			OpenFileDialog ofd = new OpenFileDialog();
+			ofd.Filter = "Schedule file (*.txt)|*.txt|All files (*.*)|*.*";
+			ofd.RestoreDirectory = true;
+			if (ofd.ShowDialog(this) == DialogResult.OK)
+			{
+				using (StreamReader sr = new StreamReader(ofd.FileName))
+				{
+					sch = d.Import_ATS_Schedule_Core_2(sr, tmp, new string[] { "", "HOLDDOWNS", "HDWOOD", "HDWOODSCHS", "HDWOODSCH", "HDWOODSET" }, true, 16, false, null);
+				}
+			}
+			if (sch != null)
+			{
+				XmlElement node = AddNode(d.xmldom.SelectSingleNode("//HDWOOD/HDWOODSCHS"), "HDWOODSCH");
+				node.SetAttribute("name", sch.str_Name);
+				node.SetAttribute("bc", sch.str_buildingcodes);
+				node.SetAttribute("sdc", sch.str_SDC);
+				foreach (CYDAVANSchSet set in sch.SchSets)
+				{
+					XmlDocument tables = new XmlDocument();
+					tables.LoadXml(set.GetXmlStr());
+					XmlElement setnode = AddNode(node, "HDWOODSET");
+					setnode.SetAttribute("name", set.str_Name);
+					setnode.InnerXml = tables.DocumentElement.InnerXml;
+				}
+				d.RefreshHdSchList(d.xmldom.DocumentElement);
+				ActivateHdWood(sch.str_Name);
+				FillScheduleSets();
+			}
+		}
+
+		/// <summary>
 		/// File > Import Model: adds the beams (and missing framing levels) of another project.
 		/// </summary>
 		public void AddModel()

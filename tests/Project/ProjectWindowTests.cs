@@ -13,6 +13,7 @@ using Xunit;
 using CYDAVAN_LOAD.mains;
 using LAVAX_UI.forms;
 using LAVAX_UTIL.mains;
+using SOLRITEC.forms;
 using WELLERO.forms;
 
 namespace LAVA.Tests.Project
@@ -337,6 +338,42 @@ namespace LAVA.Tests.Project
 			Assert.Empty(g.Elements);
 			f.ExportReactions(Tmp("e.txt"));
 			Assert.Equal(2, File.ReadAllLines(Tmp("e.txt")).Length);
+		}
+
+		[Fact]
+		public void ImportScheduleButton_AddsHoldDownScheduleKeptInFile()
+		{
+			LavaProjectFrm f = NewProject("P");
+			string file = Tmp("hd.txt");
+			File.WriteAllText(file, string.Join("\r\n", new[] { "Schedule Name:\tMy Holdowns", "Set:\tMy Set", "ColumnNames:\tUse\tGroup\tASD-E",
+				"Table:\tMy Table", "Rev:\t1", "Spec:\t-", "Comment:\t-", "Y\tA\t1000", "", "End Set", "" }));
+			string[] before = f.DFm.RawData.Schs_HdWood.SchList.Select(s => s.str_Name).ToArray();
+			// the file dialog gets the file, the import prompt is answered OK
+			Timer t = new Timer { Interval = 100 };
+			t.Tick += (s, e) =>
+			{
+				t.Stop();
+				foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToArray())
+				{
+					if (d is Import_Schedule_frm)
+						((Import_Schedule_frm)d).btn_Import_OK.PerformClick();
+					else
+					{
+						d.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = file;
+						d.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+					}
+				}
+				t.Start();
+			};
+			t.Start();
+			f.BFm.btn_ImportSchedule.PerformClick();
+			t.Dispose();
+			Assert.Equal(new[] { "My Holdowns" }.Concat(before), f.DFm.RawData.Schs_HdWood.SchList.Select(s => s.str_Name));
+			Assert.Equal(new object[] { "My Set" }, f.BFm.cbx_Hd_FldFab_Wd_ScheduleSet.Items.Cast<object>());
+			f.SaveProject(Tmp("i.x1"));
+			LavaProjectFrm g = OpenProject(Tmp("i.x1"));
+			Assert.Equal(new object[] { "My Set" }, g.BFm.cbx_Hd_FldFab_Wd_ScheduleSet.Items.Cast<object>());
+			Assert.Equal(new[] { "My Table" }, g.DFm.RawData.GetHdWoodTableDisplayNames("My Set"));
 		}
 
 		[Fact]
