@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Win32;
@@ -27,6 +28,8 @@ namespace LAVAX_UI.forms
 		public string Branch = "";
 		public string CreatedVersionLabel = "";
 		public string TreeRootNodeName = "Project";
+		/// <summary>The data files that list the built-in hold-down schedules and their sets.</summary>
+		private const string HdResource = "SOLRITEC.Resources.Schedules.Hd.";
 		public PrintDocument Document;
 		public TreeNode treenode_CurrentFrame;
 
@@ -223,7 +226,8 @@ namespace LAVAX_UI.forms
 		/// <summary>
 		/// Makes the first schedule of each beam, post, shear-wall and hold-down family the
 		/// catalogue's active one, with the catalogue's own tables (the project's DATA holds the
-		/// schedules' names, not their tables; the hold-down schedules are listed from it).
+		/// schedules' names, not their tables; the hold-down schedules are listed from it, the
+		/// built-in ones' sets from their data files).
 		/// </summary>
 		private void ActivateSchedules()
 		{
@@ -249,10 +253,80 @@ namespace LAVAX_UI.forms
 			d.InitSwWoodHighStrDataSource(d.Schs_SwWoodHighStr.SchList[0].str_Name, data);
 			d.InitSwTJDataSource(d.Schs_SwTJ.SchList[0].str_Name, data);
 			d.RefreshHdSchList(d.xmldom.DocumentElement);
+			foreach (CYDAVANSchedule s in d.Schs_HdWood.SchList)
+			{
+				Stream res = d.assembly_DO.GetManifestResourceStream(HdResource + s.str_Name);
+				if (res != null)
+				{
+					XmlDocument hd = new XmlDocument();
+					hd.Load(res);
+					d.InitHdWoodDataSourceResx(s.str_Name, hd.SelectSingleNode("//HDWOODSCHS"));
+					d.RefreshHdATS_ROD_SchList(hd);
+				}
+			}
 			if (d.Schs_HdWood.SchList.Length > 0)
-				d.InitHdWoodDataSource2025(d.Schs_HdWood.SchList[0].str_Name, data);
+			{
+				ActivateHdWood(d.Schs_HdWood.SchList[0].str_Name);
+			}
 			d.RefreshHdATS_ROD_SchList(d.xmldom.DocumentElement);
 			d.InitHdATSDataSource(d.Schs_HdATS.SchList[0].str_Name, data);
+		}
+
+		/// <summary>
+		/// Makes the named hold-down schedule the active one: a built-in schedule (one with a data
+		/// file) with the catalogue's tables, an imported one with the tables kept in the project.
+		/// </summary>
+		private void ActivateHdWood(string name)
+		{
+			CYDAVANData d = DFm.RawData;
+			XmlNode data = d.xmldom.DocumentElement;
+			if (d.assembly_DO.GetManifestResourceInfo(HdResource + name) != null)
+			{
+				data = new XmlDocument().CreateElement("DATA");
+			}
+			d.InitHdWoodDataSource2025(name, data);
+		}
+
+		/// <summary>
+		/// Imports a tab-separated hold-down schedule file through the catalogue, whose dialog
+		/// shows what was read and refuses a malformed file. The new schedule is written with its
+		/// tables into the project's DATA, joins the hold-down schedules from there and becomes
+		/// the active one.
+		/// </summary>
+		private void btn_ImportSchedule_Click(object sender, EventArgs e)
+		{
+			CYDAVANData d = DFm.RawData;
+			CYDAVANSchedules tmp = new CYDAVANSchedules(d.Schs_HdWood.str_Desc, d.Schs_HdWood.str_rootnodename);
+			tmp.SchList = new CYDAVANSchedule[] { new CYDAVANSchedule("", "HDWOODSCH", "") };
+			CYDAVANSchedule sch = null;
+			OpenFileDialog ofd = new OpenFileDialog();
+			ofd.Filter = "Schedule file (*.txt)|*.txt|All files (*.*)|*.*";
+			ofd.RestoreDirectory = true;
+			if (ofd.ShowDialog(this) == DialogResult.OK)
+			{
+				using (StreamReader sr = new StreamReader(ofd.FileName))
+				{
+					sch = d.Import_ATS_Schedule_Core_2(sr, tmp, new string[] { "", "HOLDDOWNS", "HDWOOD", "HDWOODSCHS", "HDWOODSCH", "HDWOODSET" }, true, 16, false, null);
+				}
+			}
+			if (sch != null)
+			{
+				XmlElement node = AddNode(d.xmldom.SelectSingleNode("//HDWOOD/HDWOODSCHS"), "HDWOODSCH");
+				node.SetAttribute("name", sch.str_Name);
+				node.SetAttribute("bc", sch.str_buildingcodes);
+				node.SetAttribute("sdc", sch.str_SDC);
+				foreach (CYDAVANSchSet set in sch.SchSets)
+				{
+					XmlDocument tables = new XmlDocument();
+					tables.LoadXml(set.GetXmlStr());
+					XmlElement setnode = AddNode(node, "HDWOODSET");
+					setnode.SetAttribute("name", set.str_Name);
+					setnode.InnerXml = tables.DocumentElement.InnerXml;
+				}
+				d.RefreshHdSchList(d.xmldom.DocumentElement);
+				ActivateHdWood(sch.str_Name);
+				FillScheduleSets();
+			}
 		}
 
 		/// <summary>
