@@ -37,7 +37,10 @@ namespace SystemHelperBasic
 		{
 			float lo = Math.Max(Math.Min(a0, a1), Math.Min(b0, b1));
 			float hi = Math.Min(Math.Max(a0, a1), Math.Max(b0, b1));
-			if (hi < lo) return null;
+			if (hi < lo)
+			{
+				return null;
+			}
 			return new Line(new PointF(lo, 0f), new PointF(hi, 0f));
 		}
 	}

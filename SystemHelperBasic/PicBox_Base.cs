@@ -26,7 +26,9 @@ namespace SystemHelperBasic
 			float x1 = VM_X1 > VM_X0 ? VM_X1 : this.Width - VM_X0;
 			float band = (this.Height - VM_Top) / 2f;
 			if (band < 10f)
+			{
 				return;
+			}
 			DrawDiagram(g, ShearPts, Color.Blue, "V", VM_X0, x1, VM_Top + band / 2f, band / 2f - 6f);
 			DrawDiagram(g, MomentPts, Color.Red, "M", VM_X0, x1, VM_Top + band * 1.5f, band / 2f - 6f);
 		}
@@ -34,21 +36,31 @@ namespace SystemHelperBasic
 		static void DrawDiagram(Graphics g, PointF[] pts, Color color, string name, float x0, float x1, float yAxis, float halfHt)
 		{
 			if (pts == null || pts.Length < 2)
+			{
 				return;
+			}
 			float xmin = pts[0].X, xmax = pts[pts.Length - 1].X, ymax = 0f;
 			int imax = 0;
 			for (int i = 0; i < pts.Length; i++)
 			{
-				if (System.Math.Abs(pts[i].Y) > ymax) { ymax = System.Math.Abs(pts[i].Y); imax = i; }
+				if (System.Math.Abs(pts[i].Y) > ymax)
+				{
+					ymax = System.Math.Abs(pts[i].Y);
+					imax = i;
+				}
 			}
 			if (xmax <= xmin)
+			{
 				return;
+			}
 			float sx = (x1 - x0) / (xmax - xmin);
 			float sy = ymax > 0 ? halfHt / ymax : 0f;
 			PointF[] dc = new PointF[pts.Length + 2];
 			dc[0] = new PointF(x0, yAxis);
 			for (int i = 0; i < pts.Length; i++)
+			{
 				dc[i + 1] = new PointF(x0 + (pts[i].X - xmin) * sx, yAxis - pts[i].Y * sy);
+			}
 			dc[dc.Length - 1] = new PointF(x1, yAxis);
 			using (Brush fill = new SolidBrush(Color.FromArgb(40, color)))
 				g.FillPolygon(fill, dc);

@@ -12,7 +12,9 @@ namespace SystemHelperBasic
         {
             float val;
             if (str != null && float.TryParse(str.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out val))
+            {
                 return val;
+            }
             return defaultVal;
         }
 
@@ -36,10 +38,14 @@ namespace SystemHelperBasic
         {
             bool val;
             if (str != null && bool.TryParse(str.Trim(), out val))
+            {
                 return val;
+            }
             float f;
             if (str != null && float.TryParse(str.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out f))
+            {
                 return f != 0f;
+            }
             return defaultVal;
         }
 
@@ -74,7 +80,9 @@ namespace SystemHelperBasic
         {
             int val;
             if (str != null && int.TryParse(str.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out val))
+            {
                 return val;
+            }
             return defaultVal;
         }
 

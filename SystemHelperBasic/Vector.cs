@@ -56,8 +56,14 @@ namespace SystemHelperBasic
 			get
 			{
 				float c = PtVector.Z;
-				if (Math.Abs(PtVector.X) > Math.Abs(c)) c = PtVector.X;
-				if (Math.Abs(PtVector.Y) > Math.Abs(c)) c = PtVector.Y;
+				if (Math.Abs(PtVector.X) > Math.Abs(c))
+				{
+					c = PtVector.X;
+				}
+				if (Math.Abs(PtVector.Y) > Math.Abs(c))
+				{
+					c = PtVector.Y;
+				}
 				return c < 0 ? -Magn : Magn;
 			}
 		}

@@ -11,7 +11,9 @@ namespace SystemHelperBasic
         public XmlNode SelectSingleNode(XmlNode node, string xpath, bool bCreate)
         {
             if (node == null)
+            {
                 return null;
+            }
             XmlNode xn = node.SelectSingleNode(xpath);
             if (xn == null && bCreate)
             {
@@ -39,7 +41,9 @@ namespace SystemHelperBasic
             if (node?.Attributes?[attrName] == null)
             {
                 if (bCreate && node != null)
+                {
                     AddAttrNode(node, attrName, defaultVal);
+                }
                 return defaultVal;
             }
             return node.Attributes[attrName].Value;
@@ -48,11 +52,17 @@ namespace SystemHelperBasic
         public void SetAttrNodeVal(XmlNode node, string attrName, string val)
         {
             if (node == null)
+            {
                 return;
+            }
             if (node.Attributes[attrName] == null)
+            {
                 AddAttrNode(node, attrName, val);
+            }
             else
+            {
                 node.Attributes[attrName].Value = val;
+            }
         }
 
         /// <summary>
@@ -61,7 +71,9 @@ namespace SystemHelperBasic
         public void SetAttrNodeVal(XmlNode node, string attrName, object val, bool bCreate)
         {
             if (node == null || (node.Attributes[attrName] == null && !bCreate))
+            {
                 return;
+            }
             SetAttrNodeVal(node, attrName, ToStr(val));
         }
 
@@ -110,7 +122,9 @@ namespace SystemHelperBasic
         public void RemoveAllChildNodes(XmlNode node)
         {
             while (node.HasChildNodes)
+            {
                 node.RemoveChild(node.FirstChild);
+            }
         }
 
         static XmlDocument Doc(XmlNode node)

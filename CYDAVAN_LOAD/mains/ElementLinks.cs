@@ -33,9 +33,13 @@ namespace CYDAVAN_LOAD.mains
 		{
 			ElementLinks rtn = new ElementLinks();
 			foreach (ElementLink l in this.List)
+			{
 				if (l.bManualLinking == bManualLinking && l.FromLevel == fromlevel && l.FromElement == fromelement
 					&& l.ToLevel == tolevel && l.ToElement == toelement)
+				{
 					rtn.Add(l);
+				}
+			}
 			return rtn;
 		}
 	}

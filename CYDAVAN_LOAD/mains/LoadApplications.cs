@@ -36,12 +36,21 @@ namespace CYDAVAN_LOAD.mains
 		public void ReCalTotals()
 		{
 			totalSf = 0f;
-			if (lddefnlist == null || lddefnlist.sflddefns == null) return;
+			if (lddefnlist == null || lddefnlist.sflddefns == null)
+			{
+				return;
+			}
 			foreach (string[] u in Units)
 			{
-				if (u[0] != "Surface" || u[1] != "D") continue;
+				if (u[0] != "Surface" || u[1] != "D")
+				{
+					continue;
+				}
 				SurfaceLoadDefn d = lddefnlist.sflddefns.FindItemByName(u[2]);
-				if (d != null) totalSf += d.LdVec_WC[0].Magn;
+				if (d != null)
+				{
+					totalSf += d.LdVec_WC[0].Magn;
+				}
 			}
 		}
 
@@ -61,7 +70,12 @@ namespace CYDAVAN_LOAD.mains
 		{
 			ArrayList rtn = new ArrayList();
 			foreach (string[] u in Units)
-				if (u[1] == ldtypename && (cls == null || u[0] == cls)) rtn.Add(u[2]);
+			{
+				if (u[1] == ldtypename && (cls == null || u[0] == cls))
+				{
+					rtn.Add(u[2]);
+				}
+			}
 			return rtn;
 		}
 	}
@@ -70,7 +84,13 @@ namespace CYDAVAN_LOAD.mains
 	{
 		public LoadApplication FindItemByName(string name)
 		{
-			foreach (LoadApplication a in this.List) if (a.name == name) return a;
+			foreach (LoadApplication a in this.List)
+			{
+				if (a.name == name)
+				{
+					return a;
+				}
+			}
 			return null;
 		}
 
@@ -98,7 +118,9 @@ namespace CYDAVAN_LOAD.mains
 					{
 						string ldtype = LoadDefnBase.Attr(unit, "ldtype");
 						foreach (XmlNode d in unit.SelectNodes("./LOADDEFN"))
+						{
 							a.Units.Add(new string[] { cls, ldtype, LoadDefnBase.Attr(d, "name") });
+						}
 					}
 				}
 				this.Add(a);

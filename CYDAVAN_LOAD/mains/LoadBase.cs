@@ -59,8 +59,14 @@ namespace CYDAVAN_LOAD.mains
 		protected string Caption(float value, string unit, bool bName, bool bValue)
 		{
 			string s = "";
-			if (bName) s = name;
-			if (bValue) s += (s == "" ? "" : " ") + Math.Round(value * loadfactor, 2) + " " + unit;
+			if (bName)
+			{
+				s = name;
+			}
+			if (bValue)
+			{
+				s += (s == "" ? "" : " ") + Math.Round(value * loadfactor, 2) + " " + unit;
+			}
 			return s;
 		}
 
@@ -121,7 +127,10 @@ namespace CYDAVAN_LOAD.mains
 		{
 			Clone(src, true);
 			LoadDefnBase d = (defns == null || defns.ptlddefns == null || src.PtLdDefn == null) ? null : defns.ptlddefns.FindItemByName(src.PtLdDefn.name);
-			if (d != null) PtLdDefn = (PointLoadDefn)d;
+			if (d != null)
+			{
+				PtLdDefn = (PointLoadDefn)d;
+			}
 		}
 
 		/// <summary>
@@ -130,12 +139,14 @@ namespace CYDAVAN_LOAD.mains
 		public static PointLoad operator *(PointLoad ld, float f)
 		{
 			if (ld.PtLdDefn != null)
+			{
 				foreach (Vector v in ld.PtLdDefn.LdVec_WC)
 				{
 					v.PtVector.X *= f;
 					v.PtVector.Y *= f;
 					v.PtVector.Z *= f;
 				}
+			}
 			return ld;
 		}
 
@@ -174,19 +185,30 @@ namespace CYDAVAN_LOAD.mains
 
 		private void Draw(float loc, float scale, float x0, float y0, Graphics g, bool bName, bool bValue)
 		{
-			if (PtLdDefn == null || scale == 0f) return;
+			if (PtLdDefn == null || scale == 0f)
+			{
+				return;
+			}
 			float x = x0 + loc / scale;
 			float len = bDrawForBm ? 30f : 45f;
 			bool down = PtLdDefn.LdVec_WC[0].PtVector.Z <= 0f;
 			using (Pen pen = DrawPen())
 			{
-				if (down) Arrow(g, pen, x, y0 - len, y0);
-				else Arrow(g, pen, x, y0, y0 - len);
+				if (down)
+				{
+					Arrow(g, pen, x, y0 - len, y0);
+				}
+				else
+				{
+					Arrow(g, pen, x, y0, y0 - len);
+				}
 			}
 			string s = Caption(PtLdDefn.LdVec_WC[0].Magn, "lbs", bName, bValue);
 			if (s != "")
+			{
 				using (Font f = new Font("Arial", 7f))
 					g.DrawString(s, f, Brushes.Black, x + 2f, y0 - len - 12f);
+			}
 		}
 	}
 
@@ -245,7 +267,10 @@ namespace CYDAVAN_LOAD.mains
 		{
 			Clone(src, true);
 			LoadDefnBase d = (defns == null || defns.lnlddefns == null || src.LnLdDefn == null) ? null : defns.lnlddefns.FindItemByName(src.LnLdDefn.name);
-			if (d != null) LnLdDefn = (LineLoadDefn)d;
+			if (d != null)
+			{
+				LnLdDefn = (LineLoadDefn)d;
+			}
 		}
 
 		public void Draw_XZ_4_LinearElement(float scale, float x0, float y0, Graphics g, bool bName, bool bValue, int eltype)
@@ -260,7 +285,10 @@ namespace CYDAVAN_LOAD.mains
 
 		private void Draw(float a, float b, float scale, float x0, float y0, Graphics g, bool bName, bool bValue)
 		{
-			if (LnLdDefn == null || scale == 0f) return;
+			if (LnLdDefn == null || scale == 0f)
+			{
+				return;
+			}
 			DrawBand(this, a, b, LnLdDefn.LdVec_WC[0], scale, x0, y0, g, Caption(LnLdDefn.LdVec_WC[0].Magn, "plf", bName, bValue));
 		}
 
@@ -279,13 +307,21 @@ namespace CYDAVAN_LOAD.mains
 				for (int i = 0; i <= n; i++)
 				{
 					float x = xa + (xb - xa) * i / n;
-					if (down) Arrow(g, pen, x, y0 - h, y0);
-					else Arrow(g, pen, x, y0, y0 - h);
+					if (down)
+					{
+						Arrow(g, pen, x, y0 - h, y0);
+					}
+					else
+					{
+						Arrow(g, pen, x, y0, y0 - h);
+					}
 				}
 			}
 			if (caption != "")
+			{
 				using (Font f = new Font("Arial", 7f))
 					g.DrawString(caption, f, Brushes.Black, xa, y0 - h - 12f);
+			}
 		}
 	}
 
@@ -326,7 +362,10 @@ namespace CYDAVAN_LOAD.mains
 		{
 			Clone(src, true);
 			LoadDefnBase d = (defns == null || defns.sflddefns == null || src.SfLdDefn == null) ? null : defns.sflddefns.FindItemByName(src.SfLdDefn.name);
-			if (d != null) SfLdDefn = (SurfaceLoadDefn)d;
+			if (d != null)
+			{
+				SfLdDefn = (SurfaceLoadDefn)d;
+			}
 		}
 
 		public void Draw_XZ_4_LinearElement(float scale, float x0, float y0, Graphics g, bool bName, bool bValue, int eltype)
@@ -341,7 +380,10 @@ namespace CYDAVAN_LOAD.mains
 
 		private void Draw(float a, float b, float scale, float x0, float y0, Graphics g, bool bName, bool bValue)
 		{
-			if (SfLdDefn == null || scale == 0f) return;
+			if (SfLdDefn == null || scale == 0f)
+			{
+				return;
+			}
 			LineLoad.DrawBand(this, a, b, SfLdDefn.LdVec_WC[0], scale, x0, y0, g, Caption(SfLdDefn.LdVec_WC[0].Magn, "psf", bName, bValue));
 		}
 	}

@@ -58,7 +58,12 @@ namespace CYDAVAN_LOAD.mains
 		public string GetLdType(LoadDefnBase defn)
 		{
 			foreach (LoadType t in LdTypes)
-				if (t.ContainThisLdDefn(defn)) return t.name;
+			{
+				if (t.ContainThisLdDefn(defn))
+				{
+					return t.name;
+				}
+			}
 			return "";
 		}
 
@@ -70,7 +75,9 @@ namespace CYDAVAN_LOAD.mains
 			for (int i = 0; i < LdTypes.Count && i < LdTypeConstList.Count; i++)
 			{
 				if (((LoadType)LdTypes.GetItem(i)).name == ldtypename)
+				{
 					return LoadDefnBase.ToFloat(Convert.ToString(LdTypeConstList[i]));
+				}
 			}
 			return 0f;
 		}
@@ -82,7 +89,10 @@ namespace CYDAVAN_LOAD.mains
 		{
 			for (int i = 0; i < LdTypes.Count && i < LdTypeConstList.Count; i++)
 			{
-				if (((LoadType)LdTypes.GetItem(i)).name != ldtypename) continue;
+				if (((LoadType)LdTypes.GetItem(i)).name != ldtypename)
+				{
+					continue;
+				}
 				object basev = i < LdTypeConstList_Catalogue.Count ? LdTypeConstList_Catalogue[i] : LdTypeConstList[i];
 				float val = LoadDefnBase.ToFloat(Convert.ToString(basev)) * factor;
 				LdTypeConstList[i] = Math.Round(val, 3).ToString(System.Globalization.CultureInfo.InvariantCulture);
@@ -94,9 +104,17 @@ namespace CYDAVAN_LOAD.mains
 		/// </summary>
 		public bool SupportThisLevelTypeForBm(string leveltype)
 		{
-			if (string.IsNullOrEmpty(leveltype)) return false;
+			if (string.IsNullOrEmpty(leveltype))
+			{
+				return false;
+			}
 			foreach (string s in leveltype_bm.Split(','))
-				if (s.Trim() == leveltype) return true;
+			{
+				if (s.Trim() == leveltype)
+				{
+					return true;
+				}
+			}
 			return false;
 		}
 
@@ -128,7 +146,10 @@ namespace CYDAVAN_LOAD.mains
 			{
 				leveltypes_Bm = new ArrayList(src.leveltypes_Bm);
 				LdTypes = new LoadTypes();
-				foreach (LoadType t in src.LdTypes) LdTypes.Add(t);
+				foreach (LoadType t in src.LdTypes)
+				{
+					LdTypes.Add(t);
+				}
 				LdTypeConstList = new ArrayList(src.LdTypeConstList);
 				LdTypeConstList_Catalogue = new ArrayList(src.LdTypeConstList_Catalogue);
 			}
@@ -153,8 +174,14 @@ namespace CYDAVAN_LOAD.mains
 			ForSizingEl_Types = LoadDefnBase.Attr(node, "eltypes");
 			leveltype_bm = LoadDefnBase.Attr(node, "leveltype_bm");
 			leveltypes_Bm = new ArrayList();
-			if (SupportThisLevelTypeForBm("Floor")) leveltypes_Bm.Add(FrameLevel.GRD);
-			if (SupportThisLevelTypeForBm("Roof")) leveltypes_Bm.Add(FrameLevel.UPP);
+			if (SupportThisLevelTypeForBm("Floor"))
+			{
+				leveltypes_Bm.Add(FrameLevel.GRD);
+			}
+			if (SupportThisLevelTypeForBm("Roof"))
+			{
+				leveltypes_Bm.Add(FrameLevel.UPP);
+			}
 			bDE = LoadDefnBase.Attr(node, "DE") == "True";
 			bSE = LoadDefnBase.Attr(node, "SE") == "True";
 			bpE = LoadDefnBase.Attr(node, "pE") == "True";
@@ -179,15 +206,27 @@ namespace CYDAVAN_LOAD.mains
 	{
 		public LoadCombination FindItemByName(string name)
 		{
-			foreach (LoadCombination c in this.List) if (c.name == name) return c;
+			foreach (LoadCombination c in this.List)
+			{
+				if (c.name == name)
+				{
+					return c;
+				}
+			}
 			return null;
 		}
 
 		internal void Replace(LoadCombination oldc, LoadCombination newc)
 		{
 			int i = this.List.IndexOf(oldc);
-			if (i >= 0) this.List[i] = newc;
-			else this.List.Add(newc);
+			if (i >= 0)
+			{
+				this.List[i] = newc;
+			}
+			else
+			{
+				this.List.Add(newc);
+			}
 		}
 
 		/// <summary>
@@ -221,7 +260,13 @@ namespace CYDAVAN_LOAD.mains
 	{
 		public LoadGroup FindItemByName(string name)
 		{
-			foreach (LoadGroup g in this.List) if (g.name == name) return g;
+			foreach (LoadGroup g in this.List)
+			{
+				if (g.name == name)
+				{
+					return g;
+				}
+			}
 			return null;
 		}
 
@@ -241,7 +286,10 @@ namespace CYDAVAN_LOAD.mains
 				foreach (XmlNode c in node.SelectNodes("./LOADCOMBINATIONS/LOADCOMBINATION"))
 				{
 					LoadCombination combn = ldcombns.FindItemByName(LoadDefnBase.Attr(c, "name"));
-					if (combn != null) g.LdCombns.Add(combn);
+					if (combn != null)
+					{
+						g.LdCombns.Add(combn);
+					}
 				}
 				this.Add(g);
 			}

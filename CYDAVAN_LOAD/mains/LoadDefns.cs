@@ -21,7 +21,10 @@ namespace CYDAVAN_LOAD.mains
 			this.type = type;
 			this.name = name;
 			LdVec_WC = new Vector[nvec];
-			for (int i = 0; i < nvec; i++) LdVec_WC[i] = new Vector();
+			for (int i = 0; i < nvec; i++)
+			{
+				LdVec_WC[i] = new Vector();
+			}
 		}
 
 		/// <summary>
@@ -32,9 +35,18 @@ namespace CYDAVAN_LOAD.mains
 		{
 			PointF_3D v = LdVec_WC[0].PtVector;
 			float ax = Math.Abs(v.X), ay = Math.Abs(v.Y), az = Math.Abs(v.Z);
-			if (ax == 0f && ay == 0f && az == 0f) return "";
-			if (az >= ax && az >= ay) return v.Z < 0 ? "Ver Z-" : "Ver Z+";
-			if (ax >= ay) return v.X < 0 ? "Lat X-" : "Lat X+";
+			if (ax == 0f && ay == 0f && az == 0f)
+			{
+				return "";
+			}
+			if (az >= ax && az >= ay)
+			{
+				return v.Z < 0 ? "Ver Z-" : "Ver Z+";
+			}
+			if (ax >= ay)
+			{
+				return v.X < 0 ? "Lat X-" : "Lat X+";
+			}
 			return v.Y < 0 ? "Lat Y-" : "Lat Y+";
 		}
 
@@ -44,7 +56,10 @@ namespace CYDAVAN_LOAD.mains
 			type = src.type;
 			bUniformVector = src.bUniformVector;
 			LdVec_WC = new Vector[src.LdVec_WC.Length];
-			for (int i = 0; i < LdVec_WC.Length; i++) LdVec_WC[i] = src.LdVec_WC[i].Clone();
+			for (int i = 0; i < LdVec_WC.Length; i++)
+			{
+				LdVec_WC[i] = src.LdVec_WC[i].Clone();
+			}
 		}
 
 		/// <summary>
@@ -57,7 +72,10 @@ namespace CYDAVAN_LOAD.mains
 			foreach (XmlNode vec in node.SelectNodes("./VEC"))
 			{
 				int order = (int)ToFloat(Attr(vec, "order"));
-				if (order < 0 || order >= LdVec_WC.Length) continue;
+				if (order < 0 || order >= LdVec_WC.Length)
+				{
+					continue;
+				}
 				LdVec_WC[order] = new Vector(ToFloat(Attr(vec, "x")), ToFloat(Attr(vec, "y")), ToFloat(Attr(vec, "z")));
 			}
 		}
@@ -106,7 +124,13 @@ namespace CYDAVAN_LOAD.mains
 	{
 		public PointLoadDefn FindItemByName(string name)
 		{
-			foreach (PointLoadDefn d in this.List) if (d.name == name) return d;
+			foreach (PointLoadDefn d in this.List)
+			{
+				if (d.name == name)
+				{
+					return d;
+				}
+			}
 			return null;
 		}
 	}
@@ -115,7 +139,13 @@ namespace CYDAVAN_LOAD.mains
 	{
 		public LineLoadDefn FindItemByName(string name)
 		{
-			foreach (LineLoadDefn d in this.List) if (d.name == name) return d;
+			foreach (LineLoadDefn d in this.List)
+			{
+				if (d.name == name)
+				{
+					return d;
+				}
+			}
 			return null;
 		}
 	}
@@ -124,7 +154,13 @@ namespace CYDAVAN_LOAD.mains
 	{
 		public SurfaceLoadDefn FindItemByName(string name)
 		{
-			foreach (SurfaceLoadDefn d in this.List) if (d.name == name) return d;
+			foreach (SurfaceLoadDefn d in this.List)
+			{
+				if (d.name == name)
+				{
+					return d;
+				}
+			}
 			return null;
 		}
 	}
@@ -144,9 +180,18 @@ namespace CYDAVAN_LOAD.mains
 		public LoadDefnBase FindItemByName(string name)
 		{
 			LoadDefnBase d = null;
-			if (ptlddefns != null) d = ptlddefns.FindItemByName(name);
-			if (d == null && lnlddefns != null) d = lnlddefns.FindItemByName(name);
-			if (d == null && sflddefns != null) d = sflddefns.FindItemByName(name);
+			if (ptlddefns != null)
+			{
+				d = ptlddefns.FindItemByName(name);
+			}
+			if (d == null && lnlddefns != null)
+			{
+				d = lnlddefns.FindItemByName(name);
+			}
+			if (d == null && sflddefns != null)
+			{
+				d = sflddefns.FindItemByName(name);
+			}
 			return d;
 		}
 
@@ -155,7 +200,10 @@ namespace CYDAVAN_LOAD.mains
 		/// </summary>
 		public void Assign(LoadDefns src)
 		{
-			if (src == null) return;
+			if (src == null)
+			{
+				return;
+			}
 			ptlddefns = src.ptlddefns;
 			lnlddefns = src.lnlddefns;
 			sflddefns = src.sflddefns;

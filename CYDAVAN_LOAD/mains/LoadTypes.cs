@@ -33,7 +33,13 @@ namespace CYDAVAN_LOAD.mains
 
 		public LoadType FindItemByName(string name)
 		{
-			foreach (LoadType t in this.List) if (t.name == name) return t;
+			foreach (LoadType t in this.List)
+			{
+				if (t.name == name)
+				{
+					return t;
+				}
+			}
 			return null;
 		}
 
@@ -42,7 +48,13 @@ namespace CYDAVAN_LOAD.mains
 		/// </summary>
 		public LoadType GetLdType(LoadDefnBase defn)
 		{
-			foreach (LoadType t in this.List) if (t.ContainThisLdDefn(defn)) return t;
+			foreach (LoadType t in this.List)
+			{
+				if (t.ContainThisLdDefn(defn))
+				{
+					return t;
+				}
+			}
 			return null;
 		}
 
@@ -68,7 +80,11 @@ namespace CYDAVAN_LOAD.mains
 					if (cls == "Point")
 					{
 						PointLoadDefn pd = alldefns == null || alldefns.ptlddefns == null ? null : alldefns.ptlddefns.FindItemByName(dn);
-						if (pd == null) { pd = new PointLoadDefn(); pd.name = dn; }
+						if (pd == null)
+						{
+							pd = new PointLoadDefn();
+							pd.name = dn;
+						}
 						t.lddefns.ptlddefns.Add(pd);
 					}
 					else if (cls == "Line")
@@ -96,7 +112,10 @@ namespace CYDAVAN_LOAD.mains
 		public void CreateModLdCtrls(Control parent, LoadApplications ldapps, bool bSurface)
 		{
 			int y = 16;
-			foreach (Control c in parent.Controls) y = Math.Max(y, c.Bottom + 4);
+			foreach (Control c in parent.Controls)
+			{
+				y = Math.Max(y, c.Bottom + 4);
+			}
 			foreach (LoadType t in this.List)
 			{
 				Label lbl = new Label();
@@ -111,9 +130,18 @@ namespace CYDAVAN_LOAD.mains
 				if (ldapps != null)
 				{
 					foreach (LoadApplication app in ldapps)
+					{
 						if (app.bEnableLdApp)
+						{
 							foreach (string dn in app.GetLdDefnNames(t.name, null))
-								if (!cbx.Items.Contains(dn)) cbx.Items.Add(dn);
+							{
+								if (!cbx.Items.Contains(dn))
+								{
+									cbx.Items.Add(dn);
+								}
+							}
+						}
+					}
 				}
 				TextBox val = NewBox("txtbox_modld_" + t.name + "_val", 202, y);
 				TextBox sf = NewBox("txtbox_modld_" + t.name + "_sfval", 256, y);
@@ -168,12 +196,19 @@ namespace CYDAVAN_LOAD.mains
 			foreach (LoadType t in this.List)
 			{
 				ComboBox cbx = FindCtrl(parent, "cbx_summaryld_" + t.name + "_ldnames") as ComboBox;
-				if (cbx == null) continue;
+				if (cbx == null)
+				{
+					continue;
+				}
 				cbx.Items.Clear();
 				cbx.Text = "";
 				foreach (LoadBase ld in lds.AllItems())
+				{
 					if (ld.CurLdType != null && ld.CurLdType.name == t.name && !cbx.Items.Contains(ld.name))
+					{
 						cbx.Items.Add(ld.name);
+					}
+				}
 			}
 		}
 
@@ -201,21 +236,46 @@ namespace CYDAVAN_LOAD.mains
 			foreach (LoadType t in this.List)
 			{
 				ComboBox cbx = FindCtrl(parent, "cbx_modld_" + t.name + "_lddefns") as ComboBox;
-				if (cbx == null) continue;
+				if (cbx == null)
+				{
+					continue;
+				}
 				cbx.Items.Clear();
 				foreach (LoadDefnBase d in (cls == "Line" ? (CollectionUtil)t.lddefns.lnlddefns : t.lddefns.sflddefns))
-					if (!cbx.Items.Contains(d.name)) cbx.Items.Add(d.name);
+				{
+					if (!cbx.Items.Contains(d.name))
+					{
+						cbx.Items.Add(d.name);
+					}
+				}
 				if (ldapps != null)
+				{
 					foreach (LoadApplication app in ldapps)
+					{
 						if (app.bEnableLdApp)
+						{
 							foreach (string dn in app.GetLdDefnNames(t.name, cls))
-								if (!cbx.Items.Contains(dn)) cbx.Items.Add(dn);
+							{
+								if (!cbx.Items.Contains(dn))
+								{
+									cbx.Items.Add(dn);
+								}
+							}
+						}
+					}
+				}
 			}
 		}
 
 		private static Control FindCtrl(Control parent, string name)
 		{
-			foreach (Control c in parent.Controls) if (c.Name == name) return c;
+			foreach (Control c in parent.Controls)
+			{
+				if (c.Name == name)
+				{
+					return c;
+				}
+			}
 			return null;
 		}
 	}

@@ -12,7 +12,13 @@ namespace CYDAVAN_LOAD.mains
 	{
 		public LoadBase FindBaseByName(string name)
 		{
-			foreach (LoadBase ld in this.List) if (ld.name == name) return ld;
+			foreach (LoadBase ld in this.List)
+			{
+				if (ld.name == name)
+				{
+					return ld;
+				}
+			}
 			return null;
 		}
 
@@ -22,13 +28,23 @@ namespace CYDAVAN_LOAD.mains
 		public void Remove(string name)
 		{
 			for (int i = this.List.Count - 1; i >= 0; i--)
-				if (((LoadBase)this.List[i]).name == name) this.List.RemoveAt(i);
+			{
+				if (((LoadBase)this.List[i]).name == name)
+				{
+					this.List.RemoveAt(i);
+				}
+			}
 		}
 
 		protected void AddByLdType(LoadList rtn, string ldtypename)
 		{
 			foreach (LoadBase ld in this.List)
-				if (ld.CurLdType != null && ld.CurLdType.name == ldtypename) rtn.Add(ld);
+			{
+				if (ld.CurLdType != null && ld.CurLdType.name == ldtypename)
+				{
+					rtn.Add(ld);
+				}
+			}
 		}
 
 		/// <summary>
@@ -39,17 +55,32 @@ namespace CYDAVAN_LOAD.mains
 		/// </summary>
 		public void SetLoadsToListView(ListView lview, LoadCombination ldcombo, int lddirflag)
 		{
-			if (ldcombo == null) return;
+			if (ldcombo == null)
+			{
+				return;
+			}
 			foreach (LoadBase ld in this.List)
 			{
 				LoadDefnBase defn = ld.GetLdDefn();
 				string typename = "";
-				if (ld.CurLdType != null && ldcombo.ContainThisLdType(ld.CurLdType)) typename = ld.CurLdType.name;
-				else if (defn != null) typename = ldcombo.GetLdType(defn);
-				if (typename == "") continue;
+				if (ld.CurLdType != null && ldcombo.ContainThisLdType(ld.CurLdType))
+				{
+					typename = ld.CurLdType.name;
+				}
+				else if (defn != null)
+				{
+					typename = ldcombo.GetLdType(defn);
+				}
+				if (typename == "")
+				{
+					continue;
+				}
 				string dir = defn == null ? "" : defn.GetDir();
 				int d = dir.StartsWith("Lat X") ? 1 : dir.StartsWith("Lat Y") ? 2 : dir.StartsWith("Ver") ? 3 : 0;
-				if (lddirflag != 0 && lddirflag != d) continue;
+				if (lddirflag != 0 && lddirflag != d)
+				{
+					continue;
+				}
 				float factor = ldcombo.GetLdTypeConst(typename);
 				float val = defn == null ? 0f : defn.LdVec_WC[0].SignValue;
 				string unit = ld is PointLoad ? " lbs" : ld is LineLoad ? " plf" : " psf";
@@ -64,11 +95,16 @@ namespace CYDAVAN_LOAD.mains
 		private static string Location(LoadBase ld)
 		{
 			PointLoad p = ld as PointLoad;
-			if (p != null) return "(" + p.LdPtLocation_WC.X + ", " + p.LdPtLocation_WC.Y + ")";
+			if (p != null)
+			{
+				return "(" + p.LdPtLocation_WC.X + ", " + p.LdPtLocation_WC.Y + ")";
+			}
 			LineLoad l = ld as LineLoad;
 			if (l != null)
+			{
 				return "(" + l.LdLnLocation_WC.PtLdCoord.X + ", " + l.LdLnLocation_WC.PtLdCoord.Y + ") - ("
 					+ l.LdLnLocation_WC.PtLdCoord2.X + ", " + l.LdLnLocation_WC.PtLdCoord2.Y + ")";
+			}
 			SurfaceLoad s = (SurfaceLoad)ld;
 			return "(" + s.LdSurfLocation_WC.PtList[0].X + ", " + s.LdSurfLocation_WC.PtList[0].Y + ") - ("
 				+ s.LdSurfLocation_WC.PtList[2].X + ", " + s.LdSurfLocation_WC.PtList[2].Y + ")";
@@ -95,8 +131,14 @@ namespace CYDAVAN_LOAD.mains
 		public static PointLoads operator +(PointLoads a, PointLoads b)
 		{
 			PointLoads rtn = new PointLoads();
-			foreach (object o in a) rtn.Add(o);
-			foreach (object o in b) rtn.Add(o);
+			foreach (object o in a)
+			{
+				rtn.Add(o);
+			}
+			foreach (object o in b)
+			{
+				rtn.Add(o);
+			}
 			return rtn;
 		}
 	}
@@ -169,17 +211,32 @@ namespace CYDAVAN_LOAD.mains
 		public ArrayList AllItems()
 		{
 			ArrayList rtn = new ArrayList();
-			foreach (object o in ptlds) rtn.Add(o);
-			foreach (object o in lnlds) rtn.Add(o);
-			foreach (object o in sflds) rtn.Add(o);
+			foreach (object o in ptlds)
+			{
+				rtn.Add(o);
+			}
+			foreach (object o in lnlds)
+			{
+				rtn.Add(o);
+			}
+			foreach (object o in sflds)
+			{
+				rtn.Add(o);
+			}
 			return rtn;
 		}
 
 		public LoadBase FindItemByName(string name)
 		{
 			LoadBase ld = ptlds.FindBaseByName(name);
-			if (ld == null) ld = lnlds.FindBaseByName(name);
-			if (ld == null) ld = sflds.FindBaseByName(name);
+			if (ld == null)
+			{
+				ld = lnlds.FindBaseByName(name);
+			}
+			if (ld == null)
+			{
+				ld = sflds.FindBaseByName(name);
+			}
 			return ld;
 		}
 
@@ -188,10 +245,22 @@ namespace CYDAVAN_LOAD.mains
 		/// </summary>
 		public void Add(Loads lds)
 		{
-			if (lds == null) return;
-			foreach (object o in lds.ptlds) ptlds.Add(o);
-			foreach (object o in lds.lnlds) lnlds.Add(o);
-			foreach (object o in lds.sflds) sflds.Add(o);
+			if (lds == null)
+			{
+				return;
+			}
+			foreach (object o in lds.ptlds)
+			{
+				ptlds.Add(o);
+			}
+			foreach (object o in lds.lnlds)
+			{
+				lnlds.Add(o);
+			}
+			foreach (object o in lds.sflds)
+			{
+				sflds.Add(o);
+			}
 		}
 
 		public void Remove(string name)
@@ -203,10 +272,22 @@ namespace CYDAVAN_LOAD.mains
 
 		public void Remove(LoadBase ld)
 		{
-			if (ld == null) return;
-			if (ld is PointLoad) ptlds.Remove((object)ld);
-			else if (ld is LineLoad) lnlds.Remove((object)ld);
-			else sflds.Remove((object)ld);
+			if (ld == null)
+			{
+				return;
+			}
+			if (ld is PointLoad)
+			{
+				ptlds.Remove((object)ld);
+			}
+			else if (ld is LineLoad)
+			{
+				lnlds.Remove((object)ld);
+			}
+			else
+			{
+				sflds.Remove((object)ld);
+			}
 		}
 
 		/// <summary>
@@ -219,21 +300,33 @@ namespace CYDAVAN_LOAD.mains
 			name = src.name;
 			foreach (PointLoad p in src.ptlds)
 			{
-				if (!bNewItems) { ptlds.Add(p); continue; }
+				if (!bNewItems)
+				{
+					ptlds.Add(p);
+					continue;
+				}
 				PointLoad c = new PointLoad();
 				c.Clone(p, true);
 				ptlds.Add(c);
 			}
 			foreach (LineLoad l in src.lnlds)
 			{
-				if (!bNewItems) { lnlds.Add(l); continue; }
+				if (!bNewItems)
+				{
+					lnlds.Add(l);
+					continue;
+				}
 				LineLoad c = new LineLoad();
 				c.Clone(l, true);
 				lnlds.Add(c);
 			}
 			foreach (SurfaceLoad s in src.sflds)
 			{
-				if (!bNewItems) { sflds.Add(s); continue; }
+				if (!bNewItems)
+				{
+					sflds.Add(s);
+					continue;
+				}
 				SurfaceLoad c = new SurfaceLoad();
 				c.Clone(s, true);
 				sflds.Add(c);
@@ -248,9 +341,24 @@ namespace CYDAVAN_LOAD.mains
 		{
 			Clear();
 			name = src.name;
-			foreach (PointLoad p in src.ptlds) { PointLoad c = new PointLoad(); c.Clone(p, defns); ptlds.Add(c); }
-			foreach (LineLoad l in src.lnlds) { LineLoad c = new LineLoad(); c.Clone(l, defns); lnlds.Add(c); }
-			foreach (SurfaceLoad s in src.sflds) { SurfaceLoad c = new SurfaceLoad(); c.Clone(s, defns); sflds.Add(c); }
+			foreach (PointLoad p in src.ptlds)
+			{
+				PointLoad c = new PointLoad();
+				c.Clone(p, defns);
+				ptlds.Add(c);
+			}
+			foreach (LineLoad l in src.lnlds)
+			{
+				LineLoad c = new LineLoad();
+				c.Clone(l, defns);
+				lnlds.Add(c);
+			}
+			foreach (SurfaceLoad s in src.sflds)
+			{
+				SurfaceLoad c = new SurfaceLoad();
+				c.Clone(s, defns);
+				sflds.Add(c);
+			}
 		}
 
 		/// <summary>
@@ -274,7 +382,9 @@ namespace CYDAVAN_LOAD.mains
 			lview.FullRowSelect = true;
 			lview.Columns.Clear();
 			foreach (string h in new string[] { "Load Type", "Factor", "Location", "Value", "Factored Value", "Level", "Element", "Load Combination", "Load ID", "Load Definition", "Direction" })
+			{
 				lview.Columns.Add(h, 80, HorizontalAlignment.Left);
+			}
 		}
 	}
 }

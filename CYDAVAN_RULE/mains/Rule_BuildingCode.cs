@@ -47,9 +47,15 @@ namespace CYDAVAN_RULE.mains
 		/// </summary>
 		public static float OrthogonalCombnFactor(string lddir, string spandir, string srcspandir, string designcategory)
 		{
-			if (string.IsNullOrEmpty(srcspandir) || srcspandir.ToUpper() == spandir.ToUpper()) return 1.0f;
+			if (string.IsNullOrEmpty(srcspandir) || srcspandir.ToUpper() == spandir.ToUpper())
+			{
+				return 1.0f;
+			}
 			string sdc = (designcategory ?? "").Trim().ToUpper();
-			if (sdc.StartsWith("D") || sdc.StartsWith("E") || sdc.StartsWith("F")) return 0.3f;
+			if (sdc.StartsWith("D") || sdc.StartsWith("E") || sdc.StartsWith("F"))
+			{
+				return 0.3f;
+			}
 			return 0f;
 		}
 	}
@@ -91,16 +97,29 @@ namespace CYDAVAN_RULE.mains
 		public bool ContainLdCombn(LoadGroups ldgroups, string ldcombnname)
 		{
 			foreach (LoadGroup g in CodeGroups(ldgroups))
-				if (g.LdCombns.FindItemByName(ldcombnname) != null) return true;
+			{
+				if (g.LdCombns.FindItemByName(ldcombnname) != null)
+				{
+					return true;
+				}
+			}
 			return false;
 		}
 
 		protected ArrayList CodeGroups(LoadGroups ldgroups)
 		{
 			ArrayList rtn = new ArrayList();
-			if (ldgroups == null) return rtn;
+			if (ldgroups == null)
+			{
+				return rtn;
+			}
 			foreach (LoadGroup g in ldgroups)
-				if (LdGroupList.Contains(g.name)) rtn.Add(g);
+			{
+				if (LdGroupList.Contains(g.name))
+				{
+					rtn.Add(g);
+				}
+			}
 			return rtn;
 		}
 	}
@@ -141,9 +160,15 @@ namespace CYDAVAN_RULE.mains
 		public void AddEm_forBeam(LoadGroups ldgroups, LoadCombinations ldcombos, float rho, float omega)
 		{
 			foreach (LoadGroup g in CodeGroups(ldgroups))
+			{
 				foreach (LoadCombination c in g.LdCombns)
+				{
 					if (c.bpE || c.bEm)
+					{
 						Scale(c, ldcombos, "E", c.bEm ? omega : rho);
+					}
+				}
+			}
 		}
 
 		/// <summary>
@@ -153,9 +178,15 @@ namespace CYDAVAN_RULE.mains
 		public void Addf1_forBeam(LoadGroups ldgroups, LoadCombinations ldcombos, float f1)
 		{
 			foreach (LoadGroup g in CodeGroups(ldgroups))
+			{
 				foreach (LoadCombination c in g.LdCombns)
+				{
 					if (c.bf1)
+					{
 						Scale(c, ldcombos, "L", f1);
+					}
+				}
+			}
 		}
 
 		/// <summary>

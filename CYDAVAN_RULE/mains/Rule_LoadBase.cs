@@ -42,14 +42,32 @@ namespace CYDAVAN_RULE.mains
 		private static Loads FromEl(string elname, Loads intlds, bool bCurLevel)
 		{
 			Loads rtn = new Loads(elname);
-			if (intlds == null) return rtn;
+			if (intlds == null)
+			{
+				return rtn;
+			}
 			foreach (LoadBase ld in intlds.AllItems())
 			{
-				if (ld.srcelementdisplayname != elname) continue;
-				if ((ld.srclvl == "") != bCurLevel) continue;
-				if (ld is PointLoad) rtn.ptlds.Add(ld);
-				else if (ld is LineLoad) rtn.lnlds.Add(ld);
-				else rtn.sflds.Add(ld);
+				if (ld.srcelementdisplayname != elname)
+				{
+					continue;
+				}
+				if ((ld.srclvl == "") != bCurLevel)
+				{
+					continue;
+				}
+				if (ld is PointLoad)
+				{
+					rtn.ptlds.Add(ld);
+				}
+				else if (ld is LineLoad)
+				{
+					rtn.lnlds.Add(ld);
+				}
+				else
+				{
+					rtn.sflds.Add(ld);
+				}
 			}
 			return rtn;
 		}

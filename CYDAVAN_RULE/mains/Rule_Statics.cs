@@ -84,10 +84,16 @@ namespace CYDAVAN_RULE.mains
 		/// </summary>
 		public void Integrate(float lo, float hi, ref float F, ref float M)
 		{
-			if (!bUse || L <= 0f) return;
+			if (!bUse || L <= 0f)
+			{
+				return;
+			}
 			double w2 = float.IsNaN(W2) ? W1 : W2;
 			double a = Math.Max(lo, X), b = Math.Min(hi, X + L);
-			if (b <= a) return;
+			if (b <= a)
+			{
+				return;
+			}
 			// w(s) = c0 + c1 s
 			double c1 = (w2 - W1) / L;
 			double c0 = W1 - c1 * X;
@@ -137,7 +143,13 @@ namespace CYDAVAN_RULE.mains
 			{
 				PtLd found = null;
 				foreach (PtLd q in rtn)
-					if (Math.Abs(q.X - p.X) <= Tol && q.bTop == p.bTop) { found = q; break; }
+				{
+					if (Math.Abs(q.X - p.X) <= Tol && q.bTop == p.bTop)
+					{
+						found = q;
+						break;
+					}
+				}
 				if (found == null)
 				{
 					found = new PtLd(p.Text, p.X, 0f, 1f);
@@ -193,16 +205,28 @@ namespace CYDAVAN_RULE.mains
 
 		private void ApplyLoads(Loads lds, LoadType ldtype, int axis, bool alongX)
 		{
-			if (lds == null || ldtype == null) return;
+			if (lds == null || ldtype == null)
+			{
+				return;
+			}
 			foreach (PointLoad ld in lds.ptlds)
 			{
-				if (!OfType(ld, ldtype) || ld.PtLdDefn == null) continue;
+				if (!OfType(ld, ldtype) || ld.PtLdDefn == null)
+				{
+					continue;
+				}
 				float p = Comp(ld.PtLdDefn.LdVec_WC[0], axis);
-				if (p != 0f) Add(new PtLd(ld.name, Along(ld.LdPtLocation_WC, alongX), p, 1f));
+				if (p != 0f)
+				{
+					Add(new PtLd(ld.name, Along(ld.LdPtLocation_WC, alongX), p, 1f));
+				}
 			}
 			foreach (LineLoad ld in lds.lnlds)
 			{
-				if (!OfType(ld, ldtype) || ld.LnLdDefn == null) continue;
+				if (!OfType(ld, ldtype) || ld.LnLdDefn == null)
+				{
+					continue;
+				}
 				float a = Along(ld.LdLnLocation_WC.PtLdCoord, alongX), b = Along(ld.LdLnLocation_WC.PtLdCoord2, alongX);
 				float w1 = Comp(ld.LnLdDefn.LdVec_WC[0], axis);
 				float w2 = ld.LnLdDefn.bUniformVector ? w1 : Comp(ld.LnLdDefn.LdVec_WC[1], axis);
@@ -210,7 +234,10 @@ namespace CYDAVAN_RULE.mains
 			}
 			foreach (SurfaceLoad ld in lds.sflds)
 			{
-				if (!OfType(ld, ldtype) || ld.SfLdDefn == null) continue;
+				if (!OfType(ld, ldtype) || ld.SfLdDefn == null)
+				{
+					continue;
+				}
 				PointF_3D[] pts = ld.LdSurfLocation_WC.PtList;
 				float a = Along(pts[0], alongX), b = Along(pts[1], alongX);
 				float width = Math.Abs(Along(pts[3], !alongX) - Along(pts[0], !alongX));
@@ -231,11 +258,17 @@ namespace CYDAVAN_RULE.mains
 			float len = Math.Abs(b - a);
 			if (len <= 0f)
 			{
-				if (w1 * planlen != 0f) Add(new PtLd(name, a, w1 * planlen, 1f));
+				if (w1 * planlen != 0f)
+				{
+					Add(new PtLd(name, a, w1 * planlen, 1f));
+				}
 				return;
 			}
 			float p = (w1 + w2) / 2f * len;
-			if (p == 0f) return;
+			if (p == 0f)
+			{
+				return;
+			}
 			float lo = Math.Min(a, b);
 			float wlo = a <= b ? w1 : w2, whi = a <= b ? w2 : w1;
 			float xc = (wlo + whi) == 0f ? len / 2f : len * (wlo + 2f * whi) / (3f * (wlo + whi));
@@ -288,7 +321,16 @@ namespace CYDAVAN_RULE.mains
 			Loads reactions, string defnname, int[] label)
 		{
 			int cls = 0;
-			if (label != null) foreach (int b in label) if (b > 0) cls |= b;
+			if (label != null)
+			{
+				foreach (int b in label)
+				{
+					if (b > 0)
+					{
+						cls |= b;
+					}
+				}
+			}
 			bool alongX = spandir != null && spandir.ToUpper() == "WIDTH";
 			return CalReactions(ldtype, "Z", name, loc0, loc1, alongX, reactions, defnname, cls);
 		}
@@ -296,7 +338,10 @@ namespace CYDAVAN_RULE.mains
 		private string[] CalReactions(LoadType ldtype, string axis, string name, float loc0, float loc1, bool alongX,
 			Loads reactions, string defnname, int cls)
 		{
-			if (Floadsum == 0f && Mloadsum == 0f) return null;
+			if (Floadsum == 0f && Mloadsum == 0f)
+			{
+				return null;
+			}
 			string suffix = (cls & 2048) != 0 ? "*r" : (cls & 4096) != 0 ? "*e" : "";
 			float R0, R1;
 			GetReactions(loc0, loc1, out R0, out R1);
@@ -319,8 +364,14 @@ namespace CYDAVAN_RULE.mains
 			p.PtLdDefn = new PointLoadDefn();
 			p.PtLdDefn.name = defnname;
 			p.PtLdDefn.LdVec_WC[0] = new Vector(axis == "X" ? R : 0f, axis == "Y" ? R : 0f, axis == "Z" ? R : 0f);
-			if (alongX) p.LdPtLocation_WC.X = loc;
-			else p.LdPtLocation_WC.Y = loc;
+			if (alongX)
+			{
+				p.LdPtLocation_WC.X = loc;
+			}
+			else
+			{
+				p.LdPtLocation_WC.Y = loc;
+			}
 			return p;
 		}
 	}
@@ -346,13 +397,24 @@ namespace CYDAVAN_RULE.mains
 			float hi = x0 == x1 ? x1 + tol1 : x1 + Eps;
 			foreach (PtLd p in pts)
 			{
-				if (p.X < lo || p.X > hi) continue;
-				if (!bInclusive && (Math.Abs(p.X - x0) <= Eps || Math.Abs(p.X - x1) <= Eps)) continue;
+				if (p.X < lo || p.X > hi)
+				{
+					continue;
+				}
+				if (!bInclusive && (Math.Abs(p.X - x0) <= Eps || Math.Abs(p.X - x1) <= Eps))
+				{
+					continue;
+				}
 				F += p.P * p.Factor;
 				M += p.P * p.Factor * p.X;
 			}
 			if (distr != null && x1 > x0)
-				foreach (DistrLineLoad d in distr) d.Integrate(x0, x1, ref F, ref M);
+			{
+				foreach (DistrLineLoad d in distr)
+				{
+					d.Integrate(x0, x1, ref F, ref M);
+				}
+			}
 		}
 
 		public void Get_FloadsumMloadsum_atX(PtLdCollection pts, float x0, float x1,
@@ -372,16 +434,33 @@ namespace CYDAVAN_RULE.mains
 			float lo = start.Lower, hi = end.Upper;
 			foreach (PtLd p in pts)
 			{
-				if (p.X < lo || p.X > hi) continue;
-				if (!bInclusive && (Math.Abs(p.X - lo) <= Eps || Math.Abs(p.X - hi) <= Eps)) continue;
+				if (p.X < lo || p.X > hi)
+				{
+					continue;
+				}
+				if (!bInclusive && (Math.Abs(p.X - lo) <= Eps || Math.Abs(p.X - hi) <= Eps))
+				{
+					continue;
+				}
 				float x = p.X;
-				if (p1 != null && p1.IsContain(x)) x = p1.val;
-				else if (p2 != null && p2.IsContain(x)) x = p2.val;
+				if (p1 != null && p1.IsContain(x))
+				{
+					x = p1.val;
+				}
+				else if (p2 != null && p2.IsContain(x))
+				{
+					x = p2.val;
+				}
 				F += p.P * p.Factor;
 				M += p.P * p.Factor * x;
 			}
 			if (distr != null)
-				foreach (DistrLineLoad d in distr) d.Integrate(lo, hi, ref F, ref M);
+			{
+				foreach (DistrLineLoad d in distr)
+				{
+					d.Integrate(lo, hi, ref F, ref M);
+				}
+			}
 		}
 
 		public void Get_FloadsumMloadsum_atX(PtLdCollection pts, FloatInterval start, FloatInterval end,

@@ -36,7 +36,9 @@ namespace CYDAVAN_UTIL.controls
 				header.Height = 20;
 				header.FlatStyle = FlatStyle.Flat;
 				if (toolTip != null)
+				{
 					new ToolTip().SetToolTip(header, toolTip);
+				}
 				c.Dock = DockStyle.Fill;
 				c.Visible = open;
 				header.Click += delegate { c.Visible = !c.Visible; };

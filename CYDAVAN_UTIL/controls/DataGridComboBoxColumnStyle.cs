@@ -22,7 +22,9 @@ namespace CYDAVAN_UTIL.controls
 			this.ComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.ComboBox.Visible = false;
 			foreach (object item in items)
+			{
 				this.ComboBox.Items.Add(item);
+			}
 			this.ComboBox.SelectionChangeCommitted += new EventHandler(ComboBox_Commit);
 			this.ComboBox.Leave += new EventHandler(ComboBox_Commit);
 			grid.Controls.Add(this.ComboBox);
@@ -32,7 +34,9 @@ namespace CYDAVAN_UTIL.controls
 		{
 			base.Edit(source, rowNum, bounds, readOnly, instantText, cellIsVisible);
 			if (readOnly || this.ReadOnly || !cellIsVisible)
+			{
 				return;
+			}
 			this.cm = source;
 			this.iRow = rowNum;
 			this.TextBox.Visible = false;
@@ -48,7 +52,9 @@ namespace CYDAVAN_UTIL.controls
 		private void ComboBox_Commit(object sender, EventArgs e)
 		{
 			if (!bEditing || cm == null)
+			{
 				return;
+			}
 			bEditing = false;
 			if (this.ComboBox.SelectedItem != null)
 			{
@@ -62,7 +68,9 @@ namespace CYDAVAN_UTIL.controls
 		protected override bool Commit(CurrencyManager dataSource, int rowNum)
 		{
 			if (bEditing)
+			{
 				ComboBox_Commit(this, EventArgs.Empty);
+			}
 			return base.Commit(dataSource, rowNum);
 		}
 	}

@@ -21,7 +21,9 @@ namespace CYDAVAN_UTIL.controls
 		public float ToFloat()
 		{
 			if (this.Text.Trim() == "")
+			{
 				return 0f;
+			}
 			return float.Parse(this.Text.Trim());
 		}
 
@@ -34,7 +36,9 @@ namespace CYDAVAN_UTIL.controls
 		protected override void OnTextChanged(EventArgs e)
 		{
 			if (!BackColor_override)
+			{
 				this.BackColor = IsNumeric() ? Color.White : Color.MistyRose;
+			}
 			base.OnTextChanged(e);
 		}
 

@@ -17,7 +17,10 @@ namespace CYDAVAN_UTIL.mains
 		/// </summary>
 		public float LinearInterpolation(float y2, float y1, float x2, float x1, float x)
 		{
-			if (x2 == x1) return y1;
+			if (x2 == x1)
+			{
+				return y1;
+			}
 			return y1 + (y2 - y1) * (x - x1) / (x2 - x1);
 		}
 

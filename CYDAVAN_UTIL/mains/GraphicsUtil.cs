@@ -57,8 +57,11 @@ namespace CYDAVAN_UTIL.mains
 			float dx = tip.X - from.X, dy = tip.Y - from.Y;
 			float len = (float)System.Math.Sqrt(dx * dx + dy * dy);
 			if (len == 0)
+			{
 				return;
-			dx /= len; dy /= len;
+			}
+			dx /= len;
+			dy /= len;
 			g.DrawLine(pen, tip.X, tip.Y, tip.X - size * dx - size / 2f * dy, tip.Y - size * dy + size / 2f * dx);
 			g.DrawLine(pen, tip.X, tip.Y, tip.X - size * dx + size / 2f * dy, tip.Y - size * dy - size / 2f * dx);
 		}

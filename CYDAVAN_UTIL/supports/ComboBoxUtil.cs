@@ -11,9 +11,13 @@ namespace CYDAVAN_UTIL.supports
 		{
 			int i = FindIndex(cbx, str);
 			if (i >= 0)
+			{
 				cbx.SelectedIndex = i;
+			}
 			else if (cbx.DropDownStyle != ComboBoxStyle.DropDownList)
+			{
 				cbx.Text = str;
+			}
 		}
 
 		/// <summary>Selects the item whose text is str; nothing changes when there is none.</summary>
@@ -21,26 +25,36 @@ namespace CYDAVAN_UTIL.supports
 		{
 			int i = FindIndex(cbx, str);
 			if (i >= 0)
+			{
 				cbx.SelectedIndex = i;
+			}
 		}
 
 		public static string GetText(ComboBox cbx)
 		{
 			if (cbx.SelectedItem != null)
+			{
 				return cbx.SelectedItem.ToString();
+			}
 			return cbx.Text;
 		}
 
 		static int FindIndex(ComboBox cbx, string str)
 		{
 			if (str == null)
+			{
 				return -1;
+			}
 			int i = cbx.FindStringExact(str);
 			if (i < 0)
 			{
 				for (int k = 0; k < cbx.Items.Count; k++)
+				{
 					if (string.Compare(cbx.Items[k].ToString(), str, true) == 0)
+					{
 						return k;
+					}
+				}
 			}
 			return i;
 		}
@@ -54,7 +68,9 @@ namespace CYDAVAN_UTIL.supports
 		public void SetIndex(ComboBox cbx, int i)
 		{
 			if (i >= 0 && i < cbx.Items.Count)
+			{
 				cbx.SelectedIndex = i;
+			}
 		}
 
 		/// <summary>Refills the box with items and selects index i.</summary>
@@ -63,7 +79,9 @@ namespace CYDAVAN_UTIL.supports
 			cbx.BeginUpdate();
 			cbx.Items.Clear();
 			foreach (object item in items)
+			{
 				cbx.Items.Add(item);
+			}
 			cbx.EndUpdate();
 			SetIndex(cbx, i);
 		}

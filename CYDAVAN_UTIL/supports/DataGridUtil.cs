@@ -37,7 +37,9 @@ namespace CYDAVAN_UTIL.supports
 			{
 				BindingManagerBase bm = dg.BindingContext[dg.DataSource, dg.DataMember];
 				if (bm != null && bm.Count > 0)
+				{
 					bm.EndCurrentEdit();
+				}
 			}
 		}
 	}

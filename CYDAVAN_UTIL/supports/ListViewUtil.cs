@@ -10,7 +10,9 @@ namespace CYDAVAN_UTIL.supports
 			lview.Columns.Clear();
 			lview.View = View.Details;
 			foreach (string h in headers)
+			{
 				lview.Columns.Add(h, -2, HorizontalAlignment.Left);
+			}
 		}
 
 		/// <summary>Appends a row: the first value is the item, the rest its sub-items (blank up to
@@ -19,7 +21,9 @@ namespace CYDAVAN_UTIL.supports
 		{
 			ListViewItem item = new ListViewItem(vals.Length > 0 ? vals[0] : "");
 			for (int i = 1; i < vals.Length || i < lview.Columns.Count; i++)
+			{
 				item.SubItems.Add(i < vals.Length ? vals[i] : "");
+			}
 			item.Checked = bChecked;
 			lview.Items.Add(item);
 			return item;

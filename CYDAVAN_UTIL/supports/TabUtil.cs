@@ -24,11 +24,17 @@ namespace CYDAVAN_UTIL.supports
 			foreach (Control c in parent.Controls)
 			{
 				if (c is ListView)
+				{
 					((ListView)c).Items.Clear();
+				}
 				else if (c is TreeView)
+				{
 					((TreeView)c).Nodes.Clear();
+				}
 				else if (c is DataGridView && ((DataGridView)c).DataSource == null)
+				{
 					((DataGridView)c).Rows.Clear();
+				}
 				ClearControls(c);
 			}
 		}

@@ -9,8 +9,12 @@ namespace CYDAVAN_UTIL.supports
 		public ToolBarButton FindPushButton(ToolBar.ToolBarButtonCollection buttons)
 		{
 			foreach (ToolBarButton btn in buttons)
+			{
 				if (btn.Pushed)
+				{
 					return btn;
+				}
+			}
 			return null;
 		}
 
@@ -18,8 +22,12 @@ namespace CYDAVAN_UTIL.supports
 		public void ClearOtherButtons(ToolBar.ToolBarButtonCollection buttons, ToolBarButton keep)
 		{
 			foreach (ToolBarButton btn in buttons)
+			{
 				if (btn != keep)
+				{
 					btn.Pushed = false;
+				}
+			}
 		}
 	}
 }

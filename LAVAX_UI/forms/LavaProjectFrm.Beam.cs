@@ -72,7 +72,9 @@ namespace LAVAX_UI.forms
 			frm.ldtypes = LdTypes;
 			frm.ldcombos = new LoadCombinations();
 			foreach (LoadCombination c in LdCombns)
+			{
 				frm.ldcombos.Add(c);
+			}
 			frm.ExcludeLdCombn = new ArrayList();
 			frm.IncludeLdCombn = new ArrayList();
 			frm.BeamDeflList_Global = BeamDeflList_Global;
@@ -84,8 +86,12 @@ namespace LAVAX_UI.forms
 			string bc = code == bc_UBC_97 ? "UBC 97" : (code == bc_IBC_24 ? "IBC 24" : "IBC 18");
 			code.LdGroupList.Clear();
 			foreach (LoadGroup g in LdGroups)
+			{
 				if (g.bc == bc && g.method.Contains("(" + frm.ProportionMethod + ")"))
+				{
 					code.LdGroupList.Add(g.name);
+				}
+			}
 			string[] frames = SortFramingByHeight();
 			FrameLevel lvl = frames != null && frames[0] == el.Level ? FrameLevel.GRD : FrameLevel.UPP;
 			frm.SetLdCombnReference(LdGroups, CurBuildingCode, lvl, m_LUFrmPref.m_GenPref.bUseRedundancy);
@@ -114,9 +120,13 @@ namespace LAVAX_UI.forms
 			list.Add(RawData.Schs_BmTimber.str_Desc);
 			list.Add(RawData.Schs_BmLumber.str_Desc);
 			if (RawData.Schs_BmTimber2 != null && RawData.Schs_BmTimber2.ActiveSch != null)
+			{
 				list.Add(RawData.Schs_BmTimber2.str_Desc);
+			}
 			if (RawData.Schs_BmLumber2 != null && RawData.Schs_BmLumber2.ActiveSch != null)
+			{
 				list.Add(RawData.Schs_BmLumber2.str_Desc);
+			}
 			if (bBeams)
 			{
 				list.Add(RawData.Schs_BmGLB.str_Desc);
@@ -128,11 +138,17 @@ namespace LAVAX_UI.forms
 			{
 				list.Add(RawData.Schs_BmIJC.str_Desc);
 				if (RawData.Schs_BmSteel.ActiveSch != null)
+				{
 					list.Add(RawData.Schs_BmSteel.str_Desc);
+				}
 				if (RawData.Schs_BmCFS.ActiveSch != null)
+				{
 					list.Add(RawData.Schs_BmCFS.str_Desc);
+				}
 				if (RawData.Schs_HeaderCFS.ActiveSch != null)
+				{
 					list.Add(RawData.Schs_HeaderCFS.str_Desc);
+				}
 			}
 			return (string[])list.ToArray(typeof(string));
 		}
@@ -163,11 +179,15 @@ namespace LAVAX_UI.forms
 				ArrayList al = new ArrayList();
 				bp.DrawReportLine(el.DisplayName, al);
 				if (al.Count > 0)
+				{
 					el.ReportLine = (string[])al[0];
+				}
 				al.Clear();
 				bp.DrawReportLine2(el.DisplayName, al);
 				if (al.Count > 0)
+				{
 					el.ReportLine2 = (string[])al[0];
+				}
 			}
 
 			el.Reactions.Clear();
@@ -197,10 +217,14 @@ namespace LAVAX_UI.forms
 			BeamDesignFrm frm = (BeamDesignFrm)baseFrm;
 			LayoutElement el = FindElement(((LayoutElement)frm.Tag).Level, elname);
 			if (el == null)
+			{
 				return;
+			}
 			FillBeamFrm(frm, el);
 			if (arr_OtherParams != null && arr_OtherParams.Count > 0 && arr_OtherParams[0] is Hashtable)
+			{
 				frm.ActivateTabPath((string)((Hashtable)arr_OtherParams[0])["ActiveTabPath"]);
+			}
 		}
 
 		private void BeamFrm_DrawLayout()
@@ -215,7 +239,9 @@ namespace LAVAX_UI.forms
 			foreach (LayoutElement el in Elements)
 			{
 				if (el.Level == lvl && eltype == "beamsegment")
+				{
 					pairs.Add(el.Name + ":" + el.DisplayName);
+				}
 			}
 			return (string[])pairs.ToArray(typeof(string));
 		}

@@ -49,7 +49,9 @@ namespace LAVAX_UI.forms
 			sfd.RestoreDirectory = true;
 			sfd.FileName = Path.GetFileNameWithoutExtension(filepath) + "_Reactions";
 			if (sfd.ShowDialog(this) == DialogResult.OK && sfd.FileName != "")
+			{
 				ExportReactions(sfd.FileName);
+			}
 		}
 
 		/// <summary>
@@ -67,9 +69,13 @@ namespace LAVAX_UI.forms
 					foreach (LayoutElement el in Elements)
 					{
 						if (el.Level != frame)
+						{
 							continue;
+						}
 						foreach (string[] r in el.Reactions)
+						{
 							sw.WriteLine(el.Level + "\t" + el.DisplayName + "\t" + string.Join("\t", r));
+						}
 					}
 				}
 			}
@@ -92,9 +98,13 @@ namespace LAVAX_UI.forms
 				foreach (LayoutElement el in Elements)
 				{
 					if (el.Level == frame && el.ReportLine2 != null)
+					{
 						rows2.Add(el.ReportLine2);
+					}
 					if (el.Level == frame && el.ReportLine != null)
+					{
 						rows.Add(el.ReportLine);
+					}
 				}
 			}
 			ArrayList all = new ArrayList();
@@ -122,13 +132,21 @@ namespace LAVAX_UI.forms
 				float y = bounds.Top;
 				string head = "";
 				if (!m_ReprtPref.bHideProjectName)
+				{
 					head += PFm.txtbox_ProjName.Text + "   ";
+				}
 				if (!m_ReprtPref.bHideProjectNumber)
+				{
 					head += PFm.txtbox_ProjNumber.Text + "   ";
+				}
 				if (!m_ReprtPref.bHideDate)
+				{
 					head += DateTime.Now.ToShortDateString() + "   ";
+				}
 				if (!m_ReprtPref.bHidePageNumber)
+				{
 					head += "Page " + page.ToString();
+				}
 				g.DrawString(head, bold, Brushes.Black, bounds.Left, y);
 				y += 2 * lh;
 				for (; row < rows.Count && y + lh <= bounds.Bottom; row++, y += lh)
@@ -154,15 +172,23 @@ namespace LAVAX_UI.forms
 		{
 			c = Color.Black;
 			if (s == null)
+			{
 				return "";
+			}
 			int end = s.IndexOf("Color>");
 			if (!s.StartsWith("<") || end < 0)
+			{
 				return s;
+			}
 			string[] parts = s.Substring(1, end - 1).Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
 			if (parts.Length == 3)
+			{
 				c = Color.FromArgb(int.Parse(parts[0]), int.Parse(parts[1]), int.Parse(parts[2]));
+			}
 			else if (parts.Length == 1)
+			{
 				c = Color.FromArgb(int.Parse(parts[0], CultureInfo.InvariantCulture));
+			}
 			return s.Substring(end + 6);
 		}
 

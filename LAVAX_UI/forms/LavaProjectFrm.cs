@@ -141,7 +141,9 @@ namespace LAVAX_UI.forms
 
 			XmlElement bms = AddNode(root, "TABBOOKMARKS");
 			foreach (string s in TabBookmarks)
+			{
 				AddNode(bms, "BOOKMARK").InnerText = s;
+			}
 
 			doc.Save(file);
 			filepath = file;
@@ -160,16 +162,22 @@ namespace LAVAX_UI.forms
 			{
 				doc.Load(file);
 				if (doc.DocumentElement.Name != "LAVAPROJECT")
+				{
 					err = "not a project file";
+				}
 			}
 			catch (Exception ex)
 			{
 				err = ex.Message;
 			}
 			if (err == null)
+			{
 				ReadProject(doc.DocumentElement, file);
+			}
 			if (LoadingDlg != null)
+			{
 				LoadingDlg.CloseMsgBox();
+			}
 			if (err != null)
 			{
 				MessageBox.Show("Cannot open " + file + "\r\n" + err);
@@ -182,7 +190,9 @@ namespace LAVAX_UI.forms
 			filepath = file;
 			this.Text = file;
 			if (root.GetAttribute("version") != "")
+			{
 				CreatedVersionLabel = root.GetAttribute("version");
+			}
 			XmlElement defn = (XmlElement)root.SelectSingleNode("PROJDEFN");
 			PFm.txtbox_ProjName.Text = defn.GetAttribute("name");
 			PFm.txtbox_ProjNumber.Text = defn.GetAttribute("number");
@@ -207,18 +217,26 @@ namespace LAVAX_UI.forms
 
 			RootNode().Nodes.Clear();
 			foreach (XmlElement f in root.SelectNodes("FRAMES/FRAME"))
+			{
 				AddFrame(f.GetAttribute("name"), LayoutElement.P(f.GetAttribute("height")));
+			}
 			Elements.Clear();
 			foreach (XmlElement b in root.SelectNodes("ELEMENTS/BEAM"))
+			{
 				Elements.Add(LayoutElement.FromXml(b, LdDefnList, LdTypes));
+			}
 			TabBookmarks.Clear();
 			foreach (XmlElement b in root.SelectNodes("TABBOOKMARKS/BOOKMARK"))
+			{
 				TabBookmarks.Add(b.InnerText);
+			}
 
 			RefreshTree();
 			string[] frames = SortFramingByHeight();
 			if (frames != null)
+			{
 				LoadThisFrame(frames[0]);
+			}
 			SetLUFrmPreference(m_LUFrmPref);
 			RefreshReport();
 		}
@@ -338,7 +356,9 @@ namespace LAVAX_UI.forms
 			ofd.Filter = "X1 file(.x1)|*.x1|All files (*.*)|*.*";
 			ofd.RestoreDirectory = true;
 			if (ofd.ShowDialog(this) == DialogResult.OK)
+			{
 				AddModel(ofd.FileName);
+			}
 		}
 
 		public void AddModel(string file)
@@ -356,11 +376,15 @@ namespace LAVAX_UI.forms
 			foreach (XmlElement f in doc.SelectNodes("LAVAPROJECT/FRAMES/FRAME"))
 			{
 				if (FindFrame(f.GetAttribute("name")) == null)
+				{
 					AddFrame(f.GetAttribute("name"), LayoutElement.P(f.GetAttribute("height")));
+				}
 			}
 			XmlNode els = doc.SelectSingleNode("LAVAPROJECT/ELEMENTS");
 			if (els != null)
+			{
 				AddElements(els, false);
+			}
 		}
 
 		private static XmlElement AddNode(XmlNode parent, string name)
@@ -372,7 +396,9 @@ namespace LAVAX_UI.forms
 		{
 			XmlElement node = doc.CreateElement("ELEMENTS");
 			foreach (LayoutElement el in els)
+			{
 				node.AppendChild(el.ToXml(doc));
+			}
 			return node;
 		}
 
@@ -389,9 +415,13 @@ namespace LAVAX_UI.forms
 			{
 				LayoutElement el = LayoutElement.FromXml(b, LdDefnList, LdTypes);
 				if (bToCurrentFrame && treenode_CurrentFrame != null)
+				{
 					el.Level = treenode_CurrentFrame.Text;
+				}
 				else if (FindFrame(el.Level) == null)
+				{
 					AddFrame(el.Level, 10f);
+				}
 				if (FindElement(el.Level, el.Name) != null)
 				{
 					el.Name = NewElementName();
@@ -404,7 +434,9 @@ namespace LAVAX_UI.forms
 			{
 				picBox_Layout.PtCopyWC = new PointF(float.MaxValue, float.MaxValue);
 				foreach (LayoutElement el in added)
+				{
 					picBox_Layout.PtCopyWC = new PointF(Math.Min(picBox_Layout.PtCopyWC.X, Math.Min(el.Pt0.X, el.Pt1.X)), Math.Min(picBox_Layout.PtCopyWC.Y, Math.Min(el.Pt0.Y, el.Pt1.Y)));
+				}
 				SizeF offset = new SizeF(picBox_Layout.PtPasteWC.X - picBox_Layout.PtCopyWC.X, picBox_Layout.PtPasteWC.Y - picBox_Layout.PtCopyWC.Y);
 				foreach (LayoutElement el in added)
 				{
@@ -432,7 +464,9 @@ namespace LAVAX_UI.forms
 		private TreeNode RootNode()
 		{
 			if (LavaProjTree.Nodes.Count == 0)
+			{
 				LavaProjTree.Nodes.Add(NewRootNode());
+			}
 			return LavaProjTree.Nodes[0];
 		}
 
@@ -441,7 +475,9 @@ namespace LAVAX_UI.forms
 			foreach (TreeNode fn in RootNode().Nodes)
 			{
 				if (fn.Text == name)
+				{
 					return fn;
+				}
 			}
 			return null;
 		}
@@ -461,7 +497,9 @@ namespace LAVAX_UI.forms
 			foreach (LayoutElement el in Elements)
 			{
 				if (el.Level == level && el.Name == name)
+				{
 					return el;
+				}
 			}
 			return null;
 		}
@@ -474,9 +512,13 @@ namespace LAVAX_UI.forms
 				string name = "B" + i.ToString();
 				bool used = false;
 				foreach (LayoutElement el in Elements)
+				{
 					used |= el.Name == name;
+				}
 				if (!used)
+				{
 					return name;
+				}
 				i++;
 			}
 		}
@@ -497,7 +539,9 @@ namespace LAVAX_UI.forms
 			RefreshTree();
 			picBox_Layout_Redraw(true);
 			if (bOpenDialog)
+			{
 				OpenBeamFrm(el);
+			}
 			return el;
 		}
 
@@ -507,7 +551,9 @@ namespace LAVAX_UI.forms
 			foreach (LayoutElement el in Elements)
 			{
 				if (el.bSelected)
+				{
 					sel.Add(el);
+				}
 			}
 			return sel;
 		}
@@ -515,7 +561,9 @@ namespace LAVAX_UI.forms
 		private void RemoveSelected()
 		{
 			foreach (LayoutElement el in GetSelectedElements())
+			{
 				Elements.Remove(el);
+			}
 			RefreshTree();
 			picBox_Layout_Redraw(true);
 			RefreshReport();
@@ -544,7 +592,9 @@ namespace LAVAX_UI.forms
 		{
 			TreeNodeCollection frames = RootNode().Nodes;
 			if (frames.Count == 0)
+			{
 				return null;
+			}
 			string[] names = new string[frames.Count];
 			float[] heights = new float[frames.Count];
 			for (int i = 0; i < frames.Count; i++)
@@ -561,7 +611,9 @@ namespace LAVAX_UI.forms
 		{
 			TreeNode fn = FindFrame(FrameName);
 			if (fn != null)
+			{
 				treenode_CurrentFrame = fn;
+			}
 			picBox_Layout_Redraw(true);
 			RefreshBmpToScrn();
 		}
@@ -571,7 +623,9 @@ namespace LAVAX_UI.forms
 			foreach (LayoutElement el in Elements)
 			{
 				if (el.Level == FrameName)
+				{
 					el.bSelected = false;
+				}
 			}
 			picBox_Layout.OverLayElements = null;
 		}
@@ -586,11 +640,17 @@ namespace LAVAX_UI.forms
 		public int GetActiveTab()
 		{
 			if (tabCtrl_LavaProj.SelectedTab == tabPage_ProjDefn)
+			{
 				return 2;
+			}
 			if (tabCtrl_LavaProj.SelectedTab == tabPage_Layout)
+			{
 				return 3;
+			}
 			if (tabCtrl_LavaProj.SelectedTab == tabPage_Report)
+			{
 				return 4;
+			}
 			return 0;
 		}
 
@@ -600,7 +660,9 @@ namespace LAVAX_UI.forms
 			XmlDocument doc = new XmlDocument();
 			ArrayList sel = GetSelectedElements();
 			if (sel.Count > 0)
+			{
 				doc.AppendChild(ElementsToXml(doc, sel));
+			}
 			return doc;
 		}
 
@@ -615,26 +677,42 @@ namespace LAVAX_UI.forms
 		public void PasteSelectedItems(XmlDocument xmldoc)
 		{
 			if (xmldoc == null || xmldoc.DocumentElement == null)
+			{
 				return;
+			}
 			foreach (LayoutElement el in Elements)
+			{
 				el.bSelected = false;
+			}
 			foreach (LayoutElement el in AddElements(xmldoc.DocumentElement, true))
+			{
 				el.bSelected = true;
+			}
 			picBox_Layout_Redraw(true);
 		}
 
 		private void LavaProjectFrm_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (tabCtrl_LavaProj.SelectedTab != tabPage_Layout)
+			{
 				return;
+			}
 			if (e.Control && e.KeyCode == Keys.C && CE != null)
+			{
 				CE();
+			}
 			else if (e.Control && e.KeyCode == Keys.X && CtE != null)
+			{
 				CtE();
+			}
 			else if (e.Control && e.KeyCode == Keys.V && PE != null && bClipboardEmpty != null && !bClipboardEmpty())
+			{
 				PE();
+			}
 			else if (e.KeyCode == Keys.Delete)
+			{
 				RemoveSelected();
+			}
 		}
 
 		#endregion
@@ -656,7 +734,9 @@ namespace LAVAX_UI.forms
 		public void picBox_Layout_Redraw(bool bAll)
 		{
 			if (picBox_Layout.MaxWidth <= 0 || picBox_Layout.MaxHeight <= 0)
+			{
 				return;
+			}
 			Color back = cbx_layoutcolor.SelectedIndex == 1 ? Color.Black : Color.White;
 			Color fore = cbx_layoutcolor.SelectedIndex == 1 ? Color.White : Color.Black;
 			ArrayList sel = new ArrayList();
@@ -667,14 +747,18 @@ namespace LAVAX_UI.forms
 				foreach (LayoutElement el in Elements)
 				{
 					if (treenode_CurrentFrame == null || el.Level != treenode_CurrentFrame.Text)
+					{
 						continue;
+					}
 					PointF a = picBox_Layout.ToScreen(el.Pt0);
 					PointF b = picBox_Layout.ToScreen(el.Pt1);
 					g.DrawLine(pen, a, b);
 					string label = el.BmSize != "" ? el.DisplayName + " " + el.BmSize : el.DisplayName;
 					g.DrawString(label, this.Font, br, (a.X + b.X) / 2, (a.Y + b.Y) / 2);
 					if (el.bSelected)
+					{
 						sel.Add(el);
+					}
 				}
 				picBox_Layout.OverLayElements = sel.Count > 0 ? sel : null;
 				DrawOverLay(g);
@@ -686,11 +770,15 @@ namespace LAVAX_UI.forms
 		public void DrawOverLay(Graphics g)
 		{
 			if (picBox_Layout.OverLayElements == null)
+			{
 				return;
+			}
 			using (Pen pen = new Pen(Color.Red, 3f))
 			{
 				foreach (LayoutElement el in picBox_Layout.OverLayElements)
+				{
 					g.DrawLine(pen, picBox_Layout.ToScreen(el.Pt0), picBox_Layout.ToScreen(el.Pt1));
+				}
 			}
 		}
 
@@ -705,7 +793,9 @@ namespace LAVAX_UI.forms
 			foreach (LayoutElement el in Elements)
 			{
 				if (treenode_CurrentFrame == null || el.Level != treenode_CurrentFrame.Text)
+				{
 					continue;
+				}
 				PointF a = picBox_Layout.ToScreen(el.Pt0);
 				PointF b = picBox_Layout.ToScreen(el.Pt1);
 				float dx = b.X - a.X, dy = b.Y - a.Y;
@@ -713,7 +803,9 @@ namespace LAVAX_UI.forms
 				float t = len2 > 0 ? Math.Max(0, Math.Min(1, ((pt.X - a.X) * dx + (pt.Y - a.Y) * dy) / len2)) : 0;
 				float ex = a.X + t * dx - pt.X, ey = a.Y + t * dy - pt.Y;
 				if (ex * ex + ey * ey <= 25f)
+				{
 					return el;
+				}
 			}
 			return null;
 		}
@@ -721,7 +813,9 @@ namespace LAVAX_UI.forms
 		private void picBox_Layout_MouseDown(object sender, MouseEventArgs e)
 		{
 			if (e.Button != MouseButtons.Left || treenode_CurrentFrame == null)
+			{
 				return;
+			}
 			PointF wc = picBox_Layout.ToWC(new PointF(e.X, e.Y));
 			if (tbrbtn_Beam.Pushed)
 			{
@@ -739,9 +833,13 @@ namespace LAVAX_UI.forms
 			}
 			LayoutElement hit = HitTest(new PointF(e.X, e.Y));
 			if ((Control.ModifierKeys & Keys.Control) == 0)
+			{
 				DeSelectItem(treenode_CurrentFrame.Text);
+			}
 			if (hit != null)
+			{
 				hit.bSelected = !hit.bSelected || (Control.ModifierKeys & Keys.Control) == 0;
+			}
 			picBox_Layout.PtPaste = new PointF(e.X, e.Y);
 			picBox_Layout.PtPasteWC = wc;
 			picBox_Layout_Redraw(true);
@@ -751,7 +849,9 @@ namespace LAVAX_UI.forms
 		{
 			ArrayList sel = GetSelectedElements();
 			if (sel.Count == 1)
+			{
 				OpenBeamFrm((LayoutElement)sel[0]);
+			}
 		}
 
 		private void picBox_Layout_MouseWheel(object sender, MouseEventArgs e)
@@ -784,11 +884,17 @@ namespace LAVAX_UI.forms
 				tbrbtn_Select.Pushed = !tbrbtn_Beam.Pushed;
 			}
 			else if (e.Button == tbrbtn_Edit)
+			{
 				picBox_Layout_DoubleClick(sender, e);
+			}
 			else if (e.Button == tbrbtn_Preferences && OpenPreference != null)
+			{
 				OpenPreference();
+			}
 			else if (e.Button == tbrbtn_Delete)
+			{
 				RemoveSelected();
+			}
 		}
 
 		private void cbx_layoutcolor_SelectedIndexChanged(object sender, EventArgs e)
@@ -814,7 +920,9 @@ namespace LAVAX_UI.forms
 		private void LavaProjTree_DoubleClick(object sender, EventArgs e)
 		{
 			if (LavaProjTree.SelectedNode != null && LavaProjTree.SelectedNode.Tag is LayoutElement)
+			{
 				OpenBeamFrm((LayoutElement)LavaProjTree.SelectedNode.Tag);
+			}
 		}
 
 		#endregion
@@ -826,7 +934,9 @@ namespace LAVAX_UI.forms
 		{
 			string s = tabCtrl_LavaProj.SelectedTab.Text;
 			if (!TabBookmarks.Contains(s))
+			{
 				TabBookmarks.Add(s);
+			}
 		}
 
 		/// <summary>sender is the Window menu item "n - bookmark".</summary>
@@ -837,7 +947,9 @@ namespace LAVAX_UI.forms
 			foreach (TabPage tp in tabCtrl_LavaProj.TabPages)
 			{
 				if (tp.Text == (string)TabBookmarks[i])
+				{
 					tabCtrl_LavaProj.SelectedTab = tp;
+				}
 			}
 		}
 
@@ -855,19 +967,25 @@ namespace LAVAX_UI.forms
 		public void SetBPFrmPreference(BPFrmPreferences BP)
 		{
 			if (BP != m_BPFrmPref)
+			{
 				m_BPFrmPref.Assign(BP);
+			}
 		}
 
 		public void SetDPFrmPreference(DesignProcFrmPreferences DP)
 		{
 			if (DP != m_DPFrmPref)
+			{
 				m_DPFrmPref.Assign(DP);
+			}
 		}
 
 		public void SetReportPreference(ReportPreference RP)
 		{
 			if (RP != m_ReprtPref)
+			{
 				m_ReprtPref.Assign(RP);
+			}
 			RefreshReport();
 		}
 
@@ -896,7 +1014,9 @@ namespace LAVAX_UI.forms
 			ArrayList arrayList = new ArrayList() { "Lumber" };
 			CYDAVANData RawData = DFm.RawData;
 			if (RawData != null && RawData.Schs_BmLumber2 != null && RawData.Schs_BmLumber2.ActiveSch != null)
+			{
 				arrayList.Add(RawData.Schs_BmLumber2.str_Desc);
+			}
 			return (string[])arrayList.ToArray(typeof(string));
 		}
 
@@ -906,7 +1026,9 @@ namespace LAVAX_UI.forms
 			get
 			{
 				if (BFm.cbx_BldgCode.SelectedIndex == 1)
+				{
 					return bc_UBC_97;
+				}
 				return BFm.cbx_BldgCode.SelectedIndex == 2 ? bc_IBC_24 : bc_IBC_18;
 			}
 		}
@@ -997,9 +1119,13 @@ namespace LAVAX_UI.forms
 			{
 				cbxs[i].Items.Clear();
 				if (sets[i] != null)
+				{
 					cbxs[i].Items.AddRange(sets[i]);
+				}
 				if (cbxs[i].Items.Count > 0)
+				{
 					cbxs[i].SelectedIndex = 0;
+				}
 			}
 		}
 

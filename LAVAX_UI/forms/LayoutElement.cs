@@ -54,10 +54,16 @@ namespace LAVAX_UI.forms
 			AddRow(el, "REPORTLINE", ReportLine);
 			AddRow(el, "REPORTLINE2", ReportLine2);
 			foreach (string[] r in Reactions)
+			{
 				AddRow(el, "RTN", r);
+			}
 			if (ExtLds != null)
+			{
 				foreach (LoadBase ld in ExtLds.AllItems())
+				{
 					el.AppendChild(LoadToXml(doc, ld));
+				}
+			}
 			return el;
 		}
 
@@ -79,10 +85,21 @@ namespace LAVAX_UI.forms
 			{
 				string[] row = new string[c.ChildNodes.Count];
 				for (int i = 0; i < row.Length; i++)
+				{
 					row[i] = c.ChildNodes[i].InnerText;
-				if (c.Name == "REPORTLINE") e.ReportLine = row;
-				else if (c.Name == "REPORTLINE2") e.ReportLine2 = row;
-				else if (c.Name == "RTN") e.Reactions.Add(row);
+				}
+				if (c.Name == "REPORTLINE")
+				{
+					e.ReportLine = row;
+				}
+				else if (c.Name == "REPORTLINE2")
+				{
+					e.ReportLine2 = row;
+				}
+				else if (c.Name == "RTN")
+				{
+					e.Reactions.Add(row);
+				}
 				else if (c.Name == "LOAD")
 				{
 					if (e.ExtLds == null)
@@ -207,19 +224,27 @@ namespace LAVAX_UI.forms
 		private static PointF_3D[] LoadPoints(LoadBase ld)
 		{
 			if (ld is PointLoad)
+			{
 				return new PointF_3D[] { ((PointLoad)ld).LdPtLocation_WC };
+			}
 			if (ld is LineLoad)
+			{
 				return new PointF_3D[] { ((LineLoad)ld).LdLnLocation_WC.PtLdCoord, ((LineLoad)ld).LdLnLocation_WC.PtLdCoord2 };
+			}
 			return ((SurfaceLoad)ld).LdSurfLocation_WC.PtList;
 		}
 
 		private static void AddRow(XmlElement el, string name, string[] row)
 		{
 			if (row == null)
+			{
 				return;
+			}
 			XmlElement r = (XmlElement)el.AppendChild(el.OwnerDocument.CreateElement(name));
 			foreach (string s in row)
+			{
 				r.AppendChild(el.OwnerDocument.CreateElement("C")).InnerText = s ?? "";
+			}
 		}
 
 		public static string F(float v)

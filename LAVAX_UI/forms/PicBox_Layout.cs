@@ -63,7 +63,9 @@ namespace LAVAX_UI.forms
 		public Graphics BeginDraw(Color background)
 		{
 			if (gMem.bmpDBuffer == null)
+			{
 				SetImageSize();
+			}
 			Graphics g = Graphics.FromImage(gMem.bmpDBuffer);
 			g.Clear(background);
 			float step = GridSize * ScaleX;
@@ -72,9 +74,13 @@ namespace LAVAX_UI.forms
 				using (Pen pen = new Pen(Color.FromArgb(60, Color.Gray)))
 				{
 					for (float x = Pan.X % step; x < MaxWidth; x += step)
+					{
 						g.DrawLine(pen, x, 0, x, MaxHeight);
+					}
 					for (float y = (MaxHeight - Pan.Y) % step; y < MaxHeight; y += step)
+					{
 						g.DrawLine(pen, 0, y, MaxWidth, y);
+					}
 				}
 			}
 			return g;

@@ -19,7 +19,9 @@ namespace LAVAX_UI.mains
 		public void CreateBuffer(int width, int height)
 		{
 			if (bmpDBuffer != null)
+			{
 				bmpDBuffer.Dispose();
+			}
 			bmpDBuffer = new Bitmap(width > 0 ? width : 1, height > 0 ? height : 1);
 		}
 	}

@@ -22,7 +22,9 @@ namespace WELLERO.forms
 		public void SizeBeam()
 		{
 			if (ldcombos == null || ldtypes == null)
+			{
 				return;
+			}
 			Cursor = Cursors.WaitCursor;
 			progressBar_BM.Maximum = progressBar_BM.Minimum + 1;
 			progressBar_BM.Value = progressBar_BM.Minimum;
@@ -30,18 +32,28 @@ namespace WELLERO.forms
 
 			UniqueLdTypes = new LoadTypes();
 			foreach (LoadType ldtype in ldtypes)
+			{
 				if (UniqueLdTypes.FindItemByName(ldtype.name) == null)
+				{
 					UniqueLdTypes.Add(ldtype);
+				}
+			}
 			UniqueLdTypes_sizing = UniqueLdTypes;
 			Ex_Type = ldtypes.FindItemByName("Ex");
 			Ey_Type = ldtypes.FindItemByName("Ey");
 
 			ArrayList ldcombns = new ArrayList();
 			foreach (string name in GetLdCombnList())
+			{
 				if (ldcombos.FindItemByName(name) != null)
+				{
 					ldcombns.Add(name);
+				}
+			}
 			if (Ex_Type != null && Ey_Type != null)
+			{
 				AddLdCombnsForCombinedLoads(ldcombns, IntLds, GetSpanDir());
+			}
 			if (ldcombns.Count == 0)
 			{
 				progressBar_BM.Visible = false;
@@ -51,7 +63,9 @@ namespace WELLERO.forms
 			}
 			PB_Bm.Pts_max.Pt = new BmCalcPt[ldcombns.Count];
 			for (int i = 0; i < ldcombns.Count; i++)
+			{
 				PB_Bm.Pts_max.Pt[i] = new BmCalcPt();
+			}
 
 			ComboBox[][] panels = new ComboBox[][] {
 				new ComboBox[] { cbx_BeamType1, cbx_BeamSubType1, cbx_BeamWidth1, cbx_BeamDepth1, cbx_BeamThk1, cbx_BeamSizeList1 },
@@ -62,7 +76,9 @@ namespace WELLERO.forms
 			{
 				ComboBox[] p = panels[k];
 				if (p[0].Text == "" || p[1].Text == "")
+				{
 					continue;
+				}
 				string sizesel = p[5].Text == "" ? "- ALL -" : p[5].Text;
 				DataRowCollection rows = GetBeamsFromData(sizesel, p[0].Text, p[1].Text, "WIDTH", p[2].Text, "DEPTH", p[3].Text, "THICKNESS", p[4].Text);
 				dRows_bms[k] = new DataRow[rows.Count];
@@ -93,7 +109,9 @@ namespace WELLERO.forms
 				{
 					BeamProp bp = BProps_Cntlvr.GetItem(i) as BeamProp;
 					if (bp == null)
+					{
 						continue;
+					}
 					enumBmLoadPattern pattern = enumBmLoadPattern.Cantilever_LeftOnly + i;
 					bp.bCantLeft = BProp.bCantLeft;
 					bp.bCantRight = BProp.bCantRight;
@@ -106,8 +124,12 @@ namespace WELLERO.forms
 				BProp.Clone(bpFull);
 				BProp.AdjFactors_ForBmType = adj;
 				for (int i = 0; i < checks.Length; i++)
+				{
 					if (BProps_Cntlvr.GetItem(i) is BeamProp)
+					{
 						BProp.SetBmCheck(checks[i], enumBmLoadPattern.Cantilever_LeftOnly + i);
+					}
+				}
 				loadpattern_shear = PatternOf(BProps_Cntlvr.GetMaxV());
 				loadpattern_momentpos = PatternOf(BProps_Cntlvr.GetMaxMpos());
 				loadpattern_momentneg = PatternOf(BProps_Cntlvr.GetMaxMneg());
@@ -131,9 +153,13 @@ namespace WELLERO.forms
 			BProp.BmSupportType0 = cbx_BmSupportTypes0.Text;
 			BProp.BmSupportType1 = cbx_BmSupportTypes1.Text;
 			if (BProp.BmSupportType0 == "Post" && cbx_Post0_type.SelectedItem != null && cbx_Post0_subtype.SelectedItem != null && cbx_Post0_depth.SelectedItem != null)
+			{
 				SizeBeam_Post(lastpattern, 0, BProp, true);
+			}
 			if (BProp.BmSupportType1 == "Post" && cbx_Post1_type.SelectedItem != null && cbx_Post1_subtype.SelectedItem != null && cbx_Post1_depth.SelectedItem != null)
+			{
 				SizeBeam_Post(lastpattern, 1, BProp, true);
+			}
 
 			enumBmLoadPattern[] lps = new enumBmLoadPattern[] {
 				loadpattern_shear, loadpattern_momentpos, loadpattern_momentneg,
@@ -162,8 +188,12 @@ namespace WELLERO.forms
 		enumBmLoadPattern PatternOf(BeamProp bp)
 		{
 			for (int i = 0; i < BProps_Cntlvr.Count; i++)
+			{
 				if (bp != null && BProps_Cntlvr.GetItem(i) == bp)
+				{
 					return enumBmLoadPattern.Cantilever_LeftOnly + i;
+				}
+			}
 			return enumBmLoadPattern.Full;
 		}
 
@@ -202,7 +232,9 @@ namespace WELLERO.forms
 				BProp_Selected.MultiBmNum = Math.Max(1, strUtil.ConvertToInt((string)beamparams[1]));
 				BProp_Selected.bUseMultiBmWidth_Cl = (bool)beamparams[12];
 				if (BProp_Selected.bWood)
+				{
 					SetStrengthFactor_Cr((bool)beamparams[2], (float)beamparams[11]);
+				}
 
 				float k0 = BProp_Selected.GetBmWt() / defbmwt;
 				float EI = BProp_Selected.GetEI();
@@ -213,7 +245,9 @@ namespace WELLERO.forms
 				{
 					LoadCombination ldcombn = ldcombos.FindItemByName((string)ldcombns[ic]);
 					if (ldcombn == null)
+					{
 						continue;
+					}
 					bool bSatisfySIM = false, bSatisfySFa = false, bSatisfyV = false;
 					float[] strengthfactrs = FactorStrengths(ldcombn, BProp_Selected, Fb_ref, new Stress(), new Stress());
 					object[] vals = GetMaxVM_Vals(bmloadpattern, ldcombn, ic, k0, ref bSatisfySIM, ref bSatisfySFa, ref bSatisfyV,
@@ -242,9 +276,13 @@ namespace WELLERO.forms
 						BProp_Selected.Mmax[1].ldcombn = ldcombn.name;
 					}
 					if (ldcombn.ContainThisLdType("L"))
+					{
 						BProp_Selected.llreduction_L = (string)vals[2];
+					}
 					if (ldcombn.ContainThisLdType("Lr"))
+					{
 						BProp_Selected.llreduction_Lr = (string)vals[3];
+					}
 
 					// support reactions of this combination, kept per Cd for the posts
 					StoreSupportRtns(BProp_Selected, ldcombn, k0, bmloadpattern);
@@ -253,7 +291,9 @@ namespace WELLERO.forms
 					BeamDefls defls = new BeamDefls();
 					CombineDefls(ldcombn.name, ref defls);
 					if (defls.Count == 0 || EI == 0f)
+					{
 						continue;
+					}
 					BmFrm_CalcDefl(pts, BProp_Selected, EI);
 					PointF dspan = MaxAbsDefl(pts, x0, x1);
 					float dcant0 = MaxAbsDefl(pts, 0f, x0).Y, dcant1 = MaxAbsDefl(pts, x1, totallen).Y;
@@ -301,7 +341,9 @@ namespace WELLERO.forms
 					BProp_Selected.deflCheckStr, BProp_Selected.cCheckStr };
 				Pts_ = new PointF[][] { PB_Bm.Pts_.GetShearPts(), PB_Bm.Pts_.GetMomentPts(), PB_Bm.Pts_.GetDeflPts() };
 				if (bPass)
+				{
 					break;
+				}
 			}
 			return drow;
 		}
@@ -326,17 +368,28 @@ namespace WELLERO.forms
 			{
 				LoadType ldtype = (LoadType)UniqueLdTypes.GetItem(i);
 				if (!ldcombn.ContainThisLdType(ldtype.name))
+				{
 					continue;
+				}
 				float factor = ldcombn.GetLdTypeConst(ldtype.name);
 				if (bLLReduction && (ldtype.name == "L" || ldtype.name == "Lr"))
 				{
 					float r = ldtype.name == "L" ? fmult[0] : fmult[1];
-					if (ldtype.name == "L") llr_L = "L x " + r; else llr_Lr = "Lr x " + r;
+					if (ldtype.name == "L")
+					{
+						llr_L = "L x " + r;
+					}
+					else
+					{
+						llr_Lr = "Lr x " + r;
+					}
 					factor *= r;
 				}
 				AddPts(pts, PB_Bm.Pts_ldtype[i], factor);
 				if (ldtype.bInclBmWt)
+				{
 					AddPts(pts, PB_Bm.Pts_defselfwt, factor * k0);
+				}
 			}
 			float vmax = pts.MaxV();
 			float mmax = pts.MaxM();
@@ -358,7 +411,9 @@ namespace WELLERO.forms
 		float[] FactorStrengths(LoadCombination ldcombn, BeamProp bp, float Fb_ref, Stress Fv, Stress Fb)
 		{
 			if (!bp.bWood)
+			{
 				return new float[] { 1f, 1f };
+			}
 			SetStrengthFactor_Cd(ldcombn);
 			SetStrengthFactor_Cl_Cv(bp.GetCfCv(), Fb_ref, strUtil.ConvertToFloat(txtbox_UnbraceLenBot.Text, 0f), bp,
 				strUtil.ConvertToFloat(bp.BMWIDTH, 0f), strUtil.ConvertToFloat(bp.BMDEPTH, 0f));
@@ -368,7 +423,9 @@ namespace WELLERO.forms
 		static void AddPts(BmCalcPts sum, BmCalcPts pts, float factor)
 		{
 			if (pts == null || pts.Pt == null || factor == 0f)
+			{
 				return;
+			}
 			for (int i = 0; i < sum.Pt.Length && i < pts.Pt.Length; i++)
 			{
 				sum.Pt[i].shearpts.Y += factor * pts.Pt[i].shearpts.Y;
@@ -386,7 +443,9 @@ namespace WELLERO.forms
 			{
 				PointF p = which == 0 ? pt.shearpts : pt.momentpts;
 				if (Math.Abs(p.Y) > Math.Abs(max.Y))
+				{
 					max = p;
+				}
 			}
 			return max;
 		}
@@ -398,7 +457,9 @@ namespace WELLERO.forms
 			foreach (BmCalcPt pt in pts.Pt)
 			{
 				if (pt.deflpts.X >= x0 - 0.001f && pt.deflpts.X <= x1 + 0.001f && Math.Abs(pt.deflpts.Y) > Math.Abs(max.Y))
+				{
 					max = pt.deflpts;
+				}
 			}
 			return max;
 		}
@@ -433,7 +494,9 @@ namespace WELLERO.forms
 				Hashtable ht = f <= 0f ? posts[s].RTN_Cd_pt_up : posts[s].RTN_Cd_pt_dn;
 				CombnForce old = (CombnForce)ht[cd];
 				if (f != 0f && (old == null || Math.Abs(f) > Math.Abs(old.val)))
+				{
 					ht[cd] = new CombnForce(f, "R" + s + "," + r + ",Load pattern: " + bmloadpattern, ldcombn.name);
+				}
 				CombnForce rmax = s == 0 ? BProp_Selected.RTN_0_max : BProp_Selected.RTN_1_max;
 				if (Math.Abs(r) > Math.Abs(rmax.val))
 				{
