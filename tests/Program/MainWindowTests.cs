@@ -139,7 +139,10 @@ namespace LAVA.Tests.Program
 			Assert.False(proj.m_ReprtPref.bHideDate);
 
 			proj.m_LUFrmPref.m_GenPref.GridSize = 7;
-			pf = OpenPreferences(proj);
+			// opened again from the layout toolbar's Preferences button
+			ToolBar tbr = (ToolBar)typeof(LavaProjectFrm).GetField("tbr_Layout", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(proj);
+			typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tbr, new object[] { new ToolBarButtonClickEventArgs(tbr.Buttons[4]) });
+			pf = Application.OpenForms.OfType<PreferencesFrm>().Single();
 			Assert.Equal(7f, pf.m_LUFrmPref.m_GenPref.GridSize);
 			WithDialogs(() => Press(pf, "Restore all preferences to original values"), d => Press(d, "Yes"));
 			Assert.Equal(100f, pf.m_LUFrmPref.m_GenPref.GridSize);

@@ -435,6 +435,8 @@ namespace ALRATOR.mains
 
             NewChild.CreatedVersionLabel = LavaVersion.FullVersion_;
 
+            NewChild.OpenPreference = new OpenPreference_Callback(this.OpenPreference);
+
             NewChild.InitNewProj();
         }
 
