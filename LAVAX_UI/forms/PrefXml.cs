@@ -9,7 +9,8 @@ namespace LAVAX_UI.forms
 {
 	/// <summary>
 	/// Writes the public fields of a preference object (numbers, text, flags, enums, colours,
-	/// fonts, arrays of these and nested preference objects) as XML attributes / child nodes, and reads them back.
+	/// fonts, arrays of these and nested preference objects) as XML attributes / child nodes, and reads them back;
+	/// its text forms also serve the registry (PreferenceFields).
 	/// </summary>
 	internal static class PrefXml
 	{
@@ -80,7 +81,7 @@ namespace LAVAX_UI.forms
 			return t.IsClass && !t.IsArray && t.Namespace != null && t.Namespace.StartsWith("LAVAX_UI");
 		}
 
-		private static string ToText(object v)
+		internal static string ToText(object v)
 		{
 			if (v is string)
 			{
@@ -105,7 +106,7 @@ namespace LAVAX_UI.forms
 			return null;
 		}
 
-		private static object FromText(Type t, string s)
+		internal static object FromText(Type t, string s)
 		{
 			if (t == typeof(string))
 			{

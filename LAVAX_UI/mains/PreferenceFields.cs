@@ -1,10 +1,9 @@
 using System;
 using System.Collections;
-using System.ComponentModel;
-using System.Drawing;
-using System.Globalization;
 using System.Reflection;
 using Microsoft.Win32;
+
+using LAVAX_UI.forms;
 
 namespace LAVAX_UI.mains
 {
@@ -50,7 +49,7 @@ namespace LAVAX_UI.mains
 					ArrayList items = new ArrayList();
 					foreach (object item in (Array)val)
 					{
-						items.Add(ToText(item));
+						items.Add(PrefXml.ToText(item));
 					}
 					key.SetValue(fi.Name, string.Join(";", (string[])items.ToArray(typeof(string))));
 				}
@@ -60,7 +59,7 @@ namespace LAVAX_UI.mains
 				}
 				else
 				{
-					key.SetValue(fi.Name, ToText(val));
+					key.SetValue(fi.Name, PrefXml.ToText(val));
 				}
 			}
 		}
@@ -84,37 +83,19 @@ namespace LAVAX_UI.mains
 					Array arr = Array.CreateInstance(fi.FieldType.GetElementType(), items.Length);
 					for (int i = 0; i < items.Length; i++)
 					{
-						arr.SetValue(FromText(items[i], fi.FieldType.GetElementType()), i);
+						arr.SetValue(PrefXml.FromText(fi.FieldType.GetElementType(), items[i]), i);
 					}
 					fi.SetValue(obj, arr);
 				}
 				else if (val != null)
 				{
-					fi.SetValue(obj, FromText(val, fi.FieldType));
+					fi.SetValue(obj, PrefXml.FromText(fi.FieldType, val));
 				}
 				else if (fi.FieldType.Namespace == typeof(PreferenceFields).Namespace && fi.GetValue(obj) != null)
 				{
 					Read(fi.GetValue(obj), key.OpenSubKey(fi.Name));
 				}
 			}
-		}
-
-		private static string ToText(object val)
-		{
-			if (val is Font)
-			{
-				return TypeDescriptor.GetConverter(typeof(Font)).ConvertToInvariantString(val);
-			}
-			return Convert.ToString(val, CultureInfo.InvariantCulture);
-		}
-
-		private static object FromText(string text, Type type)
-		{
-			if (type == typeof(Font))
-			{
-				return TypeDescriptor.GetConverter(typeof(Font)).ConvertFromInvariantString(text);
-			}
-			return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
 		}
 	}
 }
