@@ -55,6 +55,8 @@ namespace LAVAX_IO.mains
                 {
                     string dir = (string)SFD_Directory.GetValue("Dxf");
 
+                    SFD_Directory.Close();
+
                     // Directory.Exists returns false for a null or missing value, so a first run
                     // or a deleted folder falls back to the dialog's default location.
                     if (System.IO.Directory.Exists(dir))
@@ -62,6 +64,8 @@ namespace LAVAX_IO.mains
                         SFD.InitialDirectory = dir;
                     }
                 }
+
+                HKCU_Software.Close();
             }
 
 
@@ -89,6 +93,8 @@ namespace LAVAX_IO.mains
                         // The folder is saved before the export runs, so it is remembered even if
                         // the export then fails.
                         SFD_Directory_New.SetValue("Dxf", Path);
+
+                        SFD_Directory_New.Close();
 
                     }
                     #endregion
