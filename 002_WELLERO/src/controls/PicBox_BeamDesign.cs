@@ -275,6 +275,7 @@ namespace WELLERO.controls
 				{
 					Brush brush = new HatchBrush(HatchStyle.BackwardDiagonal, Color.Brown, Color.White);
 					g.FillRectangle (brush, new RectangleF(this.BeamLoc.DC.X + this.BmSize.DC.X, 20f, 10f, this.BeamLoc.DC.Y + this.BmSize.DC.Y - 10f));
+					brush.Dispose();
 					g.DrawLine(this.SupportPen, new PointF(this.BeamLoc.DC.X + this.BmSize.DC.X, 20f), new PointF(this.BeamLoc.DC.X + this.BmSize.DC.X, this.BeamLoc.DC.Y + this.BmSize.DC.Y + 10f));
 				}
 			}
@@ -291,14 +292,24 @@ namespace WELLERO.controls
 				graphicsPath.AddLines(points);
 				// The regions are kept for later use outside painting and are rebuilt on every
 				// paint.
+				if (this.LSupport != null)
+				{
+					this.LSupport.Dispose();
+				}
 				this.LSupport = new Region(graphicsPath);
 				g.DrawPolygon(this.SupportPen, graphicsPath.PathPoints);
 				points[0] = new PointF(this.RSupportLoc.DC.X, this.RSupportLoc.DC.Y + 1f);
 				points[1] = new PointF(this.RSupportLoc.DC.X - 8f, this.RSupportLoc.DC.Y + 1f + 8f);
 				points[2] = new PointF(this.RSupportLoc.DC.X + 8f, this.RSupportLoc.DC.Y + 1f + 8f);
 				graphicsPath2.AddLines(points);
+				if (this.RSupport != null)
+				{
+					this.RSupport.Dispose();
+				}
 				this.RSupport = new Region(graphicsPath2);
 				g.DrawPolygon(this.SupportPen, graphicsPath2.PathPoints);
+				graphicsPath.Dispose();
+				graphicsPath2.Dispose();
 			}
 		}
 
@@ -308,6 +319,8 @@ namespace WELLERO.controls
 			g.DrawRectangle (pen, this.BeamLoc.DC.X, this.BeamLoc.DC.Y, this.BmSize.DC.X, this.BmSize.DC.Y);
 			SolidBrush brush = new SolidBrush(Color.Brown);
 			g.FillRectangle (brush, this.BeamLoc.DC.X + 1f, this.BeamLoc.DC.Y + 1f, this.BmSize.DC.X - 1f, this.BmSize.DC.Y - 1f);
+			pen.Dispose();
+			brush.Dispose();
 		}
 
 		/// <summary>
@@ -331,12 +344,13 @@ namespace WELLERO.controls
 					g.DrawString (num3.ToString() + "'", this.drawFont, this.drawBrush, new PointF(this.Offset.DC.X + num2 * (float)i - 3f, this.Offset.DC.Y));
 					g.DrawLine(pen, new PointF(this.Offset.DC.X + num2 * (float)i, this.Offset.DC.Y), new PointF(this.Offset.DC.X + num2 * (float)i, this.Offset.DC.Y - 8f));
 				}
-				// The end coordinate labels follow the span direction: X increases along the
-				// width, while Y decreases along the length.
-				if (this.GetSpanDir() == "WIDTH")
+				pen.Dispose();
+				// The end coordinate labels follow the larger direction component: X runs along the
+				// width in the beam's direction, while Y decreases along the length.
+				if (Math.Abs(this.GetBeamDirX()) > Math.Abs(this.GetBeamDirY()))
 				{
 					g.DrawString("( X = " + this.X_WC.ToString() + " )", this.drawFont, this.drawBrush, new PointF(this.BeamLoc.DC.X - 10f, this.Offset.DC.Y + 10f));
-					string s = "( X = " + (this.X_WC + this.L_WC).ToString() + " )";
+					string s = "( X = " + (this.GetBeamDirX() < 0f ? this.X_WC - this.L_WC : this.X_WC + this.L_WC).ToString() + " )";
 					SizeF sizeF = g.MeasureString(s, this.drawFont);
 					g.DrawString 
 					(
