@@ -254,10 +254,9 @@ namespace WELLERO.forms
             BProp.Init();
             BProp.AdjFactors_ForBmType = BmTypeAdjFactor;
             BProp.BeamSelectIndex = BeamIndex;
-            // Convert.ToSingle throws on empty or non-numeric text, which stops the sizing before
-            // SizeBeam runs.
-            BProp.post0.AAF = System.Convert.ToSingle(txtbox_AAF_Post0.Text);
-            BProp.post1.AAF = System.Convert.ToSingle(txtbox_AAF_Post1.Text);
+            // Blank or non-numeric text leaves the AAF at the 1 that Init gave it.
+            BProp.post0.AAF = strUtil.ConvertToFloat(txtbox_AAF_Post0.Text, BProp.post0.AAF);
+            BProp.post1.AAF = strUtil.ConvertToFloat(txtbox_AAF_Post1.Text, BProp.post1.AAF);
             SizeBeam();
 
             ldcombos = ldcombosCopy;
@@ -267,7 +266,8 @@ namespace WELLERO.forms
 
 			Rectangle btndrawrect = tbctrl_BmDesign.GetTabRect(tbctrl_BmDesign.SelectedIndex);
 			// The tab is redrawn so the sizing results show at once.
-			DrawTabItem(tbctrl_BmDesign, tbctrl_BmDesign.SelectedIndex, tbctrl_BmDesign.CreateGraphics());
+			using (Graphics g = tbctrl_BmDesign.CreateGraphics())
+				DrawTabItem(tbctrl_BmDesign, tbctrl_BmDesign.SelectedIndex, g);
 			DrawSizingTabItems(tabctrl_BmSizing);
 		}
 
