@@ -562,10 +562,9 @@ namespace WELLERO.forms
 				BProp.post1.wallplatebearing = cbx_WallPlateBearing_1.SelectedIndex;
 			}
 
-			// Convert.ToSingle throws on blank or non-numeric text. There is no fallback here,
-			// unlike the fields above.
-			BProp.post0.AAF = Convert.ToSingle(txtbox_AAF_Post0.Text);
-			BProp.post1.AAF = Convert.ToSingle(txtbox_AAF_Post1.Text);
+			// Blank or non-numeric text keeps the AAF value already held.
+			BProp.post0.AAF = strUtil.ConvertToFloat(txtbox_AAF_Post0.Text, BProp.post0.AAF);
+			BProp.post1.AAF = strUtil.ConvertToFloat(txtbox_AAF_Post1.Text, BProp.post1.AAF);
 		}
 
 		/// <summary>
