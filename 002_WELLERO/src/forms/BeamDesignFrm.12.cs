@@ -311,8 +311,8 @@ namespace WELLERO.forms
 
                     BPropIn.BeamInfoString(lps);
                 }
-                // The summary text is read from BProp, not from BPropIn.
-                txtbox_BmInfo.Text = BProp.bminfo;
+                // The summary text is read from BPropIn.
+                txtbox_BmInfo.Text = BPropIn.bminfo;
                 // The combination must be selected before the label is built, because the label
                 // reads cbx_ldcombos.Text.
                 ComboBoxUtil.SetSelectedText(cbx_ldcombos, BPropIn.Curldcombn);
