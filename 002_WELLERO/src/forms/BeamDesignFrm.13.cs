@@ -38,10 +38,10 @@ namespace WELLERO.forms
             float flexfactr = PB_Bm.GetSpanDir() == "WIDTH" ? FlexibleFactor.X : FlexibleFactor.Y;
             // The factor becomes a whole percent, and the cast truncates: 0.75 gives 75 and 0.759
             // also gives 75.
-            int purefactorflex = (int)(flexfactr * 100);
+            int purefactorflex = (int)((decimal)flexfactr * 100);
 
             float rigidfactr_ = PB_Bm.GetSpanDir() == "WIDTH" ? RigidFactor_.X : RigidFactor_.Y;
-            int purefactorrigid_ = (int)(rigidfactr_ * 100);
+            int purefactorrigid_ = (int)((decimal)rigidfactr_ * 100);
 
 
             Loads ldsflex = new Loads("Flex");
@@ -106,17 +106,20 @@ namespace WELLERO.forms
                             string volafrtn = "";
                             float combinefr = FloatUtil.Combinefandr(purefactorflex, purefactorrigid_, flexload, rigidload, ref volafrtn);
 
-                            // This coefficient scales the rigid load up or down to the combined
-                            // value. For example, rigid 200 and combined 250 give 1.25.
-                            float combinecoeff = combinefr / rigidload;
+                            // This coefficient scales the rigid load, or the flex load when the rigid
+                            // one is zero, up or down to the combined value. For example, rigid 200
+                            // and combined 250 give 1.25.
+                            PointLoad ptbase = rigidload != 0 ? pt : pt1_found_equiv;
+                            float baseload = rigidload != 0 ? rigidload : flexload;
+                            float combinecoeff = baseload != 0 ? combinefr / baseload : 0f;
 
                             ////creat a new load for plot
                             PointLoad ptnew = new PointLoad();
-                            ptnew.Clone(pt, true);
+                            ptnew.Clone(ptbase, true);
                             ptnew *= combinecoeff;
                             // The "*e" suffix is what the envelope reaction lookups further down
                             // search for.
-                            ptnew.name = ptnew.name.Replace("*r", "*e");
+                            ptnew.name = pt.name.Replace("*r", "*e");
 
                             ldsenvelope.ptlds.Add(ptnew);
                         }
