@@ -197,6 +197,30 @@ namespace LAVA.Tests.BeamDesign
 			Assert.True(frm.BProp.IsBmCheck());
 		}
 
+		// a 4x4 post row (Fcc 1350) whose Emin_Asd cell is empty, so the 580000 psi default applies
+		static DataRow PostRowWithoutEmin()
+		{
+			DataTable t = new DataTable();
+			foreach (string c in new string[] { "BMSIZE", "WIDTH", "Emin_Asd", "Fcc_Asd" })
+				t.Columns.Add(c);
+			return t.Rows.Add("4x4", "3.5", "", "1350");
+		}
+
+		[Fact]
+		public void PostReport_EmptyEminCell_TakesTheDefaultEmin()
+		{
+			BeamDesignFrm frm = new BeamDesignFrm();
+			LoadCombination c = new LoadCombination();
+			c.Cd_Wood = 1f;
+			object[] p = { 1, "3.5", 8f, "", "", false, false, false, new FloatEx(1f, ""), new FloatEx(1f, ""),
+				new FloatEx(1f, ""), new FloatEx(1f, ""), 0f, "", "Lumber", enumBmLoadPattern.Full };
+			string i1 = "", i2 = "", i3 = "", i4 = "";
+			frm.InfoPost(enumBmLoadPattern.Full, new LoadCombination[] { c, null, null }, 0, p, new PostProp(), PostRowWithoutEmin(),
+				ref i1, ref i2, ref i3, ref i4, false);
+			// info4: "le/d | Emin' | Fc'"
+			Assert.Equal(580000f, float.Parse(i4.Split('|')[1]), 0);
+		}
+
 		[Fact]
 		public void SteelBeam_Passes()
 		{

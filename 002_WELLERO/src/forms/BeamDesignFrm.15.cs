@@ -67,7 +67,7 @@ namespace WELLERO.forms
 			if (table.Columns.Contains("Emin_Asd") && arow["Emin_Asd"] != null)
 			{
 				// Emin_Asd is read in millions, so 0.58 becomes 580000.
-				num6 = strUtil.ConvertToFloat(arow["Emin_Asd"].ToString(), num6) * 1000000f;
+				num6 = strUtil.ConvertToFloat(arow["Emin_Asd"].ToString(), num6 / 1000000f) * 1000000f;
 			}
 			float num7 = 1350f;
 			if (table.Columns.Contains("Fcc_Asd") && arow["Fcc_Asd"] != null)
