@@ -207,6 +207,23 @@ namespace LAVA.Tests.BeamDesign
 		}
 
 		[Fact]
+		public void PostSelection_EmptyEminCell_TakesTheDefaultEmin()
+		{
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 100f, 200f, 500f, new Result());
+			LoadCombination c = new LoadCombination();
+			c.Cd_Wood = 1f;
+			object[] p = { 1, "3.5", 8f, "", "", false, false, false, new FloatEx(1f, ""), new FloatEx(1f, ""),
+				new FloatEx(1f, ""), new FloatEx(1f, ""), 0f, "", "", enumBmLoadPattern.Full };
+			string info = "";
+			DataRow sel = null;
+			int idx = 0;
+			ArrayList r = frm.SelectPostFromRows("Gravity", 0, new DataRow[] { PostRowWithoutEmin() }, c, -1000f, p,
+				new PostProp(), false, ref info, new FloatEx(), new FloatEx(), ref sel, 0, ref idx);
+			// le/d = 96 / 3.5: FcE = 0.822 x 580000 / 27.43^2 = 633.6, F*c = 1350 x 1.05, Cp = 0.395
+			Assert.Equal(0.395f, ((FloatEx)r[1]).val, 2);
+		}
+
+		[Fact]
 		public void PostReport_EmptyEminCell_TakesTheDefaultEmin()
 		{
 			BeamDesignFrm frm = new BeamDesignFrm();

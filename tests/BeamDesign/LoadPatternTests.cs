@@ -71,6 +71,32 @@ namespace LAVA.Tests.BeamDesign
 		}
 
 		[Fact]
+		public void PointLoadsOfOneElementBetweenSupports_CountItsAreaOncePerReaction()
+		{
+			LoadType l = new LoadType();
+			l.name = "L";
+			Loads lds = new Loads("EXT");
+			foreach (float x in new float[] { 5f, 9f })
+			{
+				PointLoad p = new PointLoad();
+				p.name = "P" + x;
+				p.CurLdType = l;
+				p.PtLdDefn = new PointLoadDefn();
+				p.PtLdDefn.LdVec_WC[0] = new Vector(0, 0, -100f);
+				p.LdPtLocation_WC.X = x;
+				p.srcelementdisplayname = "B2";
+				p.srcTotalArea_btwnSupports = 30f;
+				lds.ptlds.Add(p);
+			}
+			Loads[] rtns = { new Loads("R0"), new Loads("R1"), new Loads("R2"), new Loads("R3") };
+			using (BeamDesignFrm frm = Frm())
+				frm.CalUnFactoredRtns(new Loads[] { new Loads("0"), new Loads("1"), new Loads("2"), lds }, rtns, l);
+
+			Assert.Equal(30f, rtns[3].ptlds.FindItemByName("Reaction_Z0_L").srcTotalArea_btwnSupports);
+			Assert.Equal(30f, rtns[3].ptlds.FindItemByName("Reaction_Z1_L").srcTotalArea_btwnSupports);
+		}
+
+		[Fact]
 		public void CenterOnlyDropsCantileverLoads()
 		{
 			LoadType l = new LoadType();

@@ -134,8 +134,8 @@ namespace WELLERO.forms
                     if (table.Columns.Contains("Emin_Asd") && arow["Emin_Asd"] != null)
                     {
                         // The table stores Emin in millions, so 0.58 becomes 580000; the default
-                        // is already in psi and is only used when the column is absent.
-                        Emin_ref = strUtil.ConvertToFloat(arow["Emin_Asd"].ToString(), Emin_ref) * 1000000; //psi
+                        // is in psi and is kept when the column is absent or the cell is empty.
+                        Emin_ref = strUtil.ConvertToFloat(arow["Emin_Asd"].ToString(), Emin_ref / 1000000) * 1000000; //psi
                     }
 
                     float Fc_ref = 1350;
@@ -605,11 +605,17 @@ namespace WELLERO.forms
                                     }
                                     else//assumes end levels for now
                                     {
-                                        htL[rfld.srcelementdisplayname] = rfld.srcTotalArea_btwnSupports;
-                                        LclearWidth += rfld.srcTotalArea_btwnSupports;
+                                        if (rfld.srcelementdisplayname == "" || htL[rfld.srcelementdisplayname] == null)
+                                        {
+                                            htL[rfld.srcelementdisplayname] = rfld.srcTotalArea_btwnSupports;
+                                            LclearWidth += rfld.srcTotalArea_btwnSupports;
+                                        }
 
-                                        htR[rfld.srcelementdisplayname] = rfld.srcTotalArea_btwnSupports;
-                                        RclearWidth += rfld.srcTotalArea_btwnSupports;
+                                        if (rfld.srcelementdisplayname == "" || htR[rfld.srcelementdisplayname] == null)
+                                        {
+                                            htR[rfld.srcelementdisplayname] = rfld.srcTotalArea_btwnSupports;
+                                            RclearWidth += rfld.srcTotalArea_btwnSupports;
+                                        }
                                     }
                                 }
 
