@@ -661,9 +661,9 @@ namespace WELLERO.forms
                 float ratio = strUtil.ConvertToFloat(txtbox_ver_BmRelCrit.Text, 100.0f);
                 float foot_2 = interval / ratio;
                 bdefl_2.deflallow = (float)Math.Round((double)(foot_2 * (float)12), 3);
-                // The description already ends with the value, so the list text repeats it, as in
-                // "L/240 = 1 in = 1 in".
-                bdefl_2.deflallow_desc = "L/" + ratio.ToString() + " = " + Math.Round((double)(foot_2 * (float)12), 3).ToString() + " in";
+                // The description holds only the ratio, so the list text shows the value once, as
+                // in "L/240 = 1 in".
+                bdefl_2.deflallow_desc = "L/" + ratio.ToString();
                 bdefl_2.deflval = (float)0;
                 bdefl_2.deflval_desc = "";    // compute and set its value after the design has been completed
 
