@@ -791,6 +791,7 @@ using CYDAVAN_RULE.mains;
                         #region Shown for Bm
                         this.Shown += new System.EventHandler(this.BeamDesignFrm_Shown);
                         this.Load += new System.EventHandler(this.BeamDesignFrm_Load);                      
+                        this.Activated -= new System.EventHandler(this.BeamDesignFrm_Activated);
                         this.Activated += new System.EventHandler(this.BeamDesignFrm_Activated);
                         
                         #endregion
