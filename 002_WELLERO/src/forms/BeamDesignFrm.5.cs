@@ -239,7 +239,7 @@ namespace WELLERO.forms
             // the else branch reports the full beam length text instead.
             if (x_dc > mouseLength)
             {
-                StatBar_BmDesign.Text = str + "0";
+                StatBar_BmDesign.Panels[0].Text = str + "0";
             }
             else if (x_dc + PB_Bm.BmSize.DC.X >= mouseLength)
             {
@@ -356,15 +356,16 @@ namespace WELLERO.forms
 
             // These clamps run on every move, after the preview update. They keep the rectangle
             // start and end inside the drawn beam span in device units.
+            int right_dc = this.dragRect_DC.Right;
             if (x_dc > this.dragRect_DC.X)
                 this.dragRect_DC.X = (int)x_dc;
 
             if (x_dc + PB_Bm.BmSize.DC.X < this.dragRect_DC.X)
                 this.dragRect_DC.X = (int)(x_dc + PB_Bm.BmSize.DC.X);
 
-            // Width is recomputed from the clamped X to the cursor, and is then trimmed so the
+            // Width is recomputed from the clamped X to the previous right edge, and is then trimmed so the
             // right edge never passes the beam end.
-            this.dragRect_DC.Width = Math.Abs(e.X - this.dragRect_DC.X);
+            this.dragRect_DC.Width = Math.Max(0, right_dc - this.dragRect_DC.X);
             if (x_dc + PB_Bm.BmSize.DC.X < this.dragRect_DC.X + this.dragRect_DC.Width)
             {
                 float dif = this.dragRect_DC.X + this.dragRect_DC.Width - (x_dc + PB_Bm.BmSize.DC.X);
@@ -409,7 +410,9 @@ namespace WELLERO.forms
             {
                 if (btn == this.tbr_btn_P)//Pt loads
                 {
-                    GUtil.DrawArrow_Down(dragRect_DC.Location, new Pen(new SolidBrush(Color.Blue), 2), e.Graphics, 2);
+                    using (SolidBrush arrowBrush = new SolidBrush(Color.Blue))
+                    using (Pen arrowPen = new Pen(arrowBrush, 2))
+                        GUtil.DrawArrow_Down(dragRect_DC.Location, arrowPen, e.Graphics, 2);
                 }
                 if (btn == this.tbr_btn_w)//w loads
                 {
@@ -455,6 +458,7 @@ namespace WELLERO.forms
                 g.Clear(SystemColors.Window);
             this.PB_Bm.DrawBeam(g);
             this.PB_Bm.DrawSupport(g);
+            g.Dispose();
         }
 
         private void RefreshGraphics()
@@ -667,6 +671,8 @@ namespace WELLERO.forms
                     drawFont, drawBrush, new PointF(PB_Bm.BeamLoc.DC.X + PB_Bm.BmSize.DC.X / 3, PB_Bm.BeamLoc.DC.Y + 1));
 
             }
+            drawFont.Dispose();
+            drawBrush.Dispose();
         }
 
         public void SetLdDefnReference(LoadDefns lddefns)

@@ -338,7 +338,7 @@ namespace WELLERO.forms
                             this.Reactions_Defl[i][1].X = textboxval;
                     }
 
-                    StatBar_BmDesign.Text = "";
+                    StatBar_BmDesign.Panels[0].Text = "";
                     // This is the spacing between plot points. For example, a length of 20 with a
                     // precision of 100 gives 0.2. The length is rounded to two decimals first, so
                     // the points match the rounded support limits.
