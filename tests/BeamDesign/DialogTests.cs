@@ -425,6 +425,28 @@ namespace LAVA.Tests.BeamDesign
 			Assert.True(frm.BProp.IsBmCheck(), frm.BmInfo);
 		}
 
+		[Fact]
+		public void PostAdjustmentThatIsNoNumber_IsRefusedAndTheLastResultKept()
+		{
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 100f, 200f, 500f, new Result());
+			Analyze(frm);
+			string size = frm.BProp.BMSIZE;
+			frm.txtbox_AAF_Post0.Text = "";
+			int n = 0;
+			Timer t = new Timer { Interval = 100 };
+			t.Tick += (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms)
+					if (f.Modal) { n++; f.Close(); return; }
+			};
+			t.Start();
+			try { Analyze(frm); }
+			finally { t.Stop(); t.Dispose(); }
+			Assert.Equal(1, n);
+			Assert.Equal(size, frm.BProp.BMSIZE);
+			Assert.True(frm.BProp.IsBmCheck(), frm.BmInfo);
+		}
+
 		// a beam of length len along X in a new project window, opened in the dialog from there
 		static BeamDesignFrm OpenInProject(float len, out LavaProjectFrm f, out LayoutElement el)
 		{

@@ -682,6 +682,13 @@ namespace WELLERO.forms
 					break;
 				case "Analyze":
 					{
+						float aaf0, aaf1;
+						if( !float.TryParse( this.txtbox_AAF_Post0.Text, out aaf0 ) || !float.TryParse( this.txtbox_AAF_Post1.Text, out aaf1 ) )
+						{
+							MessageBox.Show( "Invalid Inputs" );
+							break;
+						}
+
 						int selectedBeam = this.BProp.BeamSelectIndex;
 
 						// save adjustment factor
@@ -694,8 +701,8 @@ namespace WELLERO.forms
 						this.BProp.BeamSelectIndex = selectedBeam;
 
 						// save post adjustment 
-						this.BProp.post0.AAF = System.Convert.ToSingle( this.txtbox_AAF_Post0.Text );
-						this.BProp.post1.AAF = System.Convert.ToSingle( this.txtbox_AAF_Post1.Text );
+						this.BProp.post0.AAF = aaf0;
+						this.BProp.post1.AAF = aaf1;
 
 						//=======================================
 						SizeBeam();
@@ -843,6 +850,7 @@ namespace WELLERO.forms
 				string text = page.Text;
 				brbg = new SolidBrush( cb );
 				brfg = new SolidBrush( cf );
+				System.Drawing.Brush brfg0 = brfg;
 
 				// Tab coloring applies only while some check fails. A failing tab is drawn red,
 				// and multi-edit mode overrides this with the plain control color.
@@ -887,6 +895,7 @@ namespace WELLERO.forms
 					{
 			
 						Color c1 = System.Drawing.Color.Red;
+						brbg.Dispose();
 						brbg = new System.Drawing.Drawing2D.LinearGradientBrush( 
 						    rect, c1, c1,
 							System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal );
@@ -897,6 +906,7 @@ namespace WELLERO.forms
 					if( MultiEditElements != null && MultiEditElements.Count > 0 )
 					{
 						Color c1 = System.Drawing.SystemColors.Control;
+						brbg.Dispose();
 						brbg = new System.Drawing.Drawing2D.LinearGradientBrush(
 						    rect, c1, c1,
 						    System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal );
@@ -918,7 +928,11 @@ namespace WELLERO.forms
 				// The text is pushed down 3 pixels within the tab rectangle.
 				r = new System.Drawing.Rectangle( r.X, r.Y+3, r.Width, r.Height-3 );
 				g.DrawString( text, f2, brfg, r, format );
+				brbg.Dispose();
+				brfg0.Dispose();
+				if( f2 != f ) f2.Dispose();
 			}
+			g.Dispose();
 		}
 	}
 }
