@@ -574,6 +574,7 @@ namespace WELLERO.forms
             ComboBox ldnamescbx = null;
             foreach (LoadType ldtype in ldtypes)
             {
+                ldnamescbx = null;
                 foreach (Control control in this.grpbox_SummaryLd.Controls)
                 {
                     // The names-list combo for a load type is found by the name pattern
