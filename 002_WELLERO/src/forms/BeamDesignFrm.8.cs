@@ -81,7 +81,31 @@ namespace WELLERO.forms
                 {
                   e.Row[ModifyBmLd.LoadVal.ToString()] = f.ToString();
                 }
-                ptld.PtLdDefn.LdVec_WC[0].PtVector = new PointF_3D(0, 0, f);
+                float pm = Math.Abs(f);
+                switch (ptld.PtLdDefn.GetDir())
+                {
+                  case "Lat X-":
+                    ptld.PtLdDefn.LdVec_WC[0] = new Vector(-1 * pm, 0, 0);
+                    break;
+                  case "Lat X+":
+                    ptld.PtLdDefn.LdVec_WC[0] = new Vector(pm, 0, 0);
+                    break;
+                  case "Lat Y-":
+                    ptld.PtLdDefn.LdVec_WC[0] = new Vector(0, -1 * pm, 0);
+                    break;
+                  case "Lat Y+":
+                    ptld.PtLdDefn.LdVec_WC[0] = new Vector(0, pm, 0);
+                    break;
+                  case "Ver Z-":
+                    ptld.PtLdDefn.LdVec_WC[0] = new Vector(0, 0, -1 * pm);
+                    break;
+                  case "Ver Z+":
+                    ptld.PtLdDefn.LdVec_WC[0] = new Vector(0, 0, pm);
+                    break;
+                  default:
+                    ptld.PtLdDefn.LdVec_WC[0].PtVector = new PointF_3D(0, 0, f);
+                    break;
+                }
               }
 
               // if point load, point location only require x or y, depends on direction
@@ -227,11 +251,11 @@ namespace WELLERO.forms
       SelectedLdName.Clear();
       DataView view = (DataView)dg_ModLd.DataSource;
       // Rows with a null or empty name are skipped, and repeated names are kept once only.
-      for (int i = 0; i < view.Table.Rows.Count; i++)
+      for (int i = 0; i < view.Count; i++)
       {
         if (dg_ModLd.IsSelected(i))
         {
-          DataRow r = view.Table.Rows[i];
+          DataRow r = view[i].Row;
           if (r[ModifyBmLd.LoadName.ToString()].GetType() != typeof(System.DBNull))
           {
             string s = (string)r[ModifyBmLd.LoadName.ToString()];
