@@ -389,6 +389,24 @@ namespace LAVA.Tests.BeamDesign
 		}
 
 		[Fact]
+		public void Loads_ModifyThatCannotBeStored_KeepsTheOldLoad()
+		{
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 100f, 200f, 500f, new Result());
+			frm.Show();
+			AddLoad(frm, "Point", "L", "P2", "1000", "3", "");
+			Select(frm, "P2");
+			// a definition name that is neither listed nor custom, as the fields show for a load
+			// without definition
+			frm.cbx_AvaliableLoads.Text = "undefined";
+			Assert.NotNull(frm.cbx_AvaliableLoads.SelectedItem);
+			frm.txtbox_customlddefnval.Text = "2000";
+			Assert.Equal(2, ClickYes(Field<Button>(frm, "btnEditLoad")));	// "modify?", "Add load failed"
+			Assert.Equal(-1000f, frm.ExtLds.ptlds.FindItemByName("P2").PtLdDefn.LdVec_WC[0].PtVector.Z);
+			Assert.Equal(4, frm.ExtLds.TotalCount());
+			frm.Dispose();
+		}
+
+		[Fact]
 		public void OverloadedBeam_Fails()
 		{
 			Result res = new Result();

@@ -303,11 +303,13 @@ namespace WELLERO.forms
 		{
 			if (curld != null)
 			{
-				// The old load is removed before the replacement is built from the current fields.
-				// curld is cleared afterwards whether or not the add succeeded.
-				this.ExtLds.Remove(curld);
-				AddNewLoad();
-				statbrpanel_BmDesign.Text = "Load " + txtbox_LoadName.Text + " edited.";
+				// The replacement is built from the current fields first, and the old load is removed
+				// only when that add succeeded. curld is cleared afterwards whether or not the add succeeded.
+				if (AddNewLoad())
+				{
+					this.ExtLds.Remove(curld);
+					statbrpanel_BmDesign.Text = "Load " + txtbox_LoadName.Text + " edited.";
+				}
 				curld = null;
 				PB_Bm.Invalidate();
 			}
@@ -399,6 +401,7 @@ namespace WELLERO.forms
 				Matrix m = new Matrix();
 				m.RotateAt(-90, centralPt);
 				e.Graphics.Transform = m;
+				m.Dispose();
 			}
 			Pen p = new Pen(Color.Black, 1);
 			Pen p1 = new Pen(Color.Orange);
@@ -439,8 +442,15 @@ namespace WELLERO.forms
 				new PointF((int)(centralPt.X + mval), (int)(centralPt.Y + rt*PicBox_LinkElement.Height + mval + 15)), ft, p, br);
 			// A translucent strip joins the two link box centres and stands for the beam between
 			// the levels.
-			e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(50, 0,0,255)), centralPt.X - 5, centralPt.Y - rt*PicBox_LinkElement.Height, 10, 2*rt*PicBox_LinkElement.Height);
+			using (SolidBrush fillbr = new SolidBrush(Color.FromArgb(50, 0,0,255)))
+			{
+				e.Graphics.FillRectangle(fillbr, centralPt.X - 5, centralPt.Y - rt*PicBox_LinkElement.Height, 10, 2*rt*PicBox_LinkElement.Height);
+			}
 			e.Graphics.DrawRectangle(p, centralPt.X - 5, centralPt.Y - rt*PicBox_LinkElement.Height, 10, 2*rt*PicBox_LinkElement.Height);
+			p.Dispose();
+			p1.Dispose();
+			ft.Dispose();
+			br.Dispose();
 		}
         private void datagrid_LinkToElements_HandleDestroyed(object sender, System.EventArgs e)
 		{
