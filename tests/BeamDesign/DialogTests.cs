@@ -239,6 +239,20 @@ namespace LAVA.Tests.BeamDesign
 		}
 
 		[Fact]
+		public void WoodBeam_PostAtRightSupportWithNoCountChosen_IsSizedAsOnePost()
+		{
+			Result res = new Result();
+			BeamDesignFrm frm = Open("Timber", "No2", "- ALL -", "- ALL -", 100f, 200f, 500f, res);
+			frm.SetPostCtrls(new string[] { "Timber" });
+			foreach (string name in new string[] { "cbx_Post0_type", "cbx_BmSupportTypes1", "cbx_Post1_type" })	// "Timber", "Post", "Timber"
+				((ComboBox)typeof(BeamDesignFrm).GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).SelectedIndex = 0;
+			((ComboBox)typeof(BeamDesignFrm).GetField("cbx_Post1_multi", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).SelectedIndex = -1;
+			Analyze(frm);
+			Assert.True(frm.BProp.post1.bPtCheck, frm.BProp.post1.info_post);
+			Assert.Contains("Passed!", frm.BProp.post1.info_post);
+		}
+
+		[Fact]
 		public void SteelBeam_Passes()
 		{
 			Result res = new Result();

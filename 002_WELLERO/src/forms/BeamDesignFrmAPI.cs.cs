@@ -653,8 +653,9 @@ namespace WELLERO.forms
 
 			if (postindex == 1)
 			{
-				// For post 1, the multiplicity combo must have a selection, or this line throws.
-				multiplePosts = strUtil.ConvertToInt(cbx_Post1_multi.SelectedItem.ToString());
+				// For post 1, the multiplicity defaults to one when the combo has no selection.
+				multiplePosts = 1;
+				if (cbx_Post1_multi.SelectedItem != null) { multiplePosts = strUtil.ConvertToInt(cbx_Post1_multi.SelectedItem.ToString()); }
 				PostHeight = strUtil.ConvertToFloat(txtbox_Post1_height.Text, 9);
 				if (cbx_WallPlateBearing_1.SelectedItem != null)
 				{
@@ -664,7 +665,7 @@ namespace WELLERO.forms
 
 			//Factors
 			string str_Factors = "Lumber";
-			if (datasetadress[0] != null)
+			if (datasetadress != null && datasetadress.Length != 0 && datasetadress[0] != null)
 			{
 				// IndexOf > 0 never matches a name that starts with the keyword. "lumber2" and
 				// "timber2" are tested before "timber" because "timber2" contains "timber".
@@ -777,7 +778,8 @@ namespace WELLERO.forms
 				{
 					// The panel check is rerun from the larger size the sill forced. The returned
 					// index goes into startrowindex, so it does not move LastRowIndex forward.
-					ps_panel = SizePost("Panel", postindex, BProp_Selected, bOutputPostSize, params_input, rows, LastRowIndex, ref startrowindex);
+					if (bPanelBearing)
+						ps_panel = SizePost("Panel", postindex, BProp_Selected, bOutputPostSize, params_input, rows, LastRowIndex, ref startrowindex);
 				}
 			}
 
@@ -788,9 +790,10 @@ namespace WELLERO.forms
 
 			// If gravity pushed to a larger size, the bearing checks are rerun from there, so
 			// their results describe the final post.
-			if (endRowIndex > LastRowIndex)
+			if (endRowIndex > LastRowIndex && topBearingMaterial != "" && topBearingMaterial != "Do not check")
 			{
-				ps_panel = SizePost("Panel", postindex,
+				if (bPanelBearing)
+					ps_panel = SizePost("Panel", postindex,
 						BProp_Selected, bOutputPostSize, params_input, rows, endRowIndex, ref startrowindex);
 				ps_sill = SizePost("Sill", postindex,
 						BProp_Selected, bOutputPostSize, params_input, rows, endRowIndex, ref LastRowIndex);
