@@ -1299,11 +1299,9 @@ namespace WELLERO.forms
                             case "-6":
                                 if (this.bCFS)
                                 {
-                                    // The CFS deflection text is appended to bminfo, not to the
-                                    // heading string. BeamInfoString then overwrites bminfo with
-                                    // the heading's return value, so this text does not appear in
-                                    // that report.
-                                    this.bminfo = this.bminfo + this.deflCheckStr.Replace("\n \n", "\n") + "\n";
+                                    // The CFS deflection text is added to the heading detail,
+                                    // like the other failure codes.
+                                    str2 = str2 + this.deflCheckStr.Replace("\n \n", "\n") + "\n";
                                 }
                                 break;
 
@@ -1518,7 +1516,7 @@ namespace WELLERO.forms
                 }
 
                 float num = this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val * this.BWoodProp.E_Asd_x;
-                str = str + "E = 1 x " + this.BWoodProp.E_Asd_x.ToString() + " = " + num.ToString() + " psi\n";
+                str = str + "E = " + this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val.ToString() + " x " + this.BWoodProp.E_Asd_x.ToString() + " = " + num.ToString() + " psi\n";
 
                 if (this.BWoodProp.Length_le != 0f)
                 {
