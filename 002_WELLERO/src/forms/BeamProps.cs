@@ -44,7 +44,10 @@ namespace WELLERO.forms
 					// value. A Cd with no entry is skipped.
 					CombnForce CF = (CombnForce)ht[Cd];
 					if ((CF != null) && (Math.Abs(CF.val) > Math.Abs(maxUp.val)))
+					{
 						ind = i;
+						maxUp = CF;
+					}
 				}	
 			}
 			
@@ -78,7 +81,10 @@ namespace WELLERO.forms
 						// The first item that has a result for this Cd is taken even when its
 						// value is zero.
 						if ((ind < 0) || (Math.Abs(CF.val) > Math.Abs(maxDn_By.val)))
-							ind = i;				
+						{
+							ind = i;
+							maxDn_By = CF;
+						}
 					}
 				}
 			}
