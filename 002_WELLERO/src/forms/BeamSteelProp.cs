@@ -483,7 +483,11 @@ namespace WELLERO.forms
                                         xu.AddAttrNode(xn, "Vstren_d", this.FactoredStrengthV_.desc);
                     xu.AddAttrNode(xn, "Mmax", this.MaxM_.ToString());
                     xu.AddAttrNode(xn, "Mmaxpos", this.MaxMpos_.ToString());
+                                        xu.AddAttrNode(xn, "Mstrenpos", this.FactoredStrengthMpos_.val.ToString());
+                                        xu.AddAttrNode(xn, "Mstrenpos_d", this.FactoredStrengthMpos_.desc);
                                         xu.AddAttrNode(xn, "Mmaxneg", this.MaxMneg_.ToString());
+                                        xu.AddAttrNode(xn, "Mstrenneg", this.FactoredStrengthMneg_.val.ToString());
+                                        xu.AddAttrNode(xn, "Mstrenneg_d", this.FactoredStrengthMneg_.desc);
 
 
                 }
