@@ -192,6 +192,10 @@ namespace WELLERO.forms
                         Fc1_Asd.desc = Fc1_Asd.val.ToString();
                         Fv_Asd.val = Convert.ToSingle(arow[17]) * AAF;
                         Fv_Asd.desc = Fv_Asd.val.ToString();
+                        Fb_Asd[1].val = 0;
+                        Fb_Asd[1].desc = Fb_Asd[1].val.ToString();
+                        Fc2_Asd.val = 0;
+                        Fc2_Asd.desc = Fc2_Asd.val.ToString();
 
                         // Table E is stored in millions, so a table value of 1.6 becomes 1600000.
                         // The x and y moduli come from separate columns, 19 and 26.
@@ -247,8 +251,8 @@ namespace WELLERO.forms
 
                     if (ProportionMethod == "ASD") {
                         // Only glulam and finger-joint rows fill the second bending allowable and
-                        // the parallel-to-grain compression. For other rows both keep their
-                        // earlier values, since the reset above does not touch them.
+                        // the parallel-to-grain compression. For other rows both stay at the 0
+                        // set in the ASD case above.
                         Fb_Asd[1].val = Convert.ToSingle(arow[14]) * AAF;
                         Fb_Asd[1].desc = Fb_Asd[1].val.ToString();
                         Fc2_Asd.val = Convert.ToSingle(arow[16]) * AAF;
