@@ -52,6 +52,22 @@ namespace LAVA.Tests.BeamDesign
 		}
 
 		[Fact]
+		public void CombinedWithBendingTakesTheMomentUnderTheLoad()
+		{
+			DesignMethod.CurrentMethod = DesignMethod.DesignProvision.ASD;
+			LinearMember lm = ColdFormedSectionTests.BuildC(10, 0);
+			// 20 kips at 3 ft of the 10 ft span (stations every 0.1 ft): M = 14 x 3 = 42 kip-ft
+			// under the load
+			BmCalcPts pts = new BmCalcPts();
+			pts.Init(100, 10f);
+			for (int j = 0; j <= 100; j++)
+				pts.Pt[j].momentpts.Y = j <= 30 ? 1.4f * j : 42f - 0.6f * (j - 30);
+			string desc = "";
+			new BendingAndWebCrippling(lm, Loads(36f, 20f), pts).CheckMe(ref desc, 1f);
+			Assert.Contains(" + ( 42 / ", desc);
+		}
+
+		[Fact]
 		public void LHeaderSkipsWebCrippling()
 		{
 			LinearMember lm = ColdFormedSectionTests.BuildC(10, 0);

@@ -35,6 +35,7 @@ namespace WELLERO.mains
             double Mnb = Math.Round(bd.NominalSectionStrength(false) * AAF, 1);
             WebCrippling wc = new WebCrippling(mo_member, mo_ptlist, mo_innerForces);
             ArrayList al = wc.GetConditions();
+            if (al == null) al = new ArrayList();
             foreach (WebCripplingCondition wcc in al)
             {
                 double M = Math.Round(GetM(wcc), 1);
@@ -85,12 +86,12 @@ namespace WELLERO.mains
         private double GetM(WebCripplingCondition wcc)
         {
             int num = mo_innerForces.Pt.Length;
-            // Convert.ToInt32 rounds to the nearest integer, with halves rounding to even, and
-            // does not truncate.
-            int i = Convert.ToInt32(System.Math.Abs(wcc.md_position) / mo_member.mo_length.md_Length * num) -1;
+            // Math.Floor takes the start of the segment that contains the load position; the num
+            // stations span num - 1 segments.
+            int i = Convert.ToInt32(System.Math.Floor(System.Math.Abs(wcc.md_position) / mo_member.mo_length.md_Length * (num - 1)));
             if (i >= num -1) return mo_innerForces.Pt[num-1].momentpts.Y;
             if (i <= 0) return mo_innerForces.Pt[0].momentpts.Y;
-            double len = mo_member.mo_length.md_Length/num;
+            double len = mo_member.mo_length.md_Length/(num - 1);
             double temp = System.Math.Abs(wcc.md_position)-i*len;
             double m1 = mo_innerForces.Pt[i].momentpts.Y;
             double m2 = mo_innerForces.Pt[i+1].momentpts.Y;
