@@ -63,6 +63,20 @@ namespace LAVA.Tests.BeamDesign
 		}
 
 		[Fact]
+		public void NegativeMomentAboveStrengthFailsCheck()
+		{
+			DesignMethod.CurrentMethod = DesignMethod.DesignProvision.ASD;
+			LinearMember lm = BuildC(10, 0);
+			string desc = "";
+			// A hogging moment (negative) is checked by its size against the positive strength.
+			Assert.True(new Bending(lm, new PtLdCollection(), new BmCalcPts(), 0f, -0.1f).CheckMe_Mneg(ref desc, 1f));
+			Assert.False(new Bending(lm, new PtLdCollection(), new BmCalcPts(), 0f, -1000f).CheckMe_Mneg(ref desc, 1f));
+			Assert.Contains("NG", desc);
+			Assert.False(new Bending(lm, new PtLdCollection(), new BmCalcPts(), 0.1f, -1000f).CheckMe(ref desc, 1f));
+			Assert.Contains("Positive Moment Check:\r\nMmax = | 0.1 | < Mstrength", desc);
+		}
+
+		[Fact]
 		public void EffectiveSectionAndCapacitiesOfCSection()
 		{
 			DesignMethod.CurrentMethod = DesignMethod.DesignProvision.ASD;

@@ -303,10 +303,10 @@ namespace WELLERO.mains
 			double Mneg = Math.Round(MinmumFactoredStrength(false),1);
 			string str_Desc_Mneg = "";
 
-			// The negative moment limit is compared with the signed values. Both mf_MmaxNeg and
-			// Mneg feed the pass test as they stand, and the text shows them between bars as
+			// The negative moment limit is compared by magnitude. The size of mf_MmaxNeg is
+			// tested against Mneg, and the text shows them between bars as
 			// magnitudes.
-			bPass = mf_MmaxNeg <= Mneg * ErrorFactor * AAF;
+			bPass = Math.Abs(mf_MmaxNeg) <= Mneg * ErrorFactor * AAF;
 			if (mf_MmaxNeg < 0)
 			{
 					//Text
@@ -323,12 +323,13 @@ namespace WELLERO.mains
 			string str_Desc_Mpos = "";
 			// The positive test is ANDed with the negative result, so a negative failure makes the
 			// whole check fail even when the positive text prints OK.
-			bPass = bPass && (mf_MmaxPos <= Mpos * ErrorFactor * AAF);
+			bool bPosPass = mf_MmaxPos <= Mpos * ErrorFactor * AAF;
+			bPass = bPass && bPosPass;
 			if (mf_MmaxPos > 0)
 			{
 				//Text
 				str_Desc_Mpos += "Positive Moment Check:\r\n";
-				if (bPass == true)
+				if (bPosPass == true)
 				{
 					str_Desc_Mpos += "Mmax = | " + mf_MmaxPos.ToString() + " | < Mstrength = | " + Mpos.ToString() + " | ----> OK";
 				}
@@ -375,7 +376,7 @@ namespace WELLERO.mains
 			double Mneg = Math.Round(MinmumFactoredStrength(false),1);
 			string str_Desc_Mneg = "";
 
-			bPass = mf_MmaxNeg <= Mneg * ErrorFactor * AAF;
+			bPass = Math.Abs(mf_MmaxNeg) <= Mneg * ErrorFactor * AAF;
 			if (mf_MmaxNeg < 0)
 			{
 				//Text

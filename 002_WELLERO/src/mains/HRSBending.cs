@@ -58,8 +58,8 @@ namespace WELLERO.mains
         }
 
         /// <summary>
-        /// The negative result feeds into the positive one, so the second OK/NG label reflects both
-        /// checks combined.
+        /// The negative result feeds into the returned result; each OK/NG label reflects its own
+        /// check.
         /// </summary>
         public bool CheckMe(ref string desc, float AAF)
         {
@@ -80,12 +80,13 @@ namespace WELLERO.mains
                     desc = desc + "Mmax = | " + mf_MmaxNeg.ToString() + " | > Mstrength = | " + MnnStrength.ToString() + " | ----> NG";
                 }
             }
-            bok = bok && (mf_MmaxPos <= MnpStrength*ErrorFactor);
+            bool bPosOk = (mf_MmaxPos <= MnpStrength*ErrorFactor);
+            bok = bok && bPosOk;
             if (mf_MmaxPos > 0)
             {
                 if (desc != "") desc = desc + "\r\n";
                 desc = desc + "Positive Moment Check:\r\n";
-                if (bok)
+                if (bPosOk)
                 {
                     desc = desc + "Mmax = | " + mf_MmaxPos.ToString() + " | < Mstrength = | " + MnpStrength.ToString() + " | ----> OK";
                 }
