@@ -93,8 +93,8 @@ namespace WELLERO.mains
 			else
 			{
 				// For compression, the fraction is four quarter arcs (2π·Rc) of centerline length
-				// over the gross area. Because Ag includes t, this ratio is not dimensionless.
-				n = bsd.Rc * Math.PI * 2 / bsd.Ag;
+				// times thickness over the gross area, giving a dimensionless area ratio.
+				n = bsd.Rc * Math.PI * 2 * bsd.md_t / bsd.Ag;
 			}
 
 			// The result is an area-weighted blend of the corner strength and the flat yield
