@@ -1,4 +1,7 @@
 using System;
+using System.Globalization;
+using System.Threading;
+using System.Xml;
 using WELLERO.mains;
 using WELLERO.controls;
 using CYDAVAN_RULE.mains;
@@ -74,6 +77,31 @@ namespace LAVA.Tests.BeamDesign
 			Assert.Contains("NG", desc);
 			Assert.False(new Bending(lm, new PtLdCollection(), new BmCalcPts(), 0.1f, -1000f).CheckMe(ref desc, 1f));
 			Assert.Contains("Positive Moment Check:\r\nMmax = | 0.1 | < Mstrength", desc);
+		}
+
+		[Fact]
+		public void EffectivePropertiesReloadAsSaved()
+		{
+			LinearMember lm = BuildC(10, 0);
+			EffectiveProperty ep = lm.Section.Effective;
+			XmlDocument doc = new XmlDocument();
+			XmlNode node = doc.AppendChild(doc.CreateElement("Effective"));
+			SystemHelperBasic.XmlUtil xu = new SystemHelperBasic.XmlUtil();
+			ep.WriteToXmlNode(node, xu);
+			CultureInfo was = Thread.CurrentThread.CurrentCulture;
+			EffectiveProperty back = new EffectiveProperty();
+			try
+			{
+				// The file is written in invariant text; a comma-decimal culture must read it alike.
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+				back.LoadFromXmlNode(node, xu);
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = was;
+			}
+			Assert.Equal(ep.Ix, back.Ix, 12);
+			Assert.Equal(ep.Sx, back.Sx, 12);
 		}
 
 		[Fact]

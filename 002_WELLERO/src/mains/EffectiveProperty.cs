@@ -79,17 +79,22 @@ namespace WELLERO.mains
 		{
 			if ( EPNode != null )
 			{
-				StringUtil su = new StringUtil();
-				md_Ax = su.ConvertToFloat(xu.GetAttrNodeVal(EPNode, "Ax"), 0.0f);
-				md_Ay = su.ConvertToFloat(xu.GetAttrNodeVal(EPNode, "Ay"), 0.0f);
-				md_Ix = su.ConvertToFloat(xu.GetAttrNodeVal(EPNode, "Ix"), 0.0f);
-				md_Iy = su.ConvertToFloat(xu.GetAttrNodeVal(EPNode, "Iy"), 0.0f);
-				md_Sx = su.ConvertToFloat(xu.GetAttrNodeVal(EPNode, "Sx"), 0.0f);
-				md_Sy = su.ConvertToFloat(xu.GetAttrNodeVal(EPNode, "Sy"), 0.0f);
-				md_Ycg = su.ConvertToFloat(xu.GetAttrNodeVal(EPNode, "Ycg"), 0.0f);
-				md_Xcg = su.ConvertToFloat(xu.GetAttrNodeVal(EPNode, "Xcg"), 0.0f);
-				md_Fya = su.ConvertToFloat(xu.GetAttrNodeVal(EPNode, "Fya"), 0.0f);
+				md_Ax = ToDouble(xu.GetAttrNodeVal(EPNode, "Ax"), 0.0);
+				md_Ay = ToDouble(xu.GetAttrNodeVal(EPNode, "Ay"), 0.0);
+				md_Ix = ToDouble(xu.GetAttrNodeVal(EPNode, "Ix"), 0.0);
+				md_Iy = ToDouble(xu.GetAttrNodeVal(EPNode, "Iy"), 0.0);
+				md_Sx = ToDouble(xu.GetAttrNodeVal(EPNode, "Sx"), 0.0);
+				md_Sy = ToDouble(xu.GetAttrNodeVal(EPNode, "Sy"), 0.0);
+				md_Ycg = ToDouble(xu.GetAttrNodeVal(EPNode, "Ycg"), 0.0);
+				md_Xcg = ToDouble(xu.GetAttrNodeVal(EPNode, "Xcg"), 0.0);
+				md_Fya = ToDouble(xu.GetAttrNodeVal(EPNode, "Fya"), 0.0);
 			}
+		}
+
+		internal static double ToDouble(string s, double dflt)
+		{
+			double d;
+			return double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : dflt;
 		}
 
 		/// <summary>

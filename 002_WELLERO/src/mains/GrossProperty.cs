@@ -87,17 +87,16 @@ namespace WELLERO.mains
 		{
 			if ( GPNode!= null )
 			{
-				StringUtil su = new StringUtil();
-				md_Area = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Area"), 0.0f);
-				md_Weight = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Weight"), 0.0f);
-				md_Ix = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Ix"), 0.0f);
-				md_Iy = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Iy"), 0.0f);
-				md_Sx = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Sx"), 0.0f);
-				md_Sy = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Sy"), 0.0f);
-				md_Ycg = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Ycg"), 0.0f);
-				md_Xcg = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Xcg"), 0.0f);
-				md_Rx = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Rx"), 0.0f);
-				md_Ry = su.ConvertToFloat(xu.GetAttrNodeVal(GPNode, "Ry"), 0.0f);
+				md_Area = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Area"), 0.0);
+				md_Weight = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Weight"), 0.0);
+				md_Ix = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Ix"), 0.0);
+				md_Iy = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Iy"), 0.0);
+				md_Sx = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Sx"), 0.0);
+				md_Sy = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Sy"), 0.0);
+				md_Ycg = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Ycg"), 0.0);
+				md_Xcg = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Xcg"), 0.0);
+				md_Rx = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Rx"), 0.0);
+				md_Ry = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Ry"), 0.0);
 			}
 		}
 

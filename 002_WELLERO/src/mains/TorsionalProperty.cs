@@ -66,13 +66,12 @@ namespace WELLERO.mains
 		{
 			if ( TPNode != null )
 			{
-				StringUtil su = new StringUtil();
-				md_M = su.ConvertToFloat(xu.GetAttrNodeVal(TPNode, "M"), 0.0f);
-				md_J = su.ConvertToFloat(xu.GetAttrNodeVal(TPNode, "J"), 0.0f);
-				md_Cw = su.ConvertToFloat(xu.GetAttrNodeVal(TPNode, "Cw"), 0.0f);
-				md_Xo = su.ConvertToFloat(xu.GetAttrNodeVal(TPNode, "Xo"), 0.0f);
-				md_Ro = su.ConvertToFloat(xu.GetAttrNodeVal(TPNode, "Ro"), 0.0f);
-				md_Beta = su.ConvertToFloat(xu.GetAttrNodeVal(TPNode, "Beta"), 0.0f);							
+				md_M = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "M"), 0.0);
+				md_J = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "J"), 0.0);
+				md_Cw = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "Cw"), 0.0);
+				md_Xo = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "Xo"), 0.0);
+				md_Ro = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "Ro"), 0.0);
+				md_Beta = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "Beta"), 0.0);							
 			}
 		}
 
