@@ -75,7 +75,8 @@ namespace WELLERO.mains
 		}
 
 		/// <summary>
-		/// Returns false for shapes that are not C, Z or L, and when the web gradient check fails.
+		/// Returns false for shapes that are not C, Z or L, and when the web gradient check or the lip
+		/// edge-stiffener check fails.
 		/// On false, Ix and Ycg may hold partial values.
 		/// </summary>
 		public bool GetIxYcg_Single(ref double Ix, ref double Ycg)
@@ -94,13 +95,14 @@ namespace WELLERO.mains
 				double ds = 0.0;
 				double b3 = 0.0;
 				double b4 = 0.0;
+				bool bEdge = true;
 
 				if (bLips)
 				{
 					// The lip edge-stiffener stress is scaled from the flange stress by the ratio
 					// of flat web depth to outside depth.
 					double newf = md_f * (1 - 2 * (bsh.md_r + bsh.md_t) / bsh.Ho);
-					EffectiveWidth.EdgeUnif(ref b, ref b3, ref b4, ref ds,
+					bEdge = EffectiveWidth.EdgeUnif(ref b, ref b3, ref b4, ref ds,
 						mo_mat, bsh, md_f, newf);
 				}
 				else
@@ -123,7 +125,7 @@ namespace WELLERO.mains
 
 				Ix = this.Ix(b, b3, b4, ds, Ycg);
 
-				return bRet;
+				return bRet && bEdge;
 			}
 			else if (bsh.IsLShape)
 			{
