@@ -14,12 +14,17 @@ namespace LAVA.Tests.BeamDesign
 	{
 		static BeamSteelProp W4X13()
 		{
+			return W4X13("5.88", "10.6");
+		}
+
+		static BeamSteelProp W4X13(string bovert, string hovert)
+		{
 			DataTable t = new DataTable();
 			string[] cols = { "USE", "BMSIZE", "DEPTH", "DepthNom", "WIDTH", "WidthNom", "WebThick", "FlangeThick", "Area", "Weight",
 				"E", "Fy", "Fu", "bovert", "hovert", "Ix", "Sx", "Rx", "Zx", "Iy", "Sy", "Ry", "Zy", "rts", "ho", "J", "Cw" };
 			foreach (string c in cols) t.Columns.Add(c);
 			t.Rows.Add("Y", "W4X13", "4.16", "4", "4.06", "4", "0.280", "0.345", "3.83", "13.0", "29000000", "50000", "65000",
-				"5.88", "10.6", "11.3", "5.46", "1.72", "6.28", "3.86", "1.90", "1.00", "2.92", "1.16", "3.82", "0.151", "14.0");
+				bovert, hovert, "11.3", "5.46", "1.72", "6.28", "3.86", "1.90", "1.00", "2.92", "1.16", "3.82", "0.151", "14.0");
 			BeamSteelProp sp = new BeamSteelProp();
 			sp.SetVal(t.Rows[0], "ASD", 1f, 0f, 0f, 0f, 6f);
 			return sp;
@@ -44,6 +49,26 @@ namespace LAVA.Tests.BeamDesign
 			Assert.Contains("OK", desc);
 			Assert.False(new HRSBending(sp, new PtLdCollection(), new BmCalcPts(), 16000f, 0f).CheckMe(ref desc, 1f));
 			Assert.Contains("NG", desc);
+		}
+
+		[Fact]
+		public void NoncompactWebAndFlangeBucklingStartsFromRpcTimesYieldMoment()
+		{
+			DesignMethod.CurrentMethod = DesignMethod.DesignProvision.ASD;
+			// W4X13 given a noncompact web (h/tw 100) and a noncompact flange (bf/2tf 16), braced.
+			BeamSteelProp sp = W4X13("16", "100");
+			Assert.Equal(enumSteelSection.noncompact, sp.WebSection);
+			Assert.Equal(enumSteelSection.noncompact, sp.FlangeSection);
+			// AISC F4: Myc = Fy Sx, Rpc from Mp/Myc reduced for the web, then flange local buckling
+			// Mn = Rpc Myc - (Rpc Myc - 0.7 Fy Sx) (lambda - lambda_pf) / (lambda_rf - lambda_pf).
+			double myc = 50000 * 5.46, rpc0 = 50000 * 6.28 / myc;
+			double rpc = rpc0 - (rpc0 - 1) * (100 - sp.LamidapWeb) / (sp.LamidarWeb - sp.LamidapWeb);
+			double mn = rpc * myc - (rpc * myc - 0.7 * myc) * (16 - sp.LamidapFlange) / (sp.LamidarFlange - sp.LamidapFlange);
+			HRSBending bd = new HRSBending(sp, new PtLdCollection(), new BmCalcPts(), 13000f, 0f);
+			Assert.InRange(bd.MinmumFactoredStrength(true), 0.999 * 0.6 * mn / 12, 1.001 * 0.6 * mn / 12);
+			string desc = "";
+			// 0.6 Mn / 12 is about 12650 lb-ft, so 13000 lb-ft is over strength.
+			Assert.False(bd.CheckMe(ref desc, 1f));
 		}
 
 		[Fact]

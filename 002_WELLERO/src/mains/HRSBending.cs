@@ -238,7 +238,7 @@ namespace WELLERO.mains
                 MnL = mo_steelProp.Cb * (Rpg * FcrfCy -
                       (Rpg * FcrfCy - FLp * Sf) * ((L - Lp) / (Lr - Lp)));
             }
-            return Math.Min(Math.Min(MnW, MnL), this.GetFLB(Rpg, FLp));
+            return Math.Min(Math.Min(MnW, MnL), this.GetFLB(Rpg * FcrfCy / Mp, FLp));
         }
         //AISI 2007 F.2.3.1b
         private float NominalStrengthWF5(bool bCompression)
