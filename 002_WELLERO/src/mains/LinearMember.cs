@@ -636,7 +636,7 @@ namespace WELLERO.mains
 		{
 			get
 			{
-				// Outside depth: each flange present adds r + t. h_ below computes the same value.
+				// Outside depth: each flange present adds r + t. h_ below gives the centerline depth.
 				return md_h
 					+ (md_r + md_t) * (System.Convert.ToInt32(md_w1 != 0.0)
 					+ System.Convert.ToInt32(md_w2 != 0.0));
@@ -721,7 +721,7 @@ namespace WELLERO.mains
 			get
 			{
 				return md_h
-					+ (md_r + md_t) * (System.Convert.ToInt32(md_w1 != 0.0)
+					+ (md_r + md_t / 2) * (System.Convert.ToInt32(md_w1 != 0.0)
 					+ System.Convert.ToInt32(md_w2 != 0.0));
 			}
 		}
