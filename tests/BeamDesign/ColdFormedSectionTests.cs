@@ -80,6 +80,20 @@ namespace LAVA.Tests.BeamDesign
 		}
 
 		[Fact]
+		public void BackToBackTrackWarpingConstantIsThatOfTheISection()
+		{
+			// Two tracks back to back form an I: Cw = t (2b)^3 h^2 / 24 on centerline widths.
+			BasicShapeDimension bsd = new BasicShapeDimension();
+			bsd.SetValues(B - (R + T), B - (R + T), D - 2 * (R + T), R, T, 0);
+			GrossProperty gp = new GrossProperty();
+			gp.SetValues(bsd, eCombination.BackToBack);
+			TorsionalProperty tp = new TorsionalProperty();
+			tp.SetValues(bsd, gp, eCombination.BackToBack);
+			double b = B - T / 2, h = D - T;
+			Assert.Equal(T * Math.Pow(2 * b, 3) * h * h / 24, tp.Cw, 6);
+		}
+
+		[Fact]
 		public void EffectivePropertiesReloadAsSaved()
 		{
 			LinearMember lm = BuildC(10, 0);

@@ -216,7 +216,7 @@ namespace WELLERO.mains
             //Ycg = sum (wi)(Yi)/sum (wi) 
             if (shape.md_w1 != 0 && shape.md_w2 == 0) //Double Lips
             {
-                double _rc = shape.Rc, _wif = shape.md_w1;
+                double _rc = shape.Rc, _wif = Math.Abs(shape.md_w1);
                 double _arc = Math.PI * _rc / 2;
                 double _yWif = shape.md_t / 2;
                 double _yArc = _rc * (Math.PI - 2) / Math.PI + shape.md_t / 2;
@@ -284,7 +284,7 @@ namespace WELLERO.mains
 
                 _temp_1 = System.Math.Abs(shape.md_w1);
                 _temp_0 = _temp_0 + +_temp_1 * (System.Math.Abs(shape.md_w1) / 2 + shape.md_r + shape.md_t);
-                double _temp_2 = Math.PI * _rc;
+                double _temp_2 = Math.PI * _rc / 2;
                 _temp_0 = _temp_0 + _temp_2 * (_rc * (Math.PI - 2) / Math.PI + shape.md_t / 2);
                 return _temp_0 / shape.Lc;
             }
@@ -366,7 +366,7 @@ namespace WELLERO.mains
             // Lip length and its corner arc, both doubled for the two lips, enter the open-section
             // sum only when lips are present.
             double _jFlange = shape.WithLips ? (Math.Abs(shape.md_d) * 2 + shape.Rc * Math.PI / 2 * 2) : 0;
-            if (shape.md_w1 * shape.md_w2 > 0) //Double Fold
+            if (shape.md_w1 * shape.md_w2 != 0) //Double Fold
             {
                 double _temp2, _temp3;
                 _temp2 = shape.md_t * shape.md_t * shape.md_t / 3;
@@ -375,9 +375,10 @@ namespace WELLERO.mains
                 // web, flanges, corners and lips.
                 return (double)(_temp2 * (shape.md_h + Math.Abs(shape.md_w1) * 2 + _temp3 * 2 + _jFlange));
             }
-            // A single fold yields 0 here, as does the mixed-sign case below.
+            // A single fold sums the web, its one flange and one corner arc.
             if (shape.md_w1 * shape.md_w2 == 0) //Single Fold
-                return 0;
+                return (double)(shape.md_t * shape.md_t * shape.md_t / 3 *
+                    (shape.md_h + Math.Abs(shape.md_w1) + Math.Abs(shape.md_w2) + shape.Rc * Math.PI / 2));
 
             return 0;
         }
@@ -391,7 +392,7 @@ namespace WELLERO.mains
             if (shapetype == eCombination.Single)
                 return GetCw_Single();
             else if (shapetype == eCombination.BackToBack)
-                return 2 * GetCw_Single();
+                return GetCw_BackToBack();
             // Warping constants are only produced for Single and BackToBack; every other
             // combination returns 0.
             return 0;
