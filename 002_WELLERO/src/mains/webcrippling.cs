@@ -35,6 +35,7 @@ namespace WELLERO.mains
 			bool bok = true;
 
 			ArrayList al = this.GetConditions();
+			if (al == null) al = new ArrayList();
 			foreach (WebCripplingCondition wcc in al)
 			{
                // Strength is rounded to one decimal before it is scaled by the number of members
@@ -94,7 +95,7 @@ namespace WELLERO.mains
 
 		/// <summary>
 		/// Builds one condition per point load. It returns null when there is no load list or no
-		/// first shape, and callers iterate the result directly.
+		/// first shape, which callers take as no conditions.
 		/// </summary>
 		internal ArrayList GetConditions()
 		{
