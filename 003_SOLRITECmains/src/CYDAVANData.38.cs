@@ -196,7 +196,7 @@ namespace SOLRITEC.mains
                                                 // Stiffness-E or Stiffness-W are typed as Single.
                                                 // Row strings are converted on Rows.Add, so these
                                                 // cells must parse as numbers.
-                                                if (col_names[i].IndexOf("ASD-E") >= 0 || col_names[i].IndexOf("ASD-W") >= 0 || col_names[i].IndexOf("Stiffness-E") >= 0 || col_names[i].IndexOf("Stiffness-W") >= 0)
+                                                if (i < col_names.Length && (col_names[i].IndexOf("ASD-E") >= 0 || col_names[i].IndexOf("ASD-W") >= 0 || col_names[i].IndexOf("Stiffness-E") >= 0 || col_names[i].IndexOf("Stiffness-W") >= 0))
                                                 {
                                                     objt.Columns.Add(col_vals[i], typeof(System.Single));
                                                 }
@@ -221,10 +221,10 @@ namespace SOLRITEC.mains
                                                     break;
                                                 }
                                             }
-                                            // Data rows run until the first blank line. The loop
-                                            // tests EndOfStream before it handles s, so it also
-                                            // stops once the reader has reached the end.
-                                            while (!file_import.EndOfStream)
+                                            // Data rows run until the first blank line or the end
+                                            // of the stream. A first row already held in s is
+                                            // handled even when it was the last line.
+                                            while (bEOS || !file_import.EndOfStream)
                                             {
                                                 if (!bEOS)
                                                 {
@@ -546,7 +546,7 @@ namespace SOLRITEC.mains
                                                 DataTable objt = new DataTable(s_tbl);
                                                 for (int i = 0; i < col_vals.Length; i++)
                                                 {
-                                                    if (col_names[i].IndexOf("ASD-E") >= 0 || col_names[i].IndexOf("ASD-W") >= 0 || col_names[i].IndexOf("Stiffness-E") >= 0 || col_names[i].IndexOf("Stiffness-W") >= 0)
+                                                    if (i < col_names.Length && (col_names[i].IndexOf("ASD-E") >= 0 || col_names[i].IndexOf("ASD-W") >= 0 || col_names[i].IndexOf("Stiffness-E") >= 0 || col_names[i].IndexOf("Stiffness-W") >= 0))
                                                     {
                                                         objt.Columns.Add(col_vals[i], typeof(System.Single));
                                                     }
@@ -567,7 +567,7 @@ namespace SOLRITEC.mains
                                                         break;
                                                     }
                                                 }
-                                                while (!file_import.EndOfStream)
+                                                while (bEOS || !file_import.EndOfStream)
                                                 {
                                                     if (!bEOS)
                                                     {
@@ -842,6 +842,7 @@ namespace SOLRITEC.mains
                 // still owns it.
                 file_import.Close();
                 frm.btn_Import_OK.Enabled = false;
+                frm.Dispose();
             }
             return Sch;
         }

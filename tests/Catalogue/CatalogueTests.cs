@@ -147,6 +147,31 @@ namespace LAVA.Tests.Catalogue
         }
 
         [Fact]
+        public void ImportSchedule_LaterNarrowerSetWhoseOnlyRowEndsTheFile()
+        {
+            CYDAVANData d = NewData();
+            string text = string.Join("\r\n", new[] {
+                "Schedule Name:\tTwo Sets",
+                "Set:\tWide", "ColumnNames:\tUsage (y/n)\tMark\tASD-E",
+                "Table:\tA", "Rev:\t1", "Spec:\t-", "Comment:\t-", "Y\tR1\t1000", "", "End Set",
+                "Set:\tNarrow", "ColumnNames:\tUsage (y/n)\tMark",
+                "Table:\tB", "Rev:\t1", "Spec:\t-", "Comment:\t-", "Y\tR9" });
+            string[] names = { "", "HOLDDOWNS", "HDATS", "HDATSSCHS_ROD", "HDATSSCH_ROD", "HDATSSET_ROD" };
+            CYDAVANSchedules schs = new CYDAVANSchedules("ATS_ROD", "HDATSSCHS_ROD");
+            schs.SchList = new[] { new CYDAVANSchedule("", "HDATSSCH_ROD", "") };
+            CYDAVANSchedule sch;
+            using (StreamReader sr = new StreamReader(new MemoryStream(Encoding.UTF8.GetBytes(text))))
+                sch = d.Import_ATS_Schedule_Core_2(sr, schs, names, false, 3, false, null);
+            Assert.Equal("R9", sch.GetSetByName("Narrow").ds_Sch.Tables["T1A"].Rows[0]["C2"]);
+
+            // The plain parse (LVL schedules) reads the same file alike.
+            schs.SchList = new[] { new CYDAVANSchedule("", "BMLVLSCH", "") };
+            using (StreamReader sr = new StreamReader(new MemoryStream(Encoding.UTF8.GetBytes(text))))
+                sch = d.Import_LVL_Schedule_Core(sr, schs, new[] { "", "", "", "", "", "BMLVLSET" }, false, 3, false, null);
+            Assert.Equal("R9", sch.GetSetByName("Narrow").ds_Sch.Tables["T1A"].Rows[0]["C2"]);
+        }
+
+        [Fact]
         public void ImportDialog_HasWhatTheImportUses()
         {
             using (Import_Schedule_frm frm = new Import_Schedule_frm())
