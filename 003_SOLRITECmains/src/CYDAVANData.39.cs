@@ -257,7 +257,7 @@ namespace SOLRITEC.mains
 							{
 								if (tbl_new!="")
 								{
-									tbl_new+=",";
+									tbl_new+="\t";
 								}
 								tbl_new += (string)dr[dc.ColumnName];
 
@@ -269,9 +269,9 @@ namespace SOLRITEC.mains
 							}
 						}
 				
-						// A header that itself contains a comma splits into extra entries here and
-						// shifts the pairing with colnames_code.
-						colnames = tbl_new.Split(new char[]{','});
+						// Headers are joined with tabs, so a header that contains a comma stays one
+						// entry and keeps its pairing with colnames_code.
+						colnames = tbl_new.Split(new char[]{'\t'});
 						colnames_code = colnames_cs.Split(new char[]{','});
 						break;
 					}
@@ -693,7 +693,7 @@ namespace SOLRITEC.mains
 								{
 									if (tbl_new!="")
 									{
-										tbl_new+=",";
+										tbl_new+="\t";
 									}
 									tbl_new += (string)dr[dc.ColumnName];
 
@@ -705,7 +705,7 @@ namespace SOLRITEC.mains
 								}
 							}
 				
-							colnames = tbl_new.Split(new char[]{','});
+							colnames = tbl_new.Split(new char[]{'\t'});
 							colnames_code = colnames_cs.Split(new char[]{','});
 							break;
 						}
@@ -1032,7 +1032,7 @@ namespace SOLRITEC.mains
 								{
 									if (tbl_new!="")
 									{
-										tbl_new+=",";
+										tbl_new+="\t";
 									}
 									tbl_new += (string)dr[dc.ColumnName];
 
@@ -1044,7 +1044,7 @@ namespace SOLRITEC.mains
 								}
 							}
 				
-							colnames = tbl_new.Split(new char[]{','});
+							colnames = tbl_new.Split(new char[]{'\t'});
 							colnames_code = colnames_cs.Split(new char[]{','});
 							break;
 						}

@@ -46,17 +46,16 @@ namespace SOLRITEC.mains
                             for (int i = 0; i < dt_wall_defn.Columns.Count; i++)
                                 if (dt_wall_defn.Columns[i].ColumnName != "TBL" && dr[dt_wall_defn.Columns[i].ColumnName].GetType() != typeof(DBNull))
                                 {
-                                    if (cols != "") cols += ",";
-                                    // A heading that itself contains a comma is split into two
-                                    // entries by the Split below, and the two arrays then no
-                                    // longer line up.
+                                    if (cols != "") cols += "\t";
+                                    // Headings are joined with tabs, so a heading that itself
+                                    // contains a comma stays one entry.
                                     cols += (string)dr[dt_wall_defn.Columns[i].ColumnName];
                                     if (cols_code != "") cols_code += ",";
                                     cols_code += dt_wall_defn.Columns[i].ColumnName;
                                 }
                             // If every cell but TBL is DBNull, Split on the empty string gives a
                             // one-element array holding "", not an empty array.
-                            colnames = cols.Split(',');
+                            colnames = cols.Split('\t');
                             // colnames_code is assigned only on a match. Otherwise the caller's
                             // array is left as it was.
                             colnames_code = cols_code.Split(',');
@@ -340,12 +339,12 @@ namespace SOLRITEC.mains
                             for (int i = 0; i < dt_wall_defn.Columns.Count; i++)
                                 if (dt_wall_defn.Columns[i].ColumnName != "TBL" && dr[dt_wall_defn.Columns[i].ColumnName].GetType() != typeof(DBNull))
                                 {
-                                    if (cols != "") cols += ",";
+                                    if (cols != "") cols += "\t";
                                     cols += (string)dr[dt_wall_defn.Columns[i].ColumnName];
                                     if (cols_code != "") cols_code += ",";
                                     cols_code += dt_wall_defn.Columns[i].ColumnName;
                                 }
-                            colnames = cols.Split(',');
+                            colnames = cols.Split('\t');
                             // Left untouched when no row lists the table.
                             colnames_code = cols_code.Split(',');
                             break;
@@ -593,12 +592,12 @@ namespace SOLRITEC.mains
                             for (int i = 0; i < dt_wall_defn.Columns.Count; i++)
                                 if (dt_wall_defn.Columns[i].ColumnName != "TBL" && dr[dt_wall_defn.Columns[i].ColumnName].GetType() != typeof(DBNull))
                                 {
-                                    if (cols != "") cols += ",";
+                                    if (cols != "") cols += "\t";
                                     cols += (string)dr[dt_wall_defn.Columns[i].ColumnName];
                                     if (cols_code != "") cols_code += ",";
                                     cols_code += dt_wall_defn.Columns[i].ColumnName;
                                 }
-                            colnames = cols.Split(',');
+                            colnames = cols.Split('\t');
                             colnames_code = cols_code.Split(',');
                             break;
                         }
@@ -846,12 +845,12 @@ namespace SOLRITEC.mains
                             for (int i = 0; i < dt_wall_defn.Columns.Count; i++)
                                 if (dt_wall_defn.Columns[i].ColumnName != "TBL" && dr[dt_wall_defn.Columns[i].ColumnName].GetType() != typeof(DBNull))
                                 {
-                                    if (cols != "") cols += ",";
+                                    if (cols != "") cols += "\t";
                                     cols += (string)dr[dt_wall_defn.Columns[i].ColumnName];
                                     if (cols_code != "") cols_code += ",";
                                     cols_code += dt_wall_defn.Columns[i].ColumnName;
                                 }
-                            colnames = cols.Split(',');
+                            colnames = cols.Split('\t');
                             colnames_code = cols_code.Split(',');
                             break;
                         }

@@ -793,17 +793,16 @@ namespace SOLRITEC.mains
                             // C3="Size", the method returns {"Load","Size"} and codes {"C1","C3"}.
                             if (dt_colnames.Columns[i].ColumnName != "TBL" && rw[dt_colnames.Columns[i].ColumnName].GetType() != typeof(DBNull))
                             {
-                                if (colnames_ != "") colnames_ += ",";
+                                if (colnames_ != "") colnames_ += "\t";
                                 colnames_ += (string)(rw[dt_colnames.Columns[i].ColumnName]);
                                 if (colnames_code_ != "") colnames_code_ += ",";
                                 colnames_code_ += dt_colnames.Columns[i].ColumnName;
                             }
                         }
-                        // The lists are joined with commas and then split again. A header that
-                        // itself contains a comma would split into two entries and shift every
-                        // later header against its code. If every cell is null, both results are a
-                        // single empty string.
-                        colnames = colnames_.Split(',');
+                        // The headers are joined with tabs and the codes with commas, then split
+                        // again, so a header that contains a comma stays one entry. If every cell
+                        // is null, both results are a single empty string.
+                        colnames = colnames_.Split('\t');
                         colnames_code = colnames_code_.Split(',');
                         break;
                     }
@@ -839,13 +838,13 @@ namespace SOLRITEC.mains
                         {
                             if (dt_colnames.Columns[i].ColumnName != "TBL" && rw[dt_colnames.Columns[i].ColumnName].GetType() != typeof(DBNull))
                             {
-                                if (colnames_ != "") colnames_ += ",";
+                                if (colnames_ != "") colnames_ += "\t";
                                 colnames_ += (string)(rw[dt_colnames.Columns[i].ColumnName]);
                                 if (colnames_code_ != "") colnames_code_ += ",";
                                 colnames_code_ += dt_colnames.Columns[i].ColumnName;
                             }
                         }
-                        colnames = colnames_.Split(',');
+                        colnames = colnames_.Split('\t');
                         colnames_code = colnames_code_.Split(',');
                         break;
                     }
@@ -877,13 +876,13 @@ namespace SOLRITEC.mains
                         {
                             if (dt_colnames.Columns[i].ColumnName != "TBL" && rw[dt_colnames.Columns[i].ColumnName].GetType() != typeof(DBNull))
                             {
-                                if (colnames_ != "") colnames_ += ",";
+                                if (colnames_ != "") colnames_ += "\t";
                                 colnames_ += (string)(rw[dt_colnames.Columns[i].ColumnName]);
                                 if (colnames_code_ != "") colnames_code_ += ",";
                                 colnames_code_ += dt_colnames.Columns[i].ColumnName;
                             }
                         }
-                        colnames = colnames_.Split(',');
+                        colnames = colnames_.Split('\t');
                         colnames_code = colnames_code_.Split(',');
                         break;
                     }
@@ -917,13 +916,13 @@ namespace SOLRITEC.mains
                         {
                             if (dt_colnames.Columns[i].ColumnName != "TBL" && rw[dt_colnames.Columns[i].ColumnName].GetType() != typeof(DBNull))
                             {
-                                if (colnames_ != "") colnames_ += ",";
+                                if (colnames_ != "") colnames_ += "\t";
                                 colnames_ += (string)(rw[dt_colnames.Columns[i].ColumnName]);
                                 if (colnames_code_ != "") colnames_code_ += ",";
                                 colnames_code_ += dt_colnames.Columns[i].ColumnName;
                             }
                         }
-                        colnames = colnames_.Split(',');
+                        colnames = colnames_.Split('\t');
                         colnames_code = colnames_code_.Split(',');
                         break;
                     }

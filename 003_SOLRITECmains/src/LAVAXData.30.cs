@@ -42,7 +42,7 @@ namespace SOLRITEC.mains
 								{
 									if(strcolnames != "")
 									{
-										strcolnames += ",";
+										strcolnames += "\t";
 									}
 									strcolnames += (string)dr_defn[dt_defn.Columns[i].ColumnName];
 
@@ -53,9 +53,10 @@ namespace SOLRITEC.mains
 									strcolnames_code += dt_defn.Columns[i].ColumnName;
 								}
 							}
-							// Both lists are built in the same pass with the same separators,
-							// which keeps the two arrays the same length and in the same order.
-							colnames = strcolnames.Split(',');
+							// Both lists are built in the same pass, which keeps the two arrays
+							// the same length and in the same order. Headings are joined with tabs,
+							// so one that contains a comma stays one entry.
+							colnames = strcolnames.Split('\t');
 							colnames_code = strcolnames_code.Split(',');
 							break;
 						}
@@ -322,7 +323,7 @@ namespace SOLRITEC.mains
 								{
 									if(strcolnames != "")
 									{
-										strcolnames += ",";
+										strcolnames += "\t";
 									}
 									strcolnames += (string)dr_defn[dt_defn.Columns[i].ColumnName];
 
@@ -333,7 +334,7 @@ namespace SOLRITEC.mains
 									strcolnames_code += dt_defn.Columns[i].ColumnName;
 								}
 							}
-							colnames = strcolnames.Split(',');
+							colnames = strcolnames.Split('\t');
 							colnames_code = strcolnames_code.Split(',');
 							break;
 						}
@@ -564,7 +565,7 @@ namespace SOLRITEC.mains
 								{
 									if(strcolnames != "")
 									{
-										strcolnames += ",";
+										strcolnames += "\t";
 									}
 									strcolnames += (string)dr_defn[dt_defn.Columns[i].ColumnName];
 
@@ -575,7 +576,7 @@ namespace SOLRITEC.mains
 									strcolnames_code += dt_defn.Columns[i].ColumnName;
 								}
 							}
-							colnames = strcolnames.Split(',');
+							colnames = strcolnames.Split('\t');
 							colnames_code = strcolnames_code.Split(',');
 							break;
 						}
