@@ -433,7 +433,7 @@ namespace SOLRITEC.mains
 
             // sw-PanB, Wood High Strength schedules
             Schs_SwWoodHighStr = new CYDAVANSchedules("Simp Wood High Str", "SWWOODHIGHSTRSCHS");
-            Schs_SwWoodHighStr.SchList = new CYDAVANSchedule[] { new CYDAVANSchedule("Simpson Strong Wall High Strength – 18 IBC – SDC All and Wind – D Fir and S Pine, Grn", "SWWOODHIGHSTRSCHS", zone1_import, "ABCDEF") };
+            Schs_SwWoodHighStr.SchList = new CYDAVANSchedule[] { new CYDAVANSchedule("Simpson Strong Wall High Strength – 18 IBC – SDC All and Wind – D Fir and S Pine, Grn", "SWWOODHIGHSTRSCH", zone1_import, "ABCDEF") };
             Schs_SwWoodHighStr.attrlist = new string[2] { "fab", "matl" };
             Schs_SwWoodHighStr.attrvals = new string[2] { "mfg", "disable" };
             Schs_SwWoodHighStr.SchList[0].SchSets = new CYDAVANSchSet[] { new CYDAVANSchSet("G=0.5 fc=2.5", "SWWOODHIGHSTRSET") };

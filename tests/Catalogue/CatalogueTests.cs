@@ -74,6 +74,30 @@ namespace LAVA.Tests.Catalogue
         }
 
         [Fact]
+        public void HighStrengthWallSchedule_KeptInProjectIsReadBack()
+        {
+            CYDAVANData d = NewData();
+            string name = d.Schs_SwWoodHighStr.SchList[0].str_Name;
+            d.InitSwWoodHighStrDataSource(name, EmptyProject());
+            CYDAVANSchSet set = d.Schs_SwWoodHighStr.SchList[0].SchSets[0];
+            set.ds_Sch.Tables["TBLNAME"].Rows[0][0] = "Edited walls";
+            // the schedule as the project keeps it (UpdateXml's layout)
+            XmlDocument tables = new XmlDocument();
+            tables.LoadXml(set.GetXmlStr());
+            XmlDocument proj = new XmlDocument();
+            proj.LoadXml("<DATA><SHEARWALLS><SWSPECIAL><SWWOODHIGHSTRSCHS><SWWOODHIGHSTRSCH/></SWWOODHIGHSTRSCHS></SWSPECIAL></SHEARWALLS></DATA>");
+            XmlElement sch = (XmlElement)proj.SelectSingleNode("//SWWOODHIGHSTRSCH");
+            sch.SetAttribute("name", name);
+            XmlElement setnode = (XmlElement)sch.AppendChild(proj.CreateElement("SWWOODHIGHSTRSET"));
+            setnode.SetAttribute("name", set.str_Name);
+            setnode.InnerXml = tables.DocumentElement.InnerXml;
+
+            CYDAVANData back = NewData();
+            back.InitSwWoodHighStrDataSource(name, proj.DocumentElement);
+            Assert.Equal("Edited walls", back.GetSwWoodHighStrTableDisplayNames("G=0.5 fc=2.5")[0]);
+        }
+
+        [Fact]
         public void HoldDownLookups_ReturnGeneratedRows()
         {
             CYDAVANData d = NewData();
