@@ -55,6 +55,39 @@ namespace LAVA.Tests.Catalogue
             Assert.Equal(274, d.GetBmDataSet("Steel", "W Shape")[0].Tables["W_Shape"].Rows.Count);
         }
 
+        // A "(Flat)" lumber row is its edgewise twin laid flat: its Fb is the twin's weak-axis
+        // Fb_Asd_y, and E, Ft and Fcc are the twin's.
+        [Fact]
+        public void FlatLumberRows_TakeTheStressesOfTheirEdgewiseTwin()
+        {
+            CYDAVANData d = NewData();
+            d.InitBmLumberSource2025(d.Schs_BmLumber, "H-Fir(N)", EmptyProject());
+            DataTable t = d.GetBmDataSet("Lumber", "Stud")[0].Tables[0];
+            foreach (string size in new[] { "3x4", "3x6" })
+            {
+                Assert.Equal(Row(t, size + " Hem Fir (N) Stud")["Fb_Asd_y"].ToString(), Row(t, size + " Hem Fir (N) Stud (Flat)")["Fb_Asd"].ToString());
+            }
+
+            d.InitBmLumberSource2025(d.Schs_BmLumber, "SP", EmptyProject());
+            t = d.GetBmDataSet("Lumber", "SS")[0].Tables[0];
+            Assert.Equal(Row(t, "4x8 SP SS")["Fb_Asd_y"].ToString(), Row(t, "4x8 SP SS (Flat)")["Fb_Asd"].ToString());
+
+            d.InitBmLumberSource2025(d.Schs_BmLumber, "DF-L", EmptyProject());
+            t = d.GetBmDataSet("Lumber", "No1")[0].Tables[0];
+            foreach (string size in new[] { "2x4", "2x6" })
+            {
+                foreach (string col in new[] { "E_Asd", "Eapp_Asd", "Ft_Asd", "Fcc_Asd" })
+                {
+                    Assert.Equal(Row(t, size + " DF-L No.1")[col].ToString(), Row(t, size + " DF-L No.1 (Flat)")[col].ToString());
+                }
+            }
+        }
+
+        static DataRow Row(DataTable t, string size)
+        {
+            return t.Select("BMSIZE = '" + size + "'")[0];
+        }
+
         [Fact]
         public void ShearWallLookups_ReturnGeneratedRows()
         {
