@@ -81,6 +81,12 @@ namespace LAVA.Tests.Catalogue
                     Assert.Equal(Row(t, size + " DF-L No.1")[col].ToString(), Row(t, size + " DF-L No.1 (Flat)")[col].ToString());
                 }
             }
+
+            // A flat timber is its twin turned: the depth is the twin's width, the area the same.
+            d.InitBmTimberSource2025(d.Schs_BmTimber, "DF-L", EmptyProject());
+            t = d.GetBmDataSet("Timber", "SS Dense")[0].Tables[0];
+            Assert.Equal(Row(t, "6x12 DF-L DSS")["WIDTH"].ToString(), Row(t, "6x12 Flat DF-L DSS")["DEPTH"].ToString());
+            Assert.Equal(Row(t, "6x12 DF-L DSS")["AREA"].ToString(), Row(t, "6x12 Flat DF-L DSS")["AREA"].ToString());
         }
 
         static DataRow Row(DataTable t, string size)
