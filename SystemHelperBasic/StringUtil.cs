@@ -19,6 +19,19 @@ namespace SystemHelperBasic
         }
 
         /// <summary>
+        /// The number in str at double precision, or defaultVal when str is empty or not a number.
+        /// </summary>
+        public double ConvertToDouble(string str, double defaultVal)
+        {
+            double val;
+            if (str != null && double.TryParse(str.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out val))
+            {
+                return val;
+            }
+            return defaultVal;
+        }
+
+        /// <summary>
         /// The number in str rounded to the given decimals, or defaultVal when str is not a number.
         /// </summary>
         public float ConvertToFloat(string str, float defaultVal, int decimals)

@@ -79,22 +79,17 @@ namespace WELLERO.mains
 		{
 			if ( EPNode != null )
 			{
-				md_Ax = ToDouble(xu.GetAttrNodeVal(EPNode, "Ax"), 0.0);
-				md_Ay = ToDouble(xu.GetAttrNodeVal(EPNode, "Ay"), 0.0);
-				md_Ix = ToDouble(xu.GetAttrNodeVal(EPNode, "Ix"), 0.0);
-				md_Iy = ToDouble(xu.GetAttrNodeVal(EPNode, "Iy"), 0.0);
-				md_Sx = ToDouble(xu.GetAttrNodeVal(EPNode, "Sx"), 0.0);
-				md_Sy = ToDouble(xu.GetAttrNodeVal(EPNode, "Sy"), 0.0);
-				md_Ycg = ToDouble(xu.GetAttrNodeVal(EPNode, "Ycg"), 0.0);
-				md_Xcg = ToDouble(xu.GetAttrNodeVal(EPNode, "Xcg"), 0.0);
-				md_Fya = ToDouble(xu.GetAttrNodeVal(EPNode, "Fya"), 0.0);
+				StringUtil su = new StringUtil();
+				md_Ax = su.ConvertToDouble(xu.GetAttrNodeVal(EPNode, "Ax"), 0.0);
+				md_Ay = su.ConvertToDouble(xu.GetAttrNodeVal(EPNode, "Ay"), 0.0);
+				md_Ix = su.ConvertToDouble(xu.GetAttrNodeVal(EPNode, "Ix"), 0.0);
+				md_Iy = su.ConvertToDouble(xu.GetAttrNodeVal(EPNode, "Iy"), 0.0);
+				md_Sx = su.ConvertToDouble(xu.GetAttrNodeVal(EPNode, "Sx"), 0.0);
+				md_Sy = su.ConvertToDouble(xu.GetAttrNodeVal(EPNode, "Sy"), 0.0);
+				md_Ycg = su.ConvertToDouble(xu.GetAttrNodeVal(EPNode, "Ycg"), 0.0);
+				md_Xcg = su.ConvertToDouble(xu.GetAttrNodeVal(EPNode, "Xcg"), 0.0);
+				md_Fya = su.ConvertToDouble(xu.GetAttrNodeVal(EPNode, "Fya"), 0.0);
 			}
-		}
-
-		internal static double ToDouble(string s, double dflt)
-		{
-			double d;
-			return double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : dflt;
 		}
 
 		/// <summary>

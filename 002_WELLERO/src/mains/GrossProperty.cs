@@ -87,16 +87,17 @@ namespace WELLERO.mains
 		{
 			if ( GPNode!= null )
 			{
-				md_Area = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Area"), 0.0);
-				md_Weight = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Weight"), 0.0);
-				md_Ix = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Ix"), 0.0);
-				md_Iy = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Iy"), 0.0);
-				md_Sx = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Sx"), 0.0);
-				md_Sy = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Sy"), 0.0);
-				md_Ycg = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Ycg"), 0.0);
-				md_Xcg = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Xcg"), 0.0);
-				md_Rx = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Rx"), 0.0);
-				md_Ry = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(GPNode, "Ry"), 0.0);
+				StringUtil su = new StringUtil();
+				md_Area = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Area"), 0.0);
+				md_Weight = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Weight"), 0.0);
+				md_Ix = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Ix"), 0.0);
+				md_Iy = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Iy"), 0.0);
+				md_Sx = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Sx"), 0.0);
+				md_Sy = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Sy"), 0.0);
+				md_Ycg = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Ycg"), 0.0);
+				md_Xcg = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Xcg"), 0.0);
+				md_Rx = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Rx"), 0.0);
+				md_Ry = su.ConvertToDouble(xu.GetAttrNodeVal(GPNode, "Ry"), 0.0);
 			}
 		}
 

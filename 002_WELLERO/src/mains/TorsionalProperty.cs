@@ -66,12 +66,13 @@ namespace WELLERO.mains
 		{
 			if ( TPNode != null )
 			{
-				md_M = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "M"), 0.0);
-				md_J = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "J"), 0.0);
-				md_Cw = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "Cw"), 0.0);
-				md_Xo = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "Xo"), 0.0);
-				md_Ro = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "Ro"), 0.0);
-				md_Beta = EffectiveProperty.ToDouble(xu.GetAttrNodeVal(TPNode, "Beta"), 0.0);							
+				StringUtil su = new StringUtil();
+				md_M = su.ConvertToDouble(xu.GetAttrNodeVal(TPNode, "M"), 0.0);
+				md_J = su.ConvertToDouble(xu.GetAttrNodeVal(TPNode, "J"), 0.0);
+				md_Cw = su.ConvertToDouble(xu.GetAttrNodeVal(TPNode, "Cw"), 0.0);
+				md_Xo = su.ConvertToDouble(xu.GetAttrNodeVal(TPNode, "Xo"), 0.0);
+				md_Ro = su.ConvertToDouble(xu.GetAttrNodeVal(TPNode, "Ro"), 0.0);
+				md_Beta = su.ConvertToDouble(xu.GetAttrNodeVal(TPNode, "Beta"), 0.0);							
 			}
 		}
 
