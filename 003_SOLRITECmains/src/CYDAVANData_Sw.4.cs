@@ -283,7 +283,7 @@ namespace SOLRITEC.mains
                     c_Type));
             
             c_Strg.Append(BuildXmlStr(
-                c_Vals, new string[]{"Y", "x9.0S", "WSWH 12x10", "WSWH 12x10", "WSWH 12x10 Std 1\"", 
+                c_Vals, new string[]{"Y", "x10.0S", "WSWH 12x10", "WSWH 12x10", "WSWH 12x10 Std 1\"", 
                     "2.5", "145.0", "9.77", "1.00",
                     "1000", "700", "0.500", "1.40", 
                     "10750", "900", "0.670", "1.34", 
@@ -291,7 +291,7 @@ namespace SOLRITEC.mains
                     c_Type));
             
             c_Strg.Append(BuildXmlStr(
-                c_Vals, new string[]{"Y", "x9.0S", "WSWH 12x10", "WSWH 12x10", "WSWH 12x10 Std 1\"", 
+                c_Vals, new string[]{"Y", "x10.0S", "WSWH 12x10", "WSWH 12x10", "WSWH 12x10 Std 1\"", 
                     "2.5", "145.0", "9.77", "1.00",
                     "4000", "700", "0.500", "1.40", 
                     "10750", "900", "0.670", "1.34", 
@@ -299,7 +299,7 @@ namespace SOLRITEC.mains
                     c_Type));
             
             c_Strg.Append(BuildXmlStr(
-                c_Vals, new string[]{"Y", "x9.0S", "WSWH 12x10", "WSWH 12x10", "WSWH 12x10 Std 1\"", 
+                c_Vals, new string[]{"Y", "x10.0S", "WSWH 12x10", "WSWH 12x10", "WSWH 12x10 Std 1\"", 
                     "2.5", "145.0", "9.77", "1.00",
                     "7500", "700", "0.500", "1.40", 
                     "10750", "900", "0.670", "1.34", 
