@@ -492,15 +492,15 @@ namespace SOLRITEC.mains
             flsFldAry = flsFld.Split(',').ToArray();
             sb.Append(BuildXmlStr(flds, flsFldAry, thisMfrNm));
 
-            flsFld = "Y,x10.0H,HFX 12x10 Std Rod,HFX 12x10,HFX 12x10 Std 1-1/8\",2.5,128,9.69,1,1000,1175,0.273,9.02,19595,1175,0.273,9.02,19595,0,(6) 1/4\" WS MiTek Screws,Std 1-1/8\" Rods, ";
+            flsFld = "Y,x10.0S,HFX 12x10 Std Rod,HFX 12x10,HFX 12x10 Std 1-1/8\",2.5,128,9.69,1,1000,1175,0.273,9.02,19595,1175,0.273,9.02,19595,0,(6) 1/4\" WS MiTek Screws,Std 1-1/8\" Rods, ";
             flsFldAry = flsFld.Split(',').ToArray();
             sb.Append(BuildXmlStr(flds, flsFldAry, thisMfrNm));
 
-            flsFld = "Y,x10.0H,HFX 12x10 Std Rod,HFX 12x10,HFX 12x10 Std 1-1/8\",2.5,128,9.69,1,3500,1080,0.252,8.99,17005,1080,0.252,8.99,17005,0,(6) 1/4\" WS MiTek Screws,Std 1-1/8\" Rods, ";
+            flsFld = "Y,x10.0S,HFX 12x10 Std Rod,HFX 12x10,HFX 12x10 Std 1-1/8\",2.5,128,9.69,1,3500,1080,0.252,8.99,17005,1080,0.252,8.99,17005,0,(6) 1/4\" WS MiTek Screws,Std 1-1/8\" Rods, ";
             flsFldAry = flsFld.Split(',').ToArray();
             sb.Append(BuildXmlStr(flds, flsFldAry, thisMfrNm));
 
-            flsFld = "Y,x10.0H,HFX 12x10 Std Rod,HFX 12x10,HFX 12x10 Std 1-1/8\",2.5,128,9.69,1,6500,965,0.225,9,14325,965,0.225,9,14325,0,(6) 1/4\" WS MiTek Screws,Std 1-1/8\" Rods, ";
+            flsFld = "Y,x10.0S,HFX 12x10 Std Rod,HFX 12x10,HFX 12x10 Std 1-1/8\",2.5,128,9.69,1,6500,965,0.225,9,14325,965,0.225,9,14325,0,(6) 1/4\" WS MiTek Screws,Std 1-1/8\" Rods, ";
             flsFldAry = flsFld.Split(',').ToArray();
             sb.Append(BuildXmlStr(flds, flsFldAry, thisMfrNm));
 
