@@ -222,7 +222,7 @@ namespace SOLRITEC.mains
                     "<ITEMS total=\"0\" /><ITEMS total=\"0\" /><ITEMS total=\"0\" /><DEFLECTIONS />" +
                     "</LOADDEFN>" +
                     "<LOADDEFN name=\"DL for DECK IN - SFR Colorado - I-joist - Tile wetset\" unifld=\"True\" class=\"Surface\">" +
-                    "<VEC x=\"0\" y=\"0\" z=\"-3.00\" order=\"0\" /><VEC x=\"0\" y=\"0\" z=\"0\" order=\"1\" />" +
+                    "<VEC x=\"0\" y=\"0\" z=\"-33.00\" order=\"0\" /><VEC x=\"0\" y=\"0\" z=\"0\" order=\"1\" />" +
                     "<VEC x=\"0\" y=\"0\" z=\"0\" order=\"2\" /><VEC x=\"0\" y=\"0\" z=\"0\" order=\"3\" />" +
                     "<ITEMS total=\"33.00\">" +
                     "<ITEM name=\"Tile 3/4&quot; @ 160pcf w/ 3/4&quot; mortar\" desc=\"\" val=\"19.4\" class=\"Force_over_Surface\" unit=\"psf\" />" +
