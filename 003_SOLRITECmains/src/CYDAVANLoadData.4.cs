@@ -53,7 +53,7 @@ namespace SOLRITEC.mains
             ldstr.Append("<VEC x=\"0\" y=\"0\" z=\"-20.00\" order=\"0\" /><VEC x=\"0\" y=\"0\" z=\"0\" order=\"1\" />");
             ldstr.Append("<VEC x=\"0\" y=\"0\" z=\"0\" order=\"2\" /><VEC x=\"0\" y=\"0\" z=\"0\" order=\"3\" />");
             ldstr.Append("<ITEMS total=\"20.00\">");
-            ldstr.Append("<ITEM name=\"Uninhabitable attics w/o storage\" desc=\"\" val=\"20\" class=\"Force_over_Surface\" unit=\"psf\" />");
+            ldstr.Append("<ITEM name=\"Uninhabitable attics w/ storage\" desc=\"\" val=\"20\" class=\"Force_over_Surface\" unit=\"psf\" />");
             ldstr.Append("<ITEM name=\"Allowance\" desc=\"\" val=\"0\" class=\"Force_over_Surface\" unit=\"psf\" />");
             ldstr.Append("</ITEMS>");
             ldstr.Append("<ITEMS total=\"0\" /><ITEMS total=\"0\" /><ITEMS total=\"0\" /><DEFLECTIONS />");
