@@ -114,7 +114,7 @@ namespace SOLRITEC.mains
                 this.SchSets = new CYDAVANSchSet[setnames.Length];
                 for (int i = 0; i < setnames.Length; i++)
                 {
-                    this.SchSets[i] = new CYDAVANSchSet(setnames[i], setnodename);
+                    this.SchSets[i] = new CYDAVANSchSet(setnames[i], setnodename, tblform);
                 }
             }
         }
