@@ -122,7 +122,7 @@ namespace SOLRITEC.mains
             // The column definitions are appended before the data rows. This lets a reader name
             // each C-column before it reaches the values.
             sb.Append(BuildXmlStr(fldStr, valStr, "TBLDEFN"));
-            sb.Append(InitSwHardySch1_Set1_T1A_XmlStr());
+            sb.Append(InitSwHardySch2_Set1_T1A_XmlStr());
             return sb.ToString();
         }
     }
