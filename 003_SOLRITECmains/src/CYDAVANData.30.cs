@@ -600,66 +600,64 @@ namespace SOLRITEC.mains
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             // Start of the 44-wide group: 14 screws, 0.8750, and 3.6667 = 44 / 12 rounded to four
-            // places. The fifth entry in these rows reads "HFX-32x..." while the second and fourth
-            // read "HFX-44x...". Each field is emitted exactly as written, so they are edited
-            // independently.
+            // places.
             tDefines = new string[] {
-                "Y", "HFX-44x8 STD",     "", "HFX-44x8 STD ON FND",     "HFX-32x8 STD on Fnd, Brace", "3500",     "",    "2950",   "2950",    "2950",   "31.38", "3500",    "",    "3635",   "3635",    "3635",   "31.34", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "7.6875", "",    ""
+                "Y", "HFX-44x8 STD",     "", "HFX-44x8 STD ON FND",     "HFX-44x8 STD on Fnd, Brace", "3500",     "",    "2950",   "2950",    "2950",   "31.38", "3500",    "",    "3635",   "3635",    "3635",   "31.34", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "7.6875", "",    ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "N", "HFX-44x8 HS",     "", "HFX-44x8 HS ON FND",     "HFX-32x8 HS on Fnd, Brace",  "3500",     "",    "4525",   "4525",    "4525",   "31.42", "3500",    "",    "4525",   "4525",    "4525",   "31.42", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "7.6875", "",    ""
+                "N", "HFX-44x8 HS",     "", "HFX-44x8 HS ON FND",     "HFX-44x8 HS on Fnd, Brace",  "3500",     "",    "4525",   "4525",    "4525",   "31.42", "3500",    "",    "4525",   "4525",    "4525",   "31.42", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "7.6875", "",    ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "Y", "HFX-44x9 STD",     "", "HFX-44x9 STD ON FND",     "HFX-32x9 STD on Fnd, Brace", "3500",     "",    "2745",   "2745",    "2745",   "22.69", "3500",    "",    "3220",   "3220",    "3220",   "22.68", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "8.6875", "",    ""
+                "Y", "HFX-44x9 STD",     "", "HFX-44x9 STD ON FND",     "HFX-44x9 STD on Fnd, Brace", "3500",     "",    "2745",   "2745",    "2745",   "22.69", "3500",    "",    "3220",   "3220",    "3220",   "22.68", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "8.6875", "",    ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "N", "HFX-44x9 HS",     "", "HFX-44x9 HS ON FND",     "HFX-32x9 HS on Fnd, Brace",  "3500",     "",    "4005",   "4005",    "4005",   "22.63", "3500",    "",    "4005",   "4005",    "4005",   "22.63", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "8.6875", "",    ""
+                "N", "HFX-44x9 HS",     "", "HFX-44x9 HS ON FND",     "HFX-44x9 HS on Fnd, Brace",  "3500",     "",    "4005",   "4005",    "4005",   "22.63", "3500",    "",    "4005",   "4005",    "4005",   "22.63", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "8.6875", "",    ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "Y", "HFX-44x10 STD",     "", "HFX-44x10 STD ON FND",     "HFX-32x10 STD on Fnd, Brace", "3500",     "",    "2570",   "2570",    "2570",   "16.69", "3500",    "",    "2885",   "2885",    "2885",   "16.68", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "9.6875", "",    ""
+                "Y", "HFX-44x10 STD",     "", "HFX-44x10 STD ON FND",     "HFX-44x10 STD on Fnd, Brace", "3500",     "",    "2570",   "2570",    "2570",   "16.69", "3500",    "",    "2885",   "2885",    "2885",   "16.68", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "9.6875", "",    ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "N", "HFX-44x10 HS",     "", "HFX-44x10 HS ON FND",     "HFX-32x10 HS on Fnd, Brace",  "3500",    "",    "3590",   "3590",    "3590",   "16.70", "3500",    "",    "3590",   "3590",    "3590",   "16.70", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "9.6875", "",    ""
+                "N", "HFX-44x10 HS",     "", "HFX-44x10 HS ON FND",     "HFX-44x10 HS on Fnd, Brace",  "3500",    "",    "3590",   "3590",    "3590",   "16.70", "3500",    "",    "3590",   "3590",    "3590",   "16.70", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "9.6875", "",    ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "Y", "HFX-44x11 STD",     "", "HFX-44x11 STD ON FND",     "HFX-32x11 STD on Fnd, Brace", "3500",     "",    "2415",   "2415",    "2415",   "12.64", "3500",    "",    "2615",  "2615",     "2615",   "12.69", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "10.6875", "",   ""
+                "Y", "HFX-44x11 STD",     "", "HFX-44x11 STD ON FND",     "HFX-44x11 STD on Fnd, Brace", "3500",     "",    "2415",   "2415",    "2415",   "12.64", "3500",    "",    "2615",  "2615",     "2615",   "12.69", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "10.6875", "",   ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "N", "HFX-44x11 HS",     "", "HFX-44x11 HS ON FND",     "HFX-32x11 HS on Fnd, Brace",  "3500",    "",    "3255",   "3255",    "3255",   "12.71", "3500",    "",    "3255",   "3255",    "3255",   "12.71", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "10.6875", "",   ""
+                "N", "HFX-44x11 HS",     "", "HFX-44x11 HS ON FND",     "HFX-44x11 HS on Fnd, Brace",  "3500",    "",    "3255",   "3255",    "3255",   "12.71", "3500",    "",    "3255",   "3255",    "3255",   "12.71", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "10.6875", "",   ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "Y", "HFX-44x12 STD",     "", "HFX-44x12 STD ON FND",     "HFX-32x12 STD on Fnd, Brace", "3500",     "",    "2280",   "2280",    "2280",   "9.87",  "3500",    "",    "2390",   "2390",    "2390",   "9.88", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "11.6875", "",   ""
+                "Y", "HFX-44x12 STD",     "", "HFX-44x12 STD ON FND",     "HFX-44x12 STD on Fnd, Brace", "3500",     "",    "2280",   "2280",    "2280",   "9.87",  "3500",    "",    "2390",   "2390",    "2390",   "9.88", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "11.6875", "",   ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "N", "HFX-44x12 HS",     "", "HFX-44x12 HS ON FND",     "HFX-32x12 HS on Fnd, Brace",  "3500",    "",    "2975",   "2975",    "2975",   "9.85",  "3500",    "",    "2975",   "2975",    "2975",   "9.85", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "11.6875", "",   ""
+                "N", "HFX-44x12 HS",     "", "HFX-44x12 HS ON FND",     "HFX-44x12 HS on Fnd, Brace",  "3500",    "",    "2975",   "2975",    "2975",   "9.85",  "3500",    "",    "2975",   "2975",    "2975",   "9.85", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "11.6875", "",   ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "Y", "HFX-44x13 STD",     "", "HFX-44x13 STD ON FND",     "HFX-32x13 STD on Fnd, Brace", "3500",     "",    "2160",   "2160",    "2160",   "7.80",  "3500",    "",    "2205",   "2205",    "2205",   "7.79", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "12.6875", "",   ""
+                "Y", "HFX-44x13 STD",     "", "HFX-44x13 STD ON FND",     "HFX-44x13 STD on Fnd, Brace", "3500",     "",    "2160",   "2160",    "2160",   "7.80",  "3500",    "",    "2205",   "2205",    "2205",   "7.79", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "12.6875", "",   ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 
             tDefines = new string[] {
-                "N", "HFX-44x13 HS",     "", "HFX-44x13 HS ON FND",     "HFX-32x13 HS on Fnd, Brace",  "3500",    "",    "2740",   "2740",    "2740",   "7.78",  "3500",    "",    "2740",   "2740",    "2740",   "7.78", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "12.6875", "",   ""
+                "N", "HFX-44x13 HS",     "", "HFX-44x13 HS ON FND",     "HFX-44x13 HS on Fnd, Brace",  "3500",    "",    "2740",   "2740",    "2740",   "7.78",  "3500",    "",    "2740",   "2740",    "2740",   "7.78", "0.00", "14 screws", "0.8750", "14 screws", "3.6667", "12.6875", "",   ""
             };
             tGroup.Append(BuildXmlStr(tItems, tDefines, "T1B"));
 

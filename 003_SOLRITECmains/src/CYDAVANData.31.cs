@@ -805,84 +805,84 @@ namespace SOLRITEC.mains
             // here is 44/12 = 3.6667.
             rowValues = new string[25]
             {
-                "Y", "HFX-44x8 STD", "", "HFX-44x8 STD ON FND", "HFX-32x8 STD on Fnd, Brace", "3500", "", "2950", "2950", "2950",
+                "Y", "HFX-44x8 STD", "", "HFX-44x8 STD ON FND", "HFX-44x8 STD on Fnd, Brace", "3500", "", "2950", "2950", "2950",
                 "31.38", "3500", "", "3660", "3660", "3660", "31.28", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "7.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "N", "HFX-44x8 HS", "", "HFX-44x8 HS ON FND", "HFX-32x8 HS on Fnd, Brace", "3500", "", "5655", "5655", "5655",
+                "N", "HFX-44x8 HS", "", "HFX-44x8 HS ON FND", "HFX-44x8 HS on Fnd, Brace", "3500", "", "5655", "5655", "5655",
                 "31.42", "3500", "", "6405", "6405", "6405", "31.40", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "7.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "Y", "HFX-44x9 STD", "", "HFX-44x9 STD ON FND", "HFX-32x9 STD on Fnd, Brace", "3500", "", "2745", "2745", "2745",
+                "Y", "HFX-44x9 STD", "", "HFX-44x9 STD ON FND", "HFX-44x9 STD on Fnd, Brace", "3500", "", "2745", "2745", "2745",
                 "22.69", "3500", "", "3405", "3405", "3405", "22.55", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "8.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "N", "HFX-44x9 HS", "", "HFX-44x9 HS ON FND", "HFX-32x9 HS on Fnd, Brace", "3500", "", "5260", "5260", "5260",
+                "N", "HFX-44x9 HS", "", "HFX-44x9 HS ON FND", "HFX-44x9 HS on Fnd, Brace", "3500", "", "5260", "5260", "5260",
                 "22.58", "3500", "", "5670", "5670", "5670", "22.59", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "8.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "Y", "HFX-44x10 STD", "", "HFX-44x10 STD ON FND", "HFX-32x10 STD on Fnd, Brace", "3500", "", "2570", "2570", "2570",
+                "Y", "HFX-44x10 STD", "", "HFX-44x10 STD ON FND", "HFX-44x10 STD on Fnd, Brace", "3500", "", "2570", "2570", "2570",
                 "16.69", "3500", "", "3185", "3185", "3185", "16.68", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "9.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "N", "HFX-44x10 HS", "", "HFX-44x10 HS ON FND", "HFX-32x10 HS on Fnd, Brace", "3500", "", "4915", "4915", "4915",
+                "N", "HFX-44x10 HS", "", "HFX-44x10 HS ON FND", "HFX-44x10 HS on Fnd, Brace", "3500", "", "4915", "4915", "4915",
                 "16.72", "3500", "", "5085", "5085", "5085", "16.73", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "9.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "Y", "HFX-44x11 STD", "", "HFX-44x11 STD ON FND", "HFX-32x11 STD on Fnd, Brace", "3500", "", "2415", "2415", "2415",
+                "Y", "HFX-44x11 STD", "", "HFX-44x11 STD ON FND", "HFX-44x11 STD on Fnd, Brace", "3500", "", "2415", "2415", "2415",
                 "12.64", "3500", "", "2970", "2970", "2970", "12.69", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "10.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "N", "HFX-44x11 HS", "", "HFX-44x11 HS ON FND", "HFX-32x11 HS on Fnd, Brace", "3500", "", "4155", "4155", "4155",
+                "N", "HFX-44x11 HS", "", "HFX-44x11 HS ON FND", "HFX-44x11 HS on Fnd, Brace", "3500", "", "4155", "4155", "4155",
                 "12.71", "3500", "", "4610", "4610", "4610", "12.70", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "10.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "Y", "HFX-44x12 STD", "", "HFX-44x12 STD ON FND", "HFX-32x12 STD on Fnd, Brace", "3500", "", "2280", "2280", "2280",
+                "Y", "HFX-44x12 STD", "", "HFX-44x12 STD ON FND", "HFX-44x12 STD on Fnd, Brace", "3500", "", "2280", "2280", "2280",
                 "9.87", "3500", "", "2715", "2715", "2715", "9.87", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "11.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "N", "HFX-44x12 HS", "", "HFX-44x12 HS ON FND", "HFX-32x12 HS on Fnd, Brace", "3500", "", "3800", "3800", "3800",
+                "N", "HFX-44x12 HS", "", "HFX-44x12 HS ON FND", "HFX-44x12 HS on Fnd, Brace", "3500", "", "3800", "3800", "3800",
                 "9.84", "3500", "", "3955", "3955", "3955", "9.84", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "11.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "Y", "HFX-44x13 STD", "", "HFX-44x13 STD ON FND", "HFX-32x13 STD on Fnd, Brace", "3500", "", "2160", "2160", "2160",
+                "Y", "HFX-44x13 STD", "", "HFX-44x13 STD ON FND", "HFX-44x13 STD on Fnd, Brace", "3500", "", "2160", "2160", "2160",
                 "7.80", "3500", "", "2500", "2500", "2500", "7.79", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "12.6875", "", ""
             };
             stringBuilder.Append(BuildXmlStr(columnNames, rowValues, "T1C"));
             rowValues = new string[25]
             {
-                "N", "HFX-44x13 HS", "", "HFX-44x13 HS ON FND", "HFX-32x13 HS on Fnd, Brace", "3500", "", "3110", "3110", "3110",
+                "N", "HFX-44x13 HS", "", "HFX-44x13 HS ON FND", "HFX-44x13 HS on Fnd, Brace", "3500", "", "3110", "3110", "3110",
                 "7.79", "3500", "", "3110", "3110", "3110", "7.79", "0.00", "14 screws", "0.8750", "14 screws",
                 "3.6667", "12.6875", "", ""
             };

@@ -200,27 +200,27 @@ namespace SOLRITEC.mains
 
             // In the 44-wide rows, C22 is 44 / 12 = 3.6667, and the fastener count rises to 14
             // screws at both top and bottom.
-            strValues = new string[] { "Y","HFX-44x8","","HFX-44x8 o/ SILL","HFX-32x8 Wood Sill, Brace","1000","","2950","2950","2950","10.65","1000","","3215","3215","3215","11.82",
+            strValues = new string[] { "Y","HFX-44x8","","HFX-44x8 o/ SILL","HFX-44x8 Wood Sill, Brace","1000","","2950","2950","2950","10.65","1000","","3215","3215","3215","11.82",
                     "0.00","14 screws","0.8750","14 screws","3.6667","7.6875","","" };
             strBuilder.Append(BuildXmlStr(strNames, strValues, "T1F"));
 
-            strValues = new string[] { "Y","HFX-44x9","","HFX-44x9 o/ SILL","HFX-32x9 Wood Sill, Brace","1000","","2845","2845","2845","8.86","1000","","2845","2845","2845","8.95",
+            strValues = new string[] { "Y","HFX-44x9","","HFX-44x9 o/ SILL","HFX-44x9 Wood Sill, Brace","1000","","2845","2845","2845","8.86","1000","","2845","2845","2845","8.95",
                     "0.00","14 screws","0.8750","14 screws","3.6667","8.6875","","" };
             strBuilder.Append(BuildXmlStr(strNames, strValues, "T1F"));
 
-            strValues = new string[] { "Y","HFX-44x10","","HFX-44x10 o/ SILL","HFX-32x10 Wood Sill, Brace","1000","","2550","2550","2550","6.95","1000","","2550","2550","2550","6.97",
+            strValues = new string[] { "Y","HFX-44x10","","HFX-44x10 o/ SILL","HFX-44x10 Wood Sill, Brace","1000","","2550","2550","2550","6.95","1000","","2550","2550","2550","6.97",
                     "0.00","14 screws","0.8750","14 screws","3.6667","9.6875","","" };
             strBuilder.Append(BuildXmlStr(strNames, strValues, "T1F"));
 
-            strValues = new string[] { "Y","HFX-44x11","","HFX-44x11 o/ SILL","HFX-32x11 Wood Sill, Brace","1000","","2315","2315","2315","5.53","1000","","2315","2315","2315","5.54",
+            strValues = new string[] { "Y","HFX-44x11","","HFX-44x11 o/ SILL","HFX-44x11 Wood Sill, Brace","1000","","2315","2315","2315","5.53","1000","","2315","2315","2315","5.54",
                     "0.00","14 screws","0.8750","14 screws","3.6667","10.6875","","" };
             strBuilder.Append(BuildXmlStr(strNames, strValues, "T1F"));
 
-            strValues = new string[] { "Y","HFX-44x12","","HFX-44x12 o/ SILL","HFX-32x12 Wood Sill, Brace","1000","","2115","2115","2115","4.48","1000","","2115","2115","2115","4.48",
+            strValues = new string[] { "Y","HFX-44x12","","HFX-44x12 o/ SILL","HFX-44x12 Wood Sill, Brace","1000","","2115","2115","2115","4.48","1000","","2115","2115","2115","4.48",
                     "0.00","14 screws","0.8750","14 screws","3.6667","11.6875","","" };
             strBuilder.Append(BuildXmlStr(strNames, strValues, "T1F"));
 
-            strValues = new string[] { "Y","HFX-44x13","","HFX-44x13 o/ SILL","HFX-32x13 Wood Sill, Brace","1000","","1950","1950","1950","3.68","1000","","1950","1950","1950","3.68",
+            strValues = new string[] { "Y","HFX-44x13","","HFX-44x13 o/ SILL","HFX-44x13 Wood Sill, Brace","1000","","1950","1950","1950","3.68","1000","","1950","1950","1950","3.68",
                     "0.00","14 screws","0.8750","14 screws","3.6667","12.6875","","" };
             strBuilder.Append(BuildXmlStr(strNames, strValues, "T1F"));
 

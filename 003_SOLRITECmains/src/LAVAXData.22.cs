@@ -118,17 +118,17 @@ namespace SOLRITEC.mains {
             sb.Append(BuildXmlStr(tagNm, strs, "T1D"));
             // The 44-wide braces use 14 screws and a width value of 44 / 12 = 3.6667. Their load
             // ratings run from 2245 at height 8 down to 1360 at height 13.
-            strs = new string[] { "Y","HFX-44x8","","HFX-44x8 o/ SILL","HFX-32x8 Wood Sill, Brace","3500","","2245","2245","2245","20.04","3500","","2245","2245","2245","20.04","0.00","14 screws","0.8750","14 screws","3.6667","7.6875","","" };
+            strs = new string[] { "Y","HFX-44x8","","HFX-44x8 o/ SILL","HFX-44x8 Wood Sill, Brace","3500","","2245","2245","2245","20.04","3500","","2245","2245","2245","20.04","0.00","14 screws","0.8750","14 screws","3.6667","7.6875","","" };
             sb.Append(BuildXmlStr(tagNm, strs, "T1D"));
-            strs = new string[] { "Y","HFX-44x9","","HFX-44x9 o/ SILL","HFX-32x9 Wood Sill, Brace","3500","","1990","1990","1990","14.96","3500","","1990","1990","1990","14.96","0.00","14 screws","0.8750","14 screws","3.6667","8.6875","","" };
+            strs = new string[] { "Y","HFX-44x9","","HFX-44x9 o/ SILL","HFX-44x9 Wood Sill, Brace","3500","","1990","1990","1990","14.96","3500","","1990","1990","1990","14.96","0.00","14 screws","0.8750","14 screws","3.6667","8.6875","","" };
             sb.Append(BuildXmlStr(tagNm, strs, "T1D"));
-            strs = new string[] { "Y","HFX-44x10","","HFX-44x10 o/ SILL","HFX-32x10 Wood Sill, Brace","3500","","1785","1785","1785","11.37","3500","","1785","1785","1785","11.37","0.00","14 screws","0.8750","14 screws","3.6667","9.6875","","" };
+            strs = new string[] { "Y","HFX-44x10","","HFX-44x10 o/ SILL","HFX-44x10 Wood Sill, Brace","3500","","1785","1785","1785","11.37","3500","","1785","1785","1785","11.37","0.00","14 screws","0.8750","14 screws","3.6667","9.6875","","" };
             sb.Append(BuildXmlStr(tagNm, strs, "T1D"));
-            strs = new string[] { "Y","HFX-44x11","","HFX-44x11 o/ SILL","HFX-32x11 Wood Sill, Brace","3500","","1615","1615","1615","8.78","3500","","1615","1615","1615","8.83","0.00","14 screws","0.8750","14 screws","3.6667","10.6875","","" };
+            strs = new string[] { "Y","HFX-44x11","","HFX-44x11 o/ SILL","HFX-44x11 Wood Sill, Brace","3500","","1615","1615","1615","8.78","3500","","1615","1615","1615","8.83","0.00","14 screws","0.8750","14 screws","3.6667","10.6875","","" };
             sb.Append(BuildXmlStr(tagNm, strs, "T1D"));
-            strs = new string[] { "Y","HFX-44x12","","HFX-44x12 o/ SILL","HFX-32x12 Wood Sill, Brace","3500","","1480","1480","1480","7.01","3500","","1480","1480","1480","7.01","0.00","14 screws","0.8750","14 screws","3.6667","11.6875","","" };
+            strs = new string[] { "Y","HFX-44x12","","HFX-44x12 o/ SILL","HFX-44x12 Wood Sill, Brace","3500","","1480","1480","1480","7.01","3500","","1480","1480","1480","7.01","0.00","14 screws","0.8750","14 screws","3.6667","11.6875","","" };
             sb.Append(BuildXmlStr(tagNm, strs, "T1D"));
-            strs = new string[] { "Y","HFX-44x13","","HFX-44x13 o/ SILL","HFX-32x13 Wood Sill, Brace","3500","","1360","1360","1360","5.64","3500","","1360","1360","1360","5.64","0.00","14 screws","0.8750","14 screws","3.6667","12.6875","","" };
+            strs = new string[] { "Y","HFX-44x13","","HFX-44x13 o/ SILL","HFX-44x13 Wood Sill, Brace","3500","","1360","1360","1360","5.64","3500","","1360","1360","1360","5.64","0.00","14 screws","0.8750","14 screws","3.6667","12.6875","","" };
             sb.Append(BuildXmlStr(tagNm, strs, "T1D"));
 
             // Returns the rows joined in the order they were appended, with no enclosing root
