@@ -43,6 +43,7 @@ namespace SOLRITEC.mains
 						// Apostrophes must be escaped because the desc attribute below is
 						// delimited with single quotes.
 						desc = desc.Replace("'", "&apos;");
+						desc = desc.Replace("<", "&lt;");
 					sb.Append("<MATERIAL desc='" + desc + "'>");
 					
 					DataSet ds=ds_Material[i];
