@@ -126,7 +126,7 @@ namespace SOLRITEC.mains
 
 					// Every column is compared, so if two display names are equal the later
 					// column's table is returned.
-					if(tablename == (string)dr_tablename.ItemArray[i])
+					if(tablename == (dr_tablename.ItemArray[i] as string))
 						dt = ds.Tables["T"+set_index+c.ToString()];
 				}
 
@@ -597,12 +597,12 @@ namespace SOLRITEC.mains
 
 						// The new schedule node is built as text and reparsed. Each set's DataSet
 						// XML is unwrapped from its root element.
-						sb.Append("<" + rootdatanodename + " name='" + Sch.str_Name + "' bc='"
-							+ Sch.str_buildingcodes + "' sdc='" + Sch.str_SDC + "' ri='" + Sch.str_RowsImported + "'>");
+						sb.Append("<" + rootdatanodename + " name='" + System.Security.SecurityElement.Escape(Sch.str_Name) + "' bc='"
+							+ System.Security.SecurityElement.Escape(Sch.str_buildingcodes) + "' sdc='" + System.Security.SecurityElement.Escape(Sch.str_SDC) + "' ri='" + Sch.str_RowsImported + "'>");
 
 						for(int i=0; i<Sch.SchSets.Length;i++)
 						{
-							sb.Append("<"+ rootsubdatanodename+" name='"+Sch.SchSets[i].str_Name +"' tblform='" + tblform + "'>");
+							sb.Append("<"+ rootsubdatanodename+" name='"+System.Security.SecurityElement.Escape(Sch.SchSets[i].str_Name) +"' tblform='" + tblform + "'>");
 							XmlDocument xmldom_schs = new XmlDocument();
 
 							StringWriter writer= new StringWriter();
@@ -632,7 +632,7 @@ namespace SOLRITEC.mains
                         {
                             // A schedule with the same name is replaced in place. Its children are
                             // swapped so its position in the tree is kept.
-                            XmlNode xn3_UI = xn_BmSch_Sub_UI.SelectSingleNode("./" + rootdatanodename + "[@name='" + Sch.str_Name + "']");
+                            XmlNode xn3_UI = FindChildByName(xn_BmSch_Sub_UI, rootdatanodename, Sch.str_Name);
                             if (xn3_UI != null)
                             {
                                 xu.RemoveAllChildNodes(xn3_UI);
@@ -668,7 +668,7 @@ namespace SOLRITEC.mains
                         {
 
                             // Find a node with the same name in seleceted Schedule
-                            XmlNode xn3 = xn_BmSch_SubMenu.SelectSingleNode("./" + rootdatanodename + "[@name='" + Sch.str_Name + "']");
+                            XmlNode xn3 = FindChildByName(xn_BmSch_SubMenu, rootdatanodename, Sch.str_Name);
 
                             if (xn3 != null)
                             {
