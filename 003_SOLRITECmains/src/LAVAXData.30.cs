@@ -778,7 +778,7 @@ namespace SOLRITEC.mains
 		/// <summary>
 		/// Returns the name of the column holding the first cell whose trimmed text equals ColVal,
 		/// scanning row by row and then column by column. Returns "" when nothing matches. Every
-		/// cell is cast to string, so the table must hold only string or empty-string cells.
+		/// cell is read as text, so empty (DBNull) cells read as an empty string.
 		/// </summary>
 		public string GetColNameByColVal_(DataTable dt,string ColVal)
 		{
@@ -787,7 +787,7 @@ namespace SOLRITEC.mains
 			{
 				for(int i = 0;i < dr.ItemArray.Length;i++)
 				{
-					if(((string)dr.ItemArray.GetValue(i)).Trim() == ColVal)
+					if(dr.ItemArray.GetValue(i).ToString().Trim() == ColVal)
 					{
 						ColName = dt.Columns[i].ColumnName;
 						break;
@@ -964,7 +964,7 @@ namespace SOLRITEC.mains
 						{
 							if(NewType == typeof(float))
 							{
-								// Empty text is passed through as-is instead of being parsed.
+								// Empty text is stored as an empty (DBNull) value instead of being parsed.
 								if(dr.ItemArray.GetValue(i).ToString() != "")
 								{
 									try
@@ -980,7 +980,7 @@ namespace SOLRITEC.mains
 								}
 								else
 								{
-									objs[i] = dr.ItemArray.GetValue(i);
+									objs[i] = DBNull.Value;
 								}
 							}
 						}
