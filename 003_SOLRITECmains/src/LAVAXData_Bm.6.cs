@@ -19,8 +19,8 @@ namespace SOLRITEC.mains
             sb.Append("<T1A_NAME>"); //2U
             sb.Append("<USAGE>Y</USAGE>"); sb.Append("<BMGROUP>2x</BMGROUP>"); sb.Append("<BMSIZE>2x4 Hem Fir (N) Const (Flat)</BMSIZE>");
             sb.Append("<BMSIZEDESC>2x4 Const (Flat)</BMSIZEDESC>");
-            sb.Append("<WIDTH>3.50</WIDTH>"); sb.Append("<DEPTH>2.50</DEPTH>"); sb.Append("<WT>1.87</WT>"); sb.Append("<Cfb>1.00</Cfb>"); sb.Append("<Cft>1.00</Cft>");
-            sb.Append("<Cfc>1.00</Cfc>"); sb.Append("<AREA>8.8</AREA>"); sb.Append("<S>3.6</S>"); sb.Append("<I>4.6</I>"); sb.Append("<Fb_Asd>1265</Fb_Asd>");
+            sb.Append("<WIDTH>3.50</WIDTH>"); sb.Append("<DEPTH>1.50</DEPTH>"); sb.Append("<WT>1.12</WT>"); sb.Append("<Cfb>1.00</Cfb>"); sb.Append("<Cft>1.00</Cft>");
+            sb.Append("<Cfc>1.00</Cfc>"); sb.Append("<AREA>5.3</AREA>"); sb.Append("<S>1.3</S>"); sb.Append("<I>1.0</I>"); sb.Append("<Fb_Asd>1265</Fb_Asd>");
             sb.Append("<NA1></NA1>"); sb.Append("<Fc1_Asd>450</Fc1_Asd>"); sb.Append("<NA2></NA2>"); sb.Append("<Fv_Asd>145</Fv_Asd>");
             sb.Append("<E_Asd>1.45</E_Asd>"); sb.Append("<Eapp_Asd>1.50</Eapp_Asd>"); sb.Append("<Emin_Asd>0.55</Emin_Asd>"); sb.Append("<G></G>");
             sb.Append("<Fb_Asd_y>1265</Fb_Asd_y>");
