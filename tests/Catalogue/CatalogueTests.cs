@@ -67,6 +67,10 @@ namespace LAVA.Tests.Catalogue
             {
                 Assert.Equal(Row(t, size + " Hem Fir (N) Stud")["Fb_Asd_y"].ToString(), Row(t, size + " Hem Fir (N) Stud (Flat)")["Fb_Asd"].ToString());
             }
+            // A flat lumber row is its twin turned, as a flat timber is (below).
+            t = d.GetBmDataSet("Lumber", "Construction")[0].Tables[0];
+            Assert.Equal(Row(t, "2x4 Hem Fir (N) Const")["WIDTH"].ToString(), Row(t, "2x4 Hem Fir (N) Const (Flat)")["DEPTH"].ToString());
+            Assert.Equal(Row(t, "2x4 Hem Fir (N) Const")["AREA"].ToString(), Row(t, "2x4 Hem Fir (N) Const (Flat)")["AREA"].ToString());
 
             d.InitBmLumberSource2025(d.Schs_BmLumber, "SP", EmptyProject());
             t = d.GetBmDataSet("Lumber", "SS")[0].Tables[0];
@@ -87,6 +91,19 @@ namespace LAVA.Tests.Catalogue
             t = d.GetBmDataSet("Timber", "SS Dense")[0].Tables[0];
             Assert.Equal(Row(t, "6x12 DF-L DSS")["WIDTH"].ToString(), Row(t, "6x12 Flat DF-L DSS")["DEPTH"].ToString());
             Assert.Equal(Row(t, "6x12 DF-L DSS")["AREA"].ToString(), Row(t, "6x12 Flat DF-L DSS")["AREA"].ToString());
+        }
+
+        // A 3x lumber row has the stresses of the 2x row of its width and grade.
+        [Fact]
+        public void ThreeInchLumberRows_TakeTheStressesOfTheTwoInchRowOfTheirWidth()
+        {
+            CYDAVANData d = NewData();
+            d.InitBmLumberSource2025(d.Schs_BmLumber, "SP", EmptyProject());
+            DataTable t = d.GetBmDataSet("Lumber", "No2 Non Dense")[0].Tables[0];
+            foreach (string col in new[] { "Fb_Asd", "E_Asd", "Ft_Asd", "Fcc_Asd" })
+            {
+                Assert.Equal(Row(t, "2x6 SP No.2 Non-Dense")[col].ToString(), Row(t, "3x6 SP No.2 Non-Dense")[col].ToString());
+            }
         }
 
         static DataRow Row(DataTable t, string size)
