@@ -274,6 +274,22 @@ namespace LAVA.Tests.Catalogue
             Assert.NotEmpty(doc.SelectNodes("/LOADDICTIONARY/LOADAPPLICATIONS/*"));
         }
 
+        // A dead load definition applies its item total, straight down.
+        [Fact]
+        public void DeadLoadDefinitions_ApplyTheirItemTotal()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(new CYDAVANLoadData().DefaultLoadStr());
+            XmlNodeList defns = doc.SelectNodes("//LOADDEFN[starts-with(@name, 'DL for') and ITEMS]");
+            Assert.NotEmpty(defns);
+            foreach (XmlElement defn in defns)
+            {
+                double total = double.Parse(((XmlElement)defn.SelectSingleNode("ITEMS")).GetAttribute("total"));
+                double z = double.Parse(((XmlElement)defn.SelectSingleNode("VEC[@order='0']")).GetAttribute("z"));
+                Assert.True(-total == z, defn.GetAttribute("name"));
+            }
+        }
+
         [Fact]
         public void AdjustmentFactors_ProductAndXmlRoundTrip()
         {
