@@ -91,6 +91,11 @@ namespace LAVA.Tests.Catalogue
             t = d.GetBmDataSet("Timber", "SS Dense")[0].Tables[0];
             Assert.Equal(Row(t, "6x12 DF-L DSS")["WIDTH"].ToString(), Row(t, "6x12 Flat DF-L DSS")["DEPTH"].ToString());
             Assert.Equal(Row(t, "6x12 DF-L DSS")["AREA"].ToString(), Row(t, "6x12 Flat DF-L DSS")["AREA"].ToString());
+
+            // A flat PSL is the same section as its upright twin, so it weighs the same.
+            d.InitBmPSLSource2025(d.Schs_BmPSL.SchList[0].str_Name, EmptyProject());
+            t = d.GetBmDataSet("PSL", d.GetBmSubTypeNames("PSL")[0])[0].Tables[0];
+            Assert.Equal(Row(t, "5¼ x 7 TJ PSL 1.8E WS")["WT"].ToString(), Row(t, "5¼ x 7 TJ PSL 1.8E WS Flat")["WT"].ToString());
         }
 
         // A 3x lumber row has the stresses of the 2x row of its width and grade.
