@@ -59,13 +59,14 @@ namespace SOLRITEC.mains
             // Opened explicitly and closed after Fill; Fill would open and close an unopened
             // connection by itself.
             OleConn.Open();
-            OleAdapter.Fill(DS, TableName);
+            try { OleAdapter.Fill(DS, TableName); }
+            finally { OleConn.Close(); }
             DTblColl = DS.Tables;
 
             foreach (System.Data.DataTable DT in DTblColl)
             {
-                _ = DS.Tables[DT.TableName].Columns;
-                _ = DS.Tables[DT.TableName].Rows;
+                DColColl = DS.Tables[DT.TableName].Columns;
+                DRowColl = DS.Tables[DT.TableName].Rows;
             }
 
             OleConn.Close();
@@ -128,13 +129,14 @@ namespace SOLRITEC.mains
                     OleAdapter.SelectCommand = OleCmd;
 
                 OleConn.Open();
-                OleAdapter.Fill(DS, TableName);
+                try { OleAdapter.Fill(DS, TableName); }
+                finally { OleConn.Close(); }
                 DTblColl = DS.Tables;
 
                 foreach (System.Data.DataTable DT in DTblColl)
                 {
-                    _ = DS.Tables[DT.TableName].Columns;
-                    _ = DS.Tables[DT.TableName].Rows;
+                    DColColl = DS.Tables[DT.TableName].Columns;
+                    DRowColl = DS.Tables[DT.TableName].Rows;
                 }
 
                 OleConn.Close();
