@@ -30,10 +30,11 @@ namespace SOLRITEC.models
                 {
                     xmlnode = xu.CreateChildNodeWithAttr(xmlnodeparent, NodeName, "name", FactorName_);
                     string applied = "";
-                    foreach (object obj_ in AdjFactorApplied)
-                    {
-                        applied = applied + obj_?.ToString() + ",";
-                    }
+                    if (AdjFactorApplied != null)
+                        foreach (object obj_ in AdjFactorApplied)
+                        {
+                            applied = applied + obj_?.ToString() + ",";
+                        }
                     xu.AddAttrNode(xmlnode, "applied", applied);
                     //copy all values
                     foreach (DictionaryEntry de in _ht)

@@ -45,10 +45,11 @@ namespace SOLRITEC.models
                 {
                     xmlnode = xu.SelectSingleNode(xmlnodeparent, NodeName, true);
                     string applied = "";
-                    foreach (object obj_ in AdjFactorApplied)
-                    {
-                        applied = applied + obj_?.ToString() + ",";
-                    }
+                    if (AdjFactorApplied != null)
+                        foreach (object obj_ in AdjFactorApplied)
+                        {
+                            applied = applied + obj_?.ToString() + ",";
+                        }
                     xu.AddAttrNode(xmlnode, "applied", applied);
                     for (int k = 0; k < factors.Length; k++)
                     {
@@ -58,6 +59,7 @@ namespace SOLRITEC.models
             }
             catch
             {
+                throw;
             }
 
             return xmlnode;
@@ -73,6 +75,8 @@ namespace SOLRITEC.models
                     if (xmlnode != null)
                     {
                         string applied = xu.GetAttrNodeVal(xmlnode, "applied");
+                        if (AdjFactorApplied == null)
+                            AdjFactorApplied = new ArrayList();
                         foreach (string str in applied.Split(','))
                         {
                             if (str != "")
