@@ -70,6 +70,7 @@ namespace ALRATOR.forms
 			{
 				stream = new StreamReader(a.GetManifestResourceStream(@"ALRATOR.Resources.ReleaseNotes.ReleaseNotes-Latest.txt"));
 				txtbox_prodinfo.Text = stream.ReadToEnd();
+				stream.Close();
 			} 
 
 			lbl_designby.Text = "";
