@@ -45,7 +45,12 @@ namespace SystemHelperBasic
 			RegistryKey CurKey = BaseKey;
 			foreach (string node in pathname.Split('\\'))
 			{
-				CurKey = CurKey.OpenSubKey(node, true);
+				RegistryKey NextKey = CurKey.OpenSubKey(node, true);
+				if (CurKey != BaseKey)
+				{
+					CurKey.Close();
+				}
+				CurKey = NextKey;
 				if (CurKey == null)
 				{
 					return null;

@@ -741,6 +741,8 @@ namespace ALRATOR.forms
 			{			
 				MessageBox.Show("-- LAVA is already opened --");
 			}
+			GC.KeepAlive(m);
+			GC.KeepAlive(instanceLock);
 		}
 
 		/// <summary>
@@ -1631,7 +1633,12 @@ namespace ALRATOR.forms
 				{
 					if (CurKey != null)
 					{
-						CurKey = CurKey.OpenSubKey(nodes[i], true);
+						RegistryKey NextKey = CurKey.OpenSubKey(nodes[i], true);
+						if (CurKey != BaseKey)
+						{
+							CurKey.Close();
+						}
+						CurKey = NextKey;
 						if (i == nodes.Length - 1 && CurKey != null)
 						{
 							SubKey = CurKey;
