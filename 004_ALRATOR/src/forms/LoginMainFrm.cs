@@ -301,6 +301,10 @@ System.Windows.Forms.Label lbl_username;
 
             loginkey.SetValue("LTV", this.token);
             loginkey.SetValue("UID", this.userid);
+
+            loginkey.Close();
+            ACAADApplication.Close();
+            softwarekey.Close();
         }
 
         /// <summary>
