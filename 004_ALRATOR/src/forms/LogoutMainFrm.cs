@@ -93,6 +93,8 @@ namespace ALRATOR.forms
 			// Stored as local time in the current culture's format, so whatever reads it back must
 			// parse with that same culture.
 			registryKey2.SetValue("dateLogout", DateTime.Now.ToString());
+			registryKey2.Close();
+			registryKey.Close();
 			// Setting DialogResult closes the modal dialog, so ShowDialog returns OK only after
 			// the time is written.
 			base.DialogResult = DialogResult.OK;
