@@ -97,6 +97,7 @@ namespace ALRATOR.forms
                     break;
 
             }
+            g.Dispose();
         }
         /// <summary>
         /// Shared by the connector type combos. Both subtype lists are cleared first, so a type
@@ -138,6 +139,7 @@ namespace ALRATOR.forms
                     break;
 
             }
+            g.Dispose();
 
             // The +10 adds a small margin past the measured width of the first entry. If nothing
             // was measured, fWidth stays 0 and the drop-down is 10 pixels wide.

@@ -51,6 +51,7 @@ namespace ALRATOR.forms
                             {
                                 objSizeF = objGrph.MeasureString(RawData.str_DataHdWoodsSet[0], cbx_SwHDSubTypes_0.Font);
                                 fMaxWidth = objSizeF.Width;
+                                objGrph.Dispose();
                             }
                         }
                     }
@@ -73,6 +74,7 @@ namespace ALRATOR.forms
                             {
                                 objSizeF = objGrph.MeasureString(RawData.str_DataHdATSsSet[0], cbx_SwHDSubTypes_0.Font);
                                 fMaxWidth = objSizeF.Width;
+                                objGrph.Dispose();
                             }
                         }
                         
@@ -169,6 +171,7 @@ namespace ALRATOR.forms
                     }
                     break;
             }
+            objGrph.Dispose();
         }
 
         /// <summary>
@@ -220,6 +223,7 @@ namespace ALRATOR.forms
                     }
                     break;
             }
+            objGrph.Dispose();
         }
 
         // layout version
@@ -419,6 +423,7 @@ namespace ALRATOR.forms
                     txtbox_HDPostOffset0__.Text = txtbox_HDPostOffset1__.Text = "1.0";
                     break;
             }
+            objGrph.Dispose();
 
             if (0 < cbx_SwHDSubTypes_0__.Items.Count)
             {
@@ -486,6 +491,7 @@ namespace ALRATOR.forms
                     cbx_SwHDSubTypes_1__.Text = cbx_SwHDSubTypes_0__.Text;
                     break;
             }
+            objGrph.Dispose();
         }
 
         private void cbx_SwHDSubTypes_1___SelectedIndexChanged(object sender, EventArgs e)
@@ -537,6 +543,7 @@ namespace ALRATOR.forms
 
                     break;
             }
+            objGrph.Dispose();
         }
 
         /// <summary>
