@@ -345,6 +345,7 @@ namespace ALRATOR.forms
             {
                 for (int i = 0; i < ds_beams.Length; i++)
                 {
+                    if (ds_beams[i] == null || ds_beams[i].Tables == null || ds_beams[i].Tables.Count == 0) continue;
                     bool bIgnoreUseTbl2 = ds_beams[i].Tables[0].Columns.Contains("USE");
                     string strColName_wd = "WIDTH";
                     string strColName_dp = "DEPTH";
@@ -607,6 +608,7 @@ namespace ALRATOR.forms
 
             }
 
+            g.Dispose();
 
             if (cbx_SwWallSubTypes.Items.Count > 0)
             {
