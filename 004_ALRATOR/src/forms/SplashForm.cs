@@ -57,20 +57,19 @@ namespace ALRATOR.forms
 
 		private static void ShowSplash()
 		{			
-			splashForm.Show();
+			Application.Run(splashForm);
 		}
 
 		public static void EndSplash()
 		{
 			try
 			{
-				mo_Thread.Join();
-
 				SplashForm.EndSplash_Callback scb = new SplashForm.EndSplash_Callback(EndSplash);
 
 				if (splashForm.InvokeRequired)
 				{
 					splashForm.BeginInvoke(scb);
+					mo_Thread.Join();
 				} 
 				else
 				{
