@@ -151,7 +151,9 @@ namespace ALRATOR.mains
                         string FileName = strAry[strAry.Length - 1];
 
                         saveProjectDialog1.FileName = FileName;
+                        rk1.Close();
                     }
+                    rk.Close();
                 }
 
                 if (saveProjectDialog1.ShowDialog() == DialogResult.OK)
@@ -168,6 +170,7 @@ namespace ALRATOR.mains
                         {
                             wrk.SetValue("X1", Path.GetDirectoryName(NewFilename));
                             wrk.SetValue("FileName", Path.GetFileName(NewFilename));
+                            wrk.Close();
                         }
                     }
 				}
@@ -258,7 +261,9 @@ namespace ALRATOR.mains
 
                     string FileName = (string)rk1.GetValue("FileName");
                     openFileDialog1.FileName = FileName;
+                    rk1.Close();
                 }
+                rk.Close();
             }
 
 
@@ -278,6 +283,7 @@ namespace ALRATOR.mains
 
                     wrk.SetValue("X1", strFilePath);
                     wrk.SetValue("FileName", strFileName);
+                    wrk.Close();
                 }
                 //------------------------------------------------
 
@@ -607,13 +613,20 @@ namespace ALRATOR.mains
 				LPFrm.m_DPFrmPref.WriteToRegistry(rk2);
 				LPFrm.m_BPFrmPref.WriteToRegistry(rk2, rk3);
 				LPFrm.m_ReprtPref.WriteToRegistry(rk2);
+				rk3.Close();
+				rk2.Close();
+				rk1.Close();
+				rk.Close();
 			}
 
             LPFrm.cbx_layoutcolor.SelectedIndex = LPFrm.m_LUFrmPref.m_GenPref.backgroundcolor;
 
             LPFrm.picBox_Layout.OverLayElements = null;
             LPFrm.picBox_Layout_Redraw(true);
-            LPFrm.DrawOverLay(Graphics.FromImage(LPFrm.picBox_Layout.gMem.bmpDBuffer));
+            using (Graphics g = Graphics.FromImage(LPFrm.picBox_Layout.gMem.bmpDBuffer))
+            {
+                LPFrm.DrawOverLay(g);
+            }
 		}
 
         public void SetPreferences()
