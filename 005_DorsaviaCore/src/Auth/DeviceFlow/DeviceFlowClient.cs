@@ -120,6 +120,11 @@ namespace Dorsavia.Core.Auth.DeviceFlow
         )
         {
             ThrowHelper.ThrowIfNull(deviceAuthorizationResponse, nameof(deviceAuthorizationResponse));
+            if (deviceAuthorizationResponse.Error != null)
+            {
+                _logger?.LogInformation("Error response from device authorization: {Error} - {ErrorDescription}", deviceAuthorizationResponse.Error, deviceAuthorizationResponse.ErrorDescription);
+                throw new InvalidOperationException(deviceAuthorizationResponse.Error + " - " + deviceAuthorizationResponse.ErrorDescription);
+            }
             HttpClient httpClient = _httpClientFactory.CreateClient(_httpClientName);
 
             using (DeviceTokenRequest request = new DeviceTokenRequest
