@@ -36,7 +36,7 @@ namespace Dorsavia.Core.Config.ConfigurationManager
                 // property names of DorsaviaConfig.
                 Data = keys.OfType<string>()
                 .Select(x => (x, configValues[x]))
-                .ToDictionary(x => x.Item1, x => x.Item2);
+                .ToDictionary(x => x.Item1, x => x.Item2, StringComparer.OrdinalIgnoreCase);
             }
         }
 
