@@ -112,7 +112,8 @@ namespace Dorsavia.Core.Net.Http
             DateTimeOffset now = _clock.UtcNow();
             // With the default two-minute lease, a handler created at 10:00:00 is replaced by the
             // first call after 10:02:00.
-            return (_httpMessageHandler == null || (now - _createdAt.Value) > _connectionLeaseDuration);
+            DateTimeOffset? createdAt = _createdAt;
+            return (_httpMessageHandler == null || createdAt == null || (now - createdAt.Value) > _connectionLeaseDuration);
         }
     }
 }
