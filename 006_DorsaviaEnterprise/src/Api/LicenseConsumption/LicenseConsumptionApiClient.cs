@@ -28,17 +28,19 @@ namespace Dorsavia.Enterprise.Api.LicenseConsumption
             // A null client name maps to the factory's default, unnamed client.
             var httpClient = _httpClientFactory.CreateClient(_httpClientName ?? string.Empty);
 
-            var httpResponse = await httpClient.GetAsync(apiRequestUri)
-                                        .ConfigureAwait(false);
-            if (httpResponse.IsSuccessStatusCode)
+            using (var httpResponse = await httpClient.GetAsync(apiRequestUri)
+                                        .ConfigureAwait(false))
             {
-                // The body is returned unparsed. Turning it into typed results is left to the
-                // caller's repository.
-                return await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false);
-            }
+                if (httpResponse.IsSuccessStatusCode)
+                {
+                    // The body is returned unparsed. Turning it into typed results is left to the
+                    // caller's repository.
+                    return await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false);
+                }
 
-            // if the response is not successful, create an exception
-            throw await ExceptionFactory.CreateAsync(httpResponse).ConfigureAwait(false);
+                // if the response is not successful, create an exception
+                throw await ExceptionFactory.CreateAsync(httpResponse).ConfigureAwait(false);
+            }
         }
 
         internal Task<string> ConsumeLicensesAsync(IEnumerable<LicenseConsumptionArguments> licenseConsumptionArguments, LicenseConsumptionOptions licenseConsumptionOptions, ClientDeviceDetails clientDeviceDetails)
