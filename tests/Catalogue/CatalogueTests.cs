@@ -134,6 +134,26 @@ namespace LAVA.Tests.Catalogue
             Assert.Same(d.GetSwSteelStrgSetByDisplayName(set), d.GetSwDataSet("Simp Steel Strong", set));
         }
 
+        // Every panel row of the 4.0 ksi Hardy schedule holds numbers from its ASD-E to its
+        // Tension-W column (C11-C18).
+        [Fact]
+        public void HardyPanelRows_HoldNumbersInTheirDesignColumns()
+        {
+            CYDAVANData d = NewData();
+            d.InitSwHardyDataSource2025("Hardy Panels 4.0ksi 0.42G ASD", EmptyProject());
+            DataTable t = d.GetSwHardySetByDisplayName("G=0.42 fc=4.0").Tables["T1A"];
+            Assert.NotEmpty(t.Rows);
+            foreach (DataRow r in t.Rows)
+            {
+                for (int c = 11; c <= 18; c++)
+                {
+                    double v;
+                    Assert.True(double.TryParse(r["C" + c].ToString(), System.Globalization.NumberStyles.Float,
+                        System.Globalization.CultureInfo.InvariantCulture, out v), r["C3"] + " at " + r["C10"] + ": C" + c + " = " + r["C" + c]);
+                }
+            }
+        }
+
         [Fact]
         public void HighStrengthWallSchedule_KeptInProjectIsReadBack()
         {
