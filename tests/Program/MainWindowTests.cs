@@ -129,6 +129,18 @@ namespace LAVA.Tests.Program
 			Assert.NotEmpty(pf.cbx_SwHDTables_0.Items);
 		}
 
+		// a listed glulam grade whose schedule holds no sizes: the width and depth lists keep only "- ALL -"
+		[Fact]
+		public void Preferences_BeamSubTypeWithoutSizes_ListsAllOnly()
+		{
+			PreferencesFrm pf = OpenPreferences(NewProject());
+			pf.cbx_BeamType.SelectedItem = "GLB-Std";
+			pf.cbx_BeamSubType.SelectedItem = "24F-1.8E (Balanced)";
+			Assert.Equal("24F-1.8E (Balanced)", pf.cbx_BeamSubType.Text);
+			Assert.Equal(new object[] { "- ALL -" }, ((ComboBox)pf.Controls.Find("cbx_BeamWidth", true)[0]).Items.Cast<object>());
+			Assert.Equal(new object[] { "- ALL -" }, ((ComboBox)pf.Controls.Find("cbx_BeamDepth", true)[0]).Items.Cast<object>());
+		}
+
 		[Fact]
 		public void Preferences_CancelKeepsProject_RestoreGivesOriginals()
 		{
