@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Dorsavia.Core.Auth;
 using Dorsavia.Core.Auth.DeviceFlow;
+using Dorsavia.Core.Config;
 using Dorsavia.Core.Jwt;
 using Dorsavia.Core.Net.Http;
 using Dorsavia.Core.System;
@@ -60,6 +61,18 @@ namespace LAVA.Tests.Dorsavia
 			TokenResponse token = await login.LoginAsync();
 
 			Assert.False(string.IsNullOrEmpty(token.IdToken));
+		}
+
+		[Fact]
+		public async Task DeviceFlow_AuthorizationError_IsReportedInsteadOfPolling()
+		{
+			DorsaviaConfig config = _standIn.Config();
+			config.IdpOAuthDeviceCodeUrl = new Uri(_standIn.BaseUrl + "/user/oauth20/device-authorize");
+			(ILicenseConsumptionClient client, IDeviceFlowLoginService login) = new LicenseConsumptionClientDeviceFlowBuilder(config).Build();
+
+			InvalidOperationException ex = await Assert.ThrowsAsync<InvalidOperationException>(() => login.LoginAsync());
+
+			Assert.Equal("Not Found - ", ex.Message);
 		}
 
 		[Fact]
