@@ -35,7 +35,6 @@ namespace WELLERO.mains
             double Mnb = Math.Round(bd.NominalSectionStrength(false) * AAF, 1);
             WebCrippling wc = new WebCrippling(mo_member, mo_ptlist, mo_innerForces);
             ArrayList al = wc.GetConditions();
-            if (al == null) al = new ArrayList();
             foreach (WebCripplingCondition wcc in al)
             {
                 double M = Math.Round(GetM(wcc), 1);

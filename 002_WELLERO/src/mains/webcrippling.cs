@@ -35,7 +35,6 @@ namespace WELLERO.mains
 			bool bok = true;
 
 			ArrayList al = this.GetConditions();
-			if (al == null) al = new ArrayList();
 			foreach (WebCripplingCondition wcc in al)
 			{
                // Strength is rounded to one decimal before it is scaled by the number of members
@@ -94,15 +93,15 @@ namespace WELLERO.mains
 		
 
 		/// <summary>
-		/// Builds one condition per point load. It returns null when there is no load list or no
-		/// first shape, which callers take as no conditions.
+		/// Builds one condition per point load. It returns an empty list when there is no load list
+		/// or no first shape.
 		/// </summary>
 		internal ArrayList GetConditions()
 		{
-			if (mo_ptlist==null) return null;
+			if (mo_ptlist==null) return new ArrayList();
 			PositionedShape ps;
 			ps= (PositionedShape) mo_member.mo_section.ma_shapes[0];
-			if (ps==null) return null;
+			if (ps==null) return new ArrayList();
 		
 			// A single condition object is reused and cloned per load, so every field must be
 			// reassigned inside the loop.
