@@ -14,24 +14,12 @@ namespace LAVA.Tests.BeamDesign
 	/// </summary>
 	public class LoadPatternTests
 	{
-		// a 100 lb downward point load named "P<x>" at x
-		static PointLoad Point(LoadType l, float x)
-		{
-			PointLoad p = new PointLoad();
-			p.name = "P" + x;
-			p.CurLdType = l;
-			p.PtLdDefn = new PointLoadDefn();
-			p.PtLdDefn.LdVec_WC[0] = new Vector(0, 0, -100f);
-			p.LdPtLocation_WC.X = x;
-			return p;
-		}
-
 		static Loads LiveLoads(LoadType l)
 		{
 			Loads lds = new Loads("EXT");
 			foreach (float x in new float[] { 1f, 7f, 13f })
 			{
-				lds.ptlds.Add(Point(l, x));
+				lds.ptlds.Add(StaticsTests.Pt("P" + x, l, x, -100f));
 			}
 			LineLoad w = new LineLoad();
 			w.name = "w";
@@ -84,7 +72,7 @@ namespace LAVA.Tests.BeamDesign
 			Loads lds = new Loads("EXT");
 			foreach (float x in new float[] { 5f, 9f })
 			{
-				PointLoad p = Point(l, x);
+				PointLoad p = StaticsTests.Pt("P" + x, l, x, -100f);
 				p.srcelementdisplayname = "B2";
 				p.srcTotalArea_btwnSupports = 30f;
 				lds.ptlds.Add(p);

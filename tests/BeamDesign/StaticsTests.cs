@@ -20,7 +20,7 @@ namespace LAVA.Tests.BeamDesign
 			return t;
 		}
 
-		static PointLoad Pt(string name, LoadType t, float x, float z)
+		internal static PointLoad Pt(string name, LoadType t, float x, float z)
 		{
 			PointLoad p = new PointLoad();
 			p.name = name;
