@@ -9,7 +9,7 @@ set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 dotnet build "$root/LAVA.slnx" -nologo -v q -clp:ErrorsOnly
 
-bin="$root/004_ALRATOR/bin/Debug/net48"
+bin="$root/ALRATOR/bin/Debug/net48"
 cfg="$bin/ALRATOR.exe.config"
 log=$(mktemp)
 saved=$(mktemp)
