@@ -37,7 +37,7 @@ namespace WELLERO.forms
 	/// Column order for composite sections. It shares its layout with glulam and lumber apart from
 	/// slots 7 to 9 and the NA slots.
 	/// </summary>
-	public enum enumBeamCompProp25__
+	public enum enumBeamCompProp25
 	{
 		USAGE,
 		BMGROUP,
@@ -71,7 +71,7 @@ namespace WELLERO.forms
 		Fcc_Asd
 	}
 
-	public enum enumBeamGlulamProp25__
+	public enum enumBeamGlulamProp25
 	{
 		USAGE,
 		BMGROUP,
@@ -109,7 +109,7 @@ namespace WELLERO.forms
 	/// The NA1 and NA2 members hold positions so that the later columns stay aligned with the other
 	/// 25-column layouts.
 	/// </summary>
-	public enum enumBeamLumberProp25__
+	public enum enumBeamLumberProp25
 	{
 		USAGE,
 		BMGROUP,
@@ -143,7 +143,7 @@ namespace WELLERO.forms
 		Fcc_Asd
 	}
 
-	public enum enumBeamLumberProp__
+	public enum enumBeamLumberProp
 	{
 		USAGE,
 		BMSIZE,
@@ -189,9 +189,9 @@ namespace WELLERO.forms
 	}
 
 	/// <summary>
-	/// Same order as enumBeamLumberProp__ up to Cost, but without TYPE and SUBTYPE.
+	/// Same order as enumBeamLumberProp up to Cost, but without TYPE and SUBTYPE.
 	/// </summary>
-	public enum enumBeamProp__
+	public enum enumBeamProp
 	{
 		USAGE,
 		BMSIZE,

@@ -217,7 +217,7 @@ namespace WELLERO.forms
                 Cfb = 0; Cft = 0; Cfc = 0; Cfb2 = 0; Cfe = 0; Cv_l = 0; Cv_d = 0; Cv_b = 0; FDX = 0; FDY = 0;
 
                 // solid sawn lumber
-                string xstr = enumBeamLumberProp25__.Cfc.ToString();
+                string xstr = enumBeamLumberProp25.Cfc.ToString();
                 if (arow.Table.Columns.Contains(xstr) &&
                     arow[xstr] != null) {
                     // Lumber reads columns 7 to 9 as Cfb, Cft, Cfc. Timber and glulam read the
@@ -229,7 +229,7 @@ namespace WELLERO.forms
                 }
 
                 // timber
-                xstr = enumBeamTimberProp25__.Cfe.ToString();
+                xstr = enumBeamTimberProp25.Cfe.ToString();
                 if (arow.Table.Columns.Contains(xstr) &&
                     arow[xstr] != null) {
                     // Timber has no tension or compression size factor here. Cft and Cfc stay 0
@@ -240,7 +240,7 @@ namespace WELLERO.forms
                 }
 
                 // glulam
-                xstr = enumBeamGlulamProp25__.Cv_b.ToString();
+                xstr = enumBeamGlulamProp25.Cv_b.ToString();
                 if (arow.Table.Columns.Contains(xstr) &&
                     arow[xstr] != null) {
                     // For glulam, columns 7 and 8 are read as Cv_l then Cv_d, which is the reverse

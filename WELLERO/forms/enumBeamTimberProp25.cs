@@ -4,7 +4,7 @@ namespace WELLERO.forms
     /// Values run from USAGE = 0 upward in declaration order, so inserting or reordering members
     /// shifts every later value and any column index taken from it.
     /// </summary>
-    public enum enumBeamTimberProp25__ : int
+    public enum enumBeamTimberProp25 : int
     {
         USAGE = 0,
         BMGROUP,
