@@ -429,7 +429,7 @@ namespace WELLERO.controls
 			foreach (object obj in this.distrlineldlist)
 			{
 				DistrLineLoad distrLineLoad = (DistrLineLoad)obj;
-				if ((string)distrLineLoad.Text == DistrLineLdName)
+				if (distrLineLoad.Text == DistrLineLdName)
 				{
 					result = true;
 					break;
@@ -447,7 +447,7 @@ namespace WELLERO.controls
 			DistrLineLoad result = null;
 			foreach (DistrLineLoad distrLineLoad in this.distrlineldlist)
 			{
-				if ((string)distrLineLoad.Text == DistrLineLdName)
+				if (distrLineLoad.Text == DistrLineLdName)
 				{
 					result = distrLineLoad;
 					break;

@@ -295,7 +295,7 @@ namespace WELLERO.forms
 					// and choosing line loads stores the surface-load definitions; ldtypes may be
 					// null and is then skipped.
 					if (ldtypes != null)
-					    ldtypes.StoreLnLdDefns((Control)grpbox_ModLd_Input, cbx_loaddir.Text, LdApps);
+					    ldtypes.StoreLnLdDefns(grpbox_ModLd_Input, cbx_loaddir.Text, LdApps);
 				}
 				if (e.Button.Text == tbr_btn_w.Text)
 				{
@@ -307,7 +307,7 @@ namespace WELLERO.forms
 					txtbox_to.Text = txtbox_BmLength.Text;
 
 					if (ldtypes != null)
-						ldtypes.StoreSfLdDefns((Control)grpbox_ModLd_Input, cbx_loaddir.Text, LdApps);
+						ldtypes.StoreSfLdDefns(grpbox_ModLd_Input, cbx_loaddir.Text, LdApps);
 				}
 			}
 			else

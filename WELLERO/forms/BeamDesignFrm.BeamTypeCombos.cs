@@ -217,7 +217,7 @@ namespace WELLERO.forms
 
 			for (int i = 0; i < BProp.AdjFactors_ForBmType.factors.Length; i++)
 			{
-				string element = BProp.AdjFactors_ForBmType.factors[i] as string;
+				string element = BProp.AdjFactors_ForBmType.factors[i];
 				AdjustmentFactor af = this.BProp.AdjFactors_ForBmType.GetItem(element);
 				// Each factor list is cleared before loading, so switching member type never mixes
 				// old and new values.

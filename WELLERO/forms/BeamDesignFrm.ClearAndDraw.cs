@@ -628,14 +628,14 @@ namespace WELLERO.forms
                         // For a pin, both labels are offset by 40% of the left label's width,
                         // measured once.
                         strSize = g.MeasureString(reactionpts[0].Y.ToString() + " lbs", PB_Bm.drawFont);
-                        g.DrawString(reactionpts[0].Y.ToString() + " lbs", PB_Bm.drawFont, PB_Bm.drawBrush, new PointF(this.PB_Bm.LSupportLoc.DC.X - (float).4 * strSize.Width, this.PB_Bm.LSupportLoc.DC.Y + 5 + (float)20));
-                        g.DrawString(reactionpts[1].Y.ToString() + " lbs", PB_Bm.drawFont, PB_Bm.drawBrush, new PointF(this.PB_Bm.RSupportLoc.DC.X - (float).4 * strSize.Width, this.PB_Bm.RSupportLoc.DC.Y + 5 + (float)20));
+                        g.DrawString(reactionpts[0].Y.ToString() + " lbs", PB_Bm.drawFont, PB_Bm.drawBrush, new PointF(this.PB_Bm.LSupportLoc.DC.X - (float).4 * strSize.Width, this.PB_Bm.LSupportLoc.DC.Y + 5 + 20));
+                        g.DrawString(reactionpts[1].Y.ToString() + " lbs", PB_Bm.drawFont, PB_Bm.drawBrush, new PointF(this.PB_Bm.RSupportLoc.DC.X - (float).4 * strSize.Width, this.PB_Bm.RSupportLoc.DC.Y + 5 + 20));
                         break;
                     case (int)SupportIndex.Roller:
                         // For a roller, reactionpts[1] is drawn at the right support and
                         // reactionpts[0] is written vertically beside the beam end with units
                         // "lbs-'".
-                        g.DrawString(reactionpts[1].Y.ToString() + " lbs", PB_Bm.drawFont, PB_Bm.drawBrush, new PointF(this.PB_Bm.RSupportLoc.DC.X, this.PB_Bm.RSupportLoc.DC.Y + 5 + (float)20));
+                        g.DrawString(reactionpts[1].Y.ToString() + " lbs", PB_Bm.drawFont, PB_Bm.drawBrush, new PointF(this.PB_Bm.RSupportLoc.DC.X, this.PB_Bm.RSupportLoc.DC.Y + 5 + 20));
 
                         StringFormat drawFormat = new StringFormat();
                         drawFormat.FormatFlags = StringFormatFlags.DirectionVertical;

@@ -625,7 +625,7 @@ namespace WELLERO.forms
                 bdefl.deflname = txtbox_DeflName.Text;
                 bdefl.deflldcombn = cbx_DeflLdCombn.Text;
                 float foot = strUtil.ConvertToFloat(txtbox_ver_BmAbsCrit.Text, 0.0f);
-                bdefl.deflallow = (float)Math.Round((double)(foot * (float)12), 3);
+                bdefl.deflallow = (float)Math.Round((double)(foot * 12), 3);
                 bdefl.deflallow_desc = txtbox_ver_BmAbsCrit.Text + " * 12 in/ft";
                 bdefl.deflval = 0.0f;
                 // The actual deflection stays 0 with an empty description until design results
@@ -660,11 +660,11 @@ namespace WELLERO.forms
                 float interval = DistBetweenSupports();
                 float ratio = strUtil.ConvertToFloat(txtbox_ver_BmRelCrit.Text, 100.0f);
                 float foot_2 = interval / ratio;
-                bdefl_2.deflallow = (float)Math.Round((double)(foot_2 * (float)12), 3);
+                bdefl_2.deflallow = (float)Math.Round((double)(foot_2 * 12), 3);
                 // The description holds only the ratio, so the list text shows the value once, as
                 // in "L/240 = 1 in".
                 bdefl_2.deflallow_desc = "L/" + ratio.ToString();
-                bdefl_2.deflval = (float)0;
+                bdefl_2.deflval = 0;
                 bdefl_2.deflval_desc = "";    // compute and set its value after the design has been completed
 
                 // Add to Query List

@@ -21,7 +21,7 @@ namespace WELLERO.forms
     #region Event Handlers  
     void dg_ModLd_RowChanged(object sender, System.Data.DataRowChangeEventArgs e)
     {
-      Rule_LoadBase loadrule = (Rule_LoadBase)LoadRule;
+      Rule_LoadBase loadrule = LoadRule;
       // Grid names are run through the rule so they match the names the loads are stored under.
       // Deletion and selection use the same conversion.
       string ldname = loadrule.CreateModifyLdName(
@@ -233,7 +233,7 @@ namespace WELLERO.forms
       // The list is then cleared, so each name is removed once.
       foreach (string s in SelectedLdName)
       {
-        LoadBase ld = ExtLds.FindItemByName(((Rule_LoadBase)LoadRule).CreateModifyLdName(s));
+        LoadBase ld = ExtLds.FindItemByName(LoadRule.CreateModifyLdName(s));
         if (ld != null)
         {
           ExtLds.Remove(ld.name);

@@ -395,7 +395,7 @@ namespace WELLERO.forms
 		{
 			// For a WIDTH span the whole diagram is turned 90 degrees about the centre so that it
 			// follows the beam direction.
-			PointF centralPt = new PointF((int)(PicBox_LinkElement.Width/2),(int)(PicBox_LinkElement.Height/2));
+			PointF centralPt = new PointF(PicBox_LinkElement.Width/2,PicBox_LinkElement.Height/2);
 			if (GetSpanDir() == "WIDTH")
 			{
 				Matrix m = new Matrix();

@@ -479,7 +479,7 @@ namespace WELLERO.forms
             {
                 return this.BSteelProp.WT;
             }
-            return (float) Math.Round((double) this.BWoodProp.WT, 2);
+            return (float) Math.Round(this.BWoodProp.WT, 2);
         }
 
         /// <summary>
@@ -842,7 +842,7 @@ namespace WELLERO.forms
             // does not matter. Equal values pass.
             if (Math.Abs(Fv) >= Math.Abs(BWoodProp.fv.val))
             {
-                this.vCheckStr = string.Concat(new object[] { this.vCheckStr, "|", Fv, "|  >  fv = |", Math.Round((double)BWoodProp.fv.val, 2).ToString(), "|  -> OK" });
+                this.vCheckStr = string.Concat(new object[] { this.vCheckStr, "|", Fv, "|  >  fv = |", Math.Round(BWoodProp.fv.val, 2).ToString(), "|  -> OK" });
             }
             else
             {
@@ -851,7 +851,7 @@ namespace WELLERO.forms
                 // other failure branches.
                 status = (false && status) ? true : false;
 
-                this.vCheckStr = this.vCheckStr + "fv = |" + Math.Round((double)BWoodProp.fv.val, 2) + "|  >  |" + Fv + "|  -> NG";
+                this.vCheckStr = this.vCheckStr + "fv = |" + Math.Round(BWoodProp.fv.val, 2) + "|  >  |" + Fv + "|  -> NG";
 
             }
             this.bposCheckStr = str2;
@@ -874,12 +874,12 @@ namespace WELLERO.forms
             {
                 if (BWoodProp.fb[0].val > 0f)
                 {
-                    this.bposCheckStr = string.Concat(new object[] { this.bposCheckStr, "|", Fb0, "|  >  fb = |", Math.Round((double)BWoodProp.fb[0].val, 2).ToString(), "|  -> OK" });
+                    this.bposCheckStr = string.Concat(new object[] { this.bposCheckStr, "|", Fb0, "|  >  fb = |", Math.Round(BWoodProp.fb[0].val, 2).ToString(), "|  -> OK" });
                 }
                 if (BWoodProp.fb[1].val < 0f)
                 {
                     status = status && true;
-                    this.bnegCheckStr = string.Concat(new object[] { this.bnegCheckStr, "|", Fb1, "|  >  fb = |", Math.Round((double)BWoodProp.fb[1].val, 2).ToString(), "|  -> OK" });
+                    this.bnegCheckStr = string.Concat(new object[] { this.bnegCheckStr, "|", Fb1, "|  >  fb = |", Math.Round(BWoodProp.fb[1].val, 2).ToString(), "|  -> OK" });
                 }
             }
             else
@@ -888,13 +888,13 @@ namespace WELLERO.forms
                 if (Math.Abs(Fb0) < Math.Abs(BWoodProp.fb[0].val))
                 {
                     this.ErrCode += "-2.1,";
-                    this.bposCheckStr = this.bposCheckStr + "fb = |" + Math.Round((double)BWoodProp.fb[0].val, 2) + "|  >  Fb(+) = |" + Fb0 + "|  -> NG";
+                    this.bposCheckStr = this.bposCheckStr + "fb = |" + Math.Round(BWoodProp.fb[0].val, 2) + "|  >  Fb(+) = |" + Fb0 + "|  -> NG";
                 }
                 if (Math.Abs(Fb1) < Math.Abs(BWoodProp.fb[1].val))
                 {
                     this.ErrCode += "-2.2,";
                     this.bnegCheckStr = this.bnegCheckStr + "fb = |" +
-                        Math.Round((double)BWoodProp.fb[1].val, 2) +
+                        Math.Round(BWoodProp.fb[1].val, 2) +
                         "|  >  Fb(-) = |" + Fb1 + "|  -> NG";
                 }
             }
@@ -977,7 +977,7 @@ namespace WELLERO.forms
                     string str6 = "";
                     string str7 = "";
                     bool flag2 = true;
-                    float val = (float)Math.Round((double)defl.deflval, 3);
+                    float val = (float)Math.Round(defl.deflval, 3);
                     // A load combination header is written only when the combination changes from
                     // the previous entry, so entries in the same combination are grouped under it.
                     if (defl.deflldcombn != ldcombn)
@@ -1031,7 +1031,7 @@ namespace WELLERO.forms
                             {
                                 str3 = "Right Cant.";
                             }
-                            float num9 = (float)Math.Round((double)defl.deflval_cant[i], 3);
+                            float num9 = (float)Math.Round(defl.deflval_cant[i], 3);
                             if (Math.Abs(defl.deflallow_cant[i]) >= Math.Abs(num9))
                             {
                                 str6 = str6 + "\n " + str3 + " Defl allow = |" + defl.deflallow_cant[i] + "|  >  Defl max = |" + num9 + "|  -> OK";

@@ -123,7 +123,7 @@ namespace WELLERO.mains
 			ArrayList conditions = new ArrayList();
 			//determine the number of point loads
 		
-			int num = ((ArrayList)mo_ptlist).Count;
+			int num = mo_ptlist.Count;
 			// A single load is always treated as end loading on one flange with the bottom bearing
 			// length.
 			if (num ==1)
@@ -139,7 +139,7 @@ namespace WELLERO.mains
 			}
 			else
 			{
-				((ArrayList)mo_ptlist).Sort();
+				mo_ptlist.Sort();
 				wcc.mb_endLoading =false;
 				wcc.mb_oneFlange=false; //initial assumption
                 // enough is the clear distance that separates opposite-flange loads. For example,
