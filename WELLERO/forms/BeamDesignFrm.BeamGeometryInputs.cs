@@ -505,10 +505,10 @@ namespace WELLERO.forms
             if (this.BuildingCode != null)
             {
                 IBCBaseCode ibccode = (IBCBaseCode)BuildingCode;
-                Seismic_IBC__ sei__ = (Seismic_IBC__)ibccode.SeismicY_;
+                Seismic_IBC__ seismic = (Seismic_IBC__)ibccode.SeismicY_;
                 if (GetSpanDir() == "WIDTH")
-                    sei__ = (Seismic_IBC__)ibccode.SeismicX_;
-                over = sei__.OverStrenFactor.Text;
+                    seismic = (Seismic_IBC__)ibccode.SeismicX_;
+                over = seismic.OverStrenFactor.Text;
             }
 
             this.lbl_EmDesc.Text = "Eh=" + this.txtbox_RFactor.Text + "xE, Emh=" + over + "xE";

@@ -220,7 +220,7 @@ namespace WELLERO.forms
 
 				AdjustmentFactors adj = BProp.AdjFactors_ForBmType;
 				bool bCantLeft = BProp_Selected.bCantLeft, bCantRight = BProp_Selected.bCantRight;
-				BProp_Selected.Clear__(true);
+				BProp_Selected.Clear(true);
 				BProp_Selected.AdjFactors_ForBmType = adj;
 				BProp_Selected.bCantLeft = bCantLeft;
 				BProp_Selected.bCantRight = bCantRight;

@@ -371,7 +371,7 @@ namespace WELLERO.forms
             }
         }
 
-        public float E__
+        public float E
         {
             get
             {
@@ -686,7 +686,7 @@ namespace WELLERO.forms
             {
                 // Failure codes are appended as comma-terminated tokens; BeamInfoString_Heading
                 // splits on commas to pick the matching detail text. ErrCode is not reset here, so
-                // repeated checks accumulate codes unless Clear__ is called.
+                // repeated checks accumulate codes unless Clear is called.
                 this.ErrCode = this.ErrCode + "-1,";
                 flag = false;
             }
@@ -1195,7 +1195,7 @@ namespace WELLERO.forms
         /// Resets the beam for reuse. Passing false keeps ErrCode and the check texts so a failing
         /// report can still be shown afterwards.
         /// </summary>
-        public void Clear__(bool bClearErrCode)
+        public void Clear(bool bClearErrCode)
         {
             this.BMTYPE = "";
             this.BMSUBTYPE = "";
@@ -1919,11 +1919,11 @@ namespace WELLERO.forms
                 // E is multiplied by 12 twice to turn psi into pounds per square foot, matching
                 // the ft^4 moment of inertia below. For wood, E is first scaled by the product of
                 // the "E" adjustment factors; steel and CFS use E unadjusted.
-                num = (this.E__ * 12f) * 12f;
+                num = (this.E * 12f) * 12f;
             }
             else
             {
-                num = ((this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val * this.E__) * 12f) * 12f;
+                num = ((this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val * this.E) * 12f) * 12f;
             }
             float num2 = (((this.I / 12f) / 12f) / 12f) / 12f * this.MultiBmNum; // Multiple beam 
 
