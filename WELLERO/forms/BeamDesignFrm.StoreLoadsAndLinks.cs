@@ -9,7 +9,6 @@ using CYDAVAN_UTIL.mains;
 using CYDAVAN_UTIL.controls;
 using WELLERO.controls;
 using SystemHelperBasic;
-using bmdl=WELLERO.mains;
 using CYDAVAN_RULE.mains;
 using CYDAVAN_LOAD.mains;
 
