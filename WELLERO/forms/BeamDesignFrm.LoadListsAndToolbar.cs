@@ -140,12 +140,12 @@ namespace WELLERO.forms
 			int i = 0;
 			float fMultiBmNum = this.BProp.MultiBmNum;
 			ListViewUtil lviewUtil = new ListViewUtil();
-			foreach( LoadType foo in ldcombo.LdTypes )
+			foreach( LoadType ldtype in ldcombo.LdTypes )
 			{
 				// LdTypeConstList runs parallel to LdTypes by index. i is advanced for every type,
 				// including skipped ones, so the two lists stay aligned.
 				float ConstF = System.Convert.ToSingle( (string)ldcombo.LdTypeConstList[i] );
-				if( foo.bInclBmWt == true )
+				if( ldtype.bInclBmWt == true )
 				{
 				// Self-weight is listed only when all directions (0) or vertical (3) are shown.
 				if( lddirflag == 0 || lddirflag == 3 )
@@ -178,7 +178,7 @@ namespace WELLERO.forms
 					string foo_loc  = "";
 
 					lviewUtil.AddListViewRow
-						( LView, new string[] { foo.name, ConstF.ToString(),
+						( LView, new string[] { ldtype.name, ConstF.ToString(),
 												  foo_loc, 
 												  foo_value1, foo_value2,
 												  "Beam: "+BmName, "Beam: "+BmName, 
@@ -596,23 +596,23 @@ namespace WELLERO.forms
 		//===========================================================
 		public void AddHandler( object sender, ToolBarButtonClickEventArgs e)
 		{
-			string foo = this.tbctrl_BmDesign.SelectedTab.Text.Trim(); // remove pre/post space
+			string tabname = this.tbctrl_BmDesign.SelectedTab.Text.Trim(); // remove pre/post space
 					
-			MessageBox.Show( "No add function defined for current tab - " + foo );
+			MessageBox.Show( "No add function defined for current tab - " + tabname );
 		}
 		//===========================================================
 		public void ModHandler( object sender, ToolBarButtonClickEventArgs e)
 		{
-			string foo = this.tbctrl_BmDesign.SelectedTab.Text.Trim(); // remove pre/post space
+			string tabname = this.tbctrl_BmDesign.SelectedTab.Text.Trim(); // remove pre/post space
 					
-			MessageBox.Show( "No modify function defined for current tab - " + foo );
+			MessageBox.Show( "No modify function defined for current tab - " + tabname );
 		}
 		//===========================================================
 		public void RemHandler( object sender, ToolBarButtonClickEventArgs e)
 		{
-			string foo = this.tbctrl_BmDesign.SelectedTab.Text.Trim(); // remove pre/post space
+			string tabname = this.tbctrl_BmDesign.SelectedTab.Text.Trim(); // remove pre/post space
 					
-			MessageBox.Show( "No remove function defined for current tab - " + foo );
+			MessageBox.Show( "No remove function defined for current tab - " + tabname );
 		}
 		//==============================================================
 		private void tbr_BeamDesign_ButtonClick(object sender, 
