@@ -268,10 +268,9 @@ namespace WELLERO.controls
 		/// </summary>
 		public void DrawSupport(Graphics g)
 		{
-			int num = this.supporttype;
-			if (num != 0)
+			if (this.supporttype != 0)
 			{
-				if (num == 1)
+				if (this.supporttype == 1)
 				{
 					Brush brush = new HatchBrush(HatchStyle.BackwardDiagonal, Color.Brown, Color.White);
 					g.FillRectangle (brush, new RectangleF(this.BeamLoc.DC.X + this.BmSize.DC.X, 20f, 10f, this.BeamLoc.DC.Y + this.BmSize.DC.Y - 10f));
@@ -330,19 +329,19 @@ namespace WELLERO.controls
 		/// </summary>
 		public void DrawScale(Graphics g)
 		{
-			int num = (int)(this.BmSize.WC.X / (float)this.tickintervalWC);
-			float num2 = (float)this.tickintervalWC * this.BmSize.DC.X / this.BmSize.WC.X;
-			float num3 = 0f;
-			if (num > 0)
+			int tickcount = (int)(this.BmSize.WC.X / (float)this.tickintervalWC);
+			float tickspacing = (float)this.tickintervalWC * this.BmSize.DC.X / this.BmSize.WC.X;
+			float tickvalue = 0f;
+			if (tickcount > 0)
 			{
 				Pen pen = new Pen(Color.Blue);
 				g.DrawLine(pen, new PointF(this.BeamLoc.DC.X, this.Offset.DC.Y), new PointF(this.BeamLoc.DC.X + this.BmSize.DC.X, this.Offset.DC.Y));
-				for (int i = 0; i < num + 1; i++)
+				for (int i = 0; i < tickcount + 1; i++)
 				{
-					num3 = (float)(i * this.tickintervalWC);
+					tickvalue = (float)(i * this.tickintervalWC);
 					// Labels are shifted 3 px left so they roughly center on the tick.
-					g.DrawString (num3.ToString() + "'", this.drawFont, this.drawBrush, new PointF(this.Offset.DC.X + num2 * (float)i - 3f, this.Offset.DC.Y));
-					g.DrawLine(pen, new PointF(this.Offset.DC.X + num2 * (float)i, this.Offset.DC.Y), new PointF(this.Offset.DC.X + num2 * (float)i, this.Offset.DC.Y - 8f));
+					g.DrawString (tickvalue.ToString() + "'", this.drawFont, this.drawBrush, new PointF(this.Offset.DC.X + tickspacing * (float)i - 3f, this.Offset.DC.Y));
+					g.DrawLine(pen, new PointF(this.Offset.DC.X + tickspacing * (float)i, this.Offset.DC.Y), new PointF(this.Offset.DC.X + tickspacing * (float)i, this.Offset.DC.Y - 8f));
 				}
 				pen.Dispose();
 				// The end coordinate labels follow the larger direction component: X runs along the
@@ -395,10 +394,9 @@ namespace WELLERO.controls
 		/// </summary>
 		public void DrawReactions(Graphics g)
 		{
-			int num = this.supporttype;
-			if (num != 0)
+			if (this.supporttype != 0)
 			{
-				if (num != 1)
+				if (this.supporttype != 1)
 				{
 					return;
 				}
