@@ -150,8 +150,7 @@ namespace Dorsavia.Core.Exceptions
                 // The raw content is stored before parsing, so it stays available even when
                 // deserialization throws.
                 context.Content = content;
-                ErrorResponseBody errorResponseBody = JsonSerializer.Deserialize<ErrorResponseBody>(content, _jsonSerializerOptions);
-                context.ErrorResponseBody = errorResponseBody;
+                context.ErrorResponseBody = JsonSerializer.Deserialize<ErrorResponseBody>(content, _jsonSerializerOptions);
             }
             catch (Exception e) when (e is NullReferenceException || e is ArgumentNullException || e is JsonException || e is NotSupportedException)
             {

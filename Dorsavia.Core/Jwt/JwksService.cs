@@ -28,8 +28,7 @@ namespace Dorsavia.Core.Jwt
             // refreshed; concurrent first calls may each fetch.
             if (_jwks == null)
             {
-                Jwks jwks = await _jwksApiFactory.GetApi(_jwksUri).GetJwksAsync().ConfigureAwait(false);
-                _jwks = jwks;
+                _jwks = await _jwksApiFactory.GetApi(_jwksUri).GetJwksAsync().ConfigureAwait(false);
             }
 
             return _jwks;

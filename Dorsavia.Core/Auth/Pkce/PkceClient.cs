@@ -101,8 +101,7 @@ namespace Dorsavia.Core.Auth.Pkce
                 Scope = _config.IdpOAuthScope,
                 TokenClientCredentialStyle = credentialStyle
             };
-            var oidcClient = new OidcClient(options);
-            return oidcClient;
+            return new OidcClient(options);
         }
 
         public async Task<TokenResponse> LoginAsync()

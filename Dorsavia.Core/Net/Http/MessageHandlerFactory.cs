@@ -15,9 +15,7 @@ namespace Dorsavia.Core.Net.Http
         public HttpMessageHandler Create()
         {
             // Every call returns a new handler; reuse depends on the caller holding onto it.
-            var handler = new HttpClientHandler();
-
-            return handler;
+            return new HttpClientHandler();
         }
     }
 }
