@@ -23,9 +23,8 @@ namespace Dorsavia.Enterprise.Api.LicenseConsumption
 
         protected override string BuildQueryParameters()
         {
-            var temp = string.Join<Guid>("&", _leaseIds);
             // Produces e.g. "release&id1&id2", with each lease id as a bare query token.
-            return $"release&{temp}";
+            return $"release&{string.Join<Guid>("&", _leaseIds)}";
         }
 
         protected override void Validate()
