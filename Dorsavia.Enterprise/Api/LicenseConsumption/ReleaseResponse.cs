@@ -17,13 +17,13 @@ namespace Dorsavia.Enterprise.Api.LicenseConsumption
             {
                 throw new ArgumentException("Lease id not found as a claim", nameof(leaseId));
             }
-            else if (!bool.TryParse(isReleased, out var isReleased2))
+            else if (!bool.TryParse(isReleased, out var released))
             {
                 throw new ArgumentException("Released leaseId claim is in invalid format", nameof(claims));
             }
             else 
             {
-                IsReleased = isReleased2;
+                IsReleased = released;
 
                 if (!IsReleased)
                 {
