@@ -10,7 +10,7 @@ namespace Dorsavia.Core.Auth.TokenStore {
     /// <summary>
     /// Returns the access token.
     /// </summary>
-    /// <seealso cref="Dorsavia.Core.Auth.TokenStore.OidcTokenProvider" />
+    /// <seealso cref="Dorsavia.Core.Auth.OidcTokenProvider" />
     /// <seealso cref="Dorsavia.Core.Auth.TokenStore.IAccessTokenProvider" />
     internal class AccessTokenProvider : OidcTokenProvider, IAccessTokenProvider {
 

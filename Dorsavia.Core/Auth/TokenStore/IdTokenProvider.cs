@@ -10,7 +10,7 @@ namespace Dorsavia.Core.Auth.TokenStore {
     /// <summary>
     /// Provides the ID token.
     /// </summary>
-    /// <seealso cref="Dorsavia.Core.Auth.TokenStore.OidcTokenProvider" />
+    /// <seealso cref="Dorsavia.Core.Auth.OidcTokenProvider" />
     /// <seealso cref="Dorsavia.Core.Auth.TokenStore.IIdTokenProvider" />
     internal class IdTokenProvider : OidcTokenProvider, IIdTokenProvider {
 
