@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using SystemHelperBasic;
+using CYDAVAN_UTIL.mains;
 
 namespace CYDAVAN_LOAD.mains
 {
@@ -76,8 +77,8 @@ namespace CYDAVAN_LOAD.mains
 					continue;
 				}
 				string dir = defn == null ? "" : defn.GetDir();
-				int d = dir.StartsWith("Lat X") ? 1 : dir.StartsWith("Lat Y") ? 2 : dir.StartsWith("Ver") ? 3 : 0;
-				if (lddirflag != 0 && lddirflag != d)
+				int d = dir.StartsWith("Lat X") ? (int)enumLd_2DDir.Lat_XZ : dir.StartsWith("Lat Y") ? (int)enumLd_2DDir.Lat_YZ : dir.StartsWith("Ver") ? (int)enumLd_2DDir.Ver_XY : 0;
+				if (lddirflag != (int)enumLd_2DDir.AllDir && lddirflag != d)
 				{
 					continue;
 				}
