@@ -279,15 +279,15 @@ namespace CYDAVAN_LOAD.mains
 			}
 			if (ld is PointLoad)
 			{
-				ptlds.Remove((object)ld);
+				ptlds.Remove(ld);
 			}
 			else if (ld is LineLoad)
 			{
-				lnlds.Remove((object)ld);
+				lnlds.Remove(ld);
 			}
 			else
 			{
-				sflds.Remove((object)ld);
+				sflds.Remove(ld);
 			}
 		}
 
