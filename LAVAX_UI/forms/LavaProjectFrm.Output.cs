@@ -26,14 +26,14 @@ namespace LAVAX_UI.forms
 			{
 				XmlElement line = AddNode(root, "LINE");
 				line.SetAttribute("layer", el.Level);
-				line.SetAttribute("x1", LayoutElement.F(el.Pt0.X));
-				line.SetAttribute("y1", LayoutElement.F(el.Pt0.Y));
-				line.SetAttribute("x2", LayoutElement.F(el.Pt1.X));
-				line.SetAttribute("y2", LayoutElement.F(el.Pt1.Y));
+				line.SetAttribute("x1", LayoutElement.FormatFloat(el.Pt0.X));
+				line.SetAttribute("y1", LayoutElement.FormatFloat(el.Pt0.Y));
+				line.SetAttribute("x2", LayoutElement.FormatFloat(el.Pt1.X));
+				line.SetAttribute("y2", LayoutElement.FormatFloat(el.Pt1.Y));
 				XmlElement text = AddNode(root, "TEXT");
 				text.SetAttribute("layer", el.Level);
-				text.SetAttribute("x", LayoutElement.F((el.Pt0.X + el.Pt1.X) / 2));
-				text.SetAttribute("y", LayoutElement.F((el.Pt0.Y + el.Pt1.Y) / 2));
+				text.SetAttribute("x", LayoutElement.FormatFloat((el.Pt0.X + el.Pt1.X) / 2));
+				text.SetAttribute("y", LayoutElement.FormatFloat((el.Pt0.Y + el.Pt1.Y) / 2));
 				text.SetAttribute("height", "0.5");
 				text.SetAttribute("text", el.BmSize != "" ? el.DisplayName + " " + el.BmSize : el.DisplayName);
 			}

@@ -135,7 +135,7 @@ namespace LAVAX_UI.forms
 			{
 				XmlElement f = AddNode(frames, "FRAME");
 				f.SetAttribute("name", fn.Text);
-				f.SetAttribute("height", LayoutElement.F((float)fn.Tag));
+				f.SetAttribute("height", LayoutElement.FormatFloat((float)fn.Tag));
 			}
 			root.AppendChild(ElementsToXml(doc, Elements));
 
@@ -218,7 +218,7 @@ namespace LAVAX_UI.forms
 			RootNode().Nodes.Clear();
 			foreach (XmlElement f in root.SelectNodes("FRAMES/FRAME"))
 			{
-				AddFrame(f.GetAttribute("name"), LayoutElement.P(f.GetAttribute("height")));
+				AddFrame(f.GetAttribute("name"), LayoutElement.ParseFloat(f.GetAttribute("height")));
 			}
 			Elements.Clear();
 			foreach (XmlElement b in root.SelectNodes("ELEMENTS/BEAM"))
@@ -377,7 +377,7 @@ namespace LAVAX_UI.forms
 			{
 				if (FindFrame(f.GetAttribute("name")) == null)
 				{
-					AddFrame(f.GetAttribute("name"), LayoutElement.P(f.GetAttribute("height")));
+					AddFrame(f.GetAttribute("name"), LayoutElement.ParseFloat(f.GetAttribute("height")));
 				}
 			}
 			XmlNode els = doc.SelectSingleNode("LAVAPROJECT/ELEMENTS");

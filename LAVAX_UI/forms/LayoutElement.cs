@@ -45,10 +45,10 @@ namespace LAVAX_UI.forms
 			el.SetAttribute("name", Name);
 			el.SetAttribute("displayname", DisplayName);
 			el.SetAttribute("level", Level);
-			el.SetAttribute("x0", F(Pt0.X));
-			el.SetAttribute("y0", F(Pt0.Y));
-			el.SetAttribute("x1", F(Pt1.X));
-			el.SetAttribute("y1", F(Pt1.Y));
+			el.SetAttribute("x0", FormatFloat(Pt0.X));
+			el.SetAttribute("y0", FormatFloat(Pt0.Y));
+			el.SetAttribute("x1", FormatFloat(Pt1.X));
+			el.SetAttribute("y1", FormatFloat(Pt1.Y));
 			el.SetAttribute("bmtype", BmType);
 			el.SetAttribute("bmsize", BmSize);
 			AddRow(el, "REPORTLINE", ReportLine);
@@ -77,8 +77,8 @@ namespace LAVAX_UI.forms
 			e.Name = el.GetAttribute("name");
 			e.DisplayName = el.GetAttribute("displayname");
 			e.Level = el.GetAttribute("level");
-			e.Pt0 = new PointF(P(el.GetAttribute("x0")), P(el.GetAttribute("y0")));
-			e.Pt1 = new PointF(P(el.GetAttribute("x1")), P(el.GetAttribute("y1")));
+			e.Pt0 = new PointF(ParseFloat(el.GetAttribute("x0")), ParseFloat(el.GetAttribute("y0")));
+			e.Pt1 = new PointF(ParseFloat(el.GetAttribute("x1")), ParseFloat(el.GetAttribute("y1")));
 			e.BmType = el.GetAttribute("bmtype");
 			e.BmSize = el.GetAttribute("bmsize");
 			foreach (XmlElement c in el.ChildNodes)
@@ -129,7 +129,7 @@ namespace LAVAX_UI.forms
 			x.SetAttribute("srcspandir", ld.srcspandir);
 			x.SetAttribute("clsid", ld.clsID.ToString());
 			x.SetAttribute("ldtype", ld.CurLdType == null ? "" : ld.CurLdType.name);
-			x.SetAttribute("loadfactor", F(ld.loadfactor));
+			x.SetAttribute("loadfactor", FormatFloat(ld.loadfactor));
 			x.SetAttribute("sfval", ld.sfval);
 			x.SetAttribute("tribarea", ld.tribarea);
 			LoadDefnBase defn = ld.GetLdDefn();
@@ -142,17 +142,17 @@ namespace LAVAX_UI.forms
 				{
 					XmlElement v = (XmlElement)d.AppendChild(doc.CreateElement("VEC"));
 					v.SetAttribute("order", i.ToString());
-					v.SetAttribute("x", F(defn.LdVec_WC[i].PtVector.X));
-					v.SetAttribute("y", F(defn.LdVec_WC[i].PtVector.Y));
-					v.SetAttribute("z", F(defn.LdVec_WC[i].PtVector.Z));
+					v.SetAttribute("x", FormatFloat(defn.LdVec_WC[i].PtVector.X));
+					v.SetAttribute("y", FormatFloat(defn.LdVec_WC[i].PtVector.Y));
+					v.SetAttribute("z", FormatFloat(defn.LdVec_WC[i].PtVector.Z));
 				}
 			}
 			foreach (PointF_3D p in LoadPoints(ld))
 			{
 				XmlElement pt = (XmlElement)x.AppendChild(doc.CreateElement("PT"));
-				pt.SetAttribute("x", F(p.X));
-				pt.SetAttribute("y", F(p.Y));
-				pt.SetAttribute("z", F(p.Z));
+				pt.SetAttribute("x", FormatFloat(p.X));
+				pt.SetAttribute("y", FormatFloat(p.Y));
+				pt.SetAttribute("z", FormatFloat(p.Z));
 			}
 			return x;
 		}
@@ -204,9 +204,9 @@ namespace LAVAX_UI.forms
 			ld.srcelementdisplayname = x.GetAttribute("srcelement");
 			ld.srclvl = x.GetAttribute("srclvl");
 			ld.srcspandir = x.GetAttribute("srcspandir");
-			ld.clsID = (int)P(x.GetAttribute("clsid"));
+			ld.clsID = (int)ParseFloat(x.GetAttribute("clsid"));
 			ld.CurLdType = types == null ? null : types.FindItemByName(x.GetAttribute("ldtype"));
-			ld.loadfactor = P(x.GetAttribute("loadfactor"));
+			ld.loadfactor = ParseFloat(x.GetAttribute("loadfactor"));
 			ld.sfval = x.GetAttribute("sfval");
 			ld.tribarea = x.GetAttribute("tribarea");
 			PointF_3D[] pts = LoadPoints(ld);
@@ -214,9 +214,9 @@ namespace LAVAX_UI.forms
 			for (int i = 0; i < pts.Length && i < ptnodes.Count; i++)
 			{
 				XmlElement pt = (XmlElement)ptnodes[i];
-				pts[i].X = P(pt.GetAttribute("x"));
-				pts[i].Y = P(pt.GetAttribute("y"));
-				pts[i].Z = P(pt.GetAttribute("z"));
+				pts[i].X = ParseFloat(pt.GetAttribute("x"));
+				pts[i].Y = ParseFloat(pt.GetAttribute("y"));
+				pts[i].Z = ParseFloat(pt.GetAttribute("z"));
 			}
 		}
 
@@ -247,12 +247,12 @@ namespace LAVAX_UI.forms
 			}
 		}
 
-		public static string F(float v)
+		public static string FormatFloat(float v)
 		{
 			return v.ToString("R", CultureInfo.InvariantCulture);
 		}
 
-		public static float P(string s)
+		public static float ParseFloat(string s)
 		{
 			return new StringUtil().ConvertToFloat(s, 0f);
 		}
