@@ -37,7 +37,7 @@ namespace CYDAVAN_RULE.mains
 	/// <summary>
 	/// Seismic parameters under IBC / ASCE 7.
 	/// </summary>
-	public class Seismic_IBC__ : Seismic
+	public class Seismic_IBC : Seismic
 	{
 		/// <summary>
 		/// Share of a seismic load in the beam's combinations (ASCE 7 12.5): 1 for a load from the
@@ -71,7 +71,7 @@ namespace CYDAVAN_RULE.mains
 	/// Wind under IBC: the special wind load types (per windward direction and part) and the
 	/// pieces of their names, prefix + direction + windldname_mi + "_" + part ("rf", "wall", "m").
 	/// </summary>
-	public class Wind_IBC__ : Wind
+	public class Wind_IBC : Wind
 	{
 		public string windldprefix = "W";
 		public string windldname_mi = "";
@@ -136,9 +136,9 @@ namespace CYDAVAN_RULE.mains
 
 		public IBCBaseCode()
 		{
-			SeismicX_ = new Seismic_IBC__();
-			SeismicY_ = new Seismic_IBC__();
-			WindwardWind = new Wind_IBC__();
+			SeismicX_ = new Seismic_IBC();
+			SeismicY_ = new Seismic_IBC();
+			WindwardWind = new Wind_IBC();
 			Wind_Ibc_Arr_.Add(WindwardWind);
 		}
 

@@ -100,6 +100,6 @@ namespace CYDAVAN_RULE.mains
 		/// <summary>
 		/// When set, shear-wall beams (BW) are offered as link targets of beams as well.
 		/// </summary>
-		public static bool blptpswb05 = false;
+		public static bool bLinkSwBeams = false;
 	}
 }

@@ -381,7 +381,7 @@ namespace WELLERO.forms
                         lawPtLd = new PtLd("", item.LdPtLocation_WC.Y, item.PtLdDefn.LdVec_WC[0].Magn, factor);
 
                     // The seismic design category is read here but not used in this method.
-                    CYDAVAN_RULE.mains.Seismic_IBC__ ibcbldgcode = (CYDAVAN_RULE.mains.Seismic_IBC__)((CYDAVAN_RULE.mains.IBCBaseCode)BuildingCode).SeismicX_;
+                    CYDAVAN_RULE.mains.Seismic_IBC ibcbldgcode = (CYDAVAN_RULE.mains.Seismic_IBC)((CYDAVAN_RULE.mains.IBCBaseCode)BuildingCode).SeismicX_;
                     String designcategory = ibcbldgcode.DesignCategory.Text;
 
                     if( item.PtLdDefn.GetDir() == "Ver Z-" )

@@ -505,9 +505,9 @@ namespace WELLERO.forms
             if (this.BuildingCode != null)
             {
                 IBCBaseCode ibccode = (IBCBaseCode)BuildingCode;
-                Seismic_IBC__ seismic = (Seismic_IBC__)ibccode.SeismicY_;
+                Seismic_IBC seismic = (Seismic_IBC)ibccode.SeismicY_;
                 if (GetSpanDir() == "WIDTH")
-                    seismic = (Seismic_IBC__)ibccode.SeismicX_;
+                    seismic = (Seismic_IBC)ibccode.SeismicX_;
                 over = seismic.OverStrenFactor.Text;
             }
 
@@ -690,7 +690,7 @@ namespace WELLERO.forms
             }
             {
                 string WindPrefix = "";
-                Wind_IBC__ WindwardWind_ = (Wind_IBC__)((IBCBaseCode)this.BuildingCode).WindwardWind;
+                Wind_IBC WindwardWind_ = (Wind_IBC)((IBCBaseCode)this.BuildingCode).WindwardWind;
                 string WindwardDir = this.cbx_WindwardDir.Text;
                 // Wind load type names are matched by substring on this prefix followed by the
                 // subtype code: "rf", "wall" or "m". If no subtype is chosen, the match uses the

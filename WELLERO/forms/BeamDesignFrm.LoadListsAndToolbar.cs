@@ -58,9 +58,9 @@ namespace WELLERO.forms
 			}
 
 			float OverstrenFactor2 = 3.0f;
-			if( ibccode.SeismicX_ != null && ((Seismic_IBC__)ibccode.SeismicX_).OverStrenFactor != null )
+			if( ibccode.SeismicX_ != null && ((Seismic_IBC)ibccode.SeismicX_).OverStrenFactor != null )
 			{
-				OverstrenFactor2 = strUtil.ConvertToFloat( ((Seismic_IBC__)ibccode.SeismicX_).OverStrenFactor.Text, 3.0f );
+				OverstrenFactor2 = strUtil.ConvertToFloat( ((Seismic_IBC)ibccode.SeismicX_).OverStrenFactor.Text, 3.0f );
 			}
 
 			// Earthquake combinations are added only when at least one "E" point or line load
@@ -268,7 +268,7 @@ namespace WELLERO.forms
 				{
 					foreach( Wind foo_wind in ((IBCBaseCode)this.BuildingCode).Wind_Ibc_Arr_ )
 					{
-						foreach( LoadType foo_ldtype in ((Wind_IBC__)foo_wind).SpecialWindLdTypes )
+						foreach( LoadType foo_ldtype in ((Wind_IBC)foo_wind).SpecialWindLdTypes )
 						{				
 							foo_ldcombo.LdTypeConstList.Add( "1.0" );
 							foo_ldcombo.LdTypes.Add( foo_ldtype );

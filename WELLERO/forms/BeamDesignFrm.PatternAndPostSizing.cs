@@ -148,9 +148,9 @@ namespace WELLERO.forms
 					PointLoad newload = new PointLoad();
 					newload.Clone(loadi, true);
 
-					Seismic_IBC__ seismic1 = (Seismic_IBC__)BuildingCode.SeismicX_;
+					Seismic_IBC seismic1 = (Seismic_IBC)BuildingCode.SeismicX_;
 					//y orthogonal factor
-					float ort_y = Seismic_IBC__.OrthogonalCombnFactor(loadi.PtLdDefn.GetDir(), GetSpanDir().ToUpper(), loadi.srcspandir, seismic1.DesignCategory.Text);
+					float ort_y = Seismic_IBC.OrthogonalCombnFactor(loadi.PtLdDefn.GetDir(), GetSpanDir().ToUpper(), loadi.srcspandir, seismic1.DesignCategory.Text);
 
 					string sufName = "_Ex";
 					// A factor other than 1 marks the load as the orthogonal component, so its

@@ -542,7 +542,7 @@ namespace WELLERO.forms
 				{
 					// On the frame's own level the candidates come from ElList_Z as a comma
 					// separated list. Other levels query the beam segments and the columns, plus
-					// the sw beams when blptpswb05 is set.
+					// the sw beams when bLinkSwBeams is set.
 					ElNoList = ElList_Z.Split(',');
 				}
 				else
@@ -558,7 +558,7 @@ namespace WELLERO.forms
 								namelist.Add(enumElType.beamsegment.ToString() + ":" + ele );
 							}
 						}
-						if (Linking_CustomRules.blptpswb05)
+						if (Linking_CustomRules.bLinkSwBeams)
 						{
 						    string[] namepairs1 = GetElementNamePairs(this.cbx_ManualLinkLevel.Text, enumElType.swbeam.ToString(), "");
 						    if (namepairs1 != null)
@@ -590,12 +590,12 @@ namespace WELLERO.forms
 					        string[] t0 = ele.Split(':');
 					        if (t0.Length > 2)
 					        {
-					            if (t0[0].ToUpper() != "BW" || Linking_CustomRules.blptpswb05)
+					            if (t0[0].ToUpper() != "BW" || Linking_CustomRules.bLinkSwBeams)
 					            {
 					                // For an entry "beamsegment:a:b" this shows "beamsegment - b"
 					                // but keeps "beamsegment - a" as Value. Entries with fewer
 					                // than three fields are dropped. BW entries are listed only
-					                // when Linking_CustomRules.blptpswb05 is set.
+					                // when Linking_CustomRules.bLinkSwBeams is set.
 					                cbx_linkElName.Items.Add(new { Text = (t0[0] + " - " + t0[2]), Value = (t0[0] + " - " + t0[1]) });
 					            }
 					        }

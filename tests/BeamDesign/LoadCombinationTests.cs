@@ -102,9 +102,9 @@ namespace LAVA.Tests.BeamDesign
 		[Fact]
 		public void OrthogonalSeismicShareDependsOnDesignCategory()
 		{
-			Assert.Equal(1.0f, Seismic_IBC__.OrthogonalCombnFactor("Ver Z-", "WIDTH", "WIDTH", "D"));
-			Assert.Equal(0.3f, Seismic_IBC__.OrthogonalCombnFactor("Ver Z-", "WIDTH", "LENGTH", "D"));
-			Assert.Equal(0f, Seismic_IBC__.OrthogonalCombnFactor("Ver Z-", "WIDTH", "LENGTH", "B"));
+			Assert.Equal(1.0f, Seismic_IBC.OrthogonalCombnFactor("Ver Z-", "WIDTH", "WIDTH", "D"));
+			Assert.Equal(0.3f, Seismic_IBC.OrthogonalCombnFactor("Ver Z-", "WIDTH", "LENGTH", "D"));
+			Assert.Equal(0f, Seismic_IBC.OrthogonalCombnFactor("Ver Z-", "WIDTH", "LENGTH", "B"));
 		}
 	}
 }
