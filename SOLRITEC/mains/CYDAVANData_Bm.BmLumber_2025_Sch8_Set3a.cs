@@ -41,8 +41,7 @@ namespace SOLRITEC.mains
             strB.Append("<T1A_NAME><USAGE>N</USAGE><BMGROUP>4x</BMGROUP><BMSIZE>4x10 SP Dense SS</BMSIZE><BMSIZEDESC>4x10 Dense SS</BMSIZEDESC><WIDTH>3.50</WIDTH><DEPTH>9.25</DEPTH><WT>8.26</WT><Cfb>1.10</Cfb><Cft>1.10</Cft><Cfc>1.10</Cfc><AREA>32.4</AREA><S>49.9</S><I>230.8</I><Fb_Asd>1950</Fb_Asd><NA1></NA1><Fc1_Asd>660</Fc1_Asd><NA2></NA2><Fv_Asd>175</Fv_Asd><E_Asd>1.80</E_Asd><Eapp_Asd>1.90</Eapp_Asd><Emin_Asd>0.69</Emin_Asd><G></G><Fb_Asd_y>2145</Fb_Asd_y><Fc1_Asd_y>660</Fc1_Asd_y><Fv_Asd_y>175</Fv_Asd_y><E_Asd_y>1.80</E_Asd_y><Eapp_Asd_y>1.90</Eapp_Asd_y><Emin_Asd_y>0.69</Emin_Asd_y><Ft_Asd>1300</Ft_Asd><Fcc_Asd>1800</Fcc_Asd></T1A_NAME>");
             strB.Append("<T1A_NAME><USAGE>N</USAGE><BMGROUP>4x</BMGROUP><BMSIZE>4x12 SP Dense SS</BMSIZE><BMSIZEDESC>4x12 Dense SS</BMSIZEDESC><WIDTH>3.50</WIDTH><DEPTH>11.25</DEPTH><WT>10.04</WT><Cfb>1.10</Cfb><Cft>1.10</Cft><Cfc>1.10</Cfc><AREA>39.4</AREA><S>73.8</S><I>415.3</I><Fb_Asd>1800</Fb_Asd><NA1></NA1><Fc1_Asd>660</Fc1_Asd><NA2></NA2><Fv_Asd>175</Fv_Asd><E_Asd>1.80</E_Asd><Eapp_Asd>1.90</Eapp_Asd><Emin_Asd>0.69</Emin_Asd><G></G><Fb_Asd_y>1980</Fb_Asd_y><Fc1_Asd_y>660</Fc1_Asd_y><Fv_Asd_y>175</Fv_Asd_y><E_Asd_y>1.80</E_Asd_y><Eapp_Asd_y>1.90</Eapp_Asd_y><Emin_Asd_y>0.69</Emin_Asd_y><Ft_Asd>1250</Ft_Asd><Fcc_Asd>1750</Fcc_Asd></T1A_NAME>");
 
-            String strA = strB.ToString();
-            return strA;
+            return strB.ToString();
 
         }//public static String InitBmLumber_2025_Sch8_Set3a_XmlStr()
 

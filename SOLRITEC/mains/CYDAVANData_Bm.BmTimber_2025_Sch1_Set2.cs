@@ -52,10 +52,7 @@ namespace SOLRITEC.mains
 
             mySb.Append(BmIX_No1s);
 
-            String q;
-
-            q = mySb.ToString();
-            return q;
+            return mySb.ToString();
         } // End of InitBmTimber_2025_Sch1_Set2_XmlStr
     }
 }

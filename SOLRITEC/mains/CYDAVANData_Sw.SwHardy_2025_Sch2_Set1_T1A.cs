@@ -5,7 +5,6 @@ namespace SOLRITEC.mains
 		private static string InitSwHardy_2025_Sch2_Set1_T1A_XmlStr()
 		{
 			System.Text.StringBuilder sbr = new System.Text.StringBuilder();
-			string result = "";
 			string set = "T1A";
 
 			string[] schema = new string[22] { "C1","C2","C3","C4","C5","C6","C7","C8","C9","C10","C11","C12","C13","C14","C15","C16","C17","C18","C19","C20","C21","C22" };
@@ -306,8 +305,7 @@ namespace SOLRITEC.mains
 			sbr.Append( BuildXmlStr( schema, new string[22] { "Y","x20.0H","HFX 21x20 High Stg Rod","HFX 21x20","HFX 21x20 HS 1-1/8\"","3.0","394.0","19.69","1.75","2000","1485","1.068","1.39","23160","1620","1.313","1.23","26020","0.00","(12) 1/4\" WS MiTek Screws","HS 1-1/8\" Rods"," " }, set));
 			sbr.Append( BuildXmlStr( schema, new string[22] { "Y","x20.0H","HFX 24x20 High Stg Rod","HFX 24x20","HFX 24x20 HS 1-1/8\"","3.0","422.0","19.69","2","2000","1460","0.770","1.90","18340","2130","1.124","1.90","29085","0.00","(14) 1/4\" WS MiTek Screws","HS 1-1/8\" Rods","  " }, set));
 
-			result = sbr.ToString();
-			return result;
+			return sbr.ToString();
 		}
 	}
 }

@@ -24,9 +24,6 @@ namespace SOLRITEC.mains
             // Collects one BuildXmlStr fragment per appended row, in the order the rows are
             // written. Nothing sorts or de-duplicates the rows afterwards.
             var sb = new StringBuilder();
-            // Stays empty until the builder is flattened at the end. Nothing returns early, so the
-            // caller always gets the complete concatenation.
-            string fullXmlStr = "";
 
             // Every row in this method is tagged with this same group id. A row copied into
             // another design group's method must not keep this literal.
@@ -2451,8 +2448,7 @@ namespace SOLRITEC.mains
 
             // Flattens all fragments once, after the last Append, so the output keeps the row
             // order written above. The method rebuilds the whole string on every call.
-            fullXmlStr = sb.ToString();
-            return fullXmlStr;
+            return sb.ToString();
 
 
         }

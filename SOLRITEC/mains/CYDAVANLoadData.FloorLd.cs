@@ -1603,10 +1603,9 @@ namespace SOLRITEC.mains
 
             // ToString copies the builder's contents into a new string. Each call of this method
             // therefore builds and hands back its own string, and nothing is kept between calls.
-            String fnstr = sb.ToString();
             // The text is returned exactly as assembled, with no XML declaration and no root
             // element. Any wrapping or parsing is the caller's job.
-            return fnstr;
+            return sb.ToString();
         }
     }
 }
