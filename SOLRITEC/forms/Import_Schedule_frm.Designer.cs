@@ -30,7 +30,7 @@ public class Import_Schedule_frm : Form
 		if (disposing)
 		{
 			if (components != null)
-				((IDisposable)components).Dispose();
+				components.Dispose();
 		}
 		base.Dispose(disposing);
 	}

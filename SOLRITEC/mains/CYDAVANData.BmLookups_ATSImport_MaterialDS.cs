@@ -122,7 +122,7 @@ namespace SOLRITEC.mains
 					// The offset is cumulative, so suffix letters run A, B, D, G, K for i = 0..4.
 					// Table names built elsewhere must follow the same sequence, or the lookup
 					// returns null.
-					c = (char)((int)c+i);
+					c = (char)(c+i);
 
 					// Every column is compared, so if two display names are equal the later
 					// column's table is returned.
@@ -160,7 +160,7 @@ namespace SOLRITEC.mains
 				{
 					// Same cumulative letter sequence as GetBmTableByDisplayName. For example,
 					// table_index 3 with set_index 0 looks up "T0G".
-					c = (char)((int)c+i);
+					c = (char)(c+i);
 
 					if(table_index == i)
 						dt = ds.Tables["T"+set_index+c.ToString()];

@@ -45,7 +45,7 @@ namespace SOLRITEC.mains
                     for (i = 0; i < theSch.SchSets.Length; i++)
                     {
                         XmlNode thexmlnode2 = null;
-                        theSchSet = (CYDAVANSchSet)theSch.SchSets[i];
+                        theSchSet = theSch.SchSets[i];
                         if (thexmlnode1 != null)
                         {
                             // Sets are matched the same way, directly under the schedule node

@@ -265,7 +265,7 @@ namespace SOLRITEC.mains
 								{
 									colnames_cs+=",";
 								}
-								colnames_cs += (string)(dt.Columns[i].ColumnName);	
+								colnames_cs += dt.Columns[i].ColumnName;	
 							}
 						}
 				
@@ -701,7 +701,7 @@ namespace SOLRITEC.mains
 									{
 										colnames_cs+=",";
 									}
-									colnames_cs += (string)(dt.Columns[i].ColumnName);	
+									colnames_cs += dt.Columns[i].ColumnName;	
 								}
 							}
 				
@@ -1040,7 +1040,7 @@ namespace SOLRITEC.mains
 									{
 										colnames_cs+=",";
 									}
-									colnames_cs += (string)(dt.Columns[i].ColumnName);	
+									colnames_cs += dt.Columns[i].ColumnName;	
 								}
 							}
 				

@@ -28,28 +28,28 @@ namespace SOLRITEC.mains
             // Every block is appended to the builder in this fixed order: names, revisions, specs,
             // comments, column definitions, then rows. A reader of the string that expects the
             // headers before the rows relies on this order.
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLNAME"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLNAME"));
 
 
             tblKeyArr = new string[] { "T1A_REV", "T1B_REV", "T1C_REV", "T1D_REV", "T1E_REV", "T1F_REV", "T1G_REV", "T1H_REV", "T1I_REV" };
             // All tables in the set share one revision stamp. Update each entry when one table's
             // data changes, so the stamps stay paired with the right table.
             tblValArr = new string[] { "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24" };
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLREV"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLREV"));
 
 
             tblKeyArr = new string[] { "T1A_SPEC", "T1B_SPEC", "T1C_SPEC", "T1D_SPEC", "T1E_SPEC", "T1F_SPEC", "T1G_SPEC", "T1H_SPEC", "T1I_SPEC" };
             // Moisture content and density are stored as free text. The density repeats the 0.42G
             // tag in the table names, so change both together.
             tblValArr = new string[] { "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42" };
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLSPEC"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLSPEC"));
 
 
             tblKeyArr = new string[] { "T1A_COMMENT", "T1B_COMMENT", "T1C_COMMENT", "T1D_COMMENT", "T1E_COMMENT", "T1F_COMMENT", "T1G_COMMENT", "T1H_COMMENT", "T1I_COMMENT" };
             // The data source text uses \r\n line breaks so that it shows on separate lines in a
             // multiline Windows text display. Every table cites the same sources.
             tblValArr = new string[] { "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports" };
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLCOMMENT"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLCOMMENT"));
 
 
             // The TBL entry lists the table ids in the order their row methods are appended below,
@@ -58,7 +58,7 @@ namespace SOLRITEC.mains
             tblKeyArr = new string[] { "TBL", "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
             tblValArr = new string[] { "T1A,T1B,T1C,T1D,T1E,T1F,T1G,T1H,T1I", "Use", "Group", "Element", "Framing", "Foundation", "Width", "Depth", "ASD-E", "LRFD-E", "Capacity", "K/in", "ASD-W", "LRFD-W", "$/Unit", "Connection to Framing", "Connection to Foundation" };
 
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLDEFN"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLDEFN"));
 
             // The row methods must run in the same order as the TBL list above, T1A first. Each
             // one returns the text for one table.
@@ -87,22 +87,22 @@ namespace SOLRITEC.mains
             tblValArr = new string[] { "Deck Field, 3.0ksi SDC AB 0.42G", "Deck Edge, 3.0ksi SDC AB 0.42G", "Deck Corner, 3.0ksi SDC AB 0.42G",
                                        "8\" Conc Curb, Midwall, 2.5ksi SDC AB 0.42G",   "8\" Conc Curb, Corner, 2.5ksi SDC AB 0.42G",   "8\" Conc Curb, End Wall 5\", 2.5ksi SDC AB 0.42G",
                                        "6\" Conc Curb, Midwall, 2.5ksi SDC AB 0.42G",   "6\" Conc Curb, Corner, 2.5ksi SDC AB 0.42G",   "6\" Conc Curb, End Wall 5\", 2.5ksi SDC AB 0.42G" };
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLNAME"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLNAME"));
 
 
             tblKeyArr = new string[] { "T1A_REV", "T1B_REV", "T1C_REV", "T1D_REV", "T1E_REV", "T1F_REV", "T1G_REV", "T1H_REV", "T1I_REV" };
             tblValArr = new string[] { "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24" };
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLREV"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLREV"));
 
 
             tblKeyArr = new string[] { "T1A_SPEC", "T1B_SPEC", "T1C_SPEC", "T1D_SPEC", "T1E_SPEC", "T1F_SPEC", "T1G_SPEC", "T1H_SPEC", "T1I_SPEC" };
             tblValArr = new string[] { "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42" };
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLSPEC"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLSPEC"));
 
 
             tblKeyArr = new string[] { "T1A_COMMENT", "T1B_COMMENT", "T1C_COMMENT", "T1D_COMMENT", "T1E_COMMENT", "T1F_COMMENT", "T1G_COMMENT", "T1H_COMMENT", "T1I_COMMENT" };
             tblValArr = new string[] { "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports" };
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLCOMMENT"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLCOMMENT"));
 
 
             tblKeyArr = new string[] { "TBL", "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
@@ -110,7 +110,7 @@ namespace SOLRITEC.mains
             // renamed, update each set and each row method so they stay aligned.
             tblValArr = new string[] { "T1A,T1B,T1C,T1D,T1E,T1F,T1G,T1H,T1I", "Use", "Group", "Element", "Framing", "Foundation", "Width", "Depth", "ASD-E", "LRFD-E", "Capacity", "K/in", "ASD-W", "LRFD-W", "$/Unit", "Connection to Framing", "Connection to Foundation" };
 
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLDEFN"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLDEFN"));
 
             // These are the Set4 row methods. Table ids are reused across sets, so T1A here is a
             // different table from T1A in Set3.
@@ -140,22 +140,22 @@ namespace SOLRITEC.mains
             // their names.
             tblValArr = new string[] { "Post to Post, 6\" Gap 0.42G",
                                        "Post to Parallel Flush Beam 0.42G",   "Post to Perpendicular Flush Beam 0.42G"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLNAME"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLNAME"));
 
 
             tblKeyArr = new string[] { "T1A_REV", "T1B_REV", "T1C_REV"};
             tblValArr = new string[] { "04/22/24", "04/22/24", "04/22/24"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLREV"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLREV"));
 
 
             tblKeyArr = new string[] { "T1A_SPEC", "T1B_SPEC", "T1C_SPEC"};
             tblValArr = new string[] { "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLSPEC"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLSPEC"));
 
 
             tblKeyArr = new string[] { "T1A_COMMENT", "T1B_COMMENT", "T1C_COMMENT"};
             tblValArr = new string[] { "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLCOMMENT"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLCOMMENT"));
 
 
             tblKeyArr = new string[] { "TBL", "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
@@ -163,7 +163,7 @@ namespace SOLRITEC.mains
             // below.
             tblValArr = new string[] { "T1A,T1B,T1C", "Use", "Group", "Element", "Framing", "Foundation", "Width", "Depth", "ASD-E", "LRFD-E", "Capacity", "K/in", "ASD-W", "LRFD-W", "$/Unit", "Connection to Framing", "Connection to Foundation" };
 
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLDEFN"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLDEFN"));
 
             // Appending a row method for a table missing from the TBL list would leave rows with
             // no name, revision or column entry.
@@ -186,29 +186,29 @@ namespace SOLRITEC.mains
             // The gap appears in the names of T1A to T1C only. The flush beam names are the same
             // in Sets 5 to 9, and only the set number tells them apart.
             tblValArr = new string[] { "Post to Post, 16\" Gap 0.42G", "Post to Parallel Drop Beam 0.42G 16\" Gap 0.42G",   "Post to Perpendicular Drop Beam 0.42G, 16\" Gap 0.42G", "Post to Parallel Flush Beam 0.42G", "Post to Perpendicular Flush Beam 0.42G"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLNAME"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLNAME"));
 
 
             tblKeyArr = new string[] { "T1A_REV", "T1B_REV", "T1C_REV", "T1D_REV", "T1E_REV"};
             tblValArr = new string[] { "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLREV"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLREV"));
 
 
             tblKeyArr = new string[] { "T1A_SPEC", "T1B_SPEC", "T1C_SPEC", "T1D_SPEC", "T1E_SPEC"};
             tblValArr = new string[] { "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLSPEC"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLSPEC"));
 
 
             tblKeyArr = new string[] { "T1A_COMMENT", "T1B_COMMENT", "T1C_COMMENT", "T1D_COMMENT", "T1E_COMMENT"};
             tblValArr = new string[] { "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLCOMMENT"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLCOMMENT"));
 
 
             tblKeyArr = new string[] { "TBL", "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
             // The id list stops at T1E to match the five row methods.
             tblValArr = new string[] { "T1A,T1B,T1C,T1D,T1E", "Use", "Group", "Element", "Framing", "Foundation", "Width", "Depth", "ASD-E", "LRFD-E", "Capacity", "K/in", "ASD-W", "LRFD-W", "$/Unit", "Connection to Framing", "Connection to Foundation" };
 
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLDEFN"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLDEFN"));
 
             // Rows are appended in table order, T1A to T1E, matching the TBL list.
             sbXmlStr.Append(InitHdWood_2025_Sch3_Set6_T1A_XmlStr());
@@ -231,28 +231,28 @@ namespace SOLRITEC.mains
             // When the gap changes, update it in all three gapped names so they stay consistent
             // with each other.
             tblValArr = new string[] { "Post to Post, 18\" Gap 0.42G", "Post to Parallel Drop Beam 0.42G 18\" Gap 0.42G",   "Post to Perpendicular Drop Beam 0.42G, 18\" Gap 0.42G", "Post to Parallel Flush Beam 0.42G", "Post to Perpendicular Flush Beam 0.42G"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLNAME"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLNAME"));
 
 
             tblKeyArr = new string[] { "T1A_REV", "T1B_REV", "T1C_REV", "T1D_REV", "T1E_REV"};
             tblValArr = new string[] { "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLREV"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLREV"));
 
 
             tblKeyArr = new string[] { "T1A_SPEC", "T1B_SPEC", "T1C_SPEC", "T1D_SPEC", "T1E_SPEC"};
             tblValArr = new string[] { "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLSPEC"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLSPEC"));
 
 
             tblKeyArr = new string[] { "T1A_COMMENT", "T1B_COMMENT", "T1C_COMMENT", "T1D_COMMENT", "T1E_COMMENT"};
             tblValArr = new string[] { "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLCOMMENT"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLCOMMENT"));
 
 
             tblKeyArr = new string[] { "TBL", "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
             tblValArr = new string[] { "T1A,T1B,T1C,T1D,T1E", "Use", "Group", "Element", "Framing", "Foundation", "Width", "Depth", "ASD-E", "LRFD-E", "Capacity", "K/in", "ASD-W", "LRFD-W", "$/Unit", "Connection to Framing", "Connection to Foundation" };
 
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLDEFN"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLDEFN"));
 
             // The Set7 row methods hold the data for the 18 inch gap.
             sbXmlStr.Append(InitHdWood_2025_Sch3_Set7_T1A_XmlStr());
@@ -275,28 +275,28 @@ namespace SOLRITEC.mains
             // The 24 inch gap is written into T1A to T1C only. T1D and T1E are the flush beam
             // cases.
             tblValArr = new string[] { "Post to Post, 24\" Gap 0.42G", "Post to Parallel Drop Beam 0.42G 24\" Gap 0.42G",   "Post to Perpendicular Drop Beam 0.42G, 24\" Gap 0.42G", "Post to Parallel Flush Beam 0.42G", "Post to Perpendicular Flush Beam 0.42G"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLNAME"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLNAME"));
 
 
             tblKeyArr = new string[] { "T1A_REV", "T1B_REV", "T1C_REV", "T1D_REV", "T1E_REV"};
             tblValArr = new string[] { "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLREV"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLREV"));
 
 
             tblKeyArr = new string[] { "T1A_SPEC", "T1B_SPEC", "T1C_SPEC", "T1D_SPEC", "T1E_SPEC"};
             tblValArr = new string[] { "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLSPEC"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLSPEC"));
 
 
             tblKeyArr = new string[] { "T1A_COMMENT", "T1B_COMMENT", "T1C_COMMENT", "T1D_COMMENT", "T1E_COMMENT"};
             tblValArr = new string[] { "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLCOMMENT"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLCOMMENT"));
 
 
             tblKeyArr = new string[] { "TBL", "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
             tblValArr = new string[] { "T1A,T1B,T1C,T1D,T1E", "Use", "Group", "Element", "Framing", "Foundation", "Width", "Depth", "ASD-E", "LRFD-E", "Capacity", "K/in", "ASD-W", "LRFD-W", "$/Unit", "Connection to Framing", "Connection to Foundation" };
 
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLDEFN"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLDEFN"));
 
             // The Set8 row methods, in TBL order.
             sbXmlStr.Append(InitHdWood_2025_Sch3_Set8_T1A_XmlStr());
@@ -320,28 +320,28 @@ namespace SOLRITEC.mains
             // The 30 inch gap is written into T1A to T1C only. T1D and T1E keep the shared flush
             // beam names.
             tblValArr = new string[] { "Post to Post, 30\" Gap 0.42G", "Post to Parallel Drop Beam 0.42G 30\" Gap 0.42G",   "Post to Perpendicular Drop Beam 0.42G, 30\" Gap 0.42G", "Post to Parallel Flush Beam 0.42G", "Post to Perpendicular Flush Beam 0.42G"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLNAME"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLNAME"));
 
 
             tblKeyArr = new string[] { "T1A_REV", "T1B_REV", "T1C_REV", "T1D_REV", "T1E_REV"};
             tblValArr = new string[] { "04/22/24", "04/22/24", "04/22/24", "04/22/24", "04/22/24"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLREV"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLREV"));
 
 
             tblKeyArr = new string[] { "T1A_SPEC", "T1B_SPEC", "T1C_SPEC", "T1D_SPEC", "T1E_SPEC"};
             tblValArr = new string[] { "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42", "Lumber Moisture Content=0.19, Lumber Density=0.42"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLSPEC"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLSPEC"));
 
 
             tblKeyArr = new string[] { "T1A_COMMENT", "T1B_COMMENT", "T1C_COMMENT", "T1D_COMMENT", "T1E_COMMENT"};
             tblValArr = new string[] { "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports", "Data Source: \r\n2024-2025 Simpson Construction Connectors Catalogue.\r\nSimpson Technical Bulletin \"HPAHD22 and STHD Holddowns Installed Over Shearwall Diaphragm\" Evaluation reports"};
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLCOMMENT"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLCOMMENT"));
 
 
             tblKeyArr = new string[] { "TBL", "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
             tblValArr = new string[] { "T1A,T1B,T1C,T1D,T1E", "Use", "Group", "Element", "Framing", "Foundation", "Width", "Depth", "ASD-E", "LRFD-E", "Capacity", "K/in", "ASD-W", "LRFD-W", "$/Unit", "Connection to Framing", "Connection to Foundation" };
 
-            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, (string)"TBLDEFN"));
+            sbXmlStr.Append(BuildXmlStr(tblKeyArr, tblValArr, "TBLDEFN"));
 
             // The Set9 row methods, in TBL order. The returned string holds the headers first,
             // then the rows of all five tables.

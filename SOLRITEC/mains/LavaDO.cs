@@ -235,7 +235,7 @@ namespace SOLRITEC.mains
             try
             {
                 // The Excel wrapper is created once and reused for later opens.
-                if ((object)ExcelApp == null) ExcelApp = new LAVAX_VB.LAVAXEXCEL();
+                if (ExcelApp == null) ExcelApp = new LAVAX_VB.LAVAXEXCEL();
                 ExcelApp.OpenIt(srcpath);
             }
             catch (Exception x)
