@@ -159,21 +159,21 @@ namespace SOLRITEC.models
         public static ArrayList ConvertToFactorList(int AdjustmentFactorsSelected)
         {
             ArrayList adjs = new ArrayList();
-            if ((AdjustmentFactorsSelected & 1) > 0)
+            if ((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cm) > 0)
                 adjs.Add("Cm");
-            if ((AdjustmentFactorsSelected & 2) > 0)
+            if ((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Ct) > 0)
                 adjs.Add("Ct");
-            if ((AdjustmentFactorsSelected & 4) > 0)
+            if ((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Ci) > 0)
                 adjs.Add("Ci");
-            if ((AdjustmentFactorsSelected & 8) > 0)
+            if ((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cft) > 0)
                 adjs.Add("Cft");
-            if ((AdjustmentFactorsSelected & 16) > 0)
+            if ((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cpt) > 0)
                 adjs.Add("Cpt");
-            if ((AdjustmentFactorsSelected & 32) > 0)
+            if ((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cc) > 0)
                 adjs.Add("Cc");
-            if ((AdjustmentFactorsSelected & 64) > 0)
+            if ((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Csi) > 0)
                 adjs.Add("Csi");
-            if ((AdjustmentFactorsSelected & 0x80) > 0)
+            if ((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cvr) > 0)
                 adjs.Add("Cvr");
 
             return adjs;
@@ -195,21 +195,21 @@ namespace SOLRITEC.models
         public static ArrayList ConvertToFactorList(int AdjustmentFactorsSelected, int AdjustmentFactorsSelected_Local)
         {
             ArrayList adjs = new ArrayList();
-            if (((AdjustmentFactorsSelected & 1) > 0) && ((AdjustmentFactorsSelected_Local & 1) > 0))
+            if (((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cm) > 0) && ((AdjustmentFactorsSelected_Local & (int)AdjustmentFactorType.Cm) > 0))
                 adjs.Add("Cm");
-            if (((AdjustmentFactorsSelected & 2) > 0) && ((AdjustmentFactorsSelected_Local & 2) > 0))
+            if (((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Ct) > 0) && ((AdjustmentFactorsSelected_Local & (int)AdjustmentFactorType.Ct) > 0))
                 adjs.Add("Ct");
-            if (((AdjustmentFactorsSelected & 4) > 0) && ((AdjustmentFactorsSelected_Local & 4) > 0))
+            if (((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Ci) > 0) && ((AdjustmentFactorsSelected_Local & (int)AdjustmentFactorType.Ci) > 0))
                 adjs.Add("Ci");
-            if (((AdjustmentFactorsSelected & 8) > 0) && ((AdjustmentFactorsSelected_Local & 8) > 0))
+            if (((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cft) > 0) && ((AdjustmentFactorsSelected_Local & (int)AdjustmentFactorType.Cft) > 0))
                 adjs.Add("Cft");
-            if (((AdjustmentFactorsSelected & 16) > 0) && ((AdjustmentFactorsSelected_Local & 16) > 0))
+            if (((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cpt) > 0) && ((AdjustmentFactorsSelected_Local & (int)AdjustmentFactorType.Cpt) > 0))
                 adjs.Add("Cpt");
-            if (((AdjustmentFactorsSelected & 32) > 0) && ((AdjustmentFactorsSelected_Local & 32) > 0))
+            if (((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cc) > 0) && ((AdjustmentFactorsSelected_Local & (int)AdjustmentFactorType.Cc) > 0))
                 adjs.Add("Cc");
-            if (((AdjustmentFactorsSelected & 64) > 0) && ((AdjustmentFactorsSelected_Local & 64) > 0))
+            if (((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Csi) > 0) && ((AdjustmentFactorsSelected_Local & (int)AdjustmentFactorType.Csi) > 0))
                 adjs.Add("Csi");
-            if (((AdjustmentFactorsSelected & 0x80) > 0) && ((AdjustmentFactorsSelected_Local & 0x80) > 0))
+            if (((AdjustmentFactorsSelected & (int)AdjustmentFactorType.Cvr) > 0) && ((AdjustmentFactorsSelected_Local & (int)AdjustmentFactorType.Cvr) > 0))
                 adjs.Add("Cvr");
 
             return adjs;
