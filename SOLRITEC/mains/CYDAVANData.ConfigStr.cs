@@ -24,17 +24,17 @@ namespace SOLRITEC.mains
                     System.IO.StringWriter sr = new System.IO.StringWriter();
                     ds.WriteXml(sr);
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
-                    string xx = sr.ToString();
-                    if (xx != null && xx != "")
+                    string xmlText = sr.ToString();
+                    if (xmlText != null && xmlText != "")
                     {
                         // Removing "\r\n " before "\r\n" drops each line break together with one
                         // following space, which keeps the markup on a single line.
-                        xx = xx.Replace("\r\n ", "");
-                        xx = xx.Replace("\r\n", "");
+                        xmlText = xmlText.Replace("\r\n ", "");
+                        xmlText = xmlText.Replace("\r\n", "");
                         // A load failure is swallowed, so s stays empty.
                         try
                         {
-                            doc.LoadXml(xx);
+                            doc.LoadXml(xmlText);
                             this.xu.AddAttrNode(doc.DocumentElement, "desc", TableName);
                             s = doc.OuterXml;
                         }
