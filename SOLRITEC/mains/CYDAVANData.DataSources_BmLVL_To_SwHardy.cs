@@ -32,31 +32,31 @@ namespace SOLRITEC.mains
                 {
                     // The search is by element name anywhere below XmlData, so the first matching
                     // root is used if the document holds several.
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_BmLVL.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_BmLVL.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
                         // Schedules are matched by their name attribute; a name holding an
                         // apostrophe would end the XPath literal early, so names must not contain
                         // one.
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     string[] strTemp = null;
                     for (i = 0; i < theSch.SchSets.Length; i++)
                     {
-                        XmlNode thexmlnode2 = null;
+                        XmlNode savedSetNode = null;
                         theSchSet = theSch.SchSets[i];
-                        if (thexmlnode1 != null)
+                        if (savedSchNode != null)
                         {
                             // Sets are matched the same way, directly under the schedule node
                             // only.
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
                             // Saved project data overrides every built-in default for this set,
                             // whole and not merged.
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
 
                             // In this method each set is parsed as soon as its table string is
                             // chosen, unlike the other loaders, which choose for every set first
@@ -131,8 +131,8 @@ namespace SOLRITEC.mains
             }
 
             // Update the XML DataRev Attribute for the XmlData we are using.
-            XmlNode thexmlnode0asdf = xmldom.SelectSingleNode(".//" + "BMLVLSCHS");
-            DataRevAttr_BmLVL = thexmlnode0asdf.Attributes.GetNamedItem("rev");
+            XmlNode schsNode = xmldom.SelectSingleNode(".//" + "BMLVLSCHS");
+            DataRevAttr_BmLVL = schsNode.Attributes.GetNamedItem("rev");
         }//InitBmSource
 
         /// <summary>
@@ -167,22 +167,22 @@ namespace SOLRITEC.mains
                 Schs_BmPSL.ActiveSch = theSch;
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_BmPSL.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_BmPSL.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -216,8 +216,8 @@ namespace SOLRITEC.mains
             }
 
             // Update the XML DataRev Attribute for the XmlData we are using.
-            XmlNode thexmlnode0asdf = xmldom.SelectSingleNode(".//" + "BMPSLSCHS");
-            DataRevAttr_BmPSL = thexmlnode0asdf.Attributes.GetNamedItem("rev");
+            XmlNode schsNode = xmldom.SelectSingleNode(".//" + "BMPSLSCHS");
+            DataRevAttr_BmPSL = schsNode.Attributes.GetNamedItem("rev");
         }//InitBmPSLSource
 
         /// <summary>
@@ -235,22 +235,22 @@ namespace SOLRITEC.mains
 
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_BmIJC.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_BmIJC.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -292,8 +292,8 @@ namespace SOLRITEC.mains
             }
 
             // Update the XML DataRev Attribute for the XmlData we are using.
-            XmlNode thexmlnode0asdf = xmldom.SelectSingleNode(".//" + "BMIJCSCHS");
-            DataRevAttr_BmIJC = thexmlnode0asdf.Attributes.GetNamedItem("rev");
+            XmlNode schsNode = xmldom.SelectSingleNode(".//" + "BMIJCSCHS");
+            DataRevAttr_BmIJC = schsNode.Attributes.GetNamedItem("rev");
         }//InitBmIJCSource
 
         /// <summary>
@@ -312,22 +312,22 @@ namespace SOLRITEC.mains
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
 
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_BmCFS.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_BmCFS.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -375,8 +375,8 @@ namespace SOLRITEC.mains
             }
 
             // Update the XML DataRev Attribute for the XmlData we are using.
-            XmlNode thexmlnode0asdf = xmldom.SelectSingleNode(".//" + "BMCFSSCHS");
-            DataRevAttr_BmCFS = thexmlnode0asdf.Attributes.GetNamedItem("rev");
+            XmlNode schsNode = xmldom.SelectSingleNode(".//" + "BMCFSSCHS");
+            DataRevAttr_BmCFS = schsNode.Attributes.GetNamedItem("rev");
         }//InitBmCFSSource
 
         /// <summary>
@@ -395,22 +395,22 @@ namespace SOLRITEC.mains
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
 
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_HeaderCFS.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_HeaderCFS.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -450,11 +450,11 @@ namespace SOLRITEC.mains
             }
 
             // Update the XML DataRev Attribute for the XmlData we are using.
-            XmlNode thexmlnode0asdf = xmldom.SelectSingleNode(".//" + "HeaderCFSSCHS");
+            XmlNode schsNode = xmldom.SelectSingleNode(".//" + "HeaderCFSSCHS");
             // When that node is absent the earlier DataRevAttr_HeaderCFS value is kept.
-            if (thexmlnode0asdf != null)
+            if (schsNode != null)
             {
-                DataRevAttr_HeaderCFS = thexmlnode0asdf.Attributes.GetNamedItem("rev");
+                DataRevAttr_HeaderCFS = schsNode.Attributes.GetNamedItem("rev");
             }
         }//InitHeaderCFSSource
 
@@ -474,22 +474,22 @@ namespace SOLRITEC.mains
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
 
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_BmSteel.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_BmSteel.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -526,8 +526,8 @@ namespace SOLRITEC.mains
             }
 
             // Update the XML DataRev Attribute for the XmlData we are using.
-            XmlNode thexmlnode0asdf = xmldom.SelectSingleNode(".//" + "BMSteelSCHS");
-            DataRevAttr_BmSteel = thexmlnode0asdf.Attributes.GetNamedItem("rev");
+            XmlNode schsNode = xmldom.SelectSingleNode(".//" + "BMSteelSCHS");
+            DataRevAttr_BmSteel = schsNode.Attributes.GetNamedItem("rev");
         }//InitBmSteelSource
 
         /// <summary>
@@ -546,22 +546,22 @@ namespace SOLRITEC.mains
 
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_SwHardy.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_SwHardy.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -613,22 +613,22 @@ namespace SOLRITEC.mains
 
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_SwWood.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_SwWood.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -738,22 +738,22 @@ namespace SOLRITEC.mains
 
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_SwCFSGy.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_SwCFSGy.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -793,22 +793,22 @@ namespace SOLRITEC.mains
 
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_SwCFSWP.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_SwCFSWP.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -848,22 +848,22 @@ namespace SOLRITEC.mains
 
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_SwCFSSS.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_SwCFSSS.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
@@ -924,22 +924,22 @@ namespace SOLRITEC.mains
 
                 if (theSch.SchSets != null && theSch.SchSets.Length > 0)
                 {
-                    XmlNode thexmlnodeXmlData1 = XmlData.SelectSingleNode(".//" + Schs_SwHardy.str_rootnodename);
-                    XmlNode thexmlnode1 = null;
-                    if (thexmlnodeXmlData1 != null)
+                    XmlNode savedSchsNode = XmlData.SelectSingleNode(".//" + Schs_SwHardy.str_rootnodename);
+                    XmlNode savedSchNode = null;
+                    if (savedSchsNode != null)
                     {
-                        thexmlnode1 = thexmlnodeXmlData1.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
+                        savedSchNode = savedSchsNode.SelectSingleNode("./" + theSch.str_rootnodename + "[@name='" + theSch.str_Name + "']");
                     }
                     foreach (CYDAVANSchSet theSchSet in theSch.SchSets)
                     {
-                        XmlNode thexmlnode2 = null;
-                        if (thexmlnode1 != null)
+                        XmlNode savedSetNode = null;
+                        if (savedSchNode != null)
                         {
-                            thexmlnode2 = thexmlnode1.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
+                            savedSetNode = savedSchNode.SelectSingleNode("./" + theSchSet.str_rootnodename + "[@name='" + theSchSet.str_Name + "']");
                         }
-                        if (thexmlnode2 != null)
+                        if (savedSetNode != null)
                         {
-                            theSchSet.tablelist = new string[] { thexmlnode2.InnerXml };
+                            theSchSet.tablelist = new string[] { savedSetNode.InnerXml };
                         }
                         else
                         {
