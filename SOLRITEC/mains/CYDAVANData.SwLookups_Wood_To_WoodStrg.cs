@@ -73,13 +73,13 @@ namespace SOLRITEC.mains
 		public DataSet GetSwWoodSetByDisplayName(string SwDataSetName)
 		{
 			DataSet ds_SwWoodSet=null;
-			CYDAVANSchSet TmpLSS=null;
+			CYDAVANSchSet sch_set=null;
 			if (Schs_SwWood.ActiveSch!=null)
 			{
-				TmpLSS = Schs_SwWood.ActiveSch.GetSetByName(SwDataSetName);
-				if (TmpLSS != null)
+				sch_set = Schs_SwWood.ActiveSch.GetSetByName(SwDataSetName);
+				if (sch_set != null)
 				{
-					ds_SwWoodSet = TmpLSS.ds_Sch;
+					ds_SwWoodSet = sch_set.ds_Sch;
 				}
 			}
 
@@ -547,14 +547,14 @@ namespace SOLRITEC.mains
 		public DataSet GetSwHardySetByDisplayName(string SwDataSetName)
 		{
 			DataSet ds_SwHardySet=null;
-			CYDAVANSchSet TmpLSS=null;
+			CYDAVANSchSet sch_set=null;
 
 			if (Schs_SwHardy.ActiveSch!=null)
 			{
-				TmpLSS = Schs_SwHardy.ActiveSch.GetSetByName(SwDataSetName);
-				if (TmpLSS != null)
+				sch_set = Schs_SwHardy.ActiveSch.GetSetByName(SwDataSetName);
+				if (sch_set != null)
 				{
-					ds_SwHardySet = TmpLSS.ds_Sch;
+					ds_SwHardySet = sch_set.ds_Sch;
 				}
 			}
 
@@ -886,14 +886,14 @@ namespace SOLRITEC.mains
 		public DataSet GetSwSteelStrgSetByDisplayName(string SwDataSetName)
 		{
 			DataSet ds_SwSteelStrgSet=null;
-			CYDAVANSchSet TmpLSS=null;
+			CYDAVANSchSet sch_set=null;
 
 			if (Schs_SwSteelStrg.ActiveSch!=null)
 			{
-				TmpLSS = Schs_SwSteelStrg.ActiveSch.GetSetByName(SwDataSetName);
-				if (TmpLSS != null)
+				sch_set = Schs_SwSteelStrg.ActiveSch.GetSetByName(SwDataSetName);
+				if (sch_set != null)
 				{
-					ds_SwSteelStrgSet = TmpLSS.ds_Sch;
+					ds_SwSteelStrgSet = sch_set.ds_Sch;
 				}
 			}
 
@@ -1218,14 +1218,14 @@ namespace SOLRITEC.mains
 		public DataSet GetSwWoodStrgSetByDisplayName(string SwDataSetName)
 		{
 			DataSet ds_SwWoodStrgSet=null;
-			CYDAVANSchSet TmpLSS=null;
+			CYDAVANSchSet sch_set=null;
 
 			if (Schs_SwWoodStrg.ActiveSch!=null)
 			{
-				TmpLSS = Schs_SwWoodStrg.ActiveSch.GetSetByName(SwDataSetName);
-				if (TmpLSS != null)
+				sch_set = Schs_SwWoodStrg.ActiveSch.GetSetByName(SwDataSetName);
+				if (sch_set != null)
 				{
-					ds_SwWoodStrgSet = TmpLSS.ds_Sch;
+					ds_SwWoodStrgSet = sch_set.ds_Sch;
 				}
 			}
 
