@@ -842,7 +842,7 @@ namespace SOLRITEC.mains
                     
 
                     string[] tmpStrsDataHdATSsSet = null;
-                    StreamReader xml_m_lv = null;
+                    StreamReader sr_SchSet = null;
                     string[] str_import_xml_infos = null;
                     int logID = 20;
                     // desc picks the import node names, the field that receives the set names, and
@@ -898,8 +898,8 @@ namespace SOLRITEC.mains
                             // other desc, sets without saved XML are left as they are.
                             if (str_import_xml_infos != null)
                             {
-                                xml_m_lv = InitHdATS_SchSet(Sch.str_Name);
-                                if (xml_m_lv == null)
+                                sr_SchSet = InitHdATS_SchSet(Sch.str_Name);
+                                if (sr_SchSet == null)
                                 {
                                     // InitHdATS_SchSet found no source for this schedule, so the
                                     // loop ends here. Later sets without saved XML get no tables
@@ -909,13 +909,13 @@ namespace SOLRITEC.mains
                                 // Element 3 of str_import_xml_infos is the schedules root node
                                 // name for the chosen variant, for example "HDATSSCHS_TUD" when
                                 // desc is "ATS_TUD".
-                                CYDAVANSchedules Schs_lv_tmp = new CYDAVANSchedules(desc, str_import_xml_infos[3]);
-                                Schs_lv_tmp.SchList = new CYDAVANSchedule[] { Sch };
+                                CYDAVANSchedules importSchs = new CYDAVANSchedules(desc, str_import_xml_infos[3]);
+                                importSchs.SchList = new CYDAVANSchedule[] { Sch };
 
                                 // The import gets a temporary schedules wrapper holding only this
                                 // schedule. The caller's schedule collection is not passed to it,
                                 // so the import is scoped to Sch.
-                                Import_ATS_Schedule_Core_2(xml_m_lv, Schs_lv_tmp, str_import_xml_infos, false, logID, true, XmlData_UI);
+                                Import_ATS_Schedule_Core_2(sr_SchSet, importSchs, str_import_xml_infos, false, logID, true, XmlData_UI);
                                 // One import call covers the whole schedule. The loop ends after
                                 // the first set that has no saved XML, and later sets are not
                                 // visited again here.
