@@ -780,7 +780,7 @@ namespace SOLRITEC.mains
 		/// scanning row by row and then column by column. Returns "" when nothing matches. Every
 		/// cell is read as text, so empty (DBNull) cells read as an empty string.
 		/// </summary>
-		public string GetColNameByColVal_(DataTable dt,string ColVal)
+		public string GetColNameByColVal(DataTable dt,string ColVal)
 		{
 			string ColName = "";
 			foreach(DataRow dr in dt.Rows)
@@ -809,7 +809,7 @@ namespace SOLRITEC.mains
 			string ColName = "";
 			foreach(string val in ColVals)
 			{
-				ColName = this.GetColNameByColVal_(dt,val);
+				ColName = this.GetColNameByColVal(dt,val);
 				if(ColName != "")
 				{
 					break;
