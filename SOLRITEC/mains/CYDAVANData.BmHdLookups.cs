@@ -495,7 +495,7 @@ namespace SOLRITEC.mains
         /// column named "HD1_NAME" gives "HD1". Replace removes "_NAME" wherever it appears in the
         /// name, not just at the end.
         /// </summary>
-        public string GetHdWoodTableName0(string HdSetDisplayName)
+        public string GetHdWoodFirstTableName(string HdSetDisplayName)
         {
             string tblName = "";
             DataSet ds = GetHdWoodSetByDisplayName(HdSetDisplayName);
