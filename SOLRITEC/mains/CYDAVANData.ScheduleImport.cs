@@ -37,7 +37,7 @@ namespace SOLRITEC.mains
 
             string str_set = "";
             int tblCount = 0;
-            ArrayList arrSet = new ArrayList();
+            ArrayList arrSpec = new ArrayList();
             ArrayList arrTbl = new ArrayList();
             ArrayList arrRev = new ArrayList();
             ArrayList arrcomment = new ArrayList();
@@ -93,7 +93,7 @@ namespace SOLRITEC.mains
                             // The table, revision, spec and comment lists are cleared per set, so
                             // TBLNAME, TBLREV, TBLSPEC and TBLCOMMENT hold only this set's
                             // entries.
-                            arrSet.Clear(); arrTbl.Clear(); arrRev.Clear(); arrcomment.Clear();
+                            arrSpec.Clear(); arrTbl.Clear(); arrRev.Clear(); arrcomment.Clear();
 
                         }
                         else if (s.IndexOf("Tables:\t") >= 0)
@@ -167,8 +167,8 @@ namespace SOLRITEC.mains
                                         if (s.IndexOf("Table:\t") >= 0)
                                         {
                                             str += s + "\r\n";
-                                            string SetNm = s.Replace("Table:\t", "");
-                                            arrTbl.Add(SetNm);
+                                            string TblNm = s.Replace("Table:\t", "");
+                                            arrTbl.Add(TblNm);
                                         }
                                         if (s.IndexOf("Rev:\t") >= 0)
                                         {
@@ -177,7 +177,7 @@ namespace SOLRITEC.mains
                                         }
                                         if (s.IndexOf("Spec:\t") >= 0)
                                         {
-                                            arrSet.Add(s.Replace("Spec:\t", ""));
+                                            arrSpec.Add(s.Replace("Spec:\t", ""));
 
                                         }
                                         if (s.IndexOf("Comment:\t") >= 0)
@@ -319,16 +319,16 @@ namespace SOLRITEC.mains
                             {
                                 dt_TBLDEFN.Columns.Add(col_vals[i]);
                             }
-                            string[] arrSetStr = (string[])arrTbl.ToArray(typeof(string));
+                            string[] arrTblStr = (string[])arrTbl.ToArray(typeof(string));
                             string[] arrRevStr = (string[])arrRev.ToArray(typeof(string));
-                            string[] arrSpecStr = (string[])arrSet.ToArray(typeof(string));
+                            string[] arrSpecStr = (string[])arrSpec.ToArray(typeof(string));
                             string[] arrcommantStr = (string[])arrcomment.ToArray(typeof(string));
 
                             // Built again here because tbl_indices has only just been set for this
                             // set.
                             defn_row = (tbl_indices + "\t" + col_names_str).Split(new char[] { '\t' });
 
-                            dt_TBLNAME.Rows.Add(arrSetStr);
+                            dt_TBLNAME.Rows.Add(arrTblStr);
                             dt_TBLREV.Rows.Add(arrRevStr);
                             dt_TBLSPEC.Rows.Add(arrSpecStr);
                             dt_TBLCOMMENT.Rows.Add(arrcommantStr);
@@ -410,7 +410,7 @@ namespace SOLRITEC.mains
 
                 string str_set = "";
                 int tblCount = 0;
-                ArrayList arrSet = new ArrayList();
+                ArrayList arrSpec = new ArrayList();
                 ArrayList arrTbl = new ArrayList();
                 ArrayList arrRev = new ArrayList();
                 ArrayList arrcomment = new ArrayList();
@@ -457,7 +457,7 @@ namespace SOLRITEC.mains
                             {
                                 str += s + "\r\n";
                                 str_set = s.Replace("Set:\t", "");
-                                arrSet.Clear(); arrTbl.Clear(); arrRev.Clear(); arrcomment.Clear();
+                                arrSpec.Clear(); arrTbl.Clear(); arrRev.Clear(); arrcomment.Clear();
 
                             }
                             else if (s.IndexOf("Tables:\t") >= 0)
@@ -524,8 +524,8 @@ namespace SOLRITEC.mains
                                             if (s.IndexOf("Table:\t") >= 0)
                                             {
                                                 str += s + "\r\n";
-                                                string SetNm = s.Replace("Table:\t", "");
-                                                arrTbl.Add(SetNm);
+                                                string TblNm = s.Replace("Table:\t", "");
+                                                arrTbl.Add(TblNm);
                                             }
                                             if (s.IndexOf("Rev:\t") >= 0)
                                             {
@@ -534,7 +534,7 @@ namespace SOLRITEC.mains
                                             }
                                             if (s.IndexOf("Spec:\t") >= 0)
                                             {
-                                                arrSet.Add(s.Replace("Spec:\t", ""));
+                                                arrSpec.Add(s.Replace("Spec:\t", ""));
 
                                             }
                                             if (s.IndexOf("Comment:\t") >= 0)
@@ -639,14 +639,14 @@ namespace SOLRITEC.mains
                                 {
                                     dt_TBLDEFN.Columns.Add(col_vals[i]);
                                 }
-                                string[] arrSetStr = (string[])arrTbl.ToArray(typeof(string));
+                                string[] arrTblStr = (string[])arrTbl.ToArray(typeof(string));
                                 string[] arrRevStr = (string[])arrRev.ToArray(typeof(string));
-                                string[] arrSpecStr = (string[])arrSet.ToArray(typeof(string));
+                                string[] arrSpecStr = (string[])arrSpec.ToArray(typeof(string));
                                 string[] arrcommantStr = (string[])arrcomment.ToArray(typeof(string));
 
                                 defn_row = (tbl_indices + "\t" + col_names_str).Split(new char[] { '\t' });
 
-                                dt_TBLNAME.Rows.Add(arrSetStr);
+                                dt_TBLNAME.Rows.Add(arrTblStr);
                                 dt_TBLREV.Rows.Add(arrRevStr);
                                 dt_TBLSPEC.Rows.Add(arrSpecStr);
                                 dt_TBLCOMMENT.Rows.Add(arrcommantStr);
