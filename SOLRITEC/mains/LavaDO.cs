@@ -240,7 +240,7 @@ namespace SOLRITEC.mains
             }
             catch (Exception x)
             {
-                MessageBox.Show(x.Message.ToString());                
+                MessageBox.Show(x.Message);                
             }
         }
 
