@@ -283,8 +283,8 @@ namespace ALRATOR.forms
             this.txtbox_ShearWallAAF.Text = P.WallAAF;
             this.txtbox_HDAAF0.Text = P.HDAAF0;
             this.txtbox_HDAAF1.Text = P.HDAAF1;
-            this.txtbox_HDAAF0_.Text = P.HDAAF0_;
-            this.txtbox_HDAAF1_.Text = P.HDAAF1_;
+            this.txtbox_HDAAF0_lowestlvl.Text = P.HDAAF0_;
+            this.txtbox_HDAAF1_lowestlvl.Text = P.HDAAF1_;
 
             this.cbx_SwLocation.Items.Clear();
             this.cbx_SwLocation.Items.Add("Exterior");
@@ -361,29 +361,29 @@ namespace ALRATOR.forms
                 this.txtbox_HDPostOffset1.Text = P.HDPostOffset1;
 
             // The lowest-level hold-down set mirrors the upper set but is held in the separate
-            // "__" controls and "_lowestlvl" fields.
+            // "_lowestlvl" controls and fields.
             if (hdlist != null)
             {
-                this.cbx_SwHDTypes__.Items.Clear();
-                this.cbx_SwHDTypes__.Items.AddRange(hdlist);
+                this.cbx_SwHDTypes_lowestlvl.Items.Clear();
+                this.cbx_SwHDTypes_lowestlvl.Items.AddRange(hdlist);
             }
-            ComboBoxUtil.SetText(this.cbx_SwHDTypes__, P.HDType_lowestlvl);
+            ComboBoxUtil.SetText(this.cbx_SwHDTypes_lowestlvl, P.HDType_lowestlvl);
             if (P.HDTable0_lowestlvl != "")
-                ComboBoxUtil.SetText(this.cbx_SwHDTables_0__, P.HDTable0_lowestlvl);
+                ComboBoxUtil.SetText(this.cbx_SwHDTables_0_lowestlvl, P.HDTable0_lowestlvl);
             if (P.HDTable1_lowestlvl != "")
-                ComboBoxUtil.SetText(this.cbx_SwHDTables_1__, P.HDTable1_lowestlvl);
+                ComboBoxUtil.SetText(this.cbx_SwHDTables_1_lowestlvl, P.HDTable1_lowestlvl);
             if (P.HDSubType0_lowestlvl != "")
-                ComboBoxUtil.SetText(this.cbx_SwHDSubTypes_0__, P.HDSubType0_lowestlvl);
+                ComboBoxUtil.SetText(this.cbx_SwHDSubTypes_0_lowestlvl, P.HDSubType0_lowestlvl);
             if (P.HDSubType1_lowestlvl != "")
-                ComboBoxUtil.SetText(this.cbx_SwHDSubTypes_1__, P.HDSubType1_lowestlvl);
+                ComboBoxUtil.SetText(this.cbx_SwHDSubTypes_1_lowestlvl, P.HDSubType1_lowestlvl);
             if (P.HDOffset0_lowestlvl != "")
-                this.txtbox_HDEdgeOffset0__.Text = P.HDOffset0_lowestlvl;
+                this.txtbox_HDEdgeOffset0_lowestlvl.Text = P.HDOffset0_lowestlvl;
             if (P.HDOffset1_lowestlvl != "")
-                this.txtbox_HDEdgeOffset1__.Text = P.HDOffset1_lowestlvl;
+                this.txtbox_HDEdgeOffset1_lowestlvl.Text = P.HDOffset1_lowestlvl;
             if (P.HDPostOffset0_lowestlvl != "")
-                this.txtbox_HDPostOffset0__.Text = P.HDPostOffset0_lowestlvl;
+                this.txtbox_HDPostOffset0_lowestlvl.Text = P.HDPostOffset0_lowestlvl;
             if (P.HDPostOffset1_lowestlvl != "")
-                this.txtbox_HDPostOffset1__.Text = P.HDPostOffset1_lowestlvl;
+                this.txtbox_HDPostOffset1_lowestlvl.Text = P.HDPostOffset1_lowestlvl;
 
 
 
@@ -395,7 +395,7 @@ namespace ALRATOR.forms
             txtbox_Sw_linkmarginlat_half_d.Text = P.LinkMargin0.X_rf_str;
             txtbox_Sw_linkmarginver_half_d.Text = P.LinkMargin0.Z_rf_str;
 
-            this.cbx_SwHDFilter__.Text = P.HDFilter__;
+            this.cbx_SwHDFilter_lowestlvl.Text = P.HDFilter__;
 
             this.cbx_SwHDFilter.Text = P.HDFilter;
 
@@ -423,8 +423,8 @@ namespace ALRATOR.forms
             P.WallAAF = this.txtbox_ShearWallAAF.Text;
             P.HDAAF0 = this.txtbox_HDAAF0.Text;
             P.HDAAF1 = this.txtbox_HDAAF1.Text;
-            P.HDAAF0_ = this.txtbox_HDAAF0_.Text;
-            P.HDAAF1_ = this.txtbox_HDAAF1_.Text;
+            P.HDAAF0_ = this.txtbox_HDAAF0_lowestlvl.Text;
+            P.HDAAF1_ = this.txtbox_HDAAF1_lowestlvl.Text;
 
             P.WallWtName = this.cbx_SWWeightList.Text;
             P.WallWtVal = SUtil.ConvertToFloat(this.txtbox_WallWt_Val.Text);
@@ -437,7 +437,7 @@ namespace ALRATOR.forms
             P.HDTable1 = this.cbx_SwHDTables_1.Text;
 
             P.HDFilter = this.cbx_SwHDFilter.Text;
-            P.HDFilter__ = this.cbx_SwHDFilter__.Text;
+            P.HDFilter__ = this.cbx_SwHDFilter_lowestlvl.Text;
 
             P.HDOffset0 = this.txtbox_HDEdgeOffset0.Text;
             P.HDOffset1 = this.txtbox_HDEdgeOffset1.Text;
@@ -445,15 +445,15 @@ namespace ALRATOR.forms
             P.HDPostOffset1 = this.txtbox_HDPostOffset1.Text;
 
 
-            P.HDType_lowestlvl = this.cbx_SwHDTypes__.Text;
-            P.HDSubType0_lowestlvl = this.cbx_SwHDSubTypes_0__.Text;
-            P.HDSubType1_lowestlvl = this.cbx_SwHDSubTypes_1__.Text;
-            P.HDTable0_lowestlvl = this.cbx_SwHDTables_0__.Text;
-            P.HDTable1_lowestlvl = this.cbx_SwHDTables_1__.Text;            
-            P.HDOffset0_lowestlvl = this.txtbox_HDEdgeOffset0__.Text;
-            P.HDOffset1_lowestlvl = this.txtbox_HDEdgeOffset1__.Text;
-            P.HDPostOffset0_lowestlvl = this.txtbox_HDPostOffset0__.Text;
-            P.HDPostOffset1_lowestlvl = this.txtbox_HDPostOffset1__.Text;
+            P.HDType_lowestlvl = this.cbx_SwHDTypes_lowestlvl.Text;
+            P.HDSubType0_lowestlvl = this.cbx_SwHDSubTypes_0_lowestlvl.Text;
+            P.HDSubType1_lowestlvl = this.cbx_SwHDSubTypes_1_lowestlvl.Text;
+            P.HDTable0_lowestlvl = this.cbx_SwHDTables_0_lowestlvl.Text;
+            P.HDTable1_lowestlvl = this.cbx_SwHDTables_1_lowestlvl.Text;            
+            P.HDOffset0_lowestlvl = this.txtbox_HDEdgeOffset0_lowestlvl.Text;
+            P.HDOffset1_lowestlvl = this.txtbox_HDEdgeOffset1_lowestlvl.Text;
+            P.HDPostOffset0_lowestlvl = this.txtbox_HDPostOffset0_lowestlvl.Text;
+            P.HDPostOffset1_lowestlvl = this.txtbox_HDPostOffset1_lowestlvl.Text;
 
 
 

@@ -58,8 +58,8 @@ namespace ALRATOR.forms
 
                     // Wood hold-downs default to a 0.25 edge offset and no post offset. Both ends
                     // of the wall always get the same values.
-                    txtbox_HDEdgeOffset0__.Text = txtbox_HDEdgeOffset1__.Text = "0.25";
-                    txtbox_HDPostOffset0__.Text = txtbox_HDPostOffset1__.Text = "0.0";
+                    txtbox_HDEdgeOffset0_lowestlvl.Text = txtbox_HDEdgeOffset1_lowestlvl.Text = "0.25";
+                    txtbox_HDPostOffset0_lowestlvl.Text = txtbox_HDPostOffset1_lowestlvl.Text = "0.0";
                     break;
                 case LAVAX_UTIL.mains.enumHdType.ATS:
                     if (null != RawData.str_DataHdATSsSet)
@@ -81,8 +81,8 @@ namespace ALRATOR.forms
                     }
                     // ATS tie-downs default to 1.0 for both the edge and the post offset, at both
                     // ends.
-                    txtbox_HDEdgeOffset0__.Text = txtbox_HDEdgeOffset1__.Text = "1.0";
-                    txtbox_HDPostOffset0__.Text = txtbox_HDPostOffset1__.Text = "1.0";
+                    txtbox_HDEdgeOffset0_lowestlvl.Text = txtbox_HDEdgeOffset1_lowestlvl.Text = "1.0";
+                    txtbox_HDPostOffset0_lowestlvl.Text = txtbox_HDPostOffset1_lowestlvl.Text = "1.0";
                     break;
             }
 
@@ -369,176 +369,176 @@ namespace ALRATOR.forms
         }
 
         // shear wall configuration
-        private void cbx_SwHDTypes___SelectedIndexChanged(object sender, EventArgs e)
+        private void cbx_SwHDTypes_lowestlvl_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // This handler drives the second set of controls, whose names end in "__". It mirrors
+            // This handler drives the second set of controls, whose names end in "_lowestlvl". It mirrors
             // cbx_SwHDTypes_SelectedIndexChanged.
             ComboBox objCbx = (ComboBox)sender;
 
             LAVAX_UTIL.mains.enumHdType enType = LAVAX_UTIL.mains.enumHdType.Wood;
-            cbx_SwHDSubTypes_0__.Items.Clear();
-            cbx_SwHDSubTypes_1__.Items.Clear();
+            cbx_SwHDSubTypes_0_lowestlvl.Items.Clear();
+            cbx_SwHDSubTypes_1_lowestlvl.Items.Clear();
 
             // Graphics is taken once up front, and the null check is part of the measuring
             // condition.
-            Graphics objGrph = cbx_SwHDSubTypes_0__.CreateGraphics();
+            Graphics objGrph = cbx_SwHDSubTypes_0_lowestlvl.CreateGraphics();
             SizeF objSizeF;
             float fMaxWidth = 0.0f;
 
-            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes__.Text);
+            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes_lowestlvl.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
                     if (null != RawData.str_DataHdWoodsSet)
                     {
-                        cbx_SwHDSubTypes_0__.Items.AddRange(RawData.str_DataHdWoodsSet);
-                        cbx_SwHDSubTypes_1__.Items.AddRange(RawData.str_DataHdWoodsSet);
+                        cbx_SwHDSubTypes_0_lowestlvl.Items.AddRange(RawData.str_DataHdWoodsSet);
+                        cbx_SwHDSubTypes_1_lowestlvl.Items.AddRange(RawData.str_DataHdWoodsSet);
                         if (null != RawData.str_DataHdWoodsSet &&
                             0 < RawData.str_DataHdWoodsSet.Length &&
                             null != objGrph)
                         {
-                            objSizeF = objGrph.MeasureString(RawData.str_DataHdWoodsSet[0], cbx_SwHDSubTypes_0__.Font);
+                            objSizeF = objGrph.MeasureString(RawData.str_DataHdWoodsSet[0], cbx_SwHDSubTypes_0_lowestlvl.Font);
                             fMaxWidth = objSizeF.Width;
                         }
                     }
                     // The offset boxes written here are the same ones the first type handler
                     // writes. Whichever handler runs last sets their values.
-                    txtbox_HDEdgeOffset0__.Text = txtbox_HDEdgeOffset1__.Text = "0.25";
-                    txtbox_HDPostOffset0__.Text = txtbox_HDPostOffset1__.Text = "0.0";
+                    txtbox_HDEdgeOffset0_lowestlvl.Text = txtbox_HDEdgeOffset1_lowestlvl.Text = "0.25";
+                    txtbox_HDPostOffset0_lowestlvl.Text = txtbox_HDPostOffset1_lowestlvl.Text = "0.0";
                     break;
                 case LAVAX_UTIL.mains.enumHdType.ATS:
                     if (null != RawData.str_DataHdATSsSet)
                     {
-                        cbx_SwHDSubTypes_0__.Items.AddRange(RawData.str_DataHdATSsSet);
-                        cbx_SwHDSubTypes_1__.Items.AddRange(RawData.str_DataHdATSsSet);
+                        cbx_SwHDSubTypes_0_lowestlvl.Items.AddRange(RawData.str_DataHdATSsSet);
+                        cbx_SwHDSubTypes_1_lowestlvl.Items.AddRange(RawData.str_DataHdATSsSet);
                         if (null != RawData.str_DataHdATSsSet &&
                             0 < RawData.str_DataHdATSsSet.Length &&
                             null != objGrph)
                         {
-                            objSizeF = objGrph.MeasureString(RawData.str_DataHdATSsSet[0], cbx_SwHDSubTypes_0__.Font);
+                            objSizeF = objGrph.MeasureString(RawData.str_DataHdATSsSet[0], cbx_SwHDSubTypes_0_lowestlvl.Font);
                             fMaxWidth = objSizeF.Width;
                         }
                     }
-                    txtbox_HDEdgeOffset0__.Text = txtbox_HDEdgeOffset1__.Text = "1.0";
-                    txtbox_HDPostOffset0__.Text = txtbox_HDPostOffset1__.Text = "1.0";
+                    txtbox_HDEdgeOffset0_lowestlvl.Text = txtbox_HDEdgeOffset1_lowestlvl.Text = "1.0";
+                    txtbox_HDPostOffset0_lowestlvl.Text = txtbox_HDPostOffset1_lowestlvl.Text = "1.0";
                     break;
             }
             objGrph.Dispose();
 
-            if (0 < cbx_SwHDSubTypes_0__.Items.Count)
+            if (0 < cbx_SwHDSubTypes_0_lowestlvl.Items.Count)
             {
-                // Selecting index 0 raises cbx_SwHDSubTypes_0___SelectedIndexChanged, which fills
+                // Selecting index 0 raises cbx_SwHDSubTypes_0_lowestlvl_SelectedIndexChanged, which fills
                 // the end-0 tables and copies the subtype to end 1.
-                cbx_SwHDSubTypes_0__.SelectedIndex = 0;
-                cbx_SwHDSubTypes_0__.DropDownWidth = (int)fMaxWidth + 10;
+                cbx_SwHDSubTypes_0_lowestlvl.SelectedIndex = 0;
+                cbx_SwHDSubTypes_0_lowestlvl.DropDownWidth = (int)fMaxWidth + 10;
             }
 
-            if (0 < cbx_SwHDSubTypes_1__.Items.Count)
+            if (0 < cbx_SwHDSubTypes_1_lowestlvl.Items.Count)
             {
-                cbx_SwHDSubTypes_1__.SelectedIndex = 0;
-                cbx_SwHDSubTypes_1__.DropDownWidth = (int)fMaxWidth + 10;
+                cbx_SwHDSubTypes_1_lowestlvl.SelectedIndex = 0;
+                cbx_SwHDSubTypes_1_lowestlvl.DropDownWidth = (int)fMaxWidth + 10;
             }
         }
 
-        private void cbx_SwHDSubTypes_0___SelectedIndexChanged(object sender, EventArgs e)
+        private void cbx_SwHDSubTypes_0_lowestlvl_SelectedIndexChanged(object sender, EventArgs e)
         {
             LAVAX_UTIL.mains.enumHdType enType = LAVAX_UTIL.mains.enumHdType.Wood;
-            Graphics objGrph = cbx_SwHDTables_0__.CreateGraphics();
+            Graphics objGrph = cbx_SwHDTables_0_lowestlvl.CreateGraphics();
             string[] astrTable;
             string[] astrATSTable;
 
-            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes__.Text);
+            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes_lowestlvl.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
-                    cbx_SwHDTables_0__.Items.Clear();
-                    astrTable = RawData.GetHdWoodTableDisplayNames(cbx_SwHDSubTypes_0__.Text);
-                    cbx_SwHDTables_0__.Items.AddRange(astrTable);
-                    if (0 < cbx_SwHDTables_0__.Items.Count)
+                    cbx_SwHDTables_0_lowestlvl.Items.Clear();
+                    astrTable = RawData.GetHdWoodTableDisplayNames(cbx_SwHDSubTypes_0_lowestlvl.Text);
+                    cbx_SwHDTables_0_lowestlvl.Items.AddRange(astrTable);
+                    if (0 < cbx_SwHDTables_0_lowestlvl.Items.Count)
                     {
-                        cbx_SwHDTables_0__.SelectedIndex = 0;
+                        cbx_SwHDTables_0_lowestlvl.SelectedIndex = 0;
                     }
                     if (null != astrTable && 
                         0 < astrTable.Length && 
                         null != objGrph)
                     {
-                        float fWidth = objGrph.MeasureString(astrTable[0], cbx_SwHDTables_0__.Font).Width;
-                        cbx_SwHDTables_0__.DropDownWidth = (int)fWidth;
+                        float fWidth = objGrph.MeasureString(astrTable[0], cbx_SwHDTables_0_lowestlvl.Font).Width;
+                        cbx_SwHDTables_0_lowestlvl.DropDownWidth = (int)fWidth;
                     }
 
-                    // Copying the subtype keeps both ends of the "__" set on the same subtype.
+                    // Copying the subtype keeps both ends of the "_lowestlvl" set on the same subtype.
                     // Only end 0 pushes to end 1.
-                    cbx_SwHDSubTypes_1__.Text = cbx_SwHDSubTypes_0__.Text;
+                    cbx_SwHDSubTypes_1_lowestlvl.Text = cbx_SwHDSubTypes_0_lowestlvl.Text;
                     break;
                 case LAVAX_UTIL.mains.enumHdType.ATS:
-                    cbx_SwHDTables_0__.Items.Clear();
-                    astrATSTable = RawData.GetRodTableDisplayNames(cbx_SwHDSubTypes_0__.Text);
+                    cbx_SwHDTables_0_lowestlvl.Items.Clear();
+                    astrATSTable = RawData.GetRodTableDisplayNames(cbx_SwHDSubTypes_0_lowestlvl.Text);
 
-                    cbx_SwHDTables_0__.Items.AddRange(astrATSTable);
-                    if (0 < cbx_SwHDTables_0__.Items.Count)
+                    cbx_SwHDTables_0_lowestlvl.Items.AddRange(astrATSTable);
+                    if (0 < cbx_SwHDTables_0_lowestlvl.Items.Count)
                     {
-                        cbx_SwHDTables_0__.SelectedIndex = 0;
+                        cbx_SwHDTables_0_lowestlvl.SelectedIndex = 0;
                     }
 
                     if (null != astrATSTable &&
                         0 < astrATSTable.Length &&
                         null != objGrph)
                     {
-                        float fWidth = objGrph.MeasureString(astrATSTable[0], cbx_SwHDTables_0__.Font).Width;
-                        cbx_SwHDTables_0__.DropDownWidth = (int)fWidth;
+                        float fWidth = objGrph.MeasureString(astrATSTable[0], cbx_SwHDTables_0_lowestlvl.Font).Width;
+                        cbx_SwHDTables_0_lowestlvl.DropDownWidth = (int)fWidth;
                     }
 
-                    cbx_SwHDSubTypes_1__.Text = cbx_SwHDSubTypes_0__.Text;
+                    cbx_SwHDSubTypes_1_lowestlvl.Text = cbx_SwHDSubTypes_0_lowestlvl.Text;
                     break;
             }
             objGrph.Dispose();
         }
 
-        private void cbx_SwHDSubTypes_1___SelectedIndexChanged(object sender, EventArgs e)
+        private void cbx_SwHDSubTypes_1_lowestlvl_SelectedIndexChanged(object sender, EventArgs e)
         {
             LAVAX_UTIL.mains.enumHdType enType = LAVAX_UTIL.mains.enumHdType.Wood;
-            Graphics objGrph = cbx_SwHDTables_1__.CreateGraphics();
+            Graphics objGrph = cbx_SwHDTables_1_lowestlvl.CreateGraphics();
             float fWidth;
             SizeF objSizeF;
 
             string[] astrHdTable;
             string[] astrATSTable;
 
-            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes__.Text);
+            enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes_lowestlvl.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
-                    cbx_SwHDTables_1__.Items.Clear();
-                    astrHdTable = RawData.GetHdWoodTableDisplayNames(cbx_SwHDSubTypes_1__.Text);
-                    cbx_SwHDTables_1__.Items.AddRange(astrHdTable);
-                    if (0 < cbx_SwHDTables_1__.Items.Count)
+                    cbx_SwHDTables_1_lowestlvl.Items.Clear();
+                    astrHdTable = RawData.GetHdWoodTableDisplayNames(cbx_SwHDSubTypes_1_lowestlvl.Text);
+                    cbx_SwHDTables_1_lowestlvl.Items.AddRange(astrHdTable);
+                    if (0 < cbx_SwHDTables_1_lowestlvl.Items.Count)
                     {
-                        cbx_SwHDTables_1__.SelectedIndex = 0;
+                        cbx_SwHDTables_1_lowestlvl.SelectedIndex = 0;
                     }
                     if (null != astrHdTable &&
                         0 < astrHdTable.Length &&
                         null != objGrph)
                     {
-                        objSizeF = objGrph.MeasureString(astrHdTable[0], cbx_SwHDTables_1__.Font);
+                        objSizeF = objGrph.MeasureString(astrHdTable[0], cbx_SwHDTables_1_lowestlvl.Font);
                         fWidth = objSizeF.Width;
-                        cbx_SwHDTables_1__.DropDownWidth = (int)fWidth;
+                        cbx_SwHDTables_1_lowestlvl.DropDownWidth = (int)fWidth;
                     }
                     break;
                 case LAVAX_UTIL.mains.enumHdType.ATS:
-                    cbx_SwHDTables_1__.Items.Clear();
-                    astrATSTable = RawData.GetRodTableDisplayNames(cbx_SwHDSubTypes_1__.Text);
-                    cbx_SwHDTables_1__.Items.AddRange(astrATSTable);
-                    if (0 < cbx_SwHDTables_1__.Items.Count)
+                    cbx_SwHDTables_1_lowestlvl.Items.Clear();
+                    astrATSTable = RawData.GetRodTableDisplayNames(cbx_SwHDSubTypes_1_lowestlvl.Text);
+                    cbx_SwHDTables_1_lowestlvl.Items.AddRange(astrATSTable);
+                    if (0 < cbx_SwHDTables_1_lowestlvl.Items.Count)
                     {
-                        cbx_SwHDTables_1__.SelectedIndex = 0;
+                        cbx_SwHDTables_1_lowestlvl.SelectedIndex = 0;
                     }
                     if (null != astrATSTable &&
                         0 < astrATSTable.Length &&
                         null != objGrph)
                     {
-                        objSizeF = objGrph.MeasureString(astrATSTable[0], cbx_SwHDTables_1__.Font);
+                        objSizeF = objGrph.MeasureString(astrATSTable[0], cbx_SwHDTables_1_lowestlvl.Font);
                         fWidth = objSizeF.Width;
-                        cbx_SwHDTables_1__.DropDownWidth = (int)fWidth;
+                        cbx_SwHDTables_1_lowestlvl.DropDownWidth = (int)fWidth;
                     }
 
                     break;
@@ -714,37 +714,37 @@ namespace ALRATOR.forms
         }
         /// <summary>
         /// The mode is chosen from cbx_SwHDTypes.Text, while the groups themselves come from the
-        /// "__" controls.
+        /// "_lowestlvl" controls.
         /// </summary>
-        private void cbx_SwHDTables_0___SelectedIndexChanged(object sender, EventArgs e)
+        private void cbx_SwHDTables_0_lowestlvl_SelectedIndexChanged(object sender, EventArgs e)
         {
             LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
-                    StoreAvailableHdGroups__();
+                    StoreAvailableHdGroups_lowestlvl();
                     break;
                 case LAVAX_UTIL.mains.enumHdType.ATS:
-                    StoreAvailableTdGroups__();
+                    StoreAvailableTdGroups_lowestlvl();
                     break;
             }
         }
 
-        private void cbx_SwHDTables_1___SelectedIndexChanged(object sender, EventArgs e)
+        private void cbx_SwHDTables_1_lowestlvl_SelectedIndexChanged(object sender, EventArgs e)
         {
             LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
-                    StoreAvailableHdGroups__();
+                    StoreAvailableHdGroups_lowestlvl();
                     break;
                 case LAVAX_UTIL.mains.enumHdType.ATS:
-                    StoreAvailableTdGroups__();
+                    StoreAvailableTdGroups_lowestlvl();
                     break;
             }
         }
 
-        private void cbx_SwHDFilter___SelectedIndexChanged(object sender, EventArgs e)
+        private void cbx_SwHDFilter_lowestlvl_SelectedIndexChanged(object sender, EventArgs e)
         {
             
         }
@@ -757,19 +757,19 @@ namespace ALRATOR.forms
 
         #region Display Only Selected Tables
         /// <summary>
-        /// Rebuilds the "__" group filter from the ATS tables of end 0.
+        /// Rebuilds the "_lowestlvl" group filter from the ATS tables of end 0.
         /// </summary>
-        public void StoreAvailableTdGroups__()
+        public void StoreAvailableTdGroups_lowestlvl()
         {
-            cbx_SwHDFilter__.Items.Clear();
+            cbx_SwHDFilter_lowestlvl.Items.Clear();
             // Text is cleared so that no stale filter text stays if the new list differs.
-            cbx_SwHDFilter__.Text = "";
+            cbx_SwHDFilter_lowestlvl.Text = "";
 
             string[] str_TdGroups;
-            str_TdGroups = GetTdGroups(cbx_SwHDTypes__.Text, cbx_SwHDSubTypes_0__.Text, cbx_SwHDTables_0__.Text);
-            cbx_SwHDFilter__.Items.AddRange(str_TdGroups);
+            str_TdGroups = GetTdGroups(cbx_SwHDTypes_lowestlvl.Text, cbx_SwHDSubTypes_0_lowestlvl.Text, cbx_SwHDTables_0_lowestlvl.Text);
+            cbx_SwHDFilter_lowestlvl.Items.AddRange(str_TdGroups);
             // Index 0 is always valid, because the list always starts with "All".
-            cbx_SwHDFilter__.SelectedIndex = 0;
+            cbx_SwHDFilter_lowestlvl.SelectedIndex = 0;
         }
 
         public void StoreAvailableTdGroups()
@@ -783,16 +783,16 @@ namespace ALRATOR.forms
             cbx_SwHDFilter.SelectedIndex = 0;            
         }
 
-        public void StoreAvailableHdGroups__()
+        public void StoreAvailableHdGroups_lowestlvl()
         {
-            cbx_SwHDFilter__.Items.Clear();
-            cbx_SwHDFilter__.Text = "";
+            cbx_SwHDFilter_lowestlvl.Items.Clear();
+            cbx_SwHDFilter_lowestlvl.Text = "";
 
             string[] str_HdGroups;
 
-            str_HdGroups = GetHdGroups(cbx_SwHDTypes__.Text, cbx_SwHDSubTypes_0__.Text, cbx_SwHDTables_0__.Text);
-            cbx_SwHDFilter__.Items.AddRange(str_HdGroups);
-            cbx_SwHDFilter__.SelectedIndex = 0;
+            str_HdGroups = GetHdGroups(cbx_SwHDTypes_lowestlvl.Text, cbx_SwHDSubTypes_0_lowestlvl.Text, cbx_SwHDTables_0_lowestlvl.Text);
+            cbx_SwHDFilter_lowestlvl.Items.AddRange(str_HdGroups);
+            cbx_SwHDFilter_lowestlvl.SelectedIndex = 0;
         }
 
         public void StoreAvailableHdGroups()

@@ -378,219 +378,219 @@ namespace ALRATOR.forms
             // 
             // tbpage_lowestlvl
             // 
-            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDFilter__);
-            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDAAF1_);
-            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDAAF0_);
-            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDAAF1_);
-            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDAAF0_);
-            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDPostOffset1__);
-            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDPostOffset1__);
-            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDPostOffset0__);
-            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDPostOffset0__);
-            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDTypes__);
-            this.tbpage_lowestlvl.Controls.Add(this.lbl_SwHDType__);
-            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDSubTypes_0__);
-            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDSubTypes_1__);
-            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDEdgeOffset0__);
-            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDEdgeOffset0__);
-            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDEdgeOffset1__);
-            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDTables_1__);
-            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDTables_0__);
-            this.tbpage_lowestlvl.Controls.Add(this.lbl_hd1__);
-            this.tbpage_lowestlvl.Controls.Add(this.lbl_hd0__);
-            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDEdgeOffset1__);
+            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDFilter_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDAAF1_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDAAF0_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDAAF1_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDAAF0_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDPostOffset1_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDPostOffset1_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDPostOffset0_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDPostOffset0_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDTypes_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.lbl_SwHDType_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDSubTypes_0_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDSubTypes_1_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDEdgeOffset0_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDEdgeOffset0_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.txtbox_HDEdgeOffset1_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDTables_1_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.cbx_SwHDTables_0_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.lbl_hd1_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.lbl_hd0_lowestlvl);
+            this.tbpage_lowestlvl.Controls.Add(this.lbl_HDEdgeOffset1_lowestlvl);
             this.tbpage_lowestlvl.Location = new System.Drawing.Point(4, 22);
             this.tbpage_lowestlvl.Name = "tbpage_lowestlvl";
             this.tbpage_lowestlvl.Size = new System.Drawing.Size(455, 146);
             this.tbpage_lowestlvl.TabIndex = 1;
             this.tbpage_lowestlvl.Text = "Lowest Level (Roof/Floor1)";
             // 
-            // cbx_SwHDFilter__
+            // cbx_SwHDFilter_lowestlvl
             // 
-            this.cbx_SwHDFilter__.Location = new System.Drawing.Point(40, 122);
-            this.cbx_SwHDFilter__.Name = "cbx_SwHDFilter__";
-            this.cbx_SwHDFilter__.Size = new System.Drawing.Size(102, 21);
-            this.cbx_SwHDFilter__.TabIndex = 65;
-            this.cbx_SwHDFilter__.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDFilter___SelectedIndexChanged);
+            this.cbx_SwHDFilter_lowestlvl.Location = new System.Drawing.Point(40, 122);
+            this.cbx_SwHDFilter_lowestlvl.Name = "cbx_SwHDFilter_lowestlvl";
+            this.cbx_SwHDFilter_lowestlvl.Size = new System.Drawing.Size(102, 21);
+            this.cbx_SwHDFilter_lowestlvl.TabIndex = 65;
+            this.cbx_SwHDFilter_lowestlvl.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDFilter_lowestlvl_SelectedIndexChanged);
             // 
-            // lbl_HDAAF1_
+            // lbl_HDAAF1_lowestlvl
             // 
-            this.lbl_HDAAF1_.Location = new System.Drawing.Point(377, 126);
-            this.lbl_HDAAF1_.Name = "lbl_HDAAF1_";
-            this.lbl_HDAAF1_.Size = new System.Drawing.Size(34, 18);
-            this.lbl_HDAAF1_.TabIndex = 63;
-            this.lbl_HDAAF1_.Text = "AAF";
+            this.lbl_HDAAF1_lowestlvl.Location = new System.Drawing.Point(377, 126);
+            this.lbl_HDAAF1_lowestlvl.Name = "lbl_HDAAF1_lowestlvl";
+            this.lbl_HDAAF1_lowestlvl.Size = new System.Drawing.Size(34, 18);
+            this.lbl_HDAAF1_lowestlvl.TabIndex = 63;
+            this.lbl_HDAAF1_lowestlvl.Text = "AAF";
             // 
-            // lbl_HDAAF0_
+            // lbl_HDAAF0_lowestlvl
             // 
-            this.lbl_HDAAF0_.Location = new System.Drawing.Point(168, 125);
-            this.lbl_HDAAF0_.Name = "lbl_HDAAF0_";
-            this.lbl_HDAAF0_.Size = new System.Drawing.Size(34, 18);
-            this.lbl_HDAAF0_.TabIndex = 62;
-            this.lbl_HDAAF0_.Text = "AAF";
+            this.lbl_HDAAF0_lowestlvl.Location = new System.Drawing.Point(168, 125);
+            this.lbl_HDAAF0_lowestlvl.Name = "lbl_HDAAF0_lowestlvl";
+            this.lbl_HDAAF0_lowestlvl.Size = new System.Drawing.Size(34, 18);
+            this.lbl_HDAAF0_lowestlvl.TabIndex = 62;
+            this.lbl_HDAAF0_lowestlvl.Text = "AAF";
             // 
-            // txtbox_HDAAF1_
+            // txtbox_HDAAF1_lowestlvl
             // 
-            this.txtbox_HDAAF1_.BackColor = System.Drawing.Color.White;
-            this.txtbox_HDAAF1_.BackColor_override = false;
-            this.txtbox_HDAAF1_.Increment = 0;
-            this.txtbox_HDAAF1_.Location = new System.Drawing.Point(415, 122);
-            this.txtbox_HDAAF1_.Name = "txtbox_HDAAF1_";
-            this.txtbox_HDAAF1_.Size = new System.Drawing.Size(32, 20);
-            this.txtbox_HDAAF1_.StrToolTip = "Numeric Field";
-            this.txtbox_HDAAF1_.TabIndex = 60;
+            this.txtbox_HDAAF1_lowestlvl.BackColor = System.Drawing.Color.White;
+            this.txtbox_HDAAF1_lowestlvl.BackColor_override = false;
+            this.txtbox_HDAAF1_lowestlvl.Increment = 0;
+            this.txtbox_HDAAF1_lowestlvl.Location = new System.Drawing.Point(415, 122);
+            this.txtbox_HDAAF1_lowestlvl.Name = "txtbox_HDAAF1_lowestlvl";
+            this.txtbox_HDAAF1_lowestlvl.Size = new System.Drawing.Size(32, 20);
+            this.txtbox_HDAAF1_lowestlvl.StrToolTip = "Numeric Field";
+            this.txtbox_HDAAF1_lowestlvl.TabIndex = 60;
             // 
-            // txtbox_HDAAF0_
+            // txtbox_HDAAF0_lowestlvl
             // 
-            this.txtbox_HDAAF0_.BackColor = System.Drawing.Color.White;
-            this.txtbox_HDAAF0_.BackColor_override = false;
-            this.txtbox_HDAAF0_.Increment = 0;
-            this.txtbox_HDAAF0_.Location = new System.Drawing.Point(206, 123);
-            this.txtbox_HDAAF0_.Name = "txtbox_HDAAF0_";
-            this.txtbox_HDAAF0_.Size = new System.Drawing.Size(32, 20);
-            this.txtbox_HDAAF0_.StrToolTip = "Numeric Field";
-            this.txtbox_HDAAF0_.TabIndex = 59;
+            this.txtbox_HDAAF0_lowestlvl.BackColor = System.Drawing.Color.White;
+            this.txtbox_HDAAF0_lowestlvl.BackColor_override = false;
+            this.txtbox_HDAAF0_lowestlvl.Increment = 0;
+            this.txtbox_HDAAF0_lowestlvl.Location = new System.Drawing.Point(206, 123);
+            this.txtbox_HDAAF0_lowestlvl.Name = "txtbox_HDAAF0_lowestlvl";
+            this.txtbox_HDAAF0_lowestlvl.Size = new System.Drawing.Size(32, 20);
+            this.txtbox_HDAAF0_lowestlvl.StrToolTip = "Numeric Field";
+            this.txtbox_HDAAF0_lowestlvl.TabIndex = 59;
             // 
-            // txtbox_HDPostOffset1__
+            // txtbox_HDPostOffset1_lowestlvl
             // 
-            this.txtbox_HDPostOffset1__.BackColor = System.Drawing.Color.White;
-            this.txtbox_HDPostOffset1__.BackColor_override = false;
-            this.txtbox_HDPostOffset1__.Increment = 0;
-            this.txtbox_HDPostOffset1__.Location = new System.Drawing.Point(415, 97);
-            this.txtbox_HDPostOffset1__.Name = "txtbox_HDPostOffset1__";
-            this.txtbox_HDPostOffset1__.Size = new System.Drawing.Size(32, 20);
-            this.txtbox_HDPostOffset1__.StrToolTip = "Numeric Field";
-            this.txtbox_HDPostOffset1__.TabIndex = 58;
+            this.txtbox_HDPostOffset1_lowestlvl.BackColor = System.Drawing.Color.White;
+            this.txtbox_HDPostOffset1_lowestlvl.BackColor_override = false;
+            this.txtbox_HDPostOffset1_lowestlvl.Increment = 0;
+            this.txtbox_HDPostOffset1_lowestlvl.Location = new System.Drawing.Point(415, 97);
+            this.txtbox_HDPostOffset1_lowestlvl.Name = "txtbox_HDPostOffset1_lowestlvl";
+            this.txtbox_HDPostOffset1_lowestlvl.Size = new System.Drawing.Size(32, 20);
+            this.txtbox_HDPostOffset1_lowestlvl.StrToolTip = "Numeric Field";
+            this.txtbox_HDPostOffset1_lowestlvl.TabIndex = 58;
             // 
-            // lbl_HDPostOffset1__
+            // lbl_HDPostOffset1_lowestlvl
             // 
-            this.lbl_HDPostOffset1__.Location = new System.Drawing.Point(355, 101);
-            this.lbl_HDPostOffset1__.Name = "lbl_HDPostOffset1__";
-            this.lbl_HDPostOffset1__.Size = new System.Drawing.Size(61, 18);
-            this.lbl_HDPostOffset1__.TabIndex = 57;
-            this.lbl_HDPostOffset1__.Text = "Post Offset";
+            this.lbl_HDPostOffset1_lowestlvl.Location = new System.Drawing.Point(355, 101);
+            this.lbl_HDPostOffset1_lowestlvl.Name = "lbl_HDPostOffset1_lowestlvl";
+            this.lbl_HDPostOffset1_lowestlvl.Size = new System.Drawing.Size(61, 18);
+            this.lbl_HDPostOffset1_lowestlvl.TabIndex = 57;
+            this.lbl_HDPostOffset1_lowestlvl.Text = "Post Offset";
             // 
-            // txtbox_HDPostOffset0__
+            // txtbox_HDPostOffset0_lowestlvl
             // 
-            this.txtbox_HDPostOffset0__.BackColor = System.Drawing.Color.White;
-            this.txtbox_HDPostOffset0__.BackColor_override = false;
-            this.txtbox_HDPostOffset0__.Increment = 0;
-            this.txtbox_HDPostOffset0__.Location = new System.Drawing.Point(206, 97);
-            this.txtbox_HDPostOffset0__.Name = "txtbox_HDPostOffset0__";
-            this.txtbox_HDPostOffset0__.Size = new System.Drawing.Size(32, 20);
-            this.txtbox_HDPostOffset0__.StrToolTip = "Numeric Field";
-            this.txtbox_HDPostOffset0__.TabIndex = 56;
+            this.txtbox_HDPostOffset0_lowestlvl.BackColor = System.Drawing.Color.White;
+            this.txtbox_HDPostOffset0_lowestlvl.BackColor_override = false;
+            this.txtbox_HDPostOffset0_lowestlvl.Increment = 0;
+            this.txtbox_HDPostOffset0_lowestlvl.Location = new System.Drawing.Point(206, 97);
+            this.txtbox_HDPostOffset0_lowestlvl.Name = "txtbox_HDPostOffset0_lowestlvl";
+            this.txtbox_HDPostOffset0_lowestlvl.Size = new System.Drawing.Size(32, 20);
+            this.txtbox_HDPostOffset0_lowestlvl.StrToolTip = "Numeric Field";
+            this.txtbox_HDPostOffset0_lowestlvl.TabIndex = 56;
             // 
-            // lbl_HDPostOffset0__
+            // lbl_HDPostOffset0_lowestlvl
             // 
-            this.lbl_HDPostOffset0__.Location = new System.Drawing.Point(146, 101);
-            this.lbl_HDPostOffset0__.Name = "lbl_HDPostOffset0__";
-            this.lbl_HDPostOffset0__.Size = new System.Drawing.Size(61, 18);
-            this.lbl_HDPostOffset0__.TabIndex = 55;
-            this.lbl_HDPostOffset0__.Text = "Post Offset";
+            this.lbl_HDPostOffset0_lowestlvl.Location = new System.Drawing.Point(146, 101);
+            this.lbl_HDPostOffset0_lowestlvl.Name = "lbl_HDPostOffset0_lowestlvl";
+            this.lbl_HDPostOffset0_lowestlvl.Size = new System.Drawing.Size(61, 18);
+            this.lbl_HDPostOffset0_lowestlvl.TabIndex = 55;
+            this.lbl_HDPostOffset0_lowestlvl.Text = "Post Offset";
             // 
-            // cbx_SwHDTypes__
+            // cbx_SwHDTypes_lowestlvl
             // 
-            this.cbx_SwHDTypes__.Location = new System.Drawing.Point(40, 5);
-            this.cbx_SwHDTypes__.Name = "cbx_SwHDTypes__";
-            this.cbx_SwHDTypes__.Size = new System.Drawing.Size(163, 21);
-            this.cbx_SwHDTypes__.TabIndex = 54;
-            this.cbx_SwHDTypes__.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDTypes___SelectedIndexChanged);
+            this.cbx_SwHDTypes_lowestlvl.Location = new System.Drawing.Point(40, 5);
+            this.cbx_SwHDTypes_lowestlvl.Name = "cbx_SwHDTypes_lowestlvl";
+            this.cbx_SwHDTypes_lowestlvl.Size = new System.Drawing.Size(163, 21);
+            this.cbx_SwHDTypes_lowestlvl.TabIndex = 54;
+            this.cbx_SwHDTypes_lowestlvl.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDTypes_lowestlvl_SelectedIndexChanged);
             // 
-            // lbl_SwHDType__
+            // lbl_SwHDType_lowestlvl
             // 
-            this.lbl_SwHDType__.Location = new System.Drawing.Point(8, 10);
-            this.lbl_SwHDType__.Name = "lbl_SwHDType__";
-            this.lbl_SwHDType__.Size = new System.Drawing.Size(96, 16);
-            this.lbl_SwHDType__.TabIndex = 49;
-            this.lbl_SwHDType__.Text = "Type";
+            this.lbl_SwHDType_lowestlvl.Location = new System.Drawing.Point(8, 10);
+            this.lbl_SwHDType_lowestlvl.Name = "lbl_SwHDType_lowestlvl";
+            this.lbl_SwHDType_lowestlvl.Size = new System.Drawing.Size(96, 16);
+            this.lbl_SwHDType_lowestlvl.TabIndex = 49;
+            this.lbl_SwHDType_lowestlvl.Text = "Type";
             // 
-            // cbx_SwHDSubTypes_0__
+            // cbx_SwHDSubTypes_0_lowestlvl
             // 
-            this.cbx_SwHDSubTypes_0__.Location = new System.Drawing.Point(214, 5);
-            this.cbx_SwHDSubTypes_0__.Name = "cbx_SwHDSubTypes_0__";
-            this.cbx_SwHDSubTypes_0__.Size = new System.Drawing.Size(174, 21);
-            this.cbx_SwHDSubTypes_0__.TabIndex = 43;
-            this.cbx_SwHDSubTypes_0__.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDSubTypes_0___SelectedIndexChanged);
+            this.cbx_SwHDSubTypes_0_lowestlvl.Location = new System.Drawing.Point(214, 5);
+            this.cbx_SwHDSubTypes_0_lowestlvl.Name = "cbx_SwHDSubTypes_0_lowestlvl";
+            this.cbx_SwHDSubTypes_0_lowestlvl.Size = new System.Drawing.Size(174, 21);
+            this.cbx_SwHDSubTypes_0_lowestlvl.TabIndex = 43;
+            this.cbx_SwHDSubTypes_0_lowestlvl.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDSubTypes_0_lowestlvl_SelectedIndexChanged);
             // 
-            // cbx_SwHDSubTypes_1__
+            // cbx_SwHDSubTypes_1_lowestlvl
             // 
-            this.cbx_SwHDSubTypes_1__.Location = new System.Drawing.Point(396, 5);
-            this.cbx_SwHDSubTypes_1__.Name = "cbx_SwHDSubTypes_1__";
-            this.cbx_SwHDSubTypes_1__.Size = new System.Drawing.Size(46, 21);
-            this.cbx_SwHDSubTypes_1__.TabIndex = 44;
-            this.cbx_SwHDSubTypes_1__.Visible = false;
-            this.cbx_SwHDSubTypes_1__.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDSubTypes_1___SelectedIndexChanged);
+            this.cbx_SwHDSubTypes_1_lowestlvl.Location = new System.Drawing.Point(396, 5);
+            this.cbx_SwHDSubTypes_1_lowestlvl.Name = "cbx_SwHDSubTypes_1_lowestlvl";
+            this.cbx_SwHDSubTypes_1_lowestlvl.Size = new System.Drawing.Size(46, 21);
+            this.cbx_SwHDSubTypes_1_lowestlvl.TabIndex = 44;
+            this.cbx_SwHDSubTypes_1_lowestlvl.Visible = false;
+            this.cbx_SwHDSubTypes_1_lowestlvl.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDSubTypes_1_lowestlvl_SelectedIndexChanged);
             // 
-            // txtbox_HDEdgeOffset0__
+            // txtbox_HDEdgeOffset0_lowestlvl
             // 
-            this.txtbox_HDEdgeOffset0__.BackColor = System.Drawing.Color.White;
-            this.txtbox_HDEdgeOffset0__.BackColor_override = false;
-            this.txtbox_HDEdgeOffset0__.Increment = 0;
-            this.txtbox_HDEdgeOffset0__.Location = new System.Drawing.Point(110, 98);
-            this.txtbox_HDEdgeOffset0__.Name = "txtbox_HDEdgeOffset0__";
-            this.txtbox_HDEdgeOffset0__.Size = new System.Drawing.Size(32, 20);
-            this.txtbox_HDEdgeOffset0__.StrToolTip = "Numeric Field";
-            this.txtbox_HDEdgeOffset0__.TabIndex = 47;
+            this.txtbox_HDEdgeOffset0_lowestlvl.BackColor = System.Drawing.Color.White;
+            this.txtbox_HDEdgeOffset0_lowestlvl.BackColor_override = false;
+            this.txtbox_HDEdgeOffset0_lowestlvl.Increment = 0;
+            this.txtbox_HDEdgeOffset0_lowestlvl.Location = new System.Drawing.Point(110, 98);
+            this.txtbox_HDEdgeOffset0_lowestlvl.Name = "txtbox_HDEdgeOffset0_lowestlvl";
+            this.txtbox_HDEdgeOffset0_lowestlvl.Size = new System.Drawing.Size(32, 20);
+            this.txtbox_HDEdgeOffset0_lowestlvl.StrToolTip = "Numeric Field";
+            this.txtbox_HDEdgeOffset0_lowestlvl.TabIndex = 47;
             // 
-            // lbl_HDEdgeOffset0__
+            // lbl_HDEdgeOffset0_lowestlvl
             // 
-            this.lbl_HDEdgeOffset0__.Location = new System.Drawing.Point(37, 101);
-            this.lbl_HDEdgeOffset0__.Name = "lbl_HDEdgeOffset0__";
-            this.lbl_HDEdgeOffset0__.Size = new System.Drawing.Size(73, 18);
-            this.lbl_HDEdgeOffset0__.TabIndex = 52;
-            this.lbl_HDEdgeOffset0__.Text = "Anchor Offset";
+            this.lbl_HDEdgeOffset0_lowestlvl.Location = new System.Drawing.Point(37, 101);
+            this.lbl_HDEdgeOffset0_lowestlvl.Name = "lbl_HDEdgeOffset0_lowestlvl";
+            this.lbl_HDEdgeOffset0_lowestlvl.Size = new System.Drawing.Size(73, 18);
+            this.lbl_HDEdgeOffset0_lowestlvl.TabIndex = 52;
+            this.lbl_HDEdgeOffset0_lowestlvl.Text = "Anchor Offset";
             // 
-            // txtbox_HDEdgeOffset1__
+            // txtbox_HDEdgeOffset1_lowestlvl
             // 
-            this.txtbox_HDEdgeOffset1__.BackColor = System.Drawing.Color.White;
-            this.txtbox_HDEdgeOffset1__.BackColor_override = false;
-            this.txtbox_HDEdgeOffset1__.Increment = 0;
-            this.txtbox_HDEdgeOffset1__.Location = new System.Drawing.Point(319, 98);
-            this.txtbox_HDEdgeOffset1__.Name = "txtbox_HDEdgeOffset1__";
-            this.txtbox_HDEdgeOffset1__.Size = new System.Drawing.Size(32, 20);
-            this.txtbox_HDEdgeOffset1__.StrToolTip = "Numeric Field";
-            this.txtbox_HDEdgeOffset1__.TabIndex = 48;
+            this.txtbox_HDEdgeOffset1_lowestlvl.BackColor = System.Drawing.Color.White;
+            this.txtbox_HDEdgeOffset1_lowestlvl.BackColor_override = false;
+            this.txtbox_HDEdgeOffset1_lowestlvl.Increment = 0;
+            this.txtbox_HDEdgeOffset1_lowestlvl.Location = new System.Drawing.Point(319, 98);
+            this.txtbox_HDEdgeOffset1_lowestlvl.Name = "txtbox_HDEdgeOffset1_lowestlvl";
+            this.txtbox_HDEdgeOffset1_lowestlvl.Size = new System.Drawing.Size(32, 20);
+            this.txtbox_HDEdgeOffset1_lowestlvl.StrToolTip = "Numeric Field";
+            this.txtbox_HDEdgeOffset1_lowestlvl.TabIndex = 48;
             // 
-            // cbx_SwHDTables_1__
+            // cbx_SwHDTables_1_lowestlvl
             // 
-            this.cbx_SwHDTables_1__.Location = new System.Drawing.Point(247, 72);
-            this.cbx_SwHDTables_1__.Name = "cbx_SwHDTables_1__";
-            this.cbx_SwHDTables_1__.Size = new System.Drawing.Size(200, 21);
-            this.cbx_SwHDTables_1__.TabIndex = 46;
-            this.cbx_SwHDTables_1__.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDTables_1___SelectedIndexChanged);
+            this.cbx_SwHDTables_1_lowestlvl.Location = new System.Drawing.Point(247, 72);
+            this.cbx_SwHDTables_1_lowestlvl.Name = "cbx_SwHDTables_1_lowestlvl";
+            this.cbx_SwHDTables_1_lowestlvl.Size = new System.Drawing.Size(200, 21);
+            this.cbx_SwHDTables_1_lowestlvl.TabIndex = 46;
+            this.cbx_SwHDTables_1_lowestlvl.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDTables_1_lowestlvl_SelectedIndexChanged);
             // 
-            // cbx_SwHDTables_0__
+            // cbx_SwHDTables_0_lowestlvl
             // 
-            this.cbx_SwHDTables_0__.Location = new System.Drawing.Point(38, 72);
-            this.cbx_SwHDTables_0__.Name = "cbx_SwHDTables_0__";
-            this.cbx_SwHDTables_0__.Size = new System.Drawing.Size(200, 21);
-            this.cbx_SwHDTables_0__.TabIndex = 45;
-            this.cbx_SwHDTables_0__.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDTables_0___SelectedIndexChanged);
+            this.cbx_SwHDTables_0_lowestlvl.Location = new System.Drawing.Point(38, 72);
+            this.cbx_SwHDTables_0_lowestlvl.Name = "cbx_SwHDTables_0_lowestlvl";
+            this.cbx_SwHDTables_0_lowestlvl.Size = new System.Drawing.Size(200, 21);
+            this.cbx_SwHDTables_0_lowestlvl.TabIndex = 45;
+            this.cbx_SwHDTables_0_lowestlvl.SelectedIndexChanged += new System.EventHandler(this.cbx_SwHDTables_0_lowestlvl_SelectedIndexChanged);
             // 
-            // lbl_hd1__
+            // lbl_hd1_lowestlvl
             // 
-            this.lbl_hd1__.Location = new System.Drawing.Point(246, 54);
-            this.lbl_hd1__.Name = "lbl_hd1__";
-            this.lbl_hd1__.Size = new System.Drawing.Size(148, 16);
-            this.lbl_hd1__.TabIndex = 51;
-            this.lbl_hd1__.Text = "Hold Down 1 (Right/Bottom)";
+            this.lbl_hd1_lowestlvl.Location = new System.Drawing.Point(246, 54);
+            this.lbl_hd1_lowestlvl.Name = "lbl_hd1_lowestlvl";
+            this.lbl_hd1_lowestlvl.Size = new System.Drawing.Size(148, 16);
+            this.lbl_hd1_lowestlvl.TabIndex = 51;
+            this.lbl_hd1_lowestlvl.Text = "Hold Down 1 (Right/Bottom)";
             // 
-            // lbl_hd0__
+            // lbl_hd0_lowestlvl
             // 
-            this.lbl_hd0__.Location = new System.Drawing.Point(40, 54);
-            this.lbl_hd0__.Name = "lbl_hd0__";
-            this.lbl_hd0__.Size = new System.Drawing.Size(130, 16);
-            this.lbl_hd0__.TabIndex = 50;
-            this.lbl_hd0__.Text = "Hold Down 0 (Left/Top)";
+            this.lbl_hd0_lowestlvl.Location = new System.Drawing.Point(40, 54);
+            this.lbl_hd0_lowestlvl.Name = "lbl_hd0_lowestlvl";
+            this.lbl_hd0_lowestlvl.Size = new System.Drawing.Size(130, 16);
+            this.lbl_hd0_lowestlvl.TabIndex = 50;
+            this.lbl_hd0_lowestlvl.Text = "Hold Down 0 (Left/Top)";
             // 
-            // lbl_HDEdgeOffset1__
+            // lbl_HDEdgeOffset1_lowestlvl
             // 
-            this.lbl_HDEdgeOffset1__.Location = new System.Drawing.Point(247, 101);
-            this.lbl_HDEdgeOffset1__.Name = "lbl_HDEdgeOffset1__";
-            this.lbl_HDEdgeOffset1__.Size = new System.Drawing.Size(80, 18);
-            this.lbl_HDEdgeOffset1__.TabIndex = 53;
-            this.lbl_HDEdgeOffset1__.Text = "Anchor Offset";
+            this.lbl_HDEdgeOffset1_lowestlvl.Location = new System.Drawing.Point(247, 101);
+            this.lbl_HDEdgeOffset1_lowestlvl.Name = "lbl_HDEdgeOffset1_lowestlvl";
+            this.lbl_HDEdgeOffset1_lowestlvl.Size = new System.Drawing.Size(80, 18);
+            this.lbl_HDEdgeOffset1_lowestlvl.TabIndex = 53;
+            this.lbl_HDEdgeOffset1_lowestlvl.Text = "Anchor Offset";
             // 
             // tbpage_typicallvl
             // 
