@@ -333,27 +333,27 @@ namespace ALRATOR.forms
         /// </summary>
         private void chk_BmDim_CheckedChanged(object sender, EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_BmPref).m_bShowDimension = chk_BmDim.Checked;
+            m_LUFrmPref.m_BmPref.m_bShowDimension = chk_BmDim.Checked;
         }
 
         private void chk_BmMemberSize_CheckedChanged(object sender, EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_BmPref).m_bShowMemberSize = chk_BmMemberSize.Checked;
+            m_LUFrmPref.m_BmPref.m_bShowMemberSize = chk_BmMemberSize.Checked;
         }
 
         private void chk_SwDim_CheckedChanged(object sender, EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_SwPref).m_bShowDimension = chk_SwDim.Checked;
+            m_LUFrmPref.m_SwPref.m_bShowDimension = chk_SwDim.Checked;
         }
 
         private void chk_SwMemberSize_CheckedChanged(object sender, EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_SwPref).m_bShowMemberSize = chk_SwMemberSize.Checked;
+            m_LUFrmPref.m_SwPref.m_bShowMemberSize = chk_SwMemberSize.Checked;
         }
 
         private void chk_BwMemberSize_CheckedChanged(object sender, EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_BwPref).m_bShowMemberSize = chk_BwMemberSize.Checked;
+            m_LUFrmPref.m_BwPref.m_bShowMemberSize = chk_BwMemberSize.Checked;
         }
 
         private void chk_HdMemberSize_CheckedChanged(object sender, EventArgs e)
@@ -365,7 +365,7 @@ namespace ALRATOR.forms
 
         private void chk_DpDim_CheckedChanged(object sender, EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_DpPref).m_bShowMemberSize = chk_DpDim.Checked;
+            m_LUFrmPref.m_DpPref.m_bShowMemberSize = chk_DpDim.Checked;
         }
 
         // shear wall configuration
@@ -651,7 +651,7 @@ namespace ALRATOR.forms
                             // Duplicates are checked on the raw text, so "3.5" and "3.50" would
                             // both be listed. Order follows first appearance.
                             if (!arrSetValue.Contains(tmpDr["DEPTH"].ToString()) &&
-                                    fDepth >= (float)3.5)
+                                    fDepth >= 3.5f)
                             {
                                 arrSetValue.Add(tmpDr["DEPTH"].ToString());
                                 cbx_BwStudDepth.Items.Add(tmpDr["DEPTH"].ToString());
@@ -676,7 +676,7 @@ namespace ALRATOR.forms
 
         private void chk_BwDim_CheckedChanged(object sender, EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_BwPref).m_bShowDimension = chk_BwDim.Checked;
+            m_LUFrmPref.m_BwPref.m_bShowDimension = chk_BwDim.Checked;
         }
 
         // Display Group Only Selected Tables

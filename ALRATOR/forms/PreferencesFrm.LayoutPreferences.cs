@@ -26,7 +26,7 @@ namespace ALRATOR.forms
 
         private void chkbox_SL_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_SLPref).m_bOverlay = chkbox_SL_OverLay.Checked;
+            m_LUFrmPref.m_SLPref.m_bOverlay = chkbox_SL_OverLay.Checked;
         }
 
         private void chb_SLName_CheckedChanged(object sender, System.EventArgs e)
@@ -220,7 +220,7 @@ namespace ALRATOR.forms
 
         private void chb_DpName_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_DpPref).m_bShowText = chb_DpName.Checked;
+            m_LUFrmPref.m_DpPref.m_bShowText = chb_DpName.Checked;
         }
 
         private void chb_DxfName_CheckedChanged(object sender, System.EventArgs e)
@@ -230,7 +230,7 @@ namespace ALRATOR.forms
 
         private void chb_SWName_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_SwPref).m_bShowText = chb_SWName.Checked;
+            m_LUFrmPref.m_SwPref.m_bShowText = chb_SWName.Checked;
         }
         private void cbx_DefSheathingside_SelectedIndexChanged(object sender, System.EventArgs e)
         {
@@ -244,29 +244,29 @@ namespace ALRATOR.forms
         }
         private void chkbox_Bm_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_BmPref).m_bOverlay = chkbox_Bm_OverLay.Checked;
+            m_LUFrmPref.m_BmPref.m_bOverlay = chkbox_Bm_OverLay.Checked;
         }
 
         private void chkbox_Sw_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_SwPref).m_bOverlay = chkbox_Sw_OverLay.Checked;
+            m_LUFrmPref.m_SwPref.m_bOverlay = chkbox_Sw_OverLay.Checked;
         }
 
         private void chkbox_Dp_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_DpPref).m_bOverlay = chkbox_Dp_OverLay.Checked;
+            m_LUFrmPref.m_DpPref.m_bOverlay = chkbox_Dp_OverLay.Checked;
         }
 
         private void chkbox_Dxf_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_DxfPref).m_bOverlay = chkbox_Dxf_OverLay.Checked;
+            m_LUFrmPref.m_DxfPref.m_bOverlay = chkbox_Dxf_OverLay.Checked;
         }
 
 
 
         private void chkbox_Com_OverLay_CheckedChanged(object sender, System.EventArgs e)
         {
-            ((LAVAX_UI.mains.Preferences)m_LUFrmPref.m_ComPref).m_bOverlay = chkbox_Com_OverLay.Checked;
+            m_LUFrmPref.m_ComPref.m_bOverlay = chkbox_Com_OverLay.Checked;
         }
 
         private void chkbox_bShowReport_BW_CheckedChanged(object sender, System.EventArgs e)

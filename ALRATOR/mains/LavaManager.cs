@@ -704,7 +704,7 @@ namespace ALRATOR.mains
 		{
 			if (X1.ActiveMdiChild != null)
 			{
-				((DxfLAVAX) DxfObj).Export ((LavaProjectFrm)X1.ActiveMdiChild);
+				DxfObj.Export((LavaProjectFrm)X1.ActiveMdiChild);
 			}
 		}
 
@@ -712,7 +712,7 @@ namespace ALRATOR.mains
         {
             if (X1.ActiveMdiChild != null)
             {
-                ((RtnLAVAX)RtnObj).Export((LavaProjectFrm)X1.ActiveMdiChild);
+                RtnObj.Export((LavaProjectFrm)X1.ActiveMdiChild);
             }
         }
 
@@ -720,7 +720,7 @@ namespace ALRATOR.mains
         {
             if (X1.ActiveMdiChild != null)
             {
-                ((PrintLAVAX)PrintObj).Print((LavaProjectFrm)X1.ActiveMdiChild);
+                PrintObj.Print((LavaProjectFrm)X1.ActiveMdiChild);
             }
         }
 
@@ -728,7 +728,7 @@ namespace ALRATOR.mains
         {
             if (X1.ActiveMdiChild != null)
             {
-                ((PrintLAVAX)PrintObj).PageSetup((LavaProjectFrm)X1.ActiveMdiChild);
+                PrintObj.PageSetup((LavaProjectFrm)X1.ActiveMdiChild);
             }
         }
 		#endregion
