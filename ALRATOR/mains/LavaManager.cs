@@ -79,11 +79,7 @@ namespace ALRATOR.mains
 
 		public static string GetBranch()
 		{
-            string branch = "";
-
-            branch = "Build";
-
-            return branch;
+            return "Build";
 		}
 
 
