@@ -77,7 +77,7 @@ namespace ALRATOR.forms
 		private MenuItem menuLevel2_tabbookmark10;
 		private MenuItem menuLevel2_cleartabbookmark;
 		private MenuItemUtil MIUtil;
-		private MenuItem menuItem2;
+		private MenuItem menuLevel1_Edit;
 		private int PrevKeyPress;
 		private MenuItem menuLevel2_Validation;
 		private MenuItem menuLevel2_Manual;
@@ -164,7 +164,7 @@ namespace ALRATOR.forms
 			this.menuLevel2_PageSetup = new System.Windows.Forms.MenuItem();
 			this.menuLevel2_Print = new System.Windows.Forms.MenuItem();
 			this.menuLevel2_Exit = new System.Windows.Forms.MenuItem();
-			this.menuItem2 = new System.Windows.Forms.MenuItem();
+			this.menuLevel1_Edit = new System.Windows.Forms.MenuItem();
 			this.menuLevel2_Cut = new System.Windows.Forms.MenuItem();
 			this.menuLevel2_Copy = new System.Windows.Forms.MenuItem();
 			this.menuLevel2_Paste = new System.Windows.Forms.MenuItem();
@@ -203,7 +203,7 @@ namespace ALRATOR.forms
 			// 
 			this.mainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuLevel1_File,
-            this.menuItem2,
+            this.menuLevel1_Edit,
             this.menuLevel1_Setting,
             this.menuLevel1_Window,
             this.menuLevel1_Help});
@@ -297,16 +297,16 @@ namespace ALRATOR.forms
 			this.menuLevel2_Exit.Text = "E&xit";
 			this.menuLevel2_Exit.Click += new System.EventHandler(this.menuLevel2_Exit_Click);
 			// 
-			// menuItem2
+			// menuLevel1_Edit
 			// 
-			this.menuItem2.Index = 1;
-			this.menuItem2.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+			this.menuLevel1_Edit.Index = 1;
+			this.menuLevel1_Edit.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuLevel2_Cut,
             this.menuLevel2_Copy,
             this.menuLevel2_Paste});
-			this.menuItem2.Text = "&Edit";
-			this.menuItem2.Click += new System.EventHandler(this.menuItem2_Click);
-			this.menuItem2.Select += new System.EventHandler(this.menuItem2_Select);
+			this.menuLevel1_Edit.Text = "&Edit";
+			this.menuLevel1_Edit.Click += new System.EventHandler(this.menuLevel1_Edit_Click);
+			this.menuLevel1_Edit.Select += new System.EventHandler(this.menuLevel1_Edit_Select);
 			// 
 			// menuLevel2_Cut
 			// 
@@ -1272,7 +1272,7 @@ namespace ALRATOR.forms
 			}
 		}
 
-		private void menuItem2_Select(object sender, System.EventArgs e)
+		private void menuLevel1_Edit_Select(object sender, System.EventArgs e)
 		{
 			
 			bool enableflag = false;
@@ -1299,7 +1299,7 @@ namespace ALRATOR.forms
 			
 		}
 
-		private void menuItem2_Click(object sender, System.EventArgs e)
+		private void menuLevel1_Edit_Click(object sender, System.EventArgs e)
 		{
 		
 		}
