@@ -31,7 +31,7 @@ namespace ALRATOR.forms
 			tabPage_Bw_Sizing.Controls.Add(txtbox_studcount);
 			tabPage_Bw_Sizing.Controls.Add(txtbox_SolePlateThick);
 			tabPage_Bw_Sizing.Controls.Add(lbl_SolePlateThick);
-			tabPage_Bw_Sizing.Controls.Add(label3);
+			tabPage_Bw_Sizing.Controls.Add(lbl_StudDepth);
 			tabPage_Bw_Sizing.Controls.Add(cbx_BwStudDepth);
 			tabPage_Bw_Sizing.Controls.Add(txtbox_StudSpacing);
 			tabPage_Bw_Sizing.Controls.Add(lbl_StudSpacing);
@@ -62,11 +62,11 @@ namespace ALRATOR.forms
 			lbl_SolePlateThick.Size = new global::System.Drawing.Size(117, 16);
 			lbl_SolePlateThick.TabIndex = 43;
 			lbl_SolePlateThick.Text = "Sole Plate Thickness";
-			label3.Location = new global::System.Drawing.Point(11, 37);
-			label3.Name = "label3";
-			label3.Size = new global::System.Drawing.Size(64, 16);
-			label3.TabIndex = 41;
-			label3.Text = "Stud Depth";
+			lbl_StudDepth.Location = new global::System.Drawing.Point(11, 37);
+			lbl_StudDepth.Name = "lbl_StudDepth";
+			lbl_StudDepth.Size = new global::System.Drawing.Size(64, 16);
+			lbl_StudDepth.TabIndex = 41;
+			lbl_StudDepth.Text = "Stud Depth";
 			cbx_BwStudDepth.Location = new global::System.Drawing.Point(79, 33);
 			cbx_BwStudDepth.Name = "cbx_BwStudDepth";
 			cbx_BwStudDepth.Size = new global::System.Drawing.Size(82, 21);

@@ -169,7 +169,7 @@ namespace ALRATOR.forms
 			this.txtbox_studcount = new System.Windows.Forms.TextBox();
 			this.txtbox_SolePlateThick = new CYDAVAN_UTIL.controls.TextBox_Numeric();
 			this.lbl_SolePlateThick = new System.Windows.Forms.Label();
-			this.label3 = new System.Windows.Forms.Label();
+			this.lbl_StudDepth = new System.Windows.Forms.Label();
 			this.cbx_BwStudDepth = new System.Windows.Forms.ComboBox();
 			this.txtbox_StudSpacing = new CYDAVAN_UTIL.controls.TextBox_Numeric();
 			this.lbl_StudSpacing = new System.Windows.Forms.Label();

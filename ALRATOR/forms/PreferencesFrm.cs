@@ -330,7 +330,7 @@ namespace ALRATOR.forms
         private TabPage tabPage_Bw_Sizing;
         public TextBox_Numeric txtbox_SolePlateThick;
         private Label lbl_SolePlateThick;
-        private Label label3;
+        private Label lbl_StudDepth;
         public ComboBox cbx_BwStudDepth;
         public TextBox_Numeric txtbox_StudSpacing;
         private Label lbl_StudSpacing;
