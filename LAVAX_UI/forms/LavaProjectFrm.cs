@@ -324,7 +324,7 @@ namespace LAVAX_UI.forms
 			{
 				using (StreamReader sr = new StreamReader(ofd.FileName))
 				{
-					sch = d.Import_ATS_Schedule_Core_2(sr, tmp, new string[] { "", "HOLDDOWNS", "HDWOOD", "HDWOODSCHS", "HDWOODSCH", "HDWOODSET" }, true, 16, false, null);
+					sch = d.Import_ATS_Schedule_Core(sr, tmp, new string[] { "", "HOLDDOWNS", "HDWOOD", "HDWOODSCHS", "HDWOODSCH", "HDWOODSET" }, true, 16, false, null);
 				}
 			}
 			if (sch != null)

@@ -820,7 +820,7 @@ namespace SOLRITEC.mains
         /// Loads one hold-down ATS schedule passed in by the caller. Unlike the other loaders, it
         /// does not look the schedule up by name and does not set ActiveSch. Saved XML under
         /// str_rootnodename in XmlData_UI is used per set. For the first set with no saved XML, the
-        /// schedule is imported with Import_ATS_Schedule_Core_2.
+        /// schedule is imported with Import_ATS_Schedule_Core.
         /// </summary>
         public void InitHdATSDataSource2025(string schedulename, XmlNode XmlData_UI, CYDAVANSchedule Sch, string str_rootnodename, string desc)
         {
@@ -915,7 +915,7 @@ namespace SOLRITEC.mains
                                 // The import gets a temporary schedules wrapper holding only this
                                 // schedule. The caller's schedule collection is not passed to it,
                                 // so the import is scoped to Sch.
-                                Import_ATS_Schedule_Core_2(sr_SchSet, importSchs, str_import_xml_infos, false, logID, true, XmlData_UI);
+                                Import_ATS_Schedule_Core(sr_SchSet, importSchs, str_import_xml_infos, false, logID, true, XmlData_UI);
                                 // One import call covers the whole schedule. The loop ends after
                                 // the first set that has no saved XML, and later sets are not
                                 // visited again here.

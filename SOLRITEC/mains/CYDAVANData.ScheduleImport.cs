@@ -381,7 +381,7 @@ namespace SOLRITEC.mains
         /// confirmation dialog, appending to the list and an optional write into the XML data. It
         /// returns null when the import is rejected or cancelled, or when validation fails.
         /// </summary>
-        public CYDAVANSchedule Import_ATS_Schedule_Core_2(System.IO.StreamReader file_import, CYDAVANSchedules Schs, string[] importParams, bool bPrompt, int ColumnCount_original, bool bUpdateXmlDom, System.Xml.XmlNode xmlData_UI)
+        public CYDAVANSchedule Import_ATS_Schedule_Core(System.IO.StreamReader file_import, CYDAVANSchedules Schs, string[] importParams, bool bPrompt, int ColumnCount_original, bool bUpdateXmlDom, System.Xml.XmlNode xmlData_UI)
         {
             string TablesNodeName = importParams[0];
             string TableNodeName = importParams[1];

@@ -238,7 +238,7 @@ namespace LAVA.Tests.Catalogue
             string[] names = { "", "HOLDDOWNS", "HDATS", "HDATSSCHS_ROD", "HDATSSCH_ROD", "HDATSSET_ROD" };
             CYDAVANSchedule sch;
             using (StreamReader sr = new StreamReader(file))
-                sch = d.Import_ATS_Schedule_Core_2(sr, schs, names, false, 3, true, d.xmldom.DocumentElement);
+                sch = d.Import_ATS_Schedule_Core(sr, schs, names, false, 3, true, d.xmldom.DocumentElement);
             File.Delete(file);
 
             Assert.Equal("Test Rods", sch.str_Name);
@@ -266,7 +266,7 @@ namespace LAVA.Tests.Catalogue
             schs.SchList = new[] { new CYDAVANSchedule("", "HDATSSCH_ROD", "") };
             CYDAVANSchedule sch;
             using (StreamReader sr = new StreamReader(new MemoryStream(Encoding.UTF8.GetBytes(text))))
-                sch = d.Import_ATS_Schedule_Core_2(sr, schs, names, false, 3, false, null);
+                sch = d.Import_ATS_Schedule_Core(sr, schs, names, false, 3, false, null);
             Assert.Equal("R9", sch.GetSetByName("Narrow").ds_Sch.Tables["T1A"].Rows[0]["C2"]);
 
             // The plain parse (LVL schedules) reads the same file alike.
