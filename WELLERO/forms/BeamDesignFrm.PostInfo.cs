@@ -42,85 +42,85 @@ namespace WELLERO.forms
 			FloatEx fc_adjfactor = (FloatEx)params_input[10];
 			FloatEx fc_panl_adjfactor = (FloatEx)params_input[11];
 			float panel_thickness = (float)params_input[12];
-			string text = (string)params_input[13];
-			string text2 = (string)params_input[14];
+			string searchname = (string)params_input[13];
+			string posttype = (string)params_input[14];
 			enumBmLoadPattern eloadpattern = (enumBmLoadPattern)params_input[15];
 			float cd_Wood = item.Cd_Wood;
 			DataTable table = arow.Table;
 			// Total width of br plies in a row. For example, 3 plies of 1.5 give 4.5, and 1.5 is
 			// also used when WIDTH does not parse.
-			float num = (float)br * strUtil.ConvertToFloat(arow["WIDTH"].ToString(), 1.5f);
-			FloatEx floatEx = new FloatEx(1f, "");
-			float num2 = strUtil.ConvertToFloat(widthsum_factor_txt, 3.5f);
+			float post_width = (float)br * strUtil.ConvertToFloat(arow["WIDTH"].ToString(), 1.5f);
+			FloatEx Cp = new FloatEx(1f, "");
+			float post_depth = strUtil.ConvertToFloat(widthsum_factor_txt, 3.5f);
 			// Gross bearing area. For example, 4.5 x 3.5 = 15.75 sq in.
-			float num3 = num * num2;
+			float post_area = post_width * post_depth;
 			// Post height is converted to inches so that le/d is unitless.
-			float num4 = postheight * 12f;
+			float EffLen_in_inch = postheight * 12f;
 			// Each default below stays in force when its column is absent or its cell does not
 			// parse. Fcc_Asd is preferred over Fc2_Asd.
-			float num5 = 0.8f;
+			float c = 0.8f;
 			if (table.Columns.Contains("c") && arow["c"] != null)
 			{
-				num5 = strUtil.ConvertToFloat(arow["c"].ToString(), num5);
+				c = strUtil.ConvertToFloat(arow["c"].ToString(), c);
 			}
-			float num6 = 580000f;
+			float Emin_ref = 580000f;
 			if (table.Columns.Contains("Emin_Asd") && arow["Emin_Asd"] != null)
 			{
 				// Emin_Asd is read in millions, so 0.58 becomes 580000.
-				num6 = strUtil.ConvertToFloat(arow["Emin_Asd"].ToString(), num6 / 1000000f) * 1000000f;
+				Emin_ref = strUtil.ConvertToFloat(arow["Emin_Asd"].ToString(), Emin_ref / 1000000f) * 1000000f;
 			}
-			float num7 = 1350f;
+			float Fc_ref = 1350f;
 			if (table.Columns.Contains("Fcc_Asd") && arow["Fcc_Asd"] != null)
 			{
-				num7 = strUtil.ConvertToFloat(arow["Fcc_Asd"].ToString(), num7);
+				Fc_ref = strUtil.ConvertToFloat(arow["Fcc_Asd"].ToString(), Fc_ref);
 			}
 			else if (table.Columns.Contains("Fc2_Asd") && arow["Fc2_Asd"] != null)
 			{
-				num7 = strUtil.ConvertToFloat(arow["Fc2_Asd"].ToString(), num7);
+				Fc_ref = strUtil.ConvertToFloat(arow["Fc2_Asd"].ToString(), Fc_ref);
 			}
-			float num8 = 625f;
+			float Fc1_ref = 625f;
 			if (table.Columns.Contains("Fc1_Asd") && arow["Fc1_Asd"] != null)
 			{
-				num8 = strUtil.ConvertToFloat(arow["Fc1_Asd"].ToString(), num8);
+				Fc1_ref = strUtil.ConvertToFloat(arow["Fc1_Asd"].ToString(), Fc1_ref);
 			}
 			// The size factor comes from Cfc for lumber and from Cfe for timber. Any other type
 			// keeps 1.05.
-			float val = 1.05f;
-			if (text2.IndexOf("Lumber") >= 0)
+			float Cfc = 1.05f;
+			if (posttype.IndexOf("Lumber") >= 0)
 			{
 				if (table.Columns.Contains("Cfc") && arow["Cfc"] != null)
 				{
-					val = strUtil.ConvertToFloat(arow["Cfc"].ToString(), val);
+					Cfc = strUtil.ConvertToFloat(arow["Cfc"].ToString(), Cfc);
 				}
 			}
-			else if (text2.IndexOf("Timber") >= 0 && table.Columns.Contains("Cfe") && arow["Cfe"] != null)
+			else if (posttype.IndexOf("Timber") >= 0 && table.Columns.Contains("Cfe") && arow["Cfe"] != null)
 			{
-				val = strUtil.ConvertToFloat(arow["Cfe"].ToString(), val);
+				Cfc = strUtil.ConvertToFloat(arow["Cfe"].ToString(), Cfc);
 			}
-			float num10 = 50f;
+			float KldLimit = 50f;
 			// By default the slenderness divides by the depth. A "Width" load direction divides by
-			// the summed ply width instead, and text3 shows that division in the report.
-			float num11 = num4 / num2;
-			string text3 = Math.Round((double)num4, 2).ToString() + " / " + FUtil.RoundOff(num2, 2);
+			// the summed ply width instead, and rd_txt shows that division in the report.
+			float Rd_ratio = EffLen_in_inch / post_depth;
+			string rd_txt = Math.Round((double)EffLen_in_inch, 2).ToString() + " / " + FUtil.RoundOff(post_depth, 2);
 			if (bmloaddirection == "Width")
 			{
-				num11 = num4 / num;
-				text3 = FUtil.RoundOff(num4, 2) + " / " + FUtil.RoundOff(num, 2);
+				Rd_ratio = EffLen_in_inch / post_width;
+				rd_txt = FUtil.RoundOff(EffLen_in_inch, 2) + " / " + FUtil.RoundOff(post_width, 2);
 			}
-			string text4 = "";
+			string postcount_txt = "";
 			if (postprop.count > 1)
 			{
-				text4 = postprop.count + " - ";
+				postcount_txt = postprop.count + " - ";
 			}
 			string desc = "";
-			string text5 = "";
+			string sill_failmsg = "";
 			// Special seismic combinations are checked only when bCalcSillPlateCheck is set.
 			// Combinations that contain E but are not special seismic are always skipped.
 			if (item2 != null && sillplatebearingcheck != "" && sillplatebearingcheck != "Do not check" && (!item2.IsSpecialSeismicLdCombn() || bCalcSillPlateCheck != false) && (item2.IsSpecialSeismicLdCombn() || !item2.ContainThisLdType("E")))
 			{
 				float pmax_sill = postprop.pmax_sill;
 				string desc2 = "";
-				float minval = CalcWallPlateBearing(sillplatebearingcheck, num, num8, num3, postprop, fc_adjfactor, ref desc2);
+				float minval = CalcWallPlateBearing(sillplatebearingcheck, post_width, Fc1_ref, post_area, postprop, fc_adjfactor, ref desc2);
 				StringBuilder stringBuilder = new StringBuilder();
 				stringBuilder.Append("Sill Plate Bearing Capacity Check: \n");
 				// A Pmax of zero or less counts as passed. Otherwise the check passes only when
@@ -134,7 +134,7 @@ namespace WELLERO.forms
 					else
 					{
 						stringBuilder.Append("Failed!");
-						text5 = "Sill Plate Bearing Failed";
+						sill_failmsg = "Sill Plate Bearing Failed";
 					}
 				}
 				else
@@ -144,7 +144,7 @@ namespace WELLERO.forms
 				stringBuilder.Append("\n");
 				if (bOutputPostSize)
 				{
-					stringBuilder.Append("Post size: " + text4 + arow["BMSIZE"].ToString() + "\n");
+					stringBuilder.Append("Post size: " + postcount_txt + arow["BMSIZE"].ToString() + "\n");
 				}
 				stringBuilder.Append("Load Combination for P max: \n");
 				stringBuilder.Append(item2.name + "\n");
@@ -157,8 +157,8 @@ namespace WELLERO.forms
 			// This is assigned even when the check was skipped, so stale text from an earlier run
 			// is cleared.
 			postprop.info_sill = desc;
-			string text6 = "";
-			string desc3 = "";
+			string panel_report = "";
+			string panel_failmsg = "";
 			// The panel check also needs panelwallplatecheck. Special seismic combinations need
 			// bCalcPanelCheck.
 			if (item3 != null && sillplatebearingcheck != "" && sillplatebearingcheck != "Do not check" && panelwallplatecheck && (!item3.IsSpecialSeismicLdCombn() || (bCalcPanelCheck && item3.IsSpecialSeismicLdCombn())))
@@ -167,7 +167,7 @@ namespace WELLERO.forms
 				string desc4 = "";
 				// The panel thickness is passed in as Fc_ and the depth as postdept, so the
 				// bearing area is depth x (width + k x plate thickness).
-				float minval2 = CalcStructPanelBearing(sillplatebearingcheck, num, panel_thickness, num2, postprop, fc_panl_adjfactor, ref desc4);
+				float minval2 = CalcStructPanelBearing(sillplatebearingcheck, post_width, panel_thickness, post_depth, postprop, fc_panl_adjfactor, ref desc4);
 				StringBuilder stringBuilder2 = new StringBuilder();
 				stringBuilder2.Append("Structural Panel Bearing Capacity Check \n");
 				if (pmax_panl > 0f)
@@ -179,7 +179,7 @@ namespace WELLERO.forms
 					else
 					{
 						stringBuilder2.Append("Failed!");
-						desc3 = "Structural Panel Bearing Failed";
+						panel_failmsg = "Structural Panel Bearing Failed";
 					}
 				}
 				else
@@ -189,55 +189,55 @@ namespace WELLERO.forms
 				stringBuilder2.Append("\n");
 				if (bOutputPostSize)
 				{
-					stringBuilder2.Append("Post size: " + text4 + arow["BMSIZE"].ToString() + "\n");
+					stringBuilder2.Append("Post size: " + postcount_txt + arow["BMSIZE"].ToString() + "\n");
 				}
 				stringBuilder2.Append("Load Combination for P max: \n");
 				stringBuilder2.Append(item3.name + "\n");
 				stringBuilder2.Append(LdPatternDesc(eloadpattern) + "\n");
 				stringBuilder2.Append(desc4);
 				stringBuilder2.Append("P max = " + FUtil.RoundOff(pmax_panl, 2) + " lbs \n");
-				text6 = stringBuilder2.ToString();
+				panel_report = stringBuilder2.ToString();
 				info3 = pmax_panl + " | " + minval2 + " | " + item3.name;
 			}
-			postprop.info_panl = text6;
-			string text7 = "";
+			postprop.info_panl = panel_report;
+			string post_report = "";
 			// Emin' = Emin x Cs.
-			float val2 = num6 * Cs_.val;
+			float Emin_prime = Emin_ref * Cs_.val;
 			// F*c = Fc x Cd_Wood x Cd x size factor.
-			FloatEx floatEx2 = new FloatEx(num7 * cd_Wood * Cd_.val * val, "");
-			floatEx2.desc = num7 + " x " + cd_Wood + " x " + Cd_.val + " x " + val;
+			FloatEx Fc_star = new FloatEx(Fc_ref * cd_Wood * Cd_.val * Cfc, "");
+			Fc_star.desc = Fc_ref + " x " + cd_Wood + " x " + Cd_.val + " x " + Cfc;
 			// FcE = 0.822 Emin' / (le/d)^2. For example, with Emin' = 580000 and le/d = 24, FcE is
 			// about 828 psi.
-			FloatEx floatEx3 = new FloatEx(0.822f * val2 / (num11 * num11), "");
-			floatEx3.desc = "0.822 x " + val2 + " / ( " + FUtil.RoundOff(num11, 2) + " x " + FUtil.RoundOff(num11, 2) + " )";
-			FloatEx floatEx4 = new FloatEx(floatEx3.val / floatEx2.val, "");
-			floatEx4.desc = FUtil.RoundOff(floatEx3.val, 2) + " / " + FUtil.RoundOff(floatEx2.val, 2);
+			FloatEx FcE = new FloatEx(0.822f * Emin_prime / (Rd_ratio * Rd_ratio), "");
+			FcE.desc = "0.822 x " + Emin_prime + " / ( " + FUtil.RoundOff(Rd_ratio, 2) + " x " + FUtil.RoundOff(Rd_ratio, 2) + " )";
+			FloatEx FcE_Fc_star = new FloatEx(FcE.val / Fc_star.val, "");
+			FcE_Fc_star.desc = FUtil.RoundOff(FcE.val, 2) + " / " + FUtil.RoundOff(Fc_star.val, 2);
 			// This is the column stability term (1 + FcE/F*c) / (2c). Cp is that term minus the
 			// square root of (term² − (FcE/F*c)/c).
-			FloatEx floatEx5 = new FloatEx((1f + floatEx4.val) / (2f * num5), "");
-			floatEx5.desc = "(1 + " + FUtil.RoundOff(floatEx4.val, 3) + ") / (2 x " + num5 + " )";
-			floatEx.val = 1f;
-			floatEx.desc = "1";
+			FloatEx Cp_term = new FloatEx((1f + FcE_Fc_star.val) / (2f * c), "");
+			Cp_term.desc = "(1 + " + FUtil.RoundOff(FcE_Fc_star.val, 3) + ") / (2 x " + c + " )";
+			Cp.val = 1f;
+			Cp.desc = "1";
 			// A fully braced post keeps Cp = 1, so buckling does not reduce Fc'.
 			if (bmloaddirection != "Fully Braced")
 			{
-				floatEx.val = floatEx5.val - (float)Math.Sqrt((double)(floatEx5.val * floatEx5.val - floatEx4.val / num5));
-				floatEx.desc = FUtil.RoundOff(floatEx5.val, 3) + " - Sqrt( " + FUtil.RoundOff(floatEx5.val, 3) + " x " + FUtil.RoundOff(floatEx5.val, 3) + " - (" + FUtil.RoundOff(floatEx4.val, 3) + " / " + num5 + ") )";
+				Cp.val = Cp_term.val - (float)Math.Sqrt((double)(Cp_term.val * Cp_term.val - FcE_Fc_star.val / c));
+				Cp.desc = FUtil.RoundOff(Cp_term.val, 3) + " - Sqrt( " + FUtil.RoundOff(Cp_term.val, 3) + " x " + FUtil.RoundOff(Cp_term.val, 3) + " - (" + FUtil.RoundOff(FcE_Fc_star.val, 3) + " / " + c + ") )";
 			}
-			float val3 = floatEx2.val * floatEx.val;
-			info4 = text3 + " | " + val2 + " | " + val3;
+			float Fc_prime = Fc_star.val * Cp.val;
+			info4 = rd_txt + " | " + Emin_prime + " | " + Fc_prime;
 			// Allowable load is Fc' x area x AAF. The pass test below uses this value before the
 			// report rebuilds it step by step.
-			float num13 = val3 * num3 * postprop.AAF;
+			float P_allow = Fc_prime * post_area * postprop.AAF;
 			float pmax_post = postprop.pmax_post;
-			string text8 = "";
-			if (pmax_post > 0f && !(Math.Abs(num13) > pmax_post))
+			string post_failmsg = "";
+			if (pmax_post > 0f && !(Math.Abs(P_allow) > pmax_post))
 			{
-				text8 = "Post Capacity Failed";
+				post_failmsg = "Post Capacity Failed";
 			}
 			StringBuilder stringBuilder3 = new StringBuilder();
 			stringBuilder3.Append("Support " + postindex + "\n");
-			stringBuilder3.Append("Type: " + text2 + "\n");
+			stringBuilder3.Append("Type: " + posttype + "\n");
 			// The overall Passed/Failed line follows postprop.bPtCheck, not the local results. The
 			// failure reasons listed under it come from the three checks above.
 			if (postprop.bPtCheck)
@@ -247,17 +247,17 @@ namespace WELLERO.forms
 			else
 			{
 				stringBuilder3.Append("Failed!\n");
-				if (text8 != "")
+				if (post_failmsg != "")
 				{
-					stringBuilder3.Append(text8 + "\n");
+					stringBuilder3.Append(post_failmsg + "\n");
 				}
-				if (text5 != "")
+				if (sill_failmsg != "")
 				{
-					stringBuilder3.Append(text5 + "\n");
+					stringBuilder3.Append(sill_failmsg + "\n");
 				}
-				if (desc3 != "")
+				if (panel_failmsg != "")
 				{
-					stringBuilder3.Append(desc3 + "\n");
+					stringBuilder3.Append(panel_failmsg + "\n");
 				}
 			}
 			stringBuilder3.Append("\n");
@@ -265,7 +265,7 @@ namespace WELLERO.forms
 			stringBuilder3.Append("Post Capacity Check: \n");
 			if (pmax_post > 0f)
 			{
-				if (Math.Abs(num13) > pmax_post)
+				if (Math.Abs(P_allow) > pmax_post)
 				{
 					stringBuilder3.Append("Passed!");
 				}
@@ -281,112 +281,112 @@ namespace WELLERO.forms
 			stringBuilder3.Append("\n");
 			if (bOutputPostSize)
 			{
-				stringBuilder3.Append("Post size: " + text4 + arow["BMSIZE"].ToString() + "\n");
+				stringBuilder3.Append("Post size: " + postcount_txt + arow["BMSIZE"].ToString() + "\n");
 			}
 			stringBuilder3.Append("Load Combination for P max:\n");
 			stringBuilder3.Append(item.name + "\n");
 			stringBuilder3.Append(LdPatternDesc(eloadpattern) + "\n");
 			// 50 is the slenderness limit. Beyond it the report marks NG but still shows the
 			// capacity.
-			if (num11 <= num10)
+			if (Rd_ratio <= KldLimit)
 			{
 				StringBuilder stringBuilder4 = stringBuilder3;
-				string[] obj2 = new string[5]
+				string[] rd_line = new string[5]
 				{
 					"le/d = ",
-					text3,
+					rd_txt,
 					" = ",
 					null,
 					null
 				};
-				float num14 = FUtil.RoundOff(num11, 2);
-				obj2[3] = num14.ToString();
-				obj2[4] = "\n";
-				stringBuilder4.Append(string.Concat(obj2));
+				float rd_rounded = FUtil.RoundOff(Rd_ratio, 2);
+				rd_line[3] = rd_rounded.ToString();
+				rd_line[4] = "\n";
+				stringBuilder4.Append(string.Concat(rd_line));
 			}
 			else
 			{
 				StringBuilder stringBuilder5 = stringBuilder3;
-				string[] obj3 = new string[5]
+				string[] rd_line = new string[5]
 				{
 					"le/d = ",
-					text3,
+					rd_txt,
 					" = ",
 					null,
 					null
 				};
-				float num14 = FUtil.RoundOff(num11, 2);
-				obj3[3] = num14.ToString();
-				obj3[4] = " > 50 -> NG\n\n";
-				stringBuilder5.Append(string.Concat(obj3));
+				float rd_rounded = FUtil.RoundOff(Rd_ratio, 2);
+				rd_line[3] = rd_rounded.ToString();
+				rd_line[4] = " > 50 -> NG\n\n";
+				stringBuilder5.Append(string.Concat(rd_line));
 			}
 			if (Cs_.val == 1f)
 			{
-				stringBuilder3.Append("Emin' = " + val2 + "\n");
+				stringBuilder3.Append("Emin' = " + Emin_prime + "\n");
 			}
 			else
 			{
-				stringBuilder3.Append("Emin' = " + num6 + " x " + Cs_.desc + " = " + val2 + "\n");
+				stringBuilder3.Append("Emin' = " + Emin_ref + " x " + Cs_.desc + " = " + Emin_prime + "\n");
 			}
 			if (Cd_.desc != "")
 			{
 				stringBuilder3.Append(Cd_.desc + " = " + Cd_.val + "\n");
 			}
-			if (floatEx2.desc == "")
+			if (Fc_star.desc == "")
 			{
-				stringBuilder3.Append("F*c = " + FUtil.RoundOff(floatEx2.val, 2) + " psi \n");
+				stringBuilder3.Append("F*c = " + FUtil.RoundOff(Fc_star.val, 2) + " psi \n");
 			}
 			else
 			{
-				stringBuilder3.Append("F*c = " + floatEx2.desc + " = " + FUtil.RoundOff(floatEx2.val, 2) + " psi \n");
+				stringBuilder3.Append("F*c = " + Fc_star.desc + " = " + FUtil.RoundOff(Fc_star.val, 2) + " psi \n");
 			}
-			if (floatEx3.desc == "")
+			if (FcE.desc == "")
 			{
-				stringBuilder3.Append("FcE = 0.822 x Emin / (le/d)^2 = " + FUtil.RoundOff(floatEx3.val, 2) + " psi \n");
+				stringBuilder3.Append("FcE = 0.822 x Emin / (le/d)^2 = " + FUtil.RoundOff(FcE.val, 2) + " psi \n");
 			}
 			else
 			{
-				stringBuilder3.Append("FcE = 0.822 x Emin / (le/d)^2 = " + floatEx3.desc + " = " + FUtil.RoundOff(floatEx3.val, 2) + " psi \n");
+				stringBuilder3.Append("FcE = 0.822 x Emin / (le/d)^2 = " + FcE.desc + " = " + FUtil.RoundOff(FcE.val, 2) + " psi \n");
 			}
-			if (floatEx4.desc == "")
+			if (FcE_Fc_star.desc == "")
 			{
-				stringBuilder3.Append("FcE / F*c = " + FUtil.RoundOff(floatEx4.val, 2) + "\n");
+				stringBuilder3.Append("FcE / F*c = " + FUtil.RoundOff(FcE_Fc_star.val, 2) + "\n");
 			}
 			else
 			{
-				stringBuilder3.Append("FcE / F*c = " + floatEx4.desc + " = " + FUtil.RoundOff(floatEx4.val, 2) + "\n");
+				stringBuilder3.Append("FcE / F*c = " + FcE_Fc_star.desc + " = " + FUtil.RoundOff(FcE_Fc_star.val, 2) + "\n");
 			}
-			if (floatEx5.desc == "")
+			if (Cp_term.desc == "")
 			{
-				stringBuilder3.Append("(1 + FcE / F*c) / (2c) = " + FUtil.RoundOff(floatEx5.val, 3) + "\n");
+				stringBuilder3.Append("(1 + FcE / F*c) / (2c) = " + FUtil.RoundOff(Cp_term.val, 3) + "\n");
 			}
 			else
 			{
-				stringBuilder3.Append("(1 + FcE / F*c) / (2c) = " + floatEx5.desc + " = " + FUtil.RoundOff(floatEx5.val, 3) + "\n");
+				stringBuilder3.Append("(1 + FcE / F*c) / (2c) = " + Cp_term.desc + " = " + FUtil.RoundOff(Cp_term.val, 3) + "\n");
 			}
-			if (floatEx.desc == "")
+			if (Cp.desc == "")
 			{
-				stringBuilder3.Append("Cp = " + FUtil.RoundOff(floatEx.val, 3) + "\n");
+				stringBuilder3.Append("Cp = " + FUtil.RoundOff(Cp.val, 3) + "\n");
 			}
 			else
 			{
-				stringBuilder3.Append("Cp = " + floatEx.desc + " = " + FUtil.RoundOff(floatEx.val, 3) + "\n");
+				stringBuilder3.Append("Cp = " + Cp.desc + " = " + FUtil.RoundOff(Cp.val, 3) + "\n");
 			}
-			stringBuilder3.Append("Fc' = F*c x Cp = " + FUtil.RoundOff(floatEx2.val, 2) + " x " + FUtil.RoundOff(floatEx.val, 2) + " = " + FUtil.RoundOff(val3, 2) + " psi");
+			stringBuilder3.Append("Fc' = F*c x Cp = " + FUtil.RoundOff(Fc_star.val, 2) + " x " + FUtil.RoundOff(Cp.val, 2) + " = " + FUtil.RoundOff(Fc_prime, 2) + " psi");
 			// P allow is recomputed without AAF so the report can show the area step and the AAF
 			// step separately.
-			num13 = val3 * num3;
+			P_allow = Fc_prime * post_area;
 			stringBuilder3.Append(" \n");
-			stringBuilder3.Append("P allow = Fc' x A = " + FUtil.RoundOff(val3, 2) + " x " + num + " x " + num2 + " = " + (int)num13 + " lbs \n");
+			stringBuilder3.Append("P allow = Fc' x A = " + FUtil.RoundOff(Fc_prime, 2) + " x " + post_width + " x " + post_depth + " = " + (int)P_allow + " lbs \n");
 			if (postprop.AAF != 1f)
 			{
-				num13 *= postprop.AAF;
-				stringBuilder3.Append("P allow = P allow x " + FUtil.RoundOff(postprop.AAF, 2) + " = " + FUtil.RoundOff(num13, 2) + " \n");
+				P_allow *= postprop.AAF;
+				stringBuilder3.Append("P allow = P allow x " + FUtil.RoundOff(postprop.AAF, 2) + " = " + FUtil.RoundOff(P_allow, 2) + " \n");
 			}
 			stringBuilder3.Append("P max = " + pmax_post + " lbs \n");
-			text7 = stringBuilder3.ToString();
-			info1 = pmax_post + " | " + num13 + " | " + item.name;
-			postprop.info_post = text7;
+			post_report = stringBuilder3.ToString();
+			info1 = pmax_post + " | " + P_allow + " | " + item.name;
+			postprop.info_post = post_report;
 		}
 
 		/// <summary>
@@ -396,27 +396,27 @@ namespace WELLERO.forms
 		public float CalcStructPanelBearing(string cbx_WallPlateBearing_selected, float postwidth_sum, float Fc_, float postdept, PostProp post, FloatEx fc__adjfactor, ref string desc)
 		{
 			float platethickness = post.platethickness;
-			float num = 1f;
+			float sides = 1f;
 			// Away from the plate end, bearing spreads over the plate thickness on both sides
 			// (factor 2). Otherwise it spreads on one side only.
 			if (cbx_WallPlateBearing_selected == "More than 3 in. from end")
 			{
-				num = 2f;
+				sides = 2f;
 			}
 			// For example, depth 3.5 with width 4.5 and a 1.5 plate at factor 2 gives 3.5 x (4.5 +
 			// 3) = 26.25 sq in.
-			float num2 = postdept * (postwidth_sum + num * platethickness);
-			string text = postdept + " x (" + postwidth_sum + " + " + num + " x " + platethickness + " )";
-			float num3 = Fc_ * fc__adjfactor.val;
-			desc = "Fsc' = " + Fc_ + " x " + fc__adjfactor.val + " = " + FUtil.RoundOff(num3, 2) + " \n";
-			float num4 = num3 * num2;
-			desc = desc + "Psc allow = Fsc' x A' = " + FUtil.RoundOff(num3, 2) + " x " + text + " = " + FUtil.RoundOff(num4, 2) + " \n";
+			float bearing_area = postdept * (postwidth_sum + sides * platethickness);
+			string area_txt = postdept + " x (" + postwidth_sum + " + " + sides + " x " + platethickness + " )";
+			float Fsc_adj = Fc_ * fc__adjfactor.val;
+			desc = "Fsc' = " + Fc_ + " x " + fc__adjfactor.val + " = " + FUtil.RoundOff(Fsc_adj, 2) + " \n";
+			float Psc_allow = Fsc_adj * bearing_area;
+			desc = desc + "Psc allow = Fsc' x A' = " + FUtil.RoundOff(Fsc_adj, 2) + " x " + area_txt + " = " + FUtil.RoundOff(Psc_allow, 2) + " \n";
 			if (post.AAF != 1f)
 			{
-				num4 *= post.AAF;
-				desc = desc + "Psc allow = Psc allow x " + FUtil.RoundOff(post.AAF, 2) + " = " + FUtil.RoundOff(num4, 2) + " \n";
+				Psc_allow *= post.AAF;
+				desc = desc + "Psc allow = Psc allow x " + FUtil.RoundOff(post.AAF, 2) + " = " + FUtil.RoundOff(Psc_allow, 2) + " \n";
 			}
-			return num4;
+			return Psc_allow;
 		}
 
 		/// <summary>
@@ -425,7 +425,7 @@ namespace WELLERO.forms
 		/// </summary>
 		public float CalcWallPlateBearing(string cbx_WallPlateBearing_selected, float postwidth_sum, float Fc_, float postarea_sum, PostProp post, FloatEx fc__adjfactor, ref string desc)
 		{
-			float num = 1f;
+			float Cb = 1f;
 			// The bearing area factor applies only away from the end and for a width of 6 in. or
 			// less. For example, width 4.5 gives Cb = 4.875 / 4.5 ≈ 1.083.
 			if (cbx_WallPlateBearing_selected == "Within 3 in. to end" || postwidth_sum > 6f)
@@ -435,23 +435,23 @@ namespace WELLERO.forms
 			}
 			else
 			{
-				num = (postwidth_sum + 0.375f) / postwidth_sum;
+				Cb = (postwidth_sum + 0.375f) / postwidth_sum;
 				string text = desc;
-				desc = text + "Cb = (" + postwidth_sum + " + 0.375) / " + postwidth_sum + " = " + FUtil.RoundOff(num, 3) + " \n";
+				desc = text + "Cb = (" + postwidth_sum + " + 0.375) / " + postwidth_sum + " = " + FUtil.RoundOff(Cb, 3) + " \n";
 			}
-			float num2 = Fc_ * fc__adjfactor.val * num;
+			float Fc_adj = Fc_ * fc__adjfactor.val * Cb;
 			string text2 = desc;
-			desc = text2 + "Fc = " + Fc_ + " x " + FUtil.RoundOff(fc__adjfactor.val, 2) + " x " + FUtil.RoundOff(num, 3) + " = " + (int)num2 + " psi \n";
-			float num3 = num2 * postarea_sum;
+			desc = text2 + "Fc = " + Fc_ + " x " + FUtil.RoundOff(fc__adjfactor.val, 2) + " x " + FUtil.RoundOff(Cb, 3) + " = " + (int)Fc_adj + " psi \n";
+			float P_allow = Fc_adj * postarea_sum;
 			string text3 = desc;
-			desc = text3 + "P allow = Fc x A = " + FUtil.RoundOff(num2, 2) + " x " + postarea_sum + " = " + FUtil.RoundOff(num3, 2) + " lbs \n";
+			desc = text3 + "P allow = Fc x A = " + FUtil.RoundOff(Fc_adj, 2) + " x " + postarea_sum + " = " + FUtil.RoundOff(P_allow, 2) + " lbs \n";
 			if (post.AAF != 1f)
 			{
-				num3 *= post.AAF;
+				P_allow *= post.AAF;
 				string text4 = desc;
-				desc = text4 + "P allow = P allow x " + FUtil.RoundOff(post.AAF, 2) + " = " + FUtil.RoundOff(num3, 2) + " \n";
+				desc = text4 + "P allow = P allow x " + FUtil.RoundOff(post.AAF, 2) + " = " + FUtil.RoundOff(P_allow, 2) + " \n";
 			}
-			return num3;
+			return P_allow;
 		}
 
 		/// <summary>
@@ -460,8 +460,8 @@ namespace WELLERO.forms
 		/// </summary>
 		public void loadSupportCds(int postindex, Hashtable RTN_Cd_dn, Hashtable RTN_Cd_up, bool bClearRows, int rowindex)
 		{
-			Hashtable[] array = new Hashtable[2] { RTN_Cd_dn, RTN_Cd_up };
-			string[] array2 = new string[2] { "T", "C" };
+			Hashtable[] cd_tables = new Hashtable[2] { RTN_Cd_dn, RTN_Cd_up };
+			string[] dirs = new string[2] { "T", "C" };
 			DataGridView dataGridView = dgv_Cds0;
 			if (postindex == 1)
 			{
@@ -472,7 +472,7 @@ namespace WELLERO.forms
 				dataGridView.Rows.Clear();
 			}
 			string[] rowCompInfo = new string[8] { "", "", "", "", "", "", "", "" };
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < cd_tables.Length; i++)
 			{
 				// With rowindex set, a blank separator and each entry are inserted at that same
 				// index, so later rows land above earlier ones. Without it, the blank row is
@@ -481,79 +481,79 @@ namespace WELLERO.forms
 				{
 					DataGdUtil.AddRow(dataGridView, rowCompInfo, rowindex);
 				}
-				foreach (DictionaryEntry item in array[i])
+				foreach (DictionaryEntry item in cd_tables[i])
 				{
 					CombnForce combnForce = (CombnForce)item.Value;
-					float num = strUtil.ConvertToFloat(item.Key.ToString(), 1f);
-					string text = "";
+					float cd = strUtil.ConvertToFloat(item.Key.ToString(), 1f);
+					string ldpattern = "";
 					string text2 = "";
 					string text3 = "";
 					string text4 = "";
-					string[] array3 = new string[2] { "", "" };
+					string[] desc_parts = new string[2] { "", "" };
 					// desc is comma separated as field, field, load pattern, field. Missing
 					// trailing parts stay empty.
 					if (combnForce.desc != "")
 					{
-						array3 = combnForce.desc.Split(',');
-						if (array3.Length != 0)
+						desc_parts = combnForce.desc.Split(',');
+						if (desc_parts.Length != 0)
 						{
-							text2 = array3[0];
+							text2 = desc_parts[0];
 						}
-						if (array3.Length > 1)
+						if (desc_parts.Length > 1)
 						{
-							text3 = array3[1];
+							text3 = desc_parts[1];
 						}
-						if (array3.Length > 2)
+						if (desc_parts.Length > 2)
 						{
-							string text5 = array3[2];
+							string pattern_part = desc_parts[2];
 							// Known cantilever patterns are replaced by short labels. Any other
 							// pattern keeps its text with the "Load pattern:" prefix removed.
-							text = text5.Replace("Load pattern:", "").Trim();
-							string text6 = text5.Replace("Load pattern: ", "");
-							if (text6 == enumBmLoadPattern.Cantilever_LeftOnly.ToString())
+							ldpattern = pattern_part.Replace("Load pattern:", "").Trim();
+							string pattern_name = pattern_part.Replace("Load pattern: ", "");
+							if (pattern_name == enumBmLoadPattern.Cantilever_LeftOnly.ToString())
 							{
-								text = "Left";
+								ldpattern = "Left";
 							}
-							if (text6 == enumBmLoadPattern.Cantilever_RightOnly.ToString())
+							if (pattern_name == enumBmLoadPattern.Cantilever_RightOnly.ToString())
 							{
-								text = "Right";
+								ldpattern = "Right";
 							}
-							if (text6 == enumBmLoadPattern.Cantilever_Center.ToString())
+							if (pattern_name == enumBmLoadPattern.Cantilever_Center.ToString())
 							{
-								text = "Center";
+								ldpattern = "Center";
 							}
-							if (text6 == enumBmLoadPattern.Cantilever_LeftCenter.ToString())
+							if (pattern_name == enumBmLoadPattern.Cantilever_LeftCenter.ToString())
 							{
-								text = "Left Center";
+								ldpattern = "Left Center";
 							}
-							if (text6 == enumBmLoadPattern.Cantilever_RightCenter.ToString())
+							if (pattern_name == enumBmLoadPattern.Cantilever_RightCenter.ToString())
 							{
-								text = "Right Center";
+								ldpattern = "Right Center";
 							}
-							if (text6 == enumBmLoadPattern.Cantilever_LeftRight.ToString())
+							if (pattern_name == enumBmLoadPattern.Cantilever_LeftRight.ToString())
 							{
-								text = "Left Right";
+								ldpattern = "Left Right";
 							}
-							if (text6 == enumBmLoadPattern.Full.ToString())
+							if (pattern_name == enumBmLoadPattern.Full.ToString())
 							{
-								text = "Full";
+								ldpattern = "Full";
 							}
 						}
-						if (array3.Length > 3)
+						if (desc_parts.Length > 3)
 						{
-							text4 = array3[3];
+							text4 = desc_parts[3];
 						}
 					}
 					string[] rowCompInfo2 = new string[8]
 					{
-						num.ToString(),
+						cd.ToString(),
 						FUtil.RoundOff(combnForce.val, 2).ToString(),
 						text2,
 						text3,
 						combnForce.ldcombn,
 						text4,
-						text,
-						array2[i]
+						ldpattern,
+						dirs[i]
 					};
 					if (rowindex >= 0)
 					{
