@@ -188,10 +188,10 @@ namespace WELLERO.forms
 
         public bool IsBmCheck()
         {
-            bool flag = false;
+            bool passed = false;
             if (this.IsBmPropCheck())
             {
-                flag = true;
+                passed = true;
             }
             // A support counts as having a post when its type is non-empty and does not contain
             // "N/A"; each such post must pass its own check for the beam to pass overall.
@@ -200,7 +200,7 @@ namespace WELLERO.forms
                 string str = this.BmSupportType0.ToUpper();
                 if (((str != "") && (str.IndexOf("N/A") < 0)) && !this.post0.bPtCheck)
                 {
-                    flag = false;
+                    passed = false;
                 }
             }
             if (this.BmSupportType1 != null)
@@ -208,10 +208,10 @@ namespace WELLERO.forms
                 string str2 = this.BmSupportType1.ToUpper();
                 if (((str2 != "") && (str2.IndexOf("N/A") < 0)) && !this.post1.bPtCheck)
                 {
-                    flag = false;
+                    passed = false;
                 }
             }
-            return flag;
+            return passed;
         }
 
         public void SetBmCheck(bool BmCheck, enumBmLoadPattern BmPattern)
@@ -656,7 +656,7 @@ namespace WELLERO.forms
 
         public bool CFSChecked(string bmloadpattern_desc, string ProportionMethod, PointF[] Mmax, float AAF)
         {
-            bool flag = true;
+            bool passed = true;
             if (ProportionMethod == "ASD")
             {
                 // DesignMethod.CurrentMethod is shared static state that the check classes below
@@ -680,7 +680,7 @@ namespace WELLERO.forms
 
             if (shear.CheckMe(ref this.vCheckStr, AAF))
             {
-                flag = flag && true;
+                passed = passed && true;
             }
             else
             {
@@ -688,7 +688,7 @@ namespace WELLERO.forms
                 // splits on commas to pick the matching detail text. ErrCode is not reset here, so
                 // repeated checks accumulate codes unless Clear is called.
                 this.ErrCode = this.ErrCode + "-1,";
-                flag = false;
+                passed = false;
             }
             Bending bending = new Bending(this.BCFSProp.lm, this.BCFSProp.ptlds, this.BCFSProp.innerForces, Mmax[0].Y, Mmax[1].Y);
             this.BCFSProp.MaxMpos_ = Mmax[0].Y;
@@ -700,55 +700,55 @@ namespace WELLERO.forms
             this.BCFSProp.MaxM_ = (Math.Abs(Mmax[0].Y) > Math.Abs(Mmax[1].Y)) ? Mmax[0].Y : Mmax[1].Y;
             if (bending.CheckMe_Mpos(ref this.bposCheckStr, AAF))
             {
-                flag = flag && true;
+                passed = passed && true;
             }
             else
             {
                 this.ErrCode = this.ErrCode + "-2.1,";
-                flag = false;
+                passed = false;
             }
             if (bending.CheckMe_Mneg(ref this.bnegCheckStr, AAF))
             {
-                flag = flag && true;
+                passed = passed && true;
             }
             else
             {
                 this.ErrCode = this.ErrCode + "-2.2,";
-                flag = false;
+                passed = false;
             }
             if (new WebCrippling(this.BCFSProp.lm, this.BCFSProp.ptlds, this.BCFSProp.innerForces).CheckMe(ref this.cCheckStr, AAF))
             {
-                flag = flag && true;
+                passed = passed && true;
             }
             else
             {
                 this.ErrCode = this.ErrCode + "-3,";
-                flag = false;
+                passed = false;
             }
             if (new BendingAndShear(this.BCFSProp.lm, this.BCFSProp.ptlds, this.BCFSProp.innerForces).CheckMe(ref this.vbCheckStr, AAF))
             {
-                flag = flag && true;
+                passed = passed && true;
             }
             else
             {
                 this.ErrCode = this.ErrCode + "-4,";
-                flag = false;
+                passed = false;
             }
             if (new BendingAndWebCrippling(this.BCFSProp.lm, this.BCFSProp.ptlds, this.BCFSProp.innerForces).CheckMe(ref this.cbCheckStr, AAF))
             {
-                flag = flag && true;
+                passed = passed && true;
             }
             else
             {
                 this.ErrCode = this.ErrCode + "-5,";
-                flag = false;
+                passed = false;
             }
-            return flag;
+            return passed;
         }
 
         public bool HRSSteelChecked(string bmloadpattern_desc, string ProportionMethod, PointF[] Mmax, float AAF)
         {
-            bool flag = true;
+            bool passed = true;
             if (ProportionMethod == "ASD")
             {
                 DesignMethod.CurrentMethod = DesignMethod.DesignProvision.ASD;
@@ -767,12 +767,12 @@ namespace WELLERO.forms
             this.BSteelProp.FactoredStrengthV_.val = shear.FactoredStrengthV(ref this.BSteelProp.FactoredStrengthV_.desc, AAF);
             if (shear.CheckMe(ref this.vCheckStr, AAF))
             {
-                flag = flag && true;
+                passed = passed && true;
             }
             else
             {
                 this.ErrCode = this.ErrCode + "-1,";
-                flag = false;
+                passed = false;
             }
 
             HRSBending bending = new HRSBending(this.BSteelProp, this.BSteelProp.ptlds, this.BSteelProp.innerForces, Mmax[0].Y, Mmax[1].Y);
@@ -783,23 +783,23 @@ namespace WELLERO.forms
             this.BSteelProp.FactoredStrengthMneg_.val = this.FUtil.RoundOff((float) bending.MinmumFactoredStrength(false) * AAF, 1);
             if (bending.CheckMe_Mpos(ref this.bposCheckStr, AAF))
             {
-                flag = flag && true;
+                passed = passed && true;
             }
             else
             {
                 this.ErrCode = this.ErrCode + "-2.1,";
-                flag = false;
+                passed = false;
             }
             if (bending.CheckMe_Mneg(ref this.bnegCheckStr, AAF))
             {
-                flag = flag && true;
+                passed = passed && true;
             }
             else
             {
                 this.ErrCode = this.ErrCode + "-2.2,";
-                flag = false;
+                passed = false;
             }
-            return flag;
+            return passed;
         }
 
         public bool WoodChecked(string bmloadpattern_desc, string ProportionMethod, AdjustmentFactors AdjFactors_ForBmType)
@@ -904,19 +904,19 @@ namespace WELLERO.forms
             if (BWoodProp.Length_le != 0f)
             {
                 float width = this.su.ConvertToFloat(this.BMWIDTH, 0f, 2);
-                float num3 = this.su.ConvertToFloat(this.BMDEPTH, 0f, 2);
+                float depth = this.su.ConvertToFloat(this.BMDEPTH, 0f, 2);
                 // Plied members count as one wider member for stability only when the multi-width
                 // option is on, so b grows by the ply count.
                 if ((this.MultiBmNum > 1) && this.bUseMultiBmWidth_Cl)
                 {
                     width *= this.MultiBmNum;
                 }
-                float num4 = 50f;
+                float RbLimit = 50f;
                 // Slenderness ratio is sqrt(le * d / b^2). For example, le = 120 in, d = 11.25 in
                 // and b = 3.5 in give sqrt(1350 / 12.25), about 10.5. A zero width parse gives
                 // infinity, which fails the 50 limit.
-                float num5 = (float)Math.Round(Math.Sqrt((double)((BWoodProp.Length_le * num3) / width / width)), 2);
-                if (Math.Abs(num5) <= num4)
+                float Rb = (float)Math.Round(Math.Sqrt((double)((BWoodProp.Length_le * depth) / width / width)), 2);
+                if (Math.Abs(Rb) <= RbLimit)
                 {
                     status = status && true;
                 }
@@ -931,18 +931,18 @@ namespace WELLERO.forms
 
         public bool Checked(string bmloadpattern_desc, BeamDefls TempDefls, string ProportionMethod, bool IsCant)
         {
-            bool flag = true;
+            bool passed = true;
 
             // Strength checks go first; deflection is then checked for every material type. Once
-            // flag is false, && skips further strength methods, but the deflection loop still
+            // passed is false, && skips further strength methods, but the deflection loop still
             // runs.
             if (this.bCFS)
             {
-                flag = flag && this.CFSChecked(bmloadpattern_desc, ProportionMethod, new PointF[] { this.Mmax[0].val, this.Mmax[1].val }, this.AAF);
+                passed = passed && this.CFSChecked(bmloadpattern_desc, ProportionMethod, new PointF[] { this.Mmax[0].val, this.Mmax[1].val }, this.AAF);
             }
             else if (this.bSteel)
             {
-                flag = flag && this.HRSSteelChecked(bmloadpattern_desc, ProportionMethod, new PointF[] { this.Mmax[0].val, this.Mmax[1].val }, this.AAF);
+                passed = passed && this.HRSSteelChecked(bmloadpattern_desc, ProportionMethod, new PointF[] { this.Mmax[0].val, this.Mmax[1].val }, this.AAF);
             }
             else
             {
@@ -953,20 +953,20 @@ namespace WELLERO.forms
                 {
                     bmLoadPatternDesc = bmloadpattern_desc;
                 }
-                flag = flag && this.WoodChecked(bmLoadPatternDesc, ProportionMethod, this.AdjFactors_ForBmType);
+                passed = passed && this.WoodChecked(bmLoadPatternDesc, ProportionMethod, this.AdjFactors_ForBmType);
             }
-            int num = 0;
-            string str = "";
+            int failCount = 0;
+            string deflErrCode = "";
             this.deflCheckStr = "";
             string ldcombn = "";
-            float num2 = 0f;
-            float num3 = 0f;
-            string str3 = "";
-            string str4 = "";
+            float worstDeflAllow = 0f;
+            float worstDefl = 0f;
+            string cantLabel = "";
+            string spanLabel = "";
             if (IsCant)
             {
-                str4 = "Btwn Supports";
-                str3 = "Cant.";
+                spanLabel = "Btwn Supports";
+                cantLabel = "Cant.";
             }
             foreach (BeamDefl defl in TempDefls)
             {
@@ -974,49 +974,49 @@ namespace WELLERO.forms
                 // cantilever values.
                 if (Math.Abs(defl.deflallow) != 0f)
                 {
-                    string str6 = "";
-                    string str7 = "";
-                    bool flag2 = true;
-                    float val = (float)Math.Round(defl.deflval, 3);
+                    string okText = "";
+                    string ngText = "";
+                    bool deflPassed = true;
+                    float deflMax = (float)Math.Round(defl.deflval, 3);
                     // A load combination header is written only when the combination changes from
                     // the previous entry, so entries in the same combination are grouped under it.
                     if (defl.deflldcombn != ldcombn)
                     {
-                        str6 = str6 + "\n \n" + defl.deflldcombn;
-                        str6 = str6 + "\n" + str4 + " Defl max = " + val + " in";
+                        okText = okText + "\n \n" + defl.deflldcombn;
+                        okText = okText + "\n" + spanLabel + " Defl max = " + deflMax + " in";
                         ldcombn = defl.deflldcombn;
                     }
-                    str6 = str6 + "\n" + defl.deflname;
-                    str7 = str6;
-                    float num6 = 0f;
-                    float num7 = 0f;
+                    okText = okText + "\n" + defl.deflname;
+                    ngText = okText;
+                    float entryWorstDefl = 0f;
+                    float entryWorstAllow = 0f;
                     if (Math.Abs(defl.deflval) != 0f)
                     {
-                        if (Math.Abs(defl.deflallow) >= Math.Abs(val))
+                        if (Math.Abs(defl.deflallow) >= Math.Abs(deflMax))
                         {
-                            str6 = str6 + str4 + " Defl allow = |" + defl.deflallow + "|  >  Defl max = |" + val + "|  -> OK";
+                            okText = okText + spanLabel + " Defl allow = |" + defl.deflallow + "|  >  Defl max = |" + deflMax + "|  -> OK";
                         }
                         else
                         {
                             // Deflection failure uses code -6 for CFS because -3 already means web
                             // crippling there; for wood and steel it is -3. The code is added to
                             // ErrCode once, after the loop.
-                            str = this.bCFS ? "-6" : "-3";
-                            flag = flag2 = false;
-                            if (Math.Abs(val) > Math.Abs(num6))
+                            deflErrCode = this.bCFS ? "-6" : "-3";
+                            passed = deflPassed = false;
+                            if (Math.Abs(deflMax) > Math.Abs(entryWorstDefl))
                             {
-                                num6 = val;
-                                num7 = defl.deflallow;
+                                entryWorstDefl = deflMax;
+                                entryWorstAllow = defl.deflallow;
                             }
-                            str7 = str7 + str4 + " Defl max = |" + Math.Round((double)val, 2) + "|  >  Defl allow = |" + defl.deflallow + "|  -> NG";
+                            ngText = ngText + spanLabel + " Defl max = |" + Math.Round((double)deflMax, 2) + "|  >  Defl allow = |" + defl.deflallow + "|  -> NG";
                         }
                     }
                     else
                     {
-                        str6 = str6 + str4 + " Defl allow = " + defl.deflallow + ", Defl max = 0";
+                        okText = okText + spanLabel + " Defl allow = " + defl.deflallow + ", Defl max = 0";
                     }
-                    float[] numArray = new float[2];
-                    float[] numArray2 = new float[2];
+                    float[] cantWorstDefl = new float[2];
+                    float[] cantWorstAllow = new float[2];
                     for (int i = 0; i < 2; i++)
                     {
                         // A zero cantilever deflection means that side has no cantilever or is
@@ -1025,81 +1025,81 @@ namespace WELLERO.forms
                         {
                             if (i == 0)
                             {
-                                str3 = "Left Cant.";
+                                cantLabel = "Left Cant.";
                             }
                             else
                             {
-                                str3 = "Right Cant.";
+                                cantLabel = "Right Cant.";
                             }
-                            float num9 = (float)Math.Round(defl.deflval_cant[i], 3);
-                            if (Math.Abs(defl.deflallow_cant[i]) >= Math.Abs(num9))
+                            float cantDeflMax = (float)Math.Round(defl.deflval_cant[i], 3);
+                            if (Math.Abs(defl.deflallow_cant[i]) >= Math.Abs(cantDeflMax))
                             {
-                                str6 = str6 + "\n " + str3 + " Defl allow = |" + defl.deflallow_cant[i] + "|  >  Defl max = |" + num9 + "|  -> OK";
+                                okText = okText + "\n " + cantLabel + " Defl allow = |" + defl.deflallow_cant[i] + "|  >  Defl max = |" + cantDeflMax + "|  -> OK";
                             }
                             else
                             {
-                                str = this.bCFS ? "-6" : "-3";
-                                flag = flag2 = false;
-                                if (Math.Abs(num9) > Math.Abs(numArray[i]))
+                                deflErrCode = this.bCFS ? "-6" : "-3";
+                                passed = deflPassed = false;
+                                if (Math.Abs(cantDeflMax) > Math.Abs(cantWorstDefl[i]))
                                 {
-                                    numArray[i] = num9;
-                                    numArray2[i] = defl.deflallow_cant[i];
+                                    cantWorstDefl[i] = cantDeflMax;
+                                    cantWorstAllow[i] = defl.deflallow_cant[i];
                                 }
-                                str7 = str7 + "\n " + str3 + " Defl max = |" + num9 + "|  >  Defl allow = |" + defl.deflallow_cant[i] + "|  -> NG";
+                                ngText = ngText + "\n " + cantLabel + " Defl max = |" + cantDeflMax + "|  >  Defl allow = |" + defl.deflallow_cant[i] + "|  -> NG";
                             }
                         }
                     }
                     // The worst failing deflection among span and cantilevers is tracked by
                     // magnitude along with its allowable value, for the summary NG line.
-                    if (!flag2)
+                    if (!deflPassed)
                     {
-                        if (Math.Abs(numArray[0]) > Math.Abs(num6))
+                        if (Math.Abs(cantWorstDefl[0]) > Math.Abs(entryWorstDefl))
                         {
-                            num6 = numArray[0];
-                            num7 = numArray2[0];
+                            entryWorstDefl = cantWorstDefl[0];
+                            entryWorstAllow = cantWorstAllow[0];
                         }
-                        if (Math.Abs(numArray[1]) > Math.Abs(num6))
+                        if (Math.Abs(cantWorstDefl[1]) > Math.Abs(entryWorstDefl))
                         {
-                            num6 = numArray[1];
-                            num7 = numArray2[1];
+                            entryWorstDefl = cantWorstDefl[1];
+                            entryWorstAllow = cantWorstAllow[1];
                         }
-                        if (Math.Abs(num6) > Math.Abs(num3))
+                        if (Math.Abs(entryWorstDefl) > Math.Abs(worstDefl))
                         {
-                            num3 = num6;
-                            num2 = num7;
+                            worstDefl = entryWorstDefl;
+                            worstDeflAllow = entryWorstAllow;
                             if (IsCant)
                             {
-                                str7 = str7 + "\n  Defl max = |" + num3 + "|  >  Defl allow = |" + num2 + "|  -> NG";
+                                ngText = ngText + "\n  Defl max = |" + worstDefl + "|  >  Defl allow = |" + worstDeflAllow + "|  -> NG";
                             }
                         }
                         // Only the first five failing entries are written in full; after that each
                         // further failure adds " . " to keep the text short.
-                        if (num == 0)
+                        if (failCount == 0)
                         {
-                            this.deflCheckStr = str7;
+                            this.deflCheckStr = ngText;
                         }
-                        else if (num < 5)
+                        else if (failCount < 5)
                         {
-                            this.deflCheckStr = this.deflCheckStr + "\n" + str7;
+                            this.deflCheckStr = this.deflCheckStr + "\n" + ngText;
                         }
                         else
                         {
                             this.deflCheckStr += " . ";
                         }
-                        num++;
+                        failCount++;
                     }
-                    else if (num == 0)
+                    else if (failCount == 0)
                     {
-                        this.deflCheckStr += str6;
+                        this.deflCheckStr += okText;
                     }
                 }
             }
-            this.ErrCode += str;
+            this.ErrCode += deflErrCode;
             if (IsCant)
             {
                 this.deflCheckStr = "\n(" + bmloadpattern_desc + ")" + this.deflCheckStr;
             }
-            return flag;
+            return passed;
         }
 
         public void SetVal_Wood(DataRow arow, string ProportionMethod, float AAF, float TotalLen, float TotalLen_Unbraced, bool bFullyBraced)
@@ -1139,7 +1139,7 @@ namespace WELLERO.forms
                 {
                     this.BWoodProp.SetVal(arow, ProportionMethod, AAF);
                 }
-                float num = this.su.ConvertToFloat(this.BMDEPTH, 0f, 2);
+                float depth = this.su.ConvertToFloat(this.BMDEPTH, 0f, 2);
                 float length = unbTopLen;
                 // When the beam is fully braced, le stays equal to the clamped unbraced length.
                 if (!bFullyBraced)
@@ -1149,13 +1149,13 @@ namespace WELLERO.forms
                     // = 96 in and d = 9.25 in give a ratio of about 10.4, so le = 1.63 * 96 +
                     // 27.75, about 184.2 in. A zero depth makes the ratio infinite, which picks
                     // the 1.84 branch.
-                    if ((unbTopLen / num) < 7f)
+                    if ((unbTopLen / depth) < 7f)
                     {
                         length = 2.06f * unbTopLen;
                     }
-                    else if ((unbTopLen / num) <= 14.3)
+                    else if ((unbTopLen / depth) <= 14.3)
                     {
-                        length = (1.63f * unbTopLen) + (3f * num);
+                        length = (1.63f * unbTopLen) + (3f * depth);
                     }
                     else
                     {
@@ -1515,29 +1515,29 @@ namespace WELLERO.forms
                     str = str + "LL reduction \t" + this.llreduction_L + "  " + this.llreduction_Lr + "\n";
                 }
 
-                float num = this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val * this.BWoodProp.E_Asd_x;
-                str = str + "E = " + this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val.ToString() + " x " + this.BWoodProp.E_Asd_x.ToString() + " = " + num.ToString() + " psi\n";
+                float Eadj = this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val * this.BWoodProp.E_Asd_x;
+                str = str + "E = " + this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val.ToString() + " x " + this.BWoodProp.E_Asd_x.ToString() + " = " + Eadj.ToString() + " psi\n";
 
                 if (this.BWoodProp.Length_le != 0f)
                 {
                     float width = this.su.ConvertToFloat(this.BMWIDTH, 0f, 2);
-                    float num3 = this.su.ConvertToFloat(this.BMDEPTH, 0f, 2);
+                    float depth = this.su.ConvertToFloat(this.BMDEPTH, 0f, 2);
                     if ((this.MultiBmNum > 1) && this.bUseMultiBmWidth_Cl)
                     {
                         width *= this.MultiBmNum;
                     }
-                    float num4 = 50f;
-                    float num5 = (float)Math.Round(Math.Sqrt((double)((BWoodProp.Length_le * num3) / width / width)), 2);
-                    if (Math.Abs(num5) <= num4)
+                    float RbLimit = 50f;
+                    float Rb = (float)Math.Round(Math.Sqrt((double)((BWoodProp.Length_le * depth) / width / width)), 2);
+                    if (Math.Abs(Rb) <= RbLimit)
                     {
                         str = str + "Le = " + this.BWoodProp.Length_le +
-                            "  Rb = " + num5 + "\n\n";
+                            "  Rb = " + Rb + "\n\n";
                     }
                     else
                     {
                         str += "\n";
-                        str = str + "b = " + width + "  d = " + num3 + "  ";
-                        str = str + "Le = " + this.BWoodProp.Length_le + "  Rb = " + num5 + "  >  50  -> NG\n\n";
+                        str = str + "b = " + width + "  d = " + depth + "  ";
+                        str = str + "Le = " + this.BWoodProp.Length_le + "  Rb = " + Rb + "  >  50  -> NG\n\n";
                     }
                 }
             }
@@ -1743,11 +1743,11 @@ namespace WELLERO.forms
                             string attrNodeVal = this.xu.GetAttrNodeVal(node3, "key");
                             if (attrNodeVal != "")
                             {
-                                float num2 = this.su.ConvertToFloat(attrNodeVal, 0f);
+                                float cd = this.su.ConvertToFloat(attrNodeVal, 0f);
                                 string desc = this.xu.GetAttrNodeVal(node3, "desc");
                                 string ldcombn = this.xu.GetAttrNodeVal(node3, "ldcombn");
-                                float val = this.su.ConvertToFloat(this.xu.GetAttrNodeVal(node3, "value"), 0f);
-                                hashtable[num2] = new CombnForce(val, desc, ldcombn);
+                                float forceval = this.su.ConvertToFloat(this.xu.GetAttrNodeVal(node3, "value"), 0f);
+                                hashtable[cd] = new CombnForce(forceval, desc, ldcombn);
                             }
                         }
                     }
@@ -1809,48 +1809,48 @@ namespace WELLERO.forms
             // every row has four columns.
             if (this.bWood || this.bSteel)
             {
-                string text2 = "";
+                string post0Cell = "";
                 if (this.post0.sizedesc_selected != "")
                 {
                     if (this.post0.bPtCheck)
                     {
-                        text2 = "<" + color.ToArgb().ToString() + "|Color>";
+                        post0Cell = "<" + color.ToArgb().ToString() + "|Color>";
                     }
                     else
                     {
-                        text2 = "<" + color2.ToArgb().ToString() + "|Color>";
+                        post0Cell = "<" + color2.ToArgb().ToString() + "|Color>";
                     }
                     if (this.post0.count > 1)
                     {
-                        text2 = text2 + this.post0.count.ToString() + " - " + this.post0.sizedesc_selected;
+                        post0Cell = post0Cell + this.post0.count.ToString() + " - " + this.post0.sizedesc_selected;
                     }
                     else
                     {
-                        text2 = text2 + this.post0.sizedesc_selected;
+                        post0Cell = post0Cell + this.post0.sizedesc_selected;
                     }
                 }
-                strArray[index++] = text2;
-                string str3 = "";
+                strArray[index++] = post0Cell;
+                string post1Cell = "";
                 if (this.post1.sizedesc_selected != "")
                 {
                     if (this.post1.bPtCheck)
                     {
-                        str3 = "<" + color.ToArgb().ToString() + "|Color>";
+                        post1Cell = "<" + color.ToArgb().ToString() + "|Color>";
                     }
                     else
                     {
-                        str3 = "<" + color2.ToArgb().ToString() + "|Color>";
+                        post1Cell = "<" + color2.ToArgb().ToString() + "|Color>";
                     }
                     if (this.post1.count > 1)
                     {
-                        str3 = str3 + this.post1.count.ToString() + " - " + this.post1.sizedesc_selected;
+                        post1Cell = post1Cell + this.post1.count.ToString() + " - " + this.post1.sizedesc_selected;
                     }
                     else
                     {
-                        str3 = str3 + this.post1.sizedesc_selected;
+                        post1Cell = post1Cell + this.post1.sizedesc_selected;
                     }
                 }
-                strArray[index++] = str3;
+                strArray[index++] = post1Cell;
             }
             else
             {
@@ -1865,8 +1865,8 @@ namespace WELLERO.forms
             string[] strArray = new string[5];
             int index = 0;
             string bMSIZE = this.BMSIZE;
-            float num2 = (float)this.S;
-            float num3 = this.I;
+            float sRounded = (float)this.S;
+            float iRounded = this.I;
             string s = ElName;
             if (ElName.Length > 0x10)
             {
@@ -1881,22 +1881,22 @@ namespace WELLERO.forms
             strArray[index++] = this.BMWIDTH + " / " + this.BMDEPTH + " / " + this.AREA.ToString("F2");
             if (this.S > 100f)
             {
-                num2 = (float)Math.Round((double)this.S, 1);
+                sRounded = (float)Math.Round((double)this.S, 1);
             }
             else
             {
-                num2 = (float)Math.Round((double)this.S, 2);
+                sRounded = (float)Math.Round((double)this.S, 2);
             }
             if (this.I > 1000f)
             {
-                num3 = (float)Math.Round((double)this.I, 0);
+                iRounded = (float)Math.Round((double)this.I, 0);
             }
             else
             {
-                num3 = (float)Math.Round((double) this.I, 2);
+                iRounded = (float)Math.Round((double) this.I, 2);
             }
-            strArray[index++] = num2 + " / " +
-                num3 + " / " + this.GetBmWt().ToString("F2");
+            strArray[index++] = sRounded + " / " +
+                iRounded + " / " + this.GetBmWt().ToString("F2");
             if (this.bCFS || this.bSteel)
             {
                 strArray[index++] = "";
@@ -1913,21 +1913,21 @@ namespace WELLERO.forms
 
         public float GetEI()
         {
-            float num;
+            float E_psf;
             if (this.bCFS || this.bSteel)
             {
                 // E is multiplied by 12 twice to turn psi into pounds per square foot, matching
                 // the ft^4 moment of inertia below. For wood, E is first scaled by the product of
                 // the "E" adjustment factors; steel and CFS use E unadjusted.
-                num = (this.E * 12f) * 12f;
+                E_psf = (this.E * 12f) * 12f;
             }
             else
             {
-                num = ((this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val * this.E) * 12f) * 12f;
+                E_psf = ((this.AdjFactors_ForBmType.GetItem("E").GetFactorsProduct().val * this.E) * 12f) * 12f;
             }
-            float num2 = (((this.I / 12f) / 12f) / 12f) / 12f * this.MultiBmNum; // Multiple beam 
+            float I_ft4 = (((this.I / 12f) / 12f) / 12f) / 12f * this.MultiBmNum; // Multiple beam 
 
-            return num * num2;
+            return E_psf * I_ft4;
         }
 
         public float GetCfCv()
