@@ -60,11 +60,11 @@ namespace WELLERO.forms
 
         void PB_Bm_MouseLeave(object sender, System.EventArgs e)
         {
-            PicBox_BeamDesign obj = (PicBox_BeamDesign)sender;
+            PicBox_BeamDesign picbox = (PicBox_BeamDesign)sender;
             // Clearing the rectangle on leave removes the drag preview, since Paint draws it only
             // when the rectangle is not empty.
             this.dragRect_DC = Rectangle.Empty;
-            obj.Invalidate();
+            picbox.Invalidate();
         }
 
         void PB_Bm_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -78,7 +78,7 @@ namespace WELLERO.forms
 
         void PB_Bm_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            PicBox_BeamDesign obj = (PicBox_BeamDesign)sender;
+            PicBox_BeamDesign picbox = (PicBox_BeamDesign)sender;
             if (tbctrl_BmDesign.SelectedTab != tbpage_ModifyLoads)
                 return;
             ToolBarButton btn = TBUtil.FindPushButton(tbr_ModLd_LdClass.Buttons);
@@ -146,7 +146,7 @@ namespace WELLERO.forms
 
                     if (txtbox_val != null && cbx_ld != null && txtbox_val.Text != "")
                     {
-                        bool flag = true;
+                        bool bAddRow = true;
                         DataRow rows = ((DataView)(this.dg_ModLd.DataSource)).Table.NewRow();
                         cbx_ldtypes.Text = ldtype.name;
                         rows[ModifyBmLd.ldclass.ToString()] = this.cbx_ldtypes.Text;
@@ -169,7 +169,7 @@ namespace WELLERO.forms
                             // Distributed length is the dragged pixel width times scale. A
                             // zero-width drag clears the flag, so no row is added.
                             rows[ModifyBmLd.length.ToString()] = Math.Round(dragRect_DC.Width * this.PB_Bm.scale, 2).ToString();
-                            flag = dragRect_DC.Width != 0;
+                            bAddRow = dragRect_DC.Width != 0;
                         }
                         // The sign of the entered value picks the load direction. Zero or
                         // non-numeric text converts to 0 and gives "Ver Z-".
@@ -205,7 +205,7 @@ namespace WELLERO.forms
 
                         // Only added rows are selected, recorded in SelectedLdName for
                         // highlighting in Paint, and have their input box cleared.
-                        if (flag)
+                        if (bAddRow)
                         {
                             ((DataView)(this.dg_ModLd.DataSource)).Table.Rows.Add(rows);
                             this.dg_ModLd.Select(((DataView)(this.dg_ModLd.DataSource)).Table.Rows.Count - 1);
@@ -219,13 +219,13 @@ namespace WELLERO.forms
             // Drag state is reset even when no load class button is pressed.
             this.bMouseDown = false;
             this.dragRect_DC = Rectangle.Empty;
-            obj.Invalidate();
-            obj.Update();
+            picbox.Invalidate();
+            picbox.Update();
         }
 
         void PB_Bm_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            PicBox_BeamDesign obj = (PicBox_BeamDesign)sender;
+            PicBox_BeamDesign picbox = (PicBox_BeamDesign)sender;
 
             int mouseLength = e.X;
             // Cursor position converted from device to world coordinates; the status text and the
@@ -295,8 +295,8 @@ namespace WELLERO.forms
                         if (ld.Factor != 1)
                             distr += ld.Factor.ToString() + "x";
 
-                        float val = FUtil.LinearInterpolation(ld.W2, ld.W1, ld.X + ld.L, ld.X, mouseXY.X);
-                        distr += Math.Round(val, 2).ToString();
+                        float wAtMouse = FUtil.LinearInterpolation(ld.W2, ld.W1, ld.X + ld.L, ld.X, mouseXY.X);
+                        distr += Math.Round(wAtMouse, 2).ToString();
                     }
                 }
                 str += x.ToString() + "  V: " + v.ToString() + "  M: " + m.ToString();
@@ -329,7 +329,7 @@ namespace WELLERO.forms
                     // mouse to be held down.
                     this.dragRect_DC.X = e.X;
                     this.dragRect_DC.Y = e.Y;
-                    obj.Invalidate();
+                    picbox.Invalidate();
                 }
                 if (this.bMouseDown && btn == this.tbr_btn_w)//w loads
                 {
@@ -350,7 +350,7 @@ namespace WELLERO.forms
                         this.dragRect_DC.Width = 0;
                         this.dragRect_DC.Height = 0;
                     }
-                    obj.Invalidate();
+                    picbox.Invalidate();
                 }
             }
 
@@ -664,10 +664,10 @@ namespace WELLERO.forms
                 DistrLineLoad wt = new DistrLineLoad(BmWt);
                 wt.W1 = wt.W2 = BProp.GetBmWt();
 
-                float str = (float)Math.Round(wt.W1, 3);
+                float selfwt = (float)Math.Round(wt.W1, 3);
                 // The label shows the member count times the rounded per-member weight, as in
                 // "2x3.456 plf".
-                g.DrawString("Beam Self Weight: " + BProp.MultiBmNum.ToString() + "x" + str.ToString() + " plf",
+                g.DrawString("Beam Self Weight: " + BProp.MultiBmNum.ToString() + "x" + selfwt.ToString() + " plf",
                     drawFont, drawBrush, new PointF(PB_Bm.BeamLoc.DC.X + PB_Bm.BmSize.DC.X / 3, PB_Bm.BeamLoc.DC.Y + 1));
 
             }
@@ -709,25 +709,25 @@ namespace WELLERO.forms
                         // strength box only.
                         if (combn != null && !this.cbx_ldcombos.Items.Contains(combn.name))
                         {
-                            bool flag = false;
+                            bool bShow = false;
                             // Regular combinations are shown unless excluded. Special seismic
                             // combinations are shown only when explicitly included.
                             if (!combn.IsSpecialSeismicLdCombn())
                             {
                                 if (!ExcludeLdCombn.Contains(combn.name))
                                 {
-                                    flag = true;
+                                    bShow = true;
                                 }
                             }
                             else
                             {
                                 if (IncludeLdCombn.Contains(combn.name))
                                 {
-                                    flag = true;
+                                    bShow = true;
                                 }
                             }
 
-                            if (flag)
+                            if (bShow)
                             {
                                 bool bStrength = false, bDefl = false;
                                 if (combn.leveltypes_Bm != null)
