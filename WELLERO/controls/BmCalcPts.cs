@@ -150,24 +150,24 @@ namespace WELLERO.controls
 			{
 				for (int i = 0; i < this.Pt.Length; i++)
 				{
-					float num = 0f;
-					float num2 = 0f;
+					float lowX = 0f;
+					float highX = 0f;
 					if (i == 0)
 					{
-						num = this.Pt[i].deflpts.X;
-						num2 = this.Pt[i].deflpts.X + increment / 2f;
+						lowX = this.Pt[i].deflpts.X;
+						highX = this.Pt[i].deflpts.X + increment / 2f;
 					}
 					if (i > 0 && i < this.Pt.Length - 1)
 					{
-						num = this.Pt[i].deflpts.X - increment / 2f;
-						num2 = this.Pt[i].deflpts.X + increment / 2f;
+						lowX = this.Pt[i].deflpts.X - increment / 2f;
+						highX = this.Pt[i].deflpts.X + increment / 2f;
 					}
 					if (i == this.Pt.Length - 1)
 					{
-						num = this.Pt[i].deflpts.X - increment / 2f;
-						num2 = this.Pt[i].deflpts.X;
+						lowX = this.Pt[i].deflpts.X - increment / 2f;
+						highX = this.Pt[i].deflpts.X;
 					}
-					if (X >= num && X <= num2)
+					if (X >= lowX && X <= highX)
 					{
 						result = i;
 						break;
