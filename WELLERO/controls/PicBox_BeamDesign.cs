@@ -223,8 +223,8 @@ namespace WELLERO.controls
 		public PointF DC2WC(PointF dc)
 		{
 			this.scale = this.BmSize.WC.X / this.BmSize.DC.X;
-			float num = this.Offset.DC.X * this.scale;
-			return new PointF(dc.X * this.scale - num, dc.Y);
+			float offsetWcX = this.Offset.DC.X * this.scale;
+			return new PointF(dc.X * this.scale - offsetWcX, dc.Y);
 		}
 
 		public void DC2WC()
@@ -248,12 +248,12 @@ namespace WELLERO.controls
 		public void WC2DC()
 		{
 			this.scale = this.BmSize.WC.X / this.BmSize.DC.X;
-			float num = 1f / this.scale;
-			this.BeamLoc.DC.X = this.BeamLoc.WC.X * num + this.Offset.DC.X;
+			float pixelsPerUnit = 1f / this.scale;
+			this.BeamLoc.DC.X = this.BeamLoc.WC.X * pixelsPerUnit + this.Offset.DC.X;
 			this.BeamLoc.DC.Y = this.BeamLoc.WC.Y;
-			this.LSupportLoc.DC.X = this.LSupportLoc.WC.X * num + this.Offset.DC.X;
+			this.LSupportLoc.DC.X = this.LSupportLoc.WC.X * pixelsPerUnit + this.Offset.DC.X;
 			this.LSupportLoc.DC.Y = this.LSupportLoc.WC.Y;
-			this.RSupportLoc.DC.X = this.RSupportLoc.WC.X * num + this.Offset.DC.X;
+			this.RSupportLoc.DC.X = this.RSupportLoc.WC.X * pixelsPerUnit + this.Offset.DC.X;
 			this.RSupportLoc.DC.Y = this.RSupportLoc.WC.Y;
 		}
 
