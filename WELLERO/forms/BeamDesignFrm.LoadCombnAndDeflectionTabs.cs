@@ -402,13 +402,13 @@ namespace WELLERO.forms
         {
             if (BuildingCode != null)
             {
-                foreach (Object obj in BuildingCode.LdGroupList)
+                foreach (Object ldgrpname in BuildingCode.LdGroupList)
                 {
-                    LoadGroup ldgrp = LdGroups.FindItemByName((string)obj);
+                    LoadGroup ldgrp = LdGroups.FindItemByName((string)ldgrpname);
                     if (ldgrp == null) // Handle NZS BaseCode
-                        ldgrp = LdGroups.FindItemByName(obj.ToString().Replace("ASD Regular", "ASCE7-22 ASD Regular"));
+                        ldgrp = LdGroups.FindItemByName(ldgrpname.ToString().Replace("ASD Regular", "ASCE7-22 ASD Regular"));
                     if (ldgrp == null) // Handle NZS BaseCode
-                        ldgrp = LdGroups.FindItemByName(obj.ToString().Replace("Special Seismic", "Seismc Effects"));
+                        ldgrp = LdGroups.FindItemByName(ldgrpname.ToString().Replace("Special Seismic", "Seismc Effects"));
 
                     if (ldgrp != null)
                     {
@@ -455,13 +455,13 @@ namespace WELLERO.forms
                 // If no "E" load type exists, ldtype_QE is null and is still passed to
                 // ContainThisLdType.
                 LoadType ldtype_QE = ldtypes.FindItemByName("E");
-                foreach (Object obj in BuildingCode.LdGroupList)
+                foreach (Object ldgrpname in BuildingCode.LdGroupList)
                 {
-                    LoadGroup ldgrp = LdGroups.FindItemByName((string)obj);
+                    LoadGroup ldgrp = LdGroups.FindItemByName((string)ldgrpname);
                     if (ldgrp == null) // Handle NZS BaseCode
-                        ldgrp = LdGroups.FindItemByName(obj.ToString().Replace("ASD Regular", "ASCE7-22 ASD Regular"));
+                        ldgrp = LdGroups.FindItemByName(ldgrpname.ToString().Replace("ASD Regular", "ASCE7-22 ASD Regular"));
                     if (ldgrp == null) // Handle NZS BaseCode
-                        ldgrp = LdGroups.FindItemByName(obj.ToString().Replace("Special Seismic", "Seismc Effects"));
+                        ldgrp = LdGroups.FindItemByName(ldgrpname.ToString().Replace("Special Seismic", "Seismc Effects"));
                     if (ldgrp != null)
                     {
                         foreach (LoadCombination ldcombn in ldgrp.LdCombns)
