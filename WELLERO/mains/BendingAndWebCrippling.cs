@@ -84,13 +84,13 @@ namespace WELLERO.mains
         /// </summary>
         private double GetM(WebCripplingCondition wcc)
         {
-            int num = mo_innerForces.Pt.Length;
-            // Math.Floor takes the start of the segment that contains the load position; the num
-            // stations span num - 1 segments.
-            int i = Convert.ToInt32(System.Math.Floor(System.Math.Abs(wcc.md_position) / mo_member.mo_length.md_Length * (num - 1)));
-            if (i >= num -1) return mo_innerForces.Pt[num-1].momentpts.Y;
+            int npts = mo_innerForces.Pt.Length;
+            // Math.Floor takes the start of the segment that contains the load position; the npts
+            // stations span npts - 1 segments.
+            int i = Convert.ToInt32(System.Math.Floor(System.Math.Abs(wcc.md_position) / mo_member.mo_length.md_Length * (npts - 1)));
+            if (i >= npts -1) return mo_innerForces.Pt[npts-1].momentpts.Y;
             if (i <= 0) return mo_innerForces.Pt[0].momentpts.Y;
-            double len = mo_member.mo_length.md_Length/(num - 1);
+            double len = mo_member.mo_length.md_Length/(npts - 1);
             double temp = System.Math.Abs(wcc.md_position)-i*len;
             double m1 = mo_innerForces.Pt[i].momentpts.Y;
             double m2 = mo_innerForces.Pt[i+1].momentpts.Y;
