@@ -123,10 +123,10 @@ namespace WELLERO.mains
 			ArrayList conditions = new ArrayList();
 			//determine the number of point loads
 		
-			int num = mo_ptlist.Count;
+			int nptlds = mo_ptlist.Count;
 			// A single load is always treated as end loading on one flange with the bottom bearing
 			// length.
-			if (num ==1)
+			if (nptlds ==1)
 			{
 				wcc.mb_endLoading = true;
 				wcc.mb_oneFlange = true;
@@ -152,7 +152,7 @@ namespace WELLERO.mains
                 double enough1 = ps.mo_shape.md_h * 1.5 +mo_member.mo_length.md_TopBearingLen/2;
                 double enough2 = ps.mo_shape.md_h * 1.5 + mo_member.mo_length.md_BottomBearingLen / 2;
                 
-                for (int i=0; i<num; ++i)
+                for (int i=0; i<nptlds; ++i)
 				{
 					PtLd ptld =(PtLd) ((ArrayList)mo_ptlist)[i] ;
                     wcc.md_pointLoad = Math.Round((double)(ptld.P * ptld.Factor), 2);
@@ -161,7 +161,7 @@ namespace WELLERO.mains
 					double temp = mo_member.mo_length.md_Length;
 					// Finds the nearest load on the opposite flange, starting from the member
 					// length as the largest possible gap.
-					for (int j=0;j<num;++j)
+					for (int j=0;j<nptlds;++j)
 					{
 						if (i!=j)
 						{
