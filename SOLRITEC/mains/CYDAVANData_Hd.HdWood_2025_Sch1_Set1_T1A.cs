@@ -24,11 +24,11 @@ namespace SOLRITEC.mains
 
 			// Only the column-code array is shared by all rows. The row array is replaced with a
 			// new array for each row, so changing one row never affects another.
-			string[] codeCutRowPattern, codeExtraRows;
+			string[] cols, codeExtraRows;
 
 			// Appends run in sequence, so the returned text keeps the exact row order of the calls
 			// below. Moving a block changes the position of that row in the output.
-			System.Text.StringBuilder htmlRaw = new System.Text.StringBuilder();
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
 
 			// Table parameters
@@ -37,14 +37,14 @@ namespace SOLRITEC.mains
 			// Every row array must have exactly 16 entries, one for each code here, matched by
 			// index. Adding or removing a code means changing every row below. A row with a
 			// missing or extra entry would shift all later values into the wrong columns.
-			codeCutRowPattern = new string[] { 
+			cols = new string[] { 
 				"C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", 
 				"C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
 
 			// The first row differs from the others. It uses "Y" in C1, the generic "Nominal"
 			// entries, a C8 of 100 and "None" for the last two fields. It is built inline, not
 			// through codeExtraRows.
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, new string[] { 
+			sb.Append(BuildXmlStr(cols, new string[] { 
 				"Y", "Nominal", "Nominal load", "", "", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" }, tableIndex));
 
 
@@ -63,7 +63,7 @@ namespace SOLRITEC.mains
 
 			// Each Append reuses tableIndex, so every row carries "T1A". A row passed a different
 			// index would be tagged with another table even though it sits inside this string.
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -72,7 +72,7 @@ namespace SOLRITEC.mains
 				"", "", "5.45", "910", "", "0",
 				"(6) #9 x 1.5\" SD screws.", "3/8\" Rod" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 
@@ -82,7 +82,7 @@ namespace SOLRITEC.mains
 				"", "", "6.99", "1350", "", "0", 
 				"(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -91,7 +91,7 @@ namespace SOLRITEC.mains
 				"", "", "14.13", "1950", "", "0",
 				"(12) 0.148\" x 1.5\" nails.", "1/2\" PAB4" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -100,7 +100,7 @@ namespace SOLRITEC.mains
 				"", "", "19.06", "2135", "", "0",
 				"(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -109,7 +109,7 @@ namespace SOLRITEC.mains
 				"", "", "16.76", "2145", "", "0",
 				"(8) 1/4\" x 1.5\" SDS screws.", "1/2\" PAB4" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -118,7 +118,7 @@ namespace SOLRITEC.mains
 				"", "", "16.76", "2145", "", "0",
 				"(8) 1/4\" x 2.5\" SDS screws.", "1/2\" PAB4" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -127,7 +127,7 @@ namespace SOLRITEC.mains
 				"", "", "17.77", "2275", "", "0",
 				"(12) 0.148\" x 2.5\" nails.", "5/8\" SSTB16" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -136,7 +136,7 @@ namespace SOLRITEC.mains
 				"", "", "20.71", "2320", "", "0",
 				"(12) #9 x 1.5\" SD screws.", "1/2\" PAB4" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 
@@ -149,7 +149,7 @@ namespace SOLRITEC.mains
 				"", "", "26.18", "2565", "", "0",
 				"(20) 0.148\" x 3\" nails.", "8\" embedment" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			// This row shares its C8 value (2565) and fasteners with the /shtg row above it. It
@@ -161,7 +161,7 @@ namespace SOLRITEC.mains
 				"", "", "33.54", "2565", "", "0",
 				"(20) 0.148\" x 3\" nails.", "8\" embedment" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -170,7 +170,7 @@ namespace SOLRITEC.mains
 				"", "", "18.9", "2570", "", "0",
 				"(12) #9 x 1.5\" SD screws.", "5/8\" SSTB16" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 
@@ -180,7 +180,7 @@ namespace SOLRITEC.mains
 				"", "", "33.33", "3000", "", "0",
 				"(18) 0.148\" x 1.5\" nails.", "5/8\" SSTB20" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 
@@ -190,7 +190,7 @@ namespace SOLRITEC.mains
 				"", "", "34.94", "3075", "", "0",
 				"(6) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB16" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 
@@ -200,7 +200,7 @@ namespace SOLRITEC.mains
 				"", "", "26.08", "3130", "", "0",
 				"(2) 5/8\" dia. MB.", "5/8\" SSTB16" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 
@@ -212,7 +212,7 @@ namespace SOLRITEC.mains
 				"", "", "26.08", "3130", "", "0",
 				"(2) 5/8\" dia. MB.", "5/8\" SSTB16" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -221,7 +221,7 @@ namespace SOLRITEC.mains
 				"", "", "41.98", "3610", "", "0",
 				"(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB20" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -230,7 +230,7 @@ namespace SOLRITEC.mains
 				"", "", "32.57", "4020", "", "0",
 				"(24) 0.148\" x 3\" nails.", "10\" embedment" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -239,7 +239,7 @@ namespace SOLRITEC.mains
 				"", "", "40.64", "4020", "", "0",
 				"(24) 0.148\" x 3\" nails.", "10\" embedment" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -248,7 +248,7 @@ namespace SOLRITEC.mains
 				"", "", "39.47", "4065", "", "0",
 				"(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			// Three description values, on this row and on the two HTT5 16d rows, have a trailing
@@ -259,7 +259,7 @@ namespace SOLRITEC.mains
 				"", "", "34.43", "4235", "", "0",
 				"(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB20" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -268,7 +268,7 @@ namespace SOLRITEC.mains
 				"", "", "39.78", "4455", "", "0",
 				"(18) #10 x 1.5 SD screws.", "5/8\" SSTB20" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -277,7 +277,7 @@ namespace SOLRITEC.mains
 				"", "", "39.78", "4455", "", "0",
 				"(18) #10 x 2.5 SD screws.", "5/8\" SSTB20" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 
@@ -287,7 +287,7 @@ namespace SOLRITEC.mains
 				"", "", "28.88", "4505", "", "0",
 				"(2) 3/4\" dia. MB.", "5/8\" SSTB24" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 
@@ -299,7 +299,7 @@ namespace SOLRITEC.mains
 				"", "", "39.96", "4555", "", "0",
 				"(26) #10 x 1.5 SD screws.", "5/8\" SSTB24" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -308,7 +308,7 @@ namespace SOLRITEC.mains
 				"", "", "40.04", "4565", "", "0",
 				"(10) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB20" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -317,7 +317,7 @@ namespace SOLRITEC.mains
 				"", "", "40.26", "4670", "", "0",
 				"(26) 0.148\" x 2.5\" nails.", "5/8\" SSTB20" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -326,7 +326,7 @@ namespace SOLRITEC.mains
 				"", "", "48.3", "4830", "", "0",
 				"(26) #10 x 1.5 SD screws.", "3/4\" PAB6" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -335,7 +335,7 @@ namespace SOLRITEC.mains
 				"", "", "32.9", "4935", "", "0",
 				"(2) 3/4\" dia. MB.", "5/8\" SSTB24" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -344,7 +344,7 @@ namespace SOLRITEC.mains
 				"", "", "37.7", "5090", "", "0",
 				"(26) 0.162\" x 2.5\" nails.", "5/8\" SSTB24" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -353,7 +353,7 @@ namespace SOLRITEC.mains
 				"", "", "42.07", "5090", "", "0",
 				"(26) 0.162\" x 2.5\" nails.", "3/4\" PAB6" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -362,7 +362,7 @@ namespace SOLRITEC.mains
 				"", "", "32.23", "5285", "", "0",
 				"(30) 0.148\" x 3\" nails.", "14\" embedment" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -371,7 +371,7 @@ namespace SOLRITEC.mains
 				"", "", "44.79", "5285", "", "0",
 				"(30) 0.148\" x 3\" nails.", "14\" embedment" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -380,7 +380,7 @@ namespace SOLRITEC.mains
 				"", "", "49.09", "5645", "", "0",
 				"(14) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB24" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			// The HDQ8 descriptions contain a comma after "/1P", unlike the other rows. The text
@@ -391,7 +391,7 @@ namespace SOLRITEC.mains
 				"", "", "78.29", "5715", "", "0",
 				"(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -400,7 +400,7 @@ namespace SOLRITEC.mains
 				"", "", "46.8", "6645", "", "0",
 				"(3) 3/4\" dia. MB.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -409,7 +409,7 @@ namespace SOLRITEC.mains
 				"", "", "58.32", "6765", "", "0",
 				"(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -418,7 +418,7 @@ namespace SOLRITEC.mains
 				"", "", "61.68", "6970", "", "0",
 				"(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -427,7 +427,7 @@ namespace SOLRITEC.mains
 				"", "", "47.47", "7310", "", "0",
 				"(3) 3/4\" dia. MB.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -436,7 +436,7 @@ namespace SOLRITEC.mains
 				"", "", "47.39", "7345", "", "0",
 				"(3) 3/4\" dia. MB.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -445,7 +445,7 @@ namespace SOLRITEC.mains
 				"", "", "83.85", "7630", "", "0",
 				"(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -454,7 +454,7 @@ namespace SOLRITEC.mains
 				"", "", "48.68", "7740", "", "0",
 				"(3) 7/8\" dia. MB.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -463,7 +463,7 @@ namespace SOLRITEC.mains
 				"", "", "69.65", "7870", "", "0",
 				"(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -472,7 +472,7 @@ namespace SOLRITEC.mains
 				"", "", "97.16", "9230", "", "0",
 				"(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -481,7 +481,7 @@ namespace SOLRITEC.mains
 				"", "", "69.6", "9535", "", "0",
 				"(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			// This row and the next one share C8 (9920) and C11 (55.73). They are distinguished
@@ -492,7 +492,7 @@ namespace SOLRITEC.mains
 				"", "", "55.73", "9920", "", "0",
 				"(3) 7/8\" dia. MB.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -501,7 +501,7 @@ namespace SOLRITEC.mains
 				"", "", "55.73", "9920", "", "0",
 				"(3) 7/8\" dia. MB.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -510,7 +510,7 @@ namespace SOLRITEC.mains
 				"", "", "56.06", "10035", "", "0",
 				"(3) 7/8\" dia. MB.", "7/8\" SSTB28" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -519,7 +519,7 @@ namespace SOLRITEC.mains
 				"", "", "88.28", "10770", "", "0",
 				"(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -528,7 +528,7 @@ namespace SOLRITEC.mains
 				"", "", "81.57", "11175", "", "0",
 				"(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -537,7 +537,7 @@ namespace SOLRITEC.mains
 				"", "", "66.37", "11350", "", "0",
 				"(4) 1\" dia. MB.", "1\" SB1x30" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			// C16 is "1-1/8\" Rod" here, while C5 reads "1-1/8\" rod". The two fields hold
@@ -548,7 +548,7 @@ namespace SOLRITEC.mains
 				"", "", "68.86", "11775", "", "0",
 				"(4) 1\" dia. MB.", "1-1/8\" Rod" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -557,7 +557,7 @@ namespace SOLRITEC.mains
 				"", "", "90.15", "11810", "", "0",
 				"(24) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -566,7 +566,7 @@ namespace SOLRITEC.mains
 				"", "", "74.06", "12665", "", "0",
 				"(4) 1\" dia. MB.", "1\" SB1x30" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -575,7 +575,7 @@ namespace SOLRITEC.mains
 				"", "", "121.64", "13015", "", "0",
 				"(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -584,7 +584,7 @@ namespace SOLRITEC.mains
 				"", "", "75.34", "13335", "", "0",
 				"(4) 1\" dia. MB.", "1-1/8\" Rod" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -593,7 +593,7 @@ namespace SOLRITEC.mains
 				"", "", "128.13", "13710", "", "0",
 				"(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -602,7 +602,7 @@ namespace SOLRITEC.mains
 				"", "", "87.78", "14220", "", "0",
 				"(4) 1\" dia. MB.", "1\" SB1x30" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -611,7 +611,7 @@ namespace SOLRITEC.mains
 				"", "", "81.3", "14390", "", "0",
 				"(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -620,7 +620,7 @@ namespace SOLRITEC.mains
 				"", "", "83.98", "14445", "", "0",
 				"(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -629,7 +629,7 @@ namespace SOLRITEC.mains
 				"", "", "79.56", "15435", "", "0",
 				"(4) 1\" dia. MB.", "1-1/8\" Rod" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -638,7 +638,7 @@ namespace SOLRITEC.mains
 				"", "", "95.74", "15510", "", "0",
 				"(4) 1\" dia. MB.", "1-1/8\" Rod" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -647,7 +647,7 @@ namespace SOLRITEC.mains
 				"", "", "87.62", "16735", "", "0",
 				"(5) 1\" dia. MB.", "1-1/8\" Rod" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -656,7 +656,7 @@ namespace SOLRITEC.mains
 				"", "", "83.88", "16775", "", "0",
 				"(5) 1\" dia. MB.", "1-1/8\" Rod" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			// This row and the next one have "#1" in their descriptions. Their C8 values (19070
@@ -667,7 +667,7 @@ namespace SOLRITEC.mains
 				"", "", "139.2", "19070", "", "0",
 				"(5) 1\" dia. MB.", "1-1/4\" Rod" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -676,7 +676,7 @@ namespace SOLRITEC.mains
 				"", "", "107.56", "19360", "", "0",
 				"(5) 1\" dia. MB.", "1-1/4\" Rod" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			// The custom rows start here, numbered from 10 to 19. Each one repeats the nominal
@@ -690,7 +690,7 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -699,7 +699,7 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -708,7 +708,7 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -717,7 +717,7 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -726,7 +726,7 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -735,7 +735,7 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -744,7 +744,7 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -753,7 +753,7 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -762,7 +762,7 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 			codeExtraRows = new string[] { 
@@ -771,13 +771,13 @@ namespace SOLRITEC.mains
 				"", "", "10", "100", "", "0",
 				"None", "None" };
 
-			htmlRaw.Append(BuildXmlStr(codeCutRowPattern, codeExtraRows, tableIndex));
+			sb.Append(BuildXmlStr(cols, codeExtraRows, tableIndex));
 
 
 
 			// Returns the concatenated row fragments. It never returns null, and it contains
 			// exactly one fragment per BuildXmlStr call above.
-			return htmlRaw.ToString();
+			return sb.ToString();
 
 
 		}
