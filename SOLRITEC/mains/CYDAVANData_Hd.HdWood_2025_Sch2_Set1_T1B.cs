@@ -18,15 +18,15 @@ namespace SOLRITEC.mains
         public static string InitHdWood_2025_Sch2_Set1_T1B_XmlStr()
         {
             string[] stKeys;
-            System.Text.StringBuilder paHB = new System.Text.StringBuilder();
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
             // Passed with every row so that all rows appended here are tagged with the same table
             // key; the placeholder rows share it too.
             string key = "T1B";
 
             {
-                // withBlock is only another name for paHB, so every Append below goes into the
+                // withBlock is only another name for sb, so every Append below goes into the
                 // builder that is returned at the end.
-                var withBlock = paHB;
+                var withBlock = sb;
 
                 // Each value array below is paired position by position with these sixteen keys,
                 // so every row must carry exactly sixteen values in the same column order: C1 is
@@ -297,7 +297,7 @@ namespace SOLRITEC.mains
             // Returns only the appended row fragments, with no root element around them, so
             // whatever reads this string has to wrap or combine it before it can be parsed as a
             // single XML document.
-            return paHB.ToString();
+            return sb.ToString();
         }
         
     }
