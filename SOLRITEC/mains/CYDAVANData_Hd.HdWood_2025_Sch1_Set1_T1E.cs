@@ -20,7 +20,7 @@ namespace SOLRITEC.mains
             StringBuilder strBuild = new StringBuilder();
             // Every record in this catalog is tagged with the same menu id. A record added with a
             // different id would not belong to this catalog's set.
-            string menuUid = "T1E";
+            string tableName = "T1E";
 
             // Captions and values are paired by position. Every value array below must therefore
             // have exactly sixteen elements in this order, and inserting or dropping one shifts
@@ -33,187 +33,187 @@ namespace SOLRITEC.mains
             // The nominal default entry goes first and is flagged "Y". Its numbers (1.5, 3.5, 100,
             // 10, 100) match the custom slots at the end, so a blank slot starts from the same
             // values as the default.
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
 
             // Catalog rows follow in ascending order of the eighth value (910, 910, 1350 ...
             // 19360). In every row the twelfth value repeats the eighth, for example 910 and 910
             // here. When adding a row, keep both in step and insert it at its place in the
             // sequence.
             valueArr = new string[] { "N", "Nail HD", "DTT1Z /1P 8-nails 3/8\" rod", "DTT1Z full nail", "DTT1Z 3/8\" rod", "1.5", "3.5", "910", "", "", "5.45", "910", "", "-1", "(8) 0.148\" x 1.5\" nails.", "3/8\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "DTT1Z /1P 6-screws 3/8\" rod", "DTT1Z screwed", "DTT1Z 3/8\" rod", "3", "3.5", "910", "", "", "5.45", "910", "", "0", "(6) #9 x 1.5\" SD screws.", "3/8\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "LTTI31 /1P nail 5/8\" rod 2-2x4", "LTTI31 nailed", "LTTI31 5/8\" SSTB16", "3", "3.5", "1350", "", "", "6.99", "1350", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "LTTP2 /1P nail 1/2\" rod 1-2x4", "LTTP2 nailed", "LTTP2 1/2\" PAB4", "3", "3.5", "1950", "", "", "14.13", "1950", "", "0", "(12) 0.148\" x 1.5\" nails.", "1/2\" PAB4" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 1-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2135", "", "", "19.06", "2135", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             // This row and the next share type, labels, capacity and anchor rod. They differ in
             // the name, the sixth and seventh values and the screw length. Rows may repeat labels,
             // so the third value is the one that tells them apart.
             valueArr = new string[] { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 1-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "3", "3.5", "2145", "", "", "16.76", "2145", "", "0", "(8) 1/4\" x 1.5\" SDS screws.", "1/2\" PAB4" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 2-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "1.5", "5.5", "2145", "", "", "16.76", "2145", "", "0", "(8) 1/4\" x 2.5\" SDS screws.", "1/2\" PAB4" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             // The first value is the selection flag, and only some catalog rows are "Y". The type
             // text "Embed strap " keeps its trailing space. Values are passed on exactly as
             // written, so trimming it changes the stored text.
             valueArr = new string[] { "Y", "Embed strap ", "LSTHD8 /1P /shtg 6\" curb", "LSTHD8", "LSTHD8", "3", "3.5", "2225", "", "", "26.18", "2225", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             // The "/shtg" and "/stud" versions of a strap share capacity but differ in the
             // eleventh value (26.18 here versus 33.54 on the /stud row). Any edit should be made
             // to each row separately.
             valueArr = new string[] { "N", "Embed strap ", "LSTHD8 /1P /stud 6\" curb", "LSTHD8 /stud", "LSTHD8", "3", "3.5", "2225", "", "", "33.54", "2225", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 2-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2275", "", "", "17.77", "2275", "", "0", "(12) 0.148\" x 2.5\" nails.", "5/8\" SSTB16" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "LTTP2 /1P screw 1/2\" rod 2x4", "LTTP2 screwed", "LTTP2 1/2\" PAB4", "1.5", "3.5", "2320", "", "", "20.71", "2320", "", "0", "(12) #9 x 1.5\" SD screws.", "1/2\" PAB4" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "LTTP2 /1P screw 5/8\" rod 2x4", "LTTP2 screwed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2570", "", "", "18.9", "2570", "", "0", "(12) #9 x 1.5\" SD screws.", "5/8\" SSTB16" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "HTT4 /1P 5/8\" rod 1-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB24", "1.5", "3.5", "3000", "", "", "33.33", "3000", "", "0", "(18) 0.148\" x 1.5\" nails.", "5/8\" SSTB24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "HDU2 /1P 5/8\" rod 2-2x4", "HDU2", "HDU2 5/8\" SSTB20", "3", "3.5", "3075", "", "", "34.94", "3075", "", "0", "(6) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB20" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD3B /1P 5/8\" rod 2-2x4", "HD3B", "HD3B 5/8\" SSTB24", "3", "3.5", "3130", "", "", "26.08", "3130", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD3B /1P 5/8\" rod 4x4", "HD3B", "HD3B 5/8\" SSTB24", "3.5", "3.5", "3130", "", "", "26.08", "3130", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Embed strap ", "STHD10 /1P /shtg 6\" curb", "STHD10", "STHD10", "3", "3.5", "3350", "", "", "32.57", "3350", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Embed strap ", "STHD10 /1P /stud 6\" curb", "STHD10 /stud", "STHD10", "3", "3.5", "3350", "", "", "40.64", "3350", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "HTT4 /1P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "3610", "", "", "41.98", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             // The name keeps a trailing space here and in the other "16d" rows. As with the type
             // text, it is emitted unchanged.
             valueArr = new string[] { "N", "Nail HD", "HTT4 /1P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SB5/8x24", "1.5", "3.5", "4235", "", "", "34.43", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             // The fastener text here writes "1.5" with no inch mark, unlike the nail rows. The
             // value is free text and is passed on as written.
             valueArr = new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "1.5", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD5B /1P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SB5/8x24", "3", "3.5", "4505", "", "", "28.88", "4505", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SB5/8x24", "1.5", "3.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SB5/8x24", "1.5", "7.25", "4565", "", "", "40.04", "4565", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "HTT5 /1P 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SB5/8x24", "3", "3.5", "4670", "", "", "40.26", "4670", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "HTT5 /1P screw 3/4\" rod 1-2x8", "HTT5 screwed", "HTT5 3/4\" PAB6", "3", "3.5", "4830", "", "", "48.3", "4830", "", "0", "(26) #10 x 1.5 SD screws.", "3/4\" PAB6" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD5B /1P 5/8\" rod 4x4", "HD5B", "HD5B 5/8\" SB5/8x24", "3.5", "3.5", "4935", "", "", "32.9", "4935", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "HTT5 /1P 16d 5/8\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 5/8\" SB5/8x24", "3", "3.5", "5090", "", "", "37.7", "5090", "", "0", "(26) 0.162\" x 2.5\" nails.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Nail HD", "HTT5 /1P 16d 3/4\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 3/4\" PAB6", "3", "3.5", "5090", "", "", "42.07", "5090", "", "0", "(26) 0.162\" x 2.5\" nails.", "3/4\" PAB6" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Embed strap ", "STHD14 /1P /shtg 6\" curb", "STHD14", "STHD14", "3", "3.5", "5285", "", "", "32.23", "5285", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Embed strap ", "STHD14 /1P /stud 6\" curb", "STHD14 /stud", "STHD14", "3", "3.5", "5285", "", "", "44.79", "5285", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HDU5 /1P 5/8\" rod 2-2x4", "HDU5", "HDU5 5/8\" SB5/8x24", "3", "3.5", "5645", "", "", "49.09", "5645", "", "0", "(14) 1/4\" x 2.5\" SDS screws.", "5/8\" SB5/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             // This name contains a comma after "/1P". Nothing here escapes it specially, so it
             // reaches BuildXmlStr as-is.
             valueArr = new string[] { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 2-2x4", "HDQ8", "HDQ8 7/8\" PAB7", "3.5", "7.25", "5715", "", "", "78.29", "5715", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" PAB7" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD7B /1P 7/8\" rod 2-2x4", "HD7B", "HD7B 7/8\" SSTB28", "3", "3.5", "6645", "", "", "46.8", "6645", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 2-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "6765", "", "", "58.32", "6765", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 4x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "6970", "", "", "61.68", "6970", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD7B /1P 7/8\" rod 4x4", "HD7B", "HD7B 7/8\" SSTB28", "3.5", "3.5", "7310", "", "", "47.47", "7310", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD7B /1P 7/8\" rod 3-2x4", "HD7B", "HD7B 7/8\" SSTB28", "4.5", "3.5", "7345", "", "", "47.39", "7345", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 4x4", "HDQ8", "HDQ8 7/8\" PAB7", "3.5", "5.5", "7630", "", "", "83.85", "7630", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" PAB7" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x4", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "3.5", "7740", "", "", "48.68", "7740", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 3-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3.5", "3.5", "7870", "", "", "69.65", "7870", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 3-2x4", "HDQ8", "HDQ8 7/8\" PAB7", "3.5", "7.25", "9230", "", "", "97.16", "9230", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" PAB7" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x6", "HDU11", "HDU11 1\" SB1x30", "3.5", "3.5", "9535", "", "", "69.6", "9535", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 3-2x4", "HD9B", "HD9B 7/8\" SB7/8x24", "4.5", "3.5", "9920", "", "", "55.73", "9920", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SB7/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x6", "HD9B", "HD9B 7/8\" SB7/8x24", "3.5", "5.5", "9920", "", "", "55.73", "9920", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SB7/8x24" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x8", "HD9B", "HD9B 7/8\" PAB7", "3.5", "7.25", "10035", "", "", "56.06", "10035", "", "0", "(3) 7/8\" dia. MB.", "7/8\" PAB7" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "4.5", "3.5", "10770", "", "", "88.28", "10770", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x8", "HDU11", "HDU11 1\" SB1x30", "4.5", "3.5", "11175", "", "", "81.57", "11175", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD12 /1P 1\" rod 4x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "11350", "", "", "66.37", "11350", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             // Rows whose rod has no catalog code use a plain label such as "1-1/8\" Rod" as the
             // last value.
             valueArr = new string[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x4", "HD12", "HD12 1-1/8\" rod", "4.5", "3.5", "11775", "", "", "68.86", "11775", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "HHDQ11 /1P 1\" rod 4x6", "HHDQ11", "HHDQ11 1\" SB1x30", "5.5", "5.5", "11810", "", "", "90.15", "11810", "", "0", "(24) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD12 /1P 1\" rod 3-2x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "12665", "", "", "74.06", "12665", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "HHDQ14 /1P 1\" rod 4x8", "HHDQ14", "HHDQ14 1\" SB1x30", "5.5", "5.5", "13015", "", "", "121.64", "13015", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 3-2x4", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "13335", "", "", "75.34", "13335", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Screw HD", "HHDQ14 /1P 1\" rod 6x6", "HHDQ14", "HHDQ14 1\" SB1x30", "3.5", "7.25", "13710", "", "", "128.13", "13710", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD12 /1P 1\" rod 6x6", "HD12", "HD12 1\" SB1x30", "4.5", "3.5", "14220", "", "", "87.78", "14220", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x8", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "14390", "", "", "81.3", "14390", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Screw HD", "HDU14 /1P 1\" rod 6x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "14445", "", "", "83.98", "14445", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x8", "HD12", "HD12 1-1/8\" rod", "3.5", "7.25", "15435", "", "", "79.56", "15435", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 6x6", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "15510", "", "", "95.74", "15510", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 4x8", "HD19", "HD19 1-1/8\" rod", "3.5", "7.25", "16735", "", "", "87.62", "16735", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 6x6", "HD19", "HD19 1-1/8\" rod", "5.5", "5.5", "16775", "", "", "83.88", "16775", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             // The "#1" suffix keeps this name and the next one distinct from the other HD19 rows
             // that use the same rod and post size.
             valueArr = new string[] { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 6x6 #1", "HD19", "HD19 1-1/4\" rod", "3.5", "7.25", "19070", "", "", "139.2", "19070", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 4x8 #1", "HD19", "HD19 1-1/4\" rod", "5.5", "5.5", "19360", "", "", "107.56", "19360", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             // Custom slots are numbered 10 through 19, giving ten in all. Each repeats the default
             // entry's numbers, is flagged "N" and has type "Undefined " with a trailing space.
             // Adding a slot means copying this pattern with the next number in all three name
             // fields.
             valueArr = new string[] { "N", "Undefined ", "HD Custom 10", "HD Custom 10", "HD Custom 10", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Undefined ", "HD Custom 11", "HD Custom 11", "HD Custom 11", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Undefined ", "HD Custom 12", "HD Custom 12", "HD Custom 12", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Undefined ", "HD Custom 13", "HD Custom 13", "HD Custom 13", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Undefined ", "HD Custom 14", "HD Custom 14", "HD Custom 14", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Undefined ", "HD Custom 15", "HD Custom 15", "HD Custom 15", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Undefined ", "HD Custom 16", "HD Custom 16", "HD Custom 16", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Undefined ", "HD Custom 17", "HD Custom 17", "HD Custom 17", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Undefined ", "HD Custom 18", "HD Custom 18", "HD Custom 18", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
             valueArr = new string[] { "N", "Undefined ", "HD Custom 19", "HD Custom 19", "HD Custom 19", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-            strBuild.Append(BuildXmlStr(captions, valueArr, menuUid));
+            strBuild.Append(BuildXmlStr(captions, valueArr, tableName));
 
 
             // The result is the concatenation of the records in append order, with no enclosing

@@ -22,7 +22,7 @@ namespace SOLRITEC.mains
             // Every row below is passed to BuildXmlStr with this same grade code, so all entries
             // built here share one wood species. Another grade needs its own method with its own
             // rows.
-            string woodSpecies = "T1G";
+            string tableName = "T1G";
 
             #region HD
 
@@ -41,7 +41,7 @@ namespace SOLRITEC.mains
             // order written here. After the placeholder, the HD rows run in ascending order of the
             // eighth value (840, 850, 1160, and so on up to 16210). A new catalogue row keeps that
             // sequence only if it is inserted by its load.
-            sb.Append(BuildXmlStr(idNos, file, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file, tableName));
 
             // Values six and seven are the two member dimensions, for example 1.5 by 3.5. Value
             // eight is the allowable uplift and value eleven the cost. Value twelve repeats value
@@ -54,14 +54,14 @@ namespace SOLRITEC.mains
 
             // Each BuildXmlStr result is appended with no separator, so whatever it returns must
             // already be a complete piece of the final XML string.
-            sb.Append(BuildXmlStr(idNos, file1, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file1, tableName));
 
             string[] file2 = new string[] {// user
                      "N","Screw HD","DTT1Z /1P 6-screws 3/8\" rod","DTT1Z screwed","DTT1Z 3/8\" rod","3","3.5","850","","","5.45","850","","0","(6) #9 x 1.5\" SD screws.","3/8\" Rod",
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file2, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file2, tableName));
 
 
             string[] file3 = new string[] {// user
@@ -69,14 +69,14 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file3, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file3, tableName));
 
             string[] file4 = new string[] {// user
                      "N","Nail HD","LTTP2 /1P nail 1/2\" rod 1-2x4","LTTP2 nailed","LTTP2 1/2\" PAB4","3","3.5","1795","","","14.13","1795","","0","(12) 0.148\" x 1.5\" nails.","1/2\" PAB4",
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file4, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file4, tableName));
 
 
             string[] file5 = new string[] {// user
@@ -84,7 +84,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file5, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file5, tableName));
 
 
             string[] file6 = new string[] {// user
@@ -92,7 +92,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file6, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file6, tableName));
 
 
             string[] file7 = new string[] {// user
@@ -100,7 +100,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file7, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file7, tableName));
 
 
             string[] file8 = new string[] {// user
@@ -108,7 +108,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file8, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file8, tableName));
 
 
             string[] file9 = new string[] {// user
@@ -116,14 +116,14 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file9, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file9, tableName));
 
             string[] file10 = new string[] {// user
                      "N","Screw HD","HDU2 /1P 5/8\" rod 2-2x4","HDU2","HDU2 5/8\" SSTB16","3","3.5","2215","","","34.94","2215","","0","(6) 1/4\" x 2.5\" SDS screws.","5/8\" SSTB16",
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file10, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file10, tableName));
 
 
             string[] file11 = new string[] {// user
@@ -131,7 +131,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file11, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file11, tableName));
 
 
             // Embedded strap rows carry the embedment length in the anchor column, for example 8"
@@ -143,7 +143,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file12, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file12, tableName));
 
 
             // This /stud variant repeats the /shtg row before it with the same uplift values, 2250
@@ -154,7 +154,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file13, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file13, tableName));
 
 
             string[] file14 = new string[] {// standard
@@ -162,28 +162,28 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file14, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file14, tableName));
 
             string[] file15 = new string[] {// user
                      "N","Embed strap ","STHD10 /1P /stud 6\" curb","STHD10 /stud","STHD10","3","3.5","2550","","","40.64","2910","","0","(24) 0.148\" x 3\" nails.","10\" embedment",
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file15, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file15, tableName));
 
             string[] file16 = new string[] {// user
                      "N","Nail HD","HTT4 /1P 5/8\" rod 1-2x4","HTT4 nailed","HTT4 5/8\" SSTB16","1.5","3.5","2580","","","33.33","2580","","0","(18) 0.148\" x 1.5\" nails.","5/8\" SSTB16",
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file16, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file16, tableName));
 
             string[] file17 = new string[] {// user
                      "N","Bolt HD","HD3B /1P 5/8\" rod 2-2x4","HD3B","HD3B 5/8\" SSTB16","3","3.5","3050","","","26.08","3050","","0","(2) 5/8\" dia. MB.","5/8\" SSTB16",
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file17, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file17, tableName));
 
 
             // This row and the one before share the model, fasteners, anchor, uplift 3050 and cost
@@ -194,7 +194,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file18, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file18, tableName));
 
 
             string[] file19 = new string[] {// user
@@ -202,7 +202,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file19, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file19, tableName));
 
 
             string[] file20 = new string[] {// user
@@ -210,7 +210,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file20, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file20, tableName));
 
 
             string[] file21 = new string[] {// user
@@ -218,7 +218,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file21, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file21, tableName));
 
 
             string[] file22 = new string[] {// user
@@ -226,7 +226,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file22, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file22, tableName));
 
 
             string[] file23 = new string[] {// standard
@@ -234,7 +234,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file23, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file23, tableName));
 
 
             string[] file24 = new string[] {// user
@@ -242,7 +242,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file24, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file24, tableName));
 
 
             string[] file25 = new string[] {// user
@@ -250,7 +250,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file25, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file25, tableName));
 
             // The two HTT4 screwed rows that follow have the same uplift, 3830, and the same cost,
             // 39.78. They differ in the member description, the sixth value and the screw length.
@@ -259,7 +259,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file26, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file26, tableName));
 
 
             string[] file27 = new string[] {// standard
@@ -267,7 +267,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file27, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file27, tableName));
 
 
             string[] file28 = new string[] {// standard
@@ -275,7 +275,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file28, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file28, tableName));
 
 
             string[] file29 = new string[] {// user
@@ -283,7 +283,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file29, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file29, tableName));
 
 
             string[] file30 = new string[] {// user
@@ -291,7 +291,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file30, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file30, tableName));
 
 
             string[] file31 = new string[] {// user
@@ -299,7 +299,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file31, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file31, tableName));
 
 
             string[] file32 = new string[] {// standard
@@ -307,7 +307,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file32, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file32, tableName));
 
 
             string[] file33 = new string[] {// user
@@ -315,7 +315,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file33, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file33, tableName));
 
 
             // This row and the one before share uplift 4375. They differ in anchor rod size and
@@ -325,7 +325,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file34, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file34, tableName));
 
 
             string[] file35 = new string[] {// user
@@ -333,7 +333,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file35, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file35, tableName));
 
 
             string[] file36 = new string[] {// user
@@ -341,7 +341,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file36, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file36, tableName));
 
 
             string[] file37 = new string[] {// standard
@@ -349,7 +349,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file37, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file37, tableName));
 
 
             string[] file38 = new string[] {// standard
@@ -357,7 +357,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file38, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file38, tableName));
 
 
             string[] file39 = new string[] {// user
@@ -365,7 +365,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file39, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file39, tableName));
 
 
             string[] file40 = new string[] {// user
@@ -373,7 +373,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file40, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file40, tableName));
 
 
             string[] file41 = new string[] {// user
@@ -381,7 +381,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file41, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file41, tableName));
 
 
             string[] file42 = new string[] {// standard
@@ -389,7 +389,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file42, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file42, tableName));
 
 
             // Equal uplift values sit side by side here, 6580 for both this row and the one
@@ -399,7 +399,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file43, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file43, tableName));
 
 
             string[] file44 = new string[] {// user
@@ -407,7 +407,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file44, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file44, tableName));
 
 
             string[] file45 = new string[] {// standard
@@ -415,7 +415,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file45, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file45, tableName));
 
 
             string[] file46 = new string[] {// user
@@ -423,7 +423,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file46, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file46, tableName));
 
 
             // The next two rows also share uplift 8430 and cost 55.73 and differ only in member
@@ -433,7 +433,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file47, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file47, tableName));
 
 
             string[] file48 = new string[] {// user
@@ -441,7 +441,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file48, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file48, tableName));
 
 
             string[] file49 = new string[] {// user
@@ -449,7 +449,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file49, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file49, tableName));
 
 
             string[] file50 = new string[] {// user
@@ -457,7 +457,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file50, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file50, tableName));
 
 
             string[] file51 = new string[] {// user
@@ -465,7 +465,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file51, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file51, tableName));
 
             // Standard rows are not grouped together; "Y" and "N" rows are mixed and ordered by
             // load.
@@ -474,14 +474,14 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file52, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file52, tableName));
 
             string[] file53 = new string[] {// standard
                      "Y","Screw HD","HDU11 /1P 1\" rod 4x8","HDU11","HDU11 1\" SB1x30","4.5","3.5","9610","","","81.57","9610","","0","(30) 1/4\" x 2.5\" SDS screws.","1\" SB1x30",
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file53, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file53, tableName));
 
 
             string[] file54 = new string[] {// user
@@ -489,7 +489,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file54, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file54, tableName));
 
 
             string[] file55 = new string[] {// user
@@ -497,7 +497,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file55, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file55, tableName));
 
 
             string[] file56 = new string[] {// user
@@ -505,7 +505,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file56, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file56, tableName));
 
 
             string[] file57 = new string[] {// user
@@ -513,7 +513,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file57, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file57, tableName));
 
 
             string[] file58 = new string[] {// user
@@ -521,7 +521,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file58, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file58, tableName));
 
 
             string[] file59 = new string[] {// standard
@@ -529,14 +529,14 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file59, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file59, tableName));
 
             string[] file60 = new string[] {// standard
                      "Y","Screw HD","HDU14 /1P 1\" rod 6x6","HDU14","HDU14 1\" SB1x30 Hhex","3.5","5.5","12425","","","83.98","12425","","0","(36) 1/4\" x 2.5\" SDS screws.","1\" SB1x30 Hhex",
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file60, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file60, tableName));
 
 
             string[] file61 = new string[] {// user
@@ -544,7 +544,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file61, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file61, tableName));
 
 
             // This standard row has the same uplift as the user row before it, 12690, at a lower
@@ -554,7 +554,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file62, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file62, tableName));
 
 
             string[] file63 = new string[] { // user
@@ -562,7 +562,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file63, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file63, tableName));
 
 
             string[] file64 = new string[] { // standard
@@ -570,7 +570,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file64, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file64, tableName));
 
 
             string[] file65 = new string[] { // standard
@@ -578,7 +578,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file65, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file65, tableName));
 
 
             string[] file66 = new string[] { // standard
@@ -586,7 +586,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file66, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file66, tableName));
 
 
             // The custom rows from here to the end are all "N" and reuse the placeholder values:
@@ -598,7 +598,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file67, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file67, tableName));
 
 
             string[] file68 = new string[] { // user
@@ -606,7 +606,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file68, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file68, tableName));
 
 
             string[] file69 = new string[] { // user
@@ -614,7 +614,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file69, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file69, tableName));
 
 
             string[] file70 = new string[] { // user
@@ -622,7 +622,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file70, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file70, tableName));
 
 
             string[] file71 = new string[] { // user
@@ -630,7 +630,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file71, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file71, tableName));
 
 
             string[] file72 = new string[] { // user
@@ -638,7 +638,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file72, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file72, tableName));
 
 
             string[] file73 = new string[] { // user
@@ -646,7 +646,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file73, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file73, tableName));
 
 
             string[] file74 = new string[] { // user
@@ -654,7 +654,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file74, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file74, tableName));
 
 
             string[] file75 = new string[] { // user
@@ -662,7 +662,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file75, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file75, tableName));
 
 
             string[] file76 = new string[] { // user
@@ -670,7 +670,7 @@ namespace SOLRITEC.mains
 
          };
 
-            sb.Append(BuildXmlStr(idNos, file76, woodSpecies));
+            sb.Append(BuildXmlStr(idNos, file76, tableName));
 
             #endregion
 
