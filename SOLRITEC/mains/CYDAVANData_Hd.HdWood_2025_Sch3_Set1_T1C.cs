@@ -10,7 +10,7 @@ namespace SOLRITEC.mains {
             // Sixteen column keys, C1 to C16, paired by position with each row array, so every row
             // below must hold exactly sixteen values in the same column order; an entry added or
             // dropped shifts every later value into the wrong column.
-            string[] general = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
+            string[] cols = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
             System.Text.StringBuilder xmlSb = new System.Text.StringBuilder();
             // Every row in this method is tagged with this one code, which is what ties the whole
             // catalogue to a single schedule set; the other schedule sets are built by their own
@@ -21,7 +21,7 @@ namespace SOLRITEC.mains {
                 // factor of 10, the same numbers the blank custom slots at the end use. It comes
                 // before the real connectors so that it stays the first row of the set.
                 string[] arr0 = { "Y", "Nominal", "Nominal load", "", "", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // The real connectors follow in ascending order of the eighth value, the allowable
@@ -29,286 +29,286 @@ namespace SOLRITEC.mains {
                 // this order is kept; ties such as 3050, 3830, 4375, 5285 and 8430 keep their
                 // listed order.
                 string[] arr0 = { "N", "Nail HD", "DTT1Z /1P 8-nails 3/8\" rod", "DTT1Z full nail", "DTT1Z 3/8\" rod", "1.5", "3.5", "840", "", "", "5.45", "840", "", "0", "(8) 0.148\" x 1.5\" nails.", "3/8\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "DTT1Z /1P 6-screws 3/8\" rod", "DTT1Z screwed", "DTT1Z 3/8\" rod", "3", "3.5", "850", "", "", "5.45", "850", "", "0", "(6) #9 x 1.5\" SD screws.", "3/8\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // The description names two 2x4 members while C6 is 3, which is consistent with
                 // two 1.5-inch plies; the sizes in C6 and C7 are kept as separate numbers and are
                 // not read from the description text.
                 string[] arr0 = { "N", "Nail HD", "LTTI31 /1P nail 5/8\" rod 2-2x4", "LTTI31 nailed", "LTTI31 5/8\" SSTB16", "3", "3.5", "1160", "", "", "6.99", "1160", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Nail HD", "LTTP2 /1P nail 1/2\" rod 1-2x4", "LTTP2 nailed", "LTTP2 1/2\" PAB4", "3", "3.5", "1795", "", "", "14.13", "1795", "", "0", "(12) 0.148\" x 1.5\" nails.", "1/2\" PAB4" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 1-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "3", "3.5", "1800", "", "", "16.76", "1800", "", "0", "(8) 1/4\" x 1.5\" SDS screws.", "1/2\" PAB4" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 1-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "1965", "", "", "19.06", "1965", "", "0", "(12) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "LTTP2 /1P screw 1/2\" rod 2x4", "LTTP2 screwed", "LTTP2 1/2\" PAB4", "1.5", "3.5", "1970", "", "", "20.71", "1970", "", "0", "(12) #9 x 1.5\" SD screws.", "1/2\" PAB4" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "LTTP2 /1P screw 5/8\" rod 2x4", "LTTP2 screwed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2045", "", "", "18.9", "2045", "", "0", "(12) #9 x 1.5\" SD screws.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "DTT21Z /1P 1/2\" rod 2-2x4", "DTT2Z", "DTT2Z 1/2\" PAB4", "1.5", "5.5", "2105", "", "", "16.76", "2105", "", "0", "(8) 1/4\" x 2.5\" SDS screws.", "1/2\" PAB4" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "HDU2 /1P 5/8\" rod 2-2x4", "HDU2", "HDU2 5/8\" SSTB16", "3", "3.5", "2215", "", "", "34.94", "2215", "", "0", "(6) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // The strap types are stored as "Embed strap " with a trailing space. Any code
                 // that matches on the type text has to compare against that exact spelling.
                 string[] arr0 = { "Y", "Embed strap ", "LSTHD8 /1P /shtg", "LSTHD8", "LSTHD8", "3", "3.5", "2225", "", "", "26.18", "2225", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Embed strap ", "LSTHD8 /1P /stud", "LSTHD8 /stud", "LSTHD8", "3", "3.5", "2225", "", "", "33.54", "2225", "", "0", "(20) 0.148\" x 3\" nails.", "8\" embedment" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Nail HD", "LTTP2 /1P nail 5/8\" rod 2-2x4", "LTTP2 nailed", "LTTP2 5/8\" SSTB16", "1.5", "3.5", "2230", "", "", "17.77", "2230", "", "0", "(12) 0.148\" x 2.5\" nails.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Nail HD", "HTT4 /1P 5/8\" rod 1-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB16", "1.5", "3.5", "2580", "", "", "33.33", "2580", "", "0", "(18) 0.148\" x 1.5\" nails.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD3B /1P 5/8\" rod 2-2x4", "HD3B", "HD3B 5/8\" SSTB16", "3", "3.5", "3050", "", "", "26.08", "3050", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD3B /1P 5/8\" rod 4x4", "HD3B", "HD3B 5/8\" SSTB16", "3.5", "3.5", "3050", "", "", "26.08", "3050", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Nail HD", "HTT4 /1P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB16", "3", "3.5", "3105", "", "", "41.98", "3105", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SSTB16", "1.5", "7.25", "3285", "", "", "40.04", "3285", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Embed strap ", "STHD10 /1P /shtg", "STHD10", "STHD10", "3", "3.5", "3350", "", "", "32.57", "3350", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Embed strap ", "STHD10 /1P /stud", "STHD10 /stud", "STHD10", "3", "3.5", "3350", "", "", "40.64", "3350", "", "0", "(24) 0.148\" x 3\" nails.", "10\" embedment" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // The description ends in a trailing space. That makes it a different string from
                 // one without the space, so lookups by description have to keep it.
                 string[] arr0 = { "N", "Nail HD", "HTT4 /1P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB16", "1.5", "3.5", "3640", "", "", "34.43", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB16" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD5B /1P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SSTB20", "3", "3.5", "3785", "", "", "28.88", "3785", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB20" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // The fastener texts "#10 x 1.5" and "#10 x 2.5" carry no inch mark, unlike the
                 // other rows. They are stored as text only and are not parsed here.
                 string[] arr0 = { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // This row has the same load (3830), cost factor (39.78) and rod (SSTB20) as the
                 // row above and differs only in C6 and in the screw length, so the two rows cannot
                 // be told apart by load alone.
                 string[] arr0 = { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB20" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "3.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB20" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Nail HD", "HTT5 /1P 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SSTB20", "3", "3.5", "4015", "", "", "40.26", "4015", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SSTB20" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "HTT5 /1P screw 3/4\" rod 1-2x8", "HTT5 screwed", "HTT5 3/4\" PAB6", "3", "3.5", "4155", "", "", "48.3", "4155", "", "0", "(26) #10 x 1.5 SD screws.", "3/4\" PAB6" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD5B /1P 5/8\" rod 4x4", "HD5B", "HD5B 5/8\" SSTB20", "3.5", "3.5", "4195", "", "", "32.9", "4195", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB20" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Screw HD", "HDU5 /1P 5/8\" rod 2-2x4", "HDU5", "HDU5 5/8\" SSTB20", "3", "3.5", "4340", "", "", "49.09", "4340", "", "0", "(14) 1/4\" x 2.5\" SDS screws.", "5/8\" SSTB20" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Nail HD", "HTT5 /1P 16d 5/8\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 5/8\" SSTB20", "3", "3.5", "4375", "", "", "37.7", "4375", "", "0", "(26) 0.162\" x 2.5\" nails.", "5/8\" SSTB20" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Nail HD", "HTT5 /1P 16d 3/4\" rod 2-2x4 ", "HTT5 16d nailed", "HTT5 3/4\" PAB6", "3", "3.5", "4375", "", "", "42.07", "4375", "", "0", "(26) 0.162\" x 2.5\" nails.", "3/4\" PAB6" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // This description contains a comma ("HDQ8 /1P, 7/8\" rod"), as do the other HDQ8
                 // rows. Any code that splits rows on commas after reading them has to allow for
                 // it.
                 string[] arr0 = { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 2-2x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "7.25", "4915", "", "", "78.29", "4915", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Embed strap ", "STHD14 /1P /shtg", "STHD14", "STHD14", "3", "3.5", "5285", "", "", "32.23", "5285", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Embed strap ", "STHD14 /1P /stud", "STHD14 /stud", "STHD14", "3", "3.5", "5285", "", "", "44.79", "5285", "", "0", "(30) 0.148\" x 3\" nails.", "14\" embedment" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD7B /1P 7/8\" rod 2-2x4", "HD7B", "HD7B 7/8\" SSTB28", "3", "3.5", "5650", "", "", "46.8", "5650", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 2-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "5820", "", "", "58.32", "5820", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 4x4", "HDU8", "HDU8 7/8\" SSTB28", "3", "3.5", "5995", "", "", "61.68", "5995", "", "0", "(20) 1/4\" x 2.5\" SDS screws.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD7B /1P 7/8\" rod 4x4", "HD7B", "HD7B 7/8\" SSTB28", "3.5", "3.5", "6215", "", "", "47.47", "6215", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD7B /1P 7/8\" rod 3-2x4", "HD7B", "HD7B 7/8\" SSTB28", "4.5", "3.5", "6245", "", "", "47.39", "6245", "", "0", "(3) 3/4\" dia. MB.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 4x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "5.5", "6560", "", "", "83.85", "6560", "", "0", "(20) 1/4\" x 3.0\" SDS screws.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Screw HD", "HDU8 /1P 7/8\" rod 3-2x4", "HDU8", "HDU8 7/8\" SSTB28", "3.5", "3.5", "6580", "", "", "69.65", "6580", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x4", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "3.5", "6580", "", "", "48.68", "6580", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "HDQ8 /1P, 7/8\" rod 3-2x4", "HDQ8", "HDQ8 7/8\" SSTB28", "3.5", "7.25", "7020", "", "", "97.16", "7020", "", "0", "(20) 1/4\" x 4.5\" SDS screws.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x6", "HDU11", "HDU11 1\" SB1x30", "3.5", "3.5", "8030", "", "", "69.6", "8030", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "HHDQ11 /1P 1\" rod 4x6", "HHDQ11", "HHDQ11 1\" SB1x30", "5.5", "5.5", "8425", "", "", "90.15", "8425", "", "0", "(24) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD9B /1P 7/8\" rod 3-2x4", "HD9B", "HD9B 7/8\" SSTB28", "4.5", "3.5", "8430", "", "", "55.73", "8430", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x6", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "5.5", "8430", "", "", "55.73", "8430", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD9B /1P 7/8\" rod 4x8", "HD9B", "HD9B 7/8\" SSTB28", "3.5", "7.25", "8530", "", "", "56.06", "8530", "", "0", "(3) 7/8\" dia. MB.", "7/8\" SSTB28" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD12 /1P 1\" rod 4x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "9215", "", "", "66.37", "9215", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x4", "HD12", "HD12 1-1/8\" rod", "4.5", "3.5", "9215", "", "", "68.86", "9215", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // Here C5 and C16 end in "Hhex", which separates the HDU14 anchor rod from the
                 // plain "1\" SB1x30" rod used by the HDU11 and HHDQ rows.
                 string[] arr0 = { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "4.5", "3.5", "9260", "", "", "88.28", "9260", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Screw HD", "HDU11 /1P 1\" rod 4x8", "HDU11", "HDU11 1\" SB1x30", "4.5", "3.5", "9610", "", "", "81.57", "9610", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "HHDQ14 /1P 1\" rod 4x8", "HHDQ14", "HHDQ14 1\" SB1x30", "5.5", "5.5", "10530", "", "", "121.64", "10530", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Screw HD", "HHDQ14 /1P 1\" rod 6x6", "HHDQ14", "HHDQ14 1\" SB1x30", "3.5", "7.25", "10530", "", "", "128.13", "10530", "", "0", "(30) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD12 /1P 1\" rod 3-2x4", "HD12", "HD12 1\" SB1x30", "3.5", "3.5", "10765", "", "", "74.06", "10765", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 3-2x4", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "11055", "", "", "75.34", "11055", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD12 /1P 1\" rod 6x6", "HD12", "HD12 1\" SB1x30", "4.5", "3.5", "12085", "", "", "87.78", "12085", "", "0", "(4) 1\" dia. MB.", "1\" SB1x30" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Screw HD", "HDU14 /1P 1\" rod 4x8", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "12375", "", "", "81.3", "12375", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Screw HD", "HDU14 /1P 1\" rod 6x6", "HDU14", "HDU14 1\" SB1x30 Hhex", "3.5", "5.5", "12425", "", "", "83.98", "12425", "", "0", "(36) 1/4\" x 2.5\" SDS screws.", "1\" SB1x30 Hhex" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 6x6", "HD12", "HD12 1-1/8\" rod", "5.5", "5.5", "12690", "", "", "95.74", "12690", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 6x6", "HD19", "HD19 1-1/8\" rod", "5.5", "5.5", "12690", "", "", "83.88", "12690", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Bolt HD", "HD12 /1P 1-1/8\" rod 4x8", "HD12", "HD12 1-1/8\" rod", "3.5", "7.25", "13120", "", "", "79.56", "13120", "", "0", "(4) 1\" dia. MB.", "1-1/8\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Bolt HD", "HD19 /1P 1-1/8\" rod 4x8", "HD19", "HD19 1-1/8\" rod", "3.5", "7.25", "14225", "", "", "87.62", "14225", "", "0", "(5) 1\" dia. MB.", "1-1/8\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // The "#1" suffix is part of the description string. It is what keeps the two
                 // 1-1/4" HD19 rows distinct from the 1-1/8" HD19 entries.
                 string[] arr0 = { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 4x8 #1", "HD19", "HD19 1-1/4\" rod", "5.5", "5.5", "15270", "", "", "107.56", "15270", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "Y", "Bolt HD", "HD19 /1P 1-1/4\" rod 6x6 #1", "HD19", "HD19 1-1/4\" rod", "3.5", "7.25", "16210", "", "", "139.2", "16210", "", "0", "(5) 1\" dia. MB.", "1-1/4\" Rod" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // The blank custom slots start numbering at 10 and run to 19, which gives ten
@@ -316,43 +316,43 @@ namespace SOLRITEC.mains {
                 // row, with the type "Undefined " (trailing space), so a user edit is needed
                 // before the slot means anything.
                 string[] arr0 = { "N", "Undefined ", "HD Custom 10", "HD Custom 10", "HD Custom 10", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Undefined ", "HD Custom 11", "HD Custom 11", "HD Custom 11", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Undefined ", "HD Custom 12", "HD Custom 12", "HD Custom 12", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Undefined ", "HD Custom 13", "HD Custom 13", "HD Custom 13", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Undefined ", "HD Custom 14", "HD Custom 14", "HD Custom 14", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Undefined ", "HD Custom 15", "HD Custom 15", "HD Custom 15", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Undefined ", "HD Custom 16", "HD Custom 16", "HD Custom 16", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Undefined ", "HD Custom 17", "HD Custom 17", "HD Custom 17", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Undefined ", "HD Custom 18", "HD Custom 18", "HD Custom 18", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 string[] arr0 = { "N", "Undefined ", "HD Custom 19", "HD Custom 19", "HD Custom 19", "1.5", "3.5", "100", "", "", "10", "100", "", "0", "None", "None" };
-                xmlSb.Append(BuildXmlStr(general, arr0, code1));
+                xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             // The result is the rows appended one after another in the order above, with no
             // enclosing root element added in this method. Callers that need a full XML document
