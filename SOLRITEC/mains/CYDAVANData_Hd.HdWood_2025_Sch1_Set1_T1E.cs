@@ -9,7 +9,7 @@ namespace SOLRITEC.mains
 
        
         /// <summary>
-        /// Builds the hold-down catalog for menu "T1E" as one string, made by appending one
+        /// Builds the hold-down catalog for table "T1E" as one string, made by appending one
         /// BuildXmlStr record per connector. Each record comes from the same sixteen captions
         /// paired with a sixteen-element value array. The records appear in the order appended, so
         /// the first entry is the default, then the catalog rows, then the custom slots.
@@ -18,8 +18,8 @@ namespace SOLRITEC.mains
         {
             string[] captions, valueArr;
             StringBuilder strBuild = new StringBuilder();
-            // Every record in this catalog is tagged with the same menu id. A record added with a
-            // different id would not belong to this catalog's set.
+            // Every record in this catalog is tagged with the same table name. A record added with a
+            // different name would not belong to this catalog's set.
             string tableName = "T1E";
 
             // Captions and values are paired by position. Every value array below must therefore

@@ -8,7 +8,7 @@ namespace SOLRITEC.mains
     {
         /// <summary>
         /// Builds the T1B hold-down catalogue as one string. Each call to BuildXmlStr turns one
-        /// sixteen-value row into a text fragment tagged with the same title, and the fragments are
+        /// sixteen-value row into a text fragment tagged with the same table name, and the fragments are
         /// joined in the order written here. The result is never empty, because every row is
         /// appended unconditionally. Row order is therefore the order the catalogue is delivered
         /// in. The rows are grouped in three parts. The nominal row comes first. The product rows

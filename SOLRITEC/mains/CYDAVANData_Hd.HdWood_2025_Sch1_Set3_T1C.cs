@@ -7,7 +7,7 @@ namespace SOLRITEC.mains
         /// <summary>
         /// Builds the T1C hold-down table as one XML string by appending a fragment for each entry
         /// in a fixed order. There are 67 catalogue entries followed by ten blank custom entries.
-        /// Each call to BuildXmlStr gets the same layer names and table number, so every entry has
+        /// Each call to BuildXmlStr gets the same column names and table name, so every entry has
         /// the same sixteen fields. Readers of the result may locate entries by their position, so
         /// inserting, removing or reordering rows can shift every later entry.
         /// </summary>

@@ -19,7 +19,7 @@ namespace SOLRITEC.mains
             // wrong key. Adding a key here likewise needs a value added to every row.
             string[] cols = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
             StringBuilder builder = new StringBuilder();
-            // Every row in this catalog is tagged with this same owner value. Catalogs built by
+            // Every row in this catalog is tagged with this same table name. Catalogs built by
             // other methods of this partial class can then be told apart from this one by it.
             string tableName = "T1C";
 

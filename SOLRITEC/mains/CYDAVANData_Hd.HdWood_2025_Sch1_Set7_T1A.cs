@@ -5,7 +5,7 @@ namespace SOLRITEC.mains
     internal partial class CYDAVANData_Hd
     {
         /// <summary>
-        /// Builds sheet T1A of the hold-down catalogue as one string by appending one BuildXmlStr
+        /// Builds table T1A of the hold-down catalogue as one string by appending one BuildXmlStr
         /// result per row. Row order in the output follows call order.
         /// </summary>
         public static string InitHdWood_2025_Sch1_Set7_T1A_XmlStr()
@@ -14,7 +14,7 @@ namespace SOLRITEC.mains
             // any column added here needs a matching value in every row.
             string[] cols = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "C11", "C12", "C13", "C14", "C15", "C16" };
             StringBuilder sbXmlStr = new StringBuilder();
-            // Every row is tagged with this same sheet name, so all rows in this method belong to
+            // Every row is tagged with this same table name, so all rows in this method belong to
             // T1A.
             string tableName = "T1A";
 

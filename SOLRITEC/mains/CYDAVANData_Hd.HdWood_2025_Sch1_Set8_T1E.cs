@@ -21,7 +21,7 @@ namespace SOLRITEC.mains
             string[] FieldNameS_C;
             StringBuilder builder = new StringBuilder();
             // Passed unchanged to every BuildXmlStr call, so all rows of this catalogue carry the
-            // same prefix "T1E".
+            // same table name "T1E".
             string tableName = "T1E";
 
             // Sixteen names, matching the sixteen values each row supplies. A row with a different

@@ -23,7 +23,7 @@ namespace SOLRITEC.mains
             // This is the final stringbuilder.
             StringBuilder sb = new StringBuilder();
 
-            // Assign the family value category.
+            // Assign the table name.
             string tableName = "T1F";
 
             // Append the build xml string, using the Text value.

@@ -3,9 +3,9 @@ namespace SOLRITEC.mains
 internal partial class CYDAVANData_Hd
 {
     /// <summary>
-    /// Builds the hold-down catalogue for column type "T1C" by concatenating one XML fragment per
+    /// Builds the hold-down catalogue for table "T1C" by concatenating one XML fragment per
     /// entry, in the order listed; the result is a plain string with no enclosing root added here.
-    /// Every entry passes the same sixteen column names and the same column type, so each value
+    /// Every entry passes the same sixteen column names and the same table name, so each value
     /// array must keep exactly sixteen elements in the same slot order, or values will shift under
     /// the wrong column names.
     /// </summary>

@@ -16,7 +16,7 @@ namespace SOLRITEC.mains {
       // One builder collects all 99 row strings so the result is joined once rather than re-copied
       // on each append.
       StringBuilder xmlStrs = new StringBuilder();
-      // Every row in this method is built with this same zone value. A row for another zone
+      // Every row in this method is built with this same table name. A row for another table
       // belongs in a separate method rather than here.
       string tableName = "T1B";
 

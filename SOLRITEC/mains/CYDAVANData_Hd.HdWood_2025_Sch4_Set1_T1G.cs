@@ -19,8 +19,8 @@ namespace SOLRITEC.mains
 
             StringBuilder sb = new StringBuilder();
 
-            // Every row below is passed to BuildXmlStr with this same grade code, so all entries
-            // built here share one wood species. Another grade needs its own method with its own
+            // Every row below is passed to BuildXmlStr with this same table name, so all entries
+            // built here belong to one table. Another table needs its own method with its own
             // rows.
             string tableName = "T1G";
 

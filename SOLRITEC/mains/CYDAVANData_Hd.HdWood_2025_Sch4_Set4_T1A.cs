@@ -5,7 +5,7 @@ namespace SOLRITEC.mains
     partial class CYDAVANData_Hd
     {
         /// <summary>
-        /// Returns one XML string for the table under branch "T1A", built by appending one
+        /// Returns one XML string for the table "T1A", built by appending one
         /// BuildXmlStr result per row. Each row is a separate call, so the output order is exactly
         /// the order of the calls below. Nothing is sorted afterwards.
         /// </summary>
@@ -21,8 +21,8 @@ namespace SOLRITEC.mains
             System.Text.StringBuilder xmlStrSB = new System.Text.StringBuilder();
 
 
-            // Passed unchanged with every row, so all rows of this table carry the same branch
-            // value. A table built for another branch would need only this value changed, not each
+            // Passed unchanged with every row, so all rows of this table carry the same table
+            // name. A table built under another name would need only this value changed, not each
             // row.
             string tableName = "T1A";
 
