@@ -94,7 +94,7 @@ namespace ALRATOR.mains
             string c = "\"" + app + "\" \"%1\"";
             RegFileType.RegFileExt(ext, desc, i, c);
         }
-        public static void RegExt2(string app, string dir)
+        public static void RegExt(string app, string dir)
         {
             string i = dir + @"ALRATOR.exe, 1";
             string c = "\"" + app + "\" \"%1\"";

@@ -124,13 +124,13 @@ namespace CYDAVAN_LOAD.mains
 		/// </summary>
 		public void Clone(LoadCombination src)
 		{
-			Clone2(src, true);
+			Clone(src, true);
 		}
 
 		/// <summary>
 		/// Like Clone; with bCopyLists false the type and factor lists are shared with src.
 		/// </summary>
-		public void Clone2(LoadCombination src, bool bCopyLists)
+		public void Clone(LoadCombination src, bool bCopyLists)
 		{
 			name = src.name;
 			Cd_Wood = src.Cd_Wood;

@@ -61,7 +61,7 @@ namespace WELLERO.forms
 				for (int ii = 0; ii < ldcombns_sub.Length; ii++)
 				{
 					ldcombns_sub[ii] = new LoadCombination();
-					ldcombns_sub[ii].Clone2(ldcombn, true);
+					ldcombns_sub[ii].Clone(ldcombn, true);
 					if (ii_Combined_E >= 0)
 					{
 						// The E type and its coefficient are removed at the same index so LdTypes
