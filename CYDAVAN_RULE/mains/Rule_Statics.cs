@@ -342,7 +342,7 @@ namespace CYDAVAN_RULE.mains
 			{
 				return null;
 			}
-			string suffix = (cls & Rule_LdCls.R_) != 0 ? "*r" : (cls & 4096) != 0 ? "*e" : "";
+			string suffix = Rule_LdCls.IsR_(cls) ? "*r" : (cls & 4096) != 0 ? "*e" : "";
 			float R0, R1;
 			GetReactions(loc0, loc1, out R0, out R1);
 			string n0 = "Reaction_" + axis + "0_" + name + suffix;
