@@ -72,7 +72,7 @@ namespace WELLERO.forms
 					
 					Hashtable ht = Bi.RTN_Cd_0_bm_dn;
 					if (SupportIndex == 1)
-						ht = Bi.RTN_Cd_0_bm_dn;
+						ht = Bi.RTN_Cd_1_bm_dn;
 					CombnForce CF = (CombnForce)ht[Cd];				
 
 					//set first hbm_i
