@@ -144,15 +144,15 @@ namespace WELLERO.mains
                 }
                 else
                 {
-                    mo_factor.md_C = 20;
-                    mo_factor.md_CR = 0.15;
-                    mo_factor.md_CN = 0.05;
-                    mo_factor.md_Ch = 0.003;
-                    // Written as a reciprocal to keep the safety factor visible: 1.0 / 1.65 is
-                    // about 0.606.
-                    mo_factor.md_ASD = 1.0 / 1.65;
-                    mo_factor.md_LRFD = 0.9;
-                    mo_factor.md_LSD = 0.8;
+                    mo_factor.md_C = 20.5;
+                    mo_factor.md_CR = 0.17;
+                    mo_factor.md_CN = 0.11;
+                    mo_factor.md_Ch = 0.001;
+                    // Written as a reciprocal to keep the safety factor visible: 1.0 / 1.75 is
+                    // about 0.571.
+                    mo_factor.md_ASD = 1.0 / 1.75;
+                    mo_factor.md_LRFD = 0.85;
+                    mo_factor.md_LSD = 0.75;
                     mo_factor.md_RtLimit = 5;
                 }
             }
