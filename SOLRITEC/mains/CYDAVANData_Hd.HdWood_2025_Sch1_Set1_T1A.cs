@@ -244,7 +244,7 @@ namespace SOLRITEC.mains
 
 			codeExtraRows = new string[] { 
 				"N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", 
-				"3", "3.5", "4065", 
+				"1.5", "5.5", "4065", 
 				"", "", "39.47", "4065", "", "0",
 				"(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
 
@@ -264,7 +264,7 @@ namespace SOLRITEC.mains
 
 			codeExtraRows = new string[] { 
 				"N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20",
-				"3", "3.5", "4455",
+				"1.5", "5.5", "4455",
 				"", "", "39.78", "4455", "", "0",
 				"(18) #10 x 1.5 SD screws.", "5/8\" SSTB20" };
 
@@ -295,7 +295,7 @@ namespace SOLRITEC.mains
 			// for each row and does not follow the category or the capacity.
 			codeExtraRows = new string[] { 
 				"Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB24",
-				"1.5", "3.5", "4555",
+				"1.5", "5.5", "4555",
 				"", "", "39.96", "4555", "", "0",
 				"(26) #10 x 1.5 SD screws.", "5/8\" SSTB24" };
 

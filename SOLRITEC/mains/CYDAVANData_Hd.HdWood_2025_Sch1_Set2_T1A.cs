@@ -56,11 +56,11 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(sahdrArr, sahdnArr, tableName));
             sahdnArr = new string[] { "N", "Embed strap ", "STHD14 /2P /stud", "STHD14 /stud", "STHD14", "3", "3.5", "4020", "", "", "44.79", "4020", "", "0", "(30) 0.148\" x 2.5\" nails.", "14\" embedment" };
             sb.Append(BuildXmlStr(sahdrArr, sahdnArr, tableName));
-            sahdnArr = new string[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
+            sahdnArr = new string[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
             sb.Append(BuildXmlStr(sahdrArr, sahdnArr, tableName));
             sahdnArr = new string[] { "N", "Nail HD", "HTT4 /2P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "4235", "", "", "34.43", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB24" };
             sb.Append(BuildXmlStr(sahdrArr, sahdnArr, tableName));
-            sahdnArr = new string[] { "N", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" };
+            sahdnArr = new string[] { "N", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "1.5", "5.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" };
             sb.Append(BuildXmlStr(sahdrArr, sahdnArr, tableName));
             sahdnArr = new string[] { "N", "Screw HD", "HTT4 /2P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB24" };
             sb.Append(BuildXmlStr(sahdrArr, sahdnArr, tableName));

@@ -55,11 +55,11 @@ namespace SOLRITEC.mains
             xmlStrBld.Append(BuildXmlStr(column_HdTNTKeys, row_HdKeys, tSchLvl));
             row_HdKeys = new string[] { "N", "Nail HD", "HTT4 /2P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "3610", "", "", "41.98", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" };
             xmlStrBld.Append(BuildXmlStr(column_HdTNTKeys, row_HdKeys, tSchLvl));
-            row_HdKeys = new string[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
+            row_HdKeys = new string[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
             xmlStrBld.Append(BuildXmlStr(column_HdTNTKeys, row_HdKeys, tSchLvl));
             row_HdKeys = new string[] { "N", "Nail HD", "HTT4 /2P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "4235", "", "", "34.43", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB24" };
             xmlStrBld.Append(BuildXmlStr(column_HdTNTKeys, row_HdKeys, tSchLvl));
-            row_HdKeys = new string[] { "N", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" };
+            row_HdKeys = new string[] { "N", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "1.5", "5.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" };
             xmlStrBld.Append(BuildXmlStr(column_HdTNTKeys, row_HdKeys, tSchLvl));
             row_HdKeys = new string[] { "N", "Screw HD", "HTT4 /2P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB24" };
             xmlStrBld.Append(BuildXmlStr(column_HdTNTKeys, row_HdKeys, tSchLvl));

@@ -90,7 +90,7 @@ namespace SOLRITEC.mains
             vals = new string[]{"N","Nail HD", "HTT4 /1P 5/8\" rod 2-2x4","HTT4 nailed","HTT4 5/8\" SSTB24","3","3.5","3610","","","41.98","3610","","0","(18) 0.148\" x 2.5\" nails.","5/8\" SSTB24"};
             sb.Append(BuildXmlStr(cols,vals,tbl));
             
-            vals = new string[]{"N","Nail HD", "HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","3","3.5","4065","","","39.47","4065","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6"};
+            vals = new string[]{"N","Nail HD", "HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","1.5","5.5","4065","","","39.47","4065","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6"};
             sb.Append(BuildXmlStr(cols,vals,tbl));
             
             // This description ends with a trailing space, as do the other 16d rows. The text is
@@ -104,7 +104,7 @@ namespace SOLRITEC.mains
             vals = new string[]{"N","Embed strap ", "STHD14 /1P /stud 6\" curb","STHD14 /stud","STHD14 on 6\" curb","3","3.5","4410","","","44.79","4410","","0","(30) 0.148\" x 3\" nails.","14\" embedment"};
             sb.Append(BuildXmlStr(cols,vals,tbl));
             
-            vals = new string[]{"N","Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SB5/8x24","3","3.5","4455","","","39.78","4455","","0","(18) #10 x 1.5 SD screws.","5/8\" SB5/8x24"};
+            vals = new string[]{"N","Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SB5/8x24","1.5","5.5","4455","","","39.78","4455","","0","(18) #10 x 1.5 SD screws.","5/8\" SB5/8x24"};
             sb.Append(BuildXmlStr(cols,vals,tbl));
             
             vals = new string[]{"N","Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4","HTT4 screwed","HTT4 5/8\" SB5/8x24","1.5","3.5","4455","","","39.78","4455","","0","(18) #10 x 2.5 SD screws.","5/8\" SB5/8x24"};
@@ -113,7 +113,7 @@ namespace SOLRITEC.mains
             vals = new string[]{"N","Bolt HD", "HD5B /1P 5/8\" rod 2-2x4","HD5B","HD5B 5/8\" SB5/8x24","3","3.5","4505","","","28.88","4505","","0","(2) 3/4\" dia. MB.","5/8\" SB5/8x24"};
             sb.Append(BuildXmlStr(cols,vals,tbl));
             
-            vals = new string[]{"Y","Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SB5/8x24","1.5","3.5","4555","","","39.96","4555","","0","(26) #10 x 1.5 SD screws.","5/8\" SB5/8x24"};
+            vals = new string[]{"Y","Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SB5/8x24","1.5","5.5","4555","","","39.96","4555","","0","(26) #10 x 1.5 SD screws.","5/8\" SB5/8x24"};
             sb.Append(BuildXmlStr(cols,vals,tbl));
             
             vals = new string[]{"N","Screw HD", "HDU4 /1P 5/8\" rod 2-2x4","HDU4","HDU4 5/8\" SB5/8x24","1.5","7.25","4565","","","40.04","4565","","0","(10) 1/4\" x 2.5\" SDS screws.","5/8\" SB5/8x24"};

@@ -106,7 +106,7 @@ namespace SOLRITEC.mains
             _HdvalAry = new[] {"N", "Nail HD","HTT4 /1P 5/8\" rod 2-2x4","HTT4 nailed","HTT4 5/8\" SSTB24", "3","3.5", "3610","","","41.98","3610","","0","(18) 0.148\" x 2.5\" nails.","5/8\" SSTB24"};
             sb.Append(BuildXmlStr(HdColAry, _HdvalAry, TableName));
 
-            _HdvalAry = new[] {"N", "Nail HD","HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6", "3","3.5", "4065","","","39.47","4065","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6"};
+            _HdvalAry = new[] {"N", "Nail HD","HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6", "1.5","5.5", "4065","","","39.47","4065","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6"};
             sb.Append(BuildXmlStr(HdColAry, _HdvalAry, TableName));
 
             // The description text ends with a trailing space in this row and in the two other 16d
@@ -114,7 +114,7 @@ namespace SOLRITEC.mains
             _HdvalAry = new[] {"N", "Nail HD","HTT4 /1P 16d 5/8\" rod 2-2x4 ","HTT4 16d nailed","HTT4 5/8\" SB5/8x24", "1.5","3.5", "4235","","","34.43","4235","","0","(18) 0.162\" x 2.5\" nails.","5/8\" SB5/8x24"};
             sb.Append(BuildXmlStr(HdColAry, _HdvalAry, TableName));
 
-            _HdvalAry = new[] {"N", "Screw HD","HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SB5/8x24", "3","3.5", "4455","","","39.78","4455","","0","(18) #10 x 1.5 SD screws.","5/8\" SB5/8x24"};
+            _HdvalAry = new[] {"N", "Screw HD","HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SB5/8x24", "1.5","5.5", "4455","","","39.78","4455","","0","(18) #10 x 1.5 SD screws.","5/8\" SB5/8x24"};
             sb.Append(BuildXmlStr(HdColAry, _HdvalAry, TableName));
 
             _HdvalAry = new[] {"N", "Screw HD","HTT4 /1P screw 5/8\" rod 2-2x4","HTT4 screwed","HTT4 5/8\" SB5/8x24", "1.5","3.5", "4455","","","39.78","4455","","0","(18) #10 x 2.5 SD screws.","5/8\" SB5/8x24"};
@@ -123,7 +123,7 @@ namespace SOLRITEC.mains
             _HdvalAry = new[] {"N", "Bolt HD","HD5B /1P 5/8\" rod 2-2x4","HD5B","HD5B 5/8\" SB5/8x24", "3","3.5", "4505","","","28.88","4505","","0","(2) 3/4\" dia. MB.","5/8\" SB5/8x24"};
             sb.Append(BuildXmlStr(HdColAry, _HdvalAry, TableName));
 
-            _HdvalAry = new[] {"Y", "Screw HD","HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SB5/8x24", "1.5","3.5", "4555","","","39.96","4555","","0","(26) #10 x 1.5 SD screws.","5/8\" SB5/8x24"};
+            _HdvalAry = new[] {"Y", "Screw HD","HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SB5/8x24", "1.5","5.5", "4555","","","39.96","4555","","0","(26) #10 x 1.5 SD screws.","5/8\" SB5/8x24"};
             sb.Append(BuildXmlStr(HdColAry, _HdvalAry, TableName));
 
             _HdvalAry = new[] {"N", "Screw HD","HDU4 /1P 5/8\" rod 2-2x4","HDU4","HDU4 5/8\" SB5/8x24", "1.5","7.25", "4565","","","40.04","4565","","0","(10) 1/4\" x 2.5\" SDS screws.","5/8\" SB5/8x24"};

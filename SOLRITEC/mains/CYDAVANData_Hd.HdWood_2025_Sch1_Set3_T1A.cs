@@ -81,14 +81,14 @@ namespace SOLRITEC.mains
             xmlStr.Append(BuildXmlStr(nLabels, 
                  new string[] { "N", "Embed strap ", "STHD10RJ /stud" , "STHD10 /stud", "STHD10", "3", "3.5", "4020", "", "", "40.64", "4020", "", "0", "(24) 0.148\" x 2.5\" nails.", "10\" embedment" }, tableLabel));
             xmlStr.Append(BuildXmlStr(nLabels, 
-                 new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6" , "HTT5 nailed", "HTT5 3/4\" rod", "1.5", "3.5", "4065", "", "", "37.63", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" Rod" }, tableLabel));
+                 new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6" , "HTT5 nailed", "HTT5 3/4\" rod", "1.5", "5.5", "4065", "", "", "37.63", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" Rod" }, tableLabel));
             // This C3 ends in a space ("... 2-2x4 "), and the same is true for the other 16d rows.
             // Matching by exact string compares that space too, so removing it would change the
             // key.
             xmlStr.Append(BuildXmlStr(nLabels, 
                  new string[] { "N", "Nail HD", "HTT4 /RJ 16d 5/8\" rod 2-2x4 " , "HTT4 16d nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "4235", "", "", "32.39", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB24" }, tableLabel));
             xmlStr.Append(BuildXmlStr(nLabels, 
-                 new string[] { "N", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6" , "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4455", "", "", "37.08", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, tableLabel));
+                 new string[] { "N", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6" , "HTT4 screwed", "HTT4 5/8\" SSTB24", "1.5", "5.5", "4455", "", "", "37.08", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, tableLabel));
             xmlStr.Append(BuildXmlStr(nLabels, 
                  new string[] { "N", "Screw HD", "HTT4 /RJ screw 5/8\" rod 2-2x4" , "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4455", "", "", "37.08", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB24" }, tableLabel));
             xmlStr.Append(BuildXmlStr(nLabels, 

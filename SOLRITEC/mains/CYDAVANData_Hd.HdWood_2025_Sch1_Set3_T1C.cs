@@ -67,13 +67,13 @@ namespace SOLRITEC.mains
             // 20
             sb.Append(BuildXmlStr(cols, new string[] { "N", "Nail HD", "HTT4 /RJ 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "3610", "", "", "38.98", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" }, tableNo));
             // 21
-            sb.Append(BuildXmlStr(cols, new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" rod", "1.5", "3.5", "4065", "", "", "37.63", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" Rod" }, tableNo));
+            sb.Append(BuildXmlStr(cols, new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" rod", "1.5", "5.5", "4065", "", "", "37.63", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" Rod" }, tableNo));
             // 22
             sb.Append(BuildXmlStr(cols, new string[] { "N", "Nail HD", "HTT4 /RJ 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "4235", "", "", "32.39", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB24" }, tableNo));
             // 23
             sb.Append(BuildXmlStr(cols, new string[] { "N", "Nail HD", "HTT5 /RJ 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SSTB24", "3", "3.5", "4295", "", "", "37.49", "4295", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" }, tableNo));
             // 24
-            sb.Append(BuildXmlStr(cols, new string[] { "N", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4295", "", "", "37.08", "4295", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, tableNo));
+            sb.Append(BuildXmlStr(cols, new string[] { "N", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "1.5", "5.5", "4295", "", "", "37.08", "4295", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, tableNo));
             // 25
             sb.Append(BuildXmlStr(cols, new string[] { "N", "Screw HD", "HTT4 /RJ screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4295", "", "", "37.08", "4295", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB24" }, tableNo));
             // 26

@@ -103,7 +103,7 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(LavxNameLst, SpecsLst, pType));
             SpecsLst= new string[] { "N", "Nail HD", "HTT4 /1P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "3610", "", "", "41.98", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" };
             sb.Append(BuildXmlStr(LavxNameLst, SpecsLst, pType));
-            SpecsLst= new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
+            SpecsLst= new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
             sb.Append(BuildXmlStr(LavxNameLst, SpecsLst, pType));
             // The C3 text ends in a trailing space ("2-2x4 "), which is kept in the emitted value.
             // The two HTT5 16d rows below do the same.
@@ -115,13 +115,13 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(LavxNameLst, SpecsLst, pType));
             // C15 writes "1.5" with no inch mark, unlike most fastener texts here. Fastener
             // strings are free text, so their format is not uniform across rows.
-            SpecsLst= new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" };
+            SpecsLst= new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "1.5", "5.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" };
             sb.Append(BuildXmlStr(LavxNameLst, SpecsLst, pType));
             SpecsLst= new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "1.5", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SB5/8x24" };
             sb.Append(BuildXmlStr(LavxNameLst, SpecsLst, pType));
             SpecsLst= new string[] { "N", "Bolt HD", "HD5B /1P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SB5/8x24", "3", "3.5", "4505", "", "", "28.88", "4505", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SB5/8x24" };
             sb.Append(BuildXmlStr(LavxNameLst, SpecsLst, pType));
-            SpecsLst= new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SB5/8x24", "1.5", "3.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" };
+            SpecsLst= new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SB5/8x24", "1.5", "5.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" };
             sb.Append(BuildXmlStr(LavxNameLst, SpecsLst, pType));
             SpecsLst= new string[] { "N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SB5/8x24", "1.5", "7.25", "4565", "", "", "40.04", "4565", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "5/8\" SB5/8x24" };
             sb.Append(BuildXmlStr(LavxNameLst, SpecsLst, pType));

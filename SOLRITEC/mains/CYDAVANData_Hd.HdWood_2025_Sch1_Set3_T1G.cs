@@ -127,7 +127,7 @@ namespace SOLRITEC.mains
                             productNmae));
 
             sb.Append(BuildXmlStr(codeAndClasses, new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6",
-                            "3", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6"},
+                            "1.5", "5.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6"},
                             productNmae));
 
             // This full label ends with a trailing space, unlike its neighbours. Any lookup by
@@ -137,7 +137,7 @@ namespace SOLRITEC.mains
                             productNmae));
 
             sb.Append(BuildXmlStr(codeAndClasses, new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SB5/8x24",
-                            "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24"},
+                            "1.5", "5.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24"},
                             productNmae));
 
             sb.Append(BuildXmlStr(codeAndClasses, new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SB5/8x24",
@@ -149,7 +149,7 @@ namespace SOLRITEC.mains
                             productNmae));
 
             sb.Append(BuildXmlStr(codeAndClasses, new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SB5/8x24",
-                            "1.5", "3.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24"},
+                            "1.5", "5.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24"},
                             productNmae));
 
             sb.Append(BuildXmlStr(codeAndClasses, new string[] { "N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SB5/8x24",

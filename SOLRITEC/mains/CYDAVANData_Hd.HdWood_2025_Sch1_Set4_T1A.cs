@@ -108,13 +108,13 @@ namespace SOLRITEC.mains
             tempStrs = new string[] { "N" , "Embed strap " , "STHD14 /1P /stud" , "STHD14 /stud" , "STHD14" , "3" , "3.5" , "3815" , "" , "" , "44.79" , "5285" , "" , "0" , "(30) 0.148\" x 3\" nails." , "14\" embedment" };
             xml.Append(BuildXmlStr(FieldParas, tempStrs, table1));
 
-            tempStrs = new string[] { "N" , "Nail HD" , "HTT5 /1P 3/4\" rod 1-2x6" , "HTT5 nailed" , "HTT5 3/4\" rod" , "3" , "3.5" , "4065" , "" , "" , "39.47" , "4065" , "" , "0" , "(26) 0.148\" x 1.5\" nails." , "5/8\" Rod" };
+            tempStrs = new string[] { "N" , "Nail HD" , "HTT5 /1P 3/4\" rod 1-2x6" , "HTT5 nailed" , "HTT5 3/4\" rod" , "1.5" , "5.5" , "4065" , "" , "" , "39.47" , "4065" , "" , "0" , "(26) 0.148\" x 1.5\" nails." , "5/8\" Rod" };
             xml.Append(BuildXmlStr(FieldParas, tempStrs, table1));
 
             tempStrs = new string[] { "N" , "Nail HD" , "HTT4 /1P 16d 5/8\" rod 2-2x4 " , "HTT4 16d nailed" , "HTT4 5/8\" rod" , "1.5" , "3.5" , "4235" , "" , "" , "34.43" , "4235" , "" , "0" , "(18) 0.162\" x 2.5\" nails." , "3/4\" Rod" };
             xml.Append(BuildXmlStr(FieldParas, tempStrs, table1));
 
-            tempStrs = new string[] { "N" , "Screw HD" , "HTT4 /1P screw 5/8\" rod 1-2x6" , "HTT4 screwed" , "HTT4 5/8\" rod" , "3" , "3.5" , "4455" , "" , "" , "39.78" , "4455" , "" , "0" , "(18) #10 x 1.5 SD screws." , "1/2\" Rod" };
+            tempStrs = new string[] { "N" , "Screw HD" , "HTT4 /1P screw 5/8\" rod 1-2x6" , "HTT4 screwed" , "HTT4 5/8\" rod" , "1.5" , "5.5" , "4455" , "" , "" , "39.78" , "4455" , "" , "0" , "(18) #10 x 1.5 SD screws." , "1/2\" Rod" };
             xml.Append(BuildXmlStr(FieldParas, tempStrs, table1));
 
             tempStrs = new string[] { "N" , "Screw HD" , "HTT4 /1P screw 5/8\" rod 2-2x4" , "HTT4 screwed" , "HTT4 5/8\" rod" , "1.5" , "3.5" , "4455" , "" , "" , "39.78" , "4455" , "" , "0" , "(18) #10 x 2.5 SD screws." , "1/2\" Rod" };
@@ -125,7 +125,7 @@ namespace SOLRITEC.mains
 
             // Only some rows start with "Y"; all others start with "N". That first flag is set row
             // by row and does not follow the category or the eighth value.
-            tempStrs = new string[] { "Y" , "Screw HD" , "HTT5 /1P screw 5/8\" rod 1-2x6" , "HTT5 screwed" , "HTT5 5/8\" rod" , "1.5" , "3.5" , "4555" , "" , "" , "39.96" , "4555" , "" , "0" , "(26) #10 x 1.5 SD screws." , "5/8\" Rod" };
+            tempStrs = new string[] { "Y" , "Screw HD" , "HTT5 /1P screw 5/8\" rod 1-2x6" , "HTT5 screwed" , "HTT5 5/8\" rod" , "1.5" , "5.5" , "4555" , "" , "" , "39.96" , "4555" , "" , "0" , "(26) #10 x 1.5 SD screws." , "5/8\" Rod" };
             xml.Append(BuildXmlStr(FieldParas, tempStrs, table1));
 
             tempStrs = new string[] { "N" , "Screw HD" , "HDU4 /1P 5/8\" rod 2-2x4" , "HDU4" , "HDU4 5/8\" rod" , "1.5" , "7.25" , "4565" , "" , "" , "40.04" , "4565" , "" , "0" , "(10) 1/4\" x 2.5\" SDS screws." , "3/4\" Rod" };

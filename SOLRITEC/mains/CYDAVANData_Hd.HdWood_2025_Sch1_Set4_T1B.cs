@@ -195,7 +195,7 @@ namespace SOLRITEC.mains
 
             // CASE 23; Nail HD, 10D; HTT5; 3/4" mach rod
             arrFieldsStr = new string[] {"N","Nail HD","HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" rod",
-            "3","3.5","4065","","","39.47","4065","","0","(26) 0.148\" x 1.5\" nails.",
+            "1.5","5.5","4065","","","39.47","4065","","0","(26) 0.148\" x 1.5\" nails.",
             "5/8\" Rod"} ;
 
             sb.Append(BuildXmlStr(arrLabelList, arrFieldsStr, designPointCodeStr));
@@ -209,7 +209,7 @@ namespace SOLRITEC.mains
 
             // CASE 25; Screw HD, 1/4"; HTT4; 5/8" mach rod
             arrFieldsStr = new string[] {"N","Screw HD","HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" rod",
-            "3","3.5","4455","","","39.78","4455","","0","(18) #10 x 1.5 SD screws.",
+            "1.5","5.5","4455","","","39.78","4455","","0","(18) #10 x 1.5 SD screws.",
             "1/2\" Rod"} ;
 
             sb.Append(BuildXmlStr(arrLabelList, arrFieldsStr, designPointCodeStr));
@@ -230,7 +230,7 @@ namespace SOLRITEC.mains
 
             // CASE 28; Screw HD, #10 SD rod 5/8; HTT5; 1-2x6;
             arrFieldsStr = new string[] {"Y","Screw HD","HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" rod",
-            "1.5","3.5","4555","","","39.96","4555","","0","(26) #10 x 1.5 SD screws.",
+            "1.5","5.5","4555","","","39.96","4555","","0","(26) #10 x 1.5 SD screws.",
             "5/8\" Rod"} ;
 
             sb.Append(BuildXmlStr(arrLabelList, arrFieldsStr, designPointCodeStr));

@@ -76,12 +76,12 @@ namespace SOLRITEC.mains
             // multiple, so it has to be entered from its own source value.
             sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "146", "3410", "", "0", "(10) 0.148\" x 2.5\" nails", "" }, sTable));
             sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Nail HD", "HTT4 /16 5/8\" rod 2-2x4", "", "", "3", "3.5", "3610", "", "", "19.97", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "" }, sTable));
-            sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Nail HD", "HTT5 /16 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "4065", "", "", "19.11", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, sTable));
+            sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Nail HD", "HTT5 /16 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "4065", "", "", "19.11", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, sTable));
             // Some labels end with a trailing space. That space is part of the stored C3 value, so
             // lookups by exact label must include it.
             sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Nail HD", "HTT4 /16 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "4235", "", "", "16.52", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, sTable));
             sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Precut strap", "MST48 16d /16", "", "", "3", "3.5", "4250", "", "", "102.74", "4250", "", "0", "(20) 0.162â€\u009d x 2.5â€\u009d nails", "" }, sTable));
-            sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Screw HD", "HTT4 /16 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "4455", "", "", "18.97", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, sTable));
+            sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Screw HD", "HTT4 /16 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4455", "", "", "18.97", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, sTable));
             sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Screw HD", "HTT4 /16 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "4455", "", "", "18.97", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "" }, sTable));
             sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Bolt HD", "HD5B /16 5/8\" rod 2-2x4", "", "", "3", "3.5", "4505", "", "", "13.95", "4505", "", "0", "(2) 3/4\" dia. MB.", "" }, sTable));
             sb.Append(BuildXmlStr(colHeaders, new string[] { "N", "Screw HD", "HTT5 /16 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4555", "", "", "19.05", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "" }, sTable));

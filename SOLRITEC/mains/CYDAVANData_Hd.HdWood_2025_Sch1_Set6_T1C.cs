@@ -66,13 +66,12 @@ namespace SOLRITEC.mains
             // (1) is 3, (2) is 3 and (4) is 6.
             sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "146", "3410", "", "0", "(10) 0.148\" x 2.5\" nails", "" }, scheduleTypeStr));
             sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Nail HD", "HTT4 /16 5/8\" rod 2-2x4", "", "", "3", "3.5", "3610", "", "", "19.97", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "" }, scheduleTypeStr));
-            sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Nail HD", "HTT5 /16 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "4065", "", "", "19.11", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, scheduleTypeStr));
+            sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Nail HD", "HTT5 /16 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "4065", "", "", "19.11", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, scheduleTypeStr));
             sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Nail HD", "HTT4 /16 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "4235", "", "", "16.52", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, scheduleTypeStr));
             sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Precut strap", "MST48 16d /16", "", "", "3", "3.5", "4250", "", "", "102.74", "4250", "", "0", "(20) 0.162â€\u009D x 2.5â€\u009D nails", "" }, scheduleTypeStr));
-            // This row has a width of 3 although its text names one 2x6. The next row has the same
-            // capacity and cost. Change the values as the source data gives them, not by the
-            // member text.
-            sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Screw HD", "HTT4 /16 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "4455", "", "", "18.97", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, scheduleTypeStr));
+            // This row names one 2x6 (1.5 by 5.5). The next row, for two 2x4s, has the same
+            // capacity and cost.
+            sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Screw HD", "HTT4 /16 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4455", "", "", "18.97", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, scheduleTypeStr));
             sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Screw HD", "HTT4 /16 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "4455", "", "", "18.97", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "" }, scheduleTypeStr));
             sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Bolt HD", "HD5B /16 5/8\" rod 2-2x4", "", "", "3", "3.5", "4505", "", "", "13.95", "4505", "", "0", "(2) 3/4\" dia. MB.", "" }, scheduleTypeStr));
             sb.Append(BuildXmlStr(itemListHeaderArr, new string[] { "N", "Screw HD", "HTT5 /16 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4555", "", "", "19.05", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "" }, scheduleTypeStr));

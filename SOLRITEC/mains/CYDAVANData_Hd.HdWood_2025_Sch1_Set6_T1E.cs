@@ -283,7 +283,7 @@ namespace SOLRITEC.mains
             // 39
             totalXmlStr.Append(BuildXmlStr(codeAry,
                 new string[] {
-                    "N","Nail HD","HTT5 /6 3/4" + "\"" + " rod 1-2x6","","","1.5","3.5","4065","","","19.5","4065","","0",
+                    "N","Nail HD","HTT5 /6 3/4" + "\"" + " rod 1-2x6","","","1.5","5.5","4065","","","19.5","4065","","0",
                     "(26) 0.148" + "\"" + " x 1.5" + "\"" + " nails.","" },
                 _desImgKey));
 
@@ -304,7 +304,7 @@ namespace SOLRITEC.mains
             // 42
             totalXmlStr.Append(BuildXmlStr(codeAry,
                 new string[] {
-                    "N","Screw HD","HTT4 /6 screw 5/8" + "\"" + " rod 1-2x6","","","3","3.5","4455","","","19.53","4455","","0",
+                    "N","Screw HD","HTT4 /6 screw 5/8" + "\"" + " rod 1-2x6","","","1.5","5.5","4455","","","19.53","4455","","0",
                     "(18) #10 x 1.5 SD screws.","" },
                 _desImgKey));
 

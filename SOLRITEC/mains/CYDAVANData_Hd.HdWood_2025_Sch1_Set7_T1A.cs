@@ -54,12 +54,12 @@ namespace SOLRITEC.mains
             // doubles from 1 to 3 because both straps span a two-ply member.
             sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "136.58", "3410", "", "0", "(10) 0.148\" x 2.5\" nails", "", }, tableName));
             sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Nail HD", "HTT4 /18 5/8\" rod 2-2x4", "", "", "3", "3.5", "3610", "", "", "19.84", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "", }, tableName));
-            sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Nail HD", "HTT5 /18 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "4065", "", "", "19.04", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "", }, tableName));
+            sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Nail HD", "HTT5 /18 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "4065", "", "", "19.04", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "", }, tableName));
             // The product text here ends in a trailing space, unlike most rows, so exact text
             // matches on this value must include it.
             sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Nail HD", "HTT4 /18 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "4235", "", "", "16.44", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "", }, tableName));
             sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Precut strap", "MST48 16d /18", "", "", "3", "3.5", "4250", "", "", "99.8", "4250", "", "0", "(20) 0.162\" x 2.5\" nails", "", }, tableName));
-            sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Screw HD", "HTT4 /18 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "4455", "", "", "18.86", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "", }, tableName));
+            sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Screw HD", "HTT4 /18 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4455", "", "", "18.86", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "", }, tableName));
             sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Screw HD", "HTT4 /18 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "4455", "", "", "18.86", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "", }, tableName));
             sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Bolt HD", "HD5B /18 5/8\" rod 2-2x4", "", "", "3", "3.5", "4505", "", "", "13.89", "4505", "", "0", "(2) 3/4\" dia. MB.", "", }, tableName));
             sbXmlStr.Append(BuildXmlStr(cols, new string[] { "N", "Screw HD", "HTT5 /18 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4555", "", "", "18.94", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "", }, tableName));

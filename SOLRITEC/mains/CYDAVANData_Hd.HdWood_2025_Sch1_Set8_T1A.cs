@@ -229,7 +229,7 @@ namespace SOLRITEC.mains {
 
             // 4065, 18.81
             sb.Append(BuildXmlStr(cols, new string[] {
-                                "N","Nail HD","HTT5 /24 3/4\" rod 1-2x6","","","1.5","3.5","4065","",
+                                "N","Nail HD","HTT5 /24 3/4\" rod 1-2x6","","","1.5","5.5","4065","",
                                 "","18.81",
                                 "4065","","0","(26) 0.148\" x 1.5\" nails.",""},
                                 schedNum));
@@ -252,7 +252,7 @@ namespace SOLRITEC.mains {
 
             // 4455, 18.54
             sb.Append(BuildXmlStr(cols, new string[] {
-                                "N","Screw HD","HTT4 /24 screw 5/8\" rod 1-2x6","","","3","3.5","4455",
+                                "N","Screw HD","HTT4 /24 screw 5/8\" rod 1-2x6","","","1.5","5.5","4455",
                                 "","","18.54",
                                 "4455","","0","(18) #10 x 1.5 SD screws.",""},
                                 schedNum));

@@ -98,13 +98,13 @@ namespace SOLRITEC.mains
             xml.Append(BuildXmlStr(hd, 
                 new[] { "N", "Precut strap", "MST60 10d /16", "", "", "3", "3.5", "3990", "", "", "139.39", "3990", "", "0", "(20) 0.148\" x 2.5\" nails", "" }, t));
             xml.Append(BuildXmlStr(hd, 
-                new[] { "N", "Nail HD", "HTT5 /24 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "4065", "", "", "18.81", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, t));
+                new[] { "N", "Nail HD", "HTT5 /24 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "4065", "", "", "18.81", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, t));
             xml.Append(BuildXmlStr(hd, 
                 new[] { "N", "Precut strap", "MSTC66 10d /16", "", "", "3", "3.5", "4130", "", "", "139.39", "4130", "", "0", "(24) 0.148\" x 2.5\" nails", "" }, t));
             xml.Append(BuildXmlStr(hd, 
                 new[] { "N", "Nail HD", "HTT4 /24 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "4235", "", "", "16.19", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, t));
             xml.Append(BuildXmlStr(hd, 
-                new[] { "N", "Screw HD", "HTT4 /24 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "4455", "", "", "18.54", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, t));
+                new[] { "N", "Screw HD", "HTT4 /24 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4455", "", "", "18.54", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, t));
             xml.Append(BuildXmlStr(hd, 
                 new[] { "N", "Screw HD", "HTT4 /24 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "4455", "", "", "18.54", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "" }, t));
             xml.Append(BuildXmlStr(hd, 

@@ -85,12 +85,12 @@ namespace SOLRITEC.mains
             builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Nail HD", "HTT4 /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "3610", "", "", "20.59", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", ""}, tableName));
             builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Precut strap", "MSTC40 10d /6", "", "", "3", "3.5", "3640", "", "", "220.9", "3640", "", "0", "(20) 0.148\" x 2.5\" nails", ""}, tableName));
             builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Precut strap", "MST48 10d /6", "", "", "3", "3.5", "4030", "", "", "175.2", "4030", "", "0", "(25) 0.148\" x 2.5\" nails", ""}, tableName));
-            builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "4065", "", "", "19.5", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", ""}, tableName));
+            builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "4065", "", "", "19.5", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", ""}, tableName));
             // Description ends with a trailing space; it is stored as written, so any lookup that
             // matches on C3 must match the exact text including that space.
             builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Nail HD", "HTT4 /6 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "4235", "", "", "16.95", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", ""}, tableName));
             builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Precut strap", "MSTC52 10d /6", "", "", "3", "3.5", "4275", "", "", "175.2", "4275", "", "0", "(28) 0.148\" x 2.5\" nails", ""}, tableName));
-            builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "4455", "", "", "19.53", "4455", "", "0", "(18) #10 x 1.5 SD screws.", ""}, tableName));
+            builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4455", "", "", "19.53", "4455", "", "0", "(18) #10 x 1.5 SD screws.", ""}, tableName));
             builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Screw HD", "HTT4 /6 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "4455", "", "", "19.53", "4455", "", "0", "(18) #10 x 2.5 SD screws.", ""}, tableName));
             builder.Append(BuildXmlStr(FieldNameS_C, new string[]{"N", "Bolt HD", "HD5B /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "4505", "", "", "14.25", "4505", "", "0", "(2) 3/4\" dia. MB.", ""}, tableName));
             // Post depth here is 5.5 rather than 3.5, matching the 2x6 in the description. Deeper

@@ -108,13 +108,13 @@ namespace SOLRITEC.mains {
 			oXmlStrSb.Append(BuildXmlStr(spanCols, new string[] { "N", "Nail HD", "HTT4 /30 5/8\" rod 2-2x4", "", "", "3", "3.5", "3610", "", "", "19.15", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "" }, tableIdLCase));
 
 			// 508 - HTT5 n.hd         [34]
-			oXmlStrSb.Append(BuildXmlStr(spanCols, new string[] { "N", "Nail HD", "HTT5 /30 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "4065", "", "", "18.6", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tableIdLCase));
+			oXmlStrSb.Append(BuildXmlStr(spanCols, new string[] { "N", "Nail HD", "HTT5 /30 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "4065", "", "", "18.6", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tableIdLCase));
 
 			// 441 - HTT4 5/8" rod 16d nails
 			oXmlStrSb.Append(BuildXmlStr(spanCols, new string[] { "N", "Nail HD", "HTT4 /30 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "4235", "", "", "15.96", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, tableIdLCase));
 
 			// 442 - HTT4 5/8                  [32]
-			oXmlStrSb.Append(BuildXmlStr(spanCols, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "4455", "", "", "18.23", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tableIdLCase));
+			oXmlStrSb.Append(BuildXmlStr(spanCols, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4455", "", "", "18.23", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tableIdLCase));
 
 			// 491 - HTT4 screw 
 			oXmlStrSb.Append(BuildXmlStr(spanCols, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "4455", "", "", "18.23", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "" }, tableIdLCase));

@@ -84,13 +84,13 @@ namespace SOLRITEC.mains
             // 3410 at 146. Editing the single-strap row leaves this row unchanged.
             datSb.Append(BuildXmlStr(allArr, new string[] { "Y", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "146", "3410", "", "0", "(10) 0.148\" x 2.5\" nails", "" }, tableName));
             datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Nail HD", "HTT4 /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "3610", "", "", "20.59", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "" }, tableName));
-            datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "4065", "", "", "19.5", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tableName));
+            datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "4065", "", "", "19.5", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tableName));
             // The model text here ends with a space, and that space is part of the stored value.
             // Any code that matches on the model label must use the same text, space included. The
             // same applies to the other labels that end in a space and to "Undefined " below.
             datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Nail HD", "HTT4 /6 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "4235", "", "", "16.95", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, tableName));
             datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Precut strap", "MST48 16d /6", "", "", "3", "3.5", "4250", "", "", "102.74", "4250", "", "0", "(25) 0.148\" x 2.5\" nails", "" }, tableName));
-            datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "4455", "", "", "19.53", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tableName));
+            datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4455", "", "", "19.53", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tableName));
             datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "4455", "", "", "19.53", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "" }, tableName));
             datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Bolt HD", "HD5B /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "4505", "", "", "14.25", "4505", "", "0", "(2) 3/4\" dia. MB.", "" }, tableName));
             datSb.Append(BuildXmlStr(allArr, new string[] { "N", "Screw HD", "HTT5 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "4555", "", "", "19.62", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "" }, tableName));

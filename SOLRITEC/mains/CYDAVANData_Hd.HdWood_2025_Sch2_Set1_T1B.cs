@@ -111,7 +111,7 @@ namespace SOLRITEC.mains
                 "N" ,"Embed strap " ,"STHD14 /1P /stud" ,"STHD14 /stud" ,"STHD14" ,"3" ,"3.5" ,"3815" ,"" ,"" ,"44.79" ,"5285" ,"" ,"0" ,"(30) 0.148\" x 3\" nails." ,"14\" embedment" }, key));
 
                 withBlock.Append(BuildXmlStr(stKeys, new string[] {
-                "N" ,"Nail HD" ,"HTT5 /1P 3/4\" rod 1-2x6" ,"HTT5 nailed" ,"HTT5 3/4\" PAB6" ,"3" ,"3.5" ,"4065" ,"" ,"" ,"39.47" ,"4065" ,"" ,"0" ,"(26) 0.148\" x 1.5\" nails." ,"3/4\" PAB6" }, key));
+                "N" ,"Nail HD" ,"HTT5 /1P 3/4\" rod 1-2x6" ,"HTT5 nailed" ,"HTT5 3/4\" PAB6" ,"1.5" ,"5.5" ,"4065" ,"" ,"" ,"39.47" ,"4065" ,"" ,"0" ,"(26) 0.148\" x 1.5\" nails." ,"3/4\" PAB6" }, key));
 
                 withBlock.Append(BuildXmlStr(stKeys, new string[] {
                 "N" ,"Nail HD" ,"HTT4 /1P 16d 5/8\" rod 2-2x4 " ,"HTT4 16d nailed" ,"HTT4 5/8\" SSTB20" ,"1.5" ,"3.5" ,"4235" ,"" ,"" ,"34.43" ,"4235" ,"" ,"0" ,"(18) 0.162\" x 2.5\" nails." ,"5/8\" SSTB20" }, key));
@@ -121,7 +121,7 @@ namespace SOLRITEC.mains
                 // are separate choices only through their C3 text, so that text has to stay unique
                 // if it is used to pick a row.
                 withBlock.Append(BuildXmlStr(stKeys, new string[] {
-                "Y" ,"Screw HD" ,"HTT4 /1P screw 5/8\" rod 1-2x6" ,"HTT4 screwed" ,"HTT4 5/8\" SSTB20" ,"3" ,"3.5" ,"4455" ,"" ,"" ,"39.78" ,"4455" ,"" ,"0" ,"(18) #10 x 1.5 SD screws." ,"5/8\" SSTB20" }, key));
+                "Y" ,"Screw HD" ,"HTT4 /1P screw 5/8\" rod 1-2x6" ,"HTT4 screwed" ,"HTT4 5/8\" SSTB20" ,"1.5" ,"5.5" ,"4455" ,"" ,"" ,"39.78" ,"4455" ,"" ,"0" ,"(18) #10 x 1.5 SD screws." ,"5/8\" SSTB20" }, key));
 
                 withBlock.Append(BuildXmlStr(stKeys, new string[] {
                 "Y" ,"Screw HD" ,"HTT4 /1P screw 5/8\" rod 2-2x4" ,"HTT4 screwed" ,"HTT4 5/8\" SSTB20" ,"1.5" ,"3.5" ,"4455" ,"" ,"" ,"39.78" ,"4455" ,"" ,"0" ,"(18) #10 x 2.5 SD screws." ,"5/8\" SSTB20" }, key));
@@ -130,7 +130,7 @@ namespace SOLRITEC.mains
                 "N" ,"Bolt HD" ,"HD5B /1P 5/8\" rod 2-2x4" ,"HD5B" ,"HD5B 5/8\" SSTB24" ,"3" ,"3.5" ,"4505" ,"" ,"" ,"28.88" ,"4505" ,"" ,"0" ,"(2) 3/4\" dia. MB." ,"5/8\" SSTB24" }, key));
 
                 withBlock.Append(BuildXmlStr(stKeys, new string[] {
-                "Y" ,"Screw HD" ,"HTT5 /1P screw 5/8\" rod 1-2x6" ,"HTT5 screwed" ,"HTT5 5/8\" SSTB24" ,"1.5" ,"3.5" ,"4555" ,"" ,"" ,"39.96" ,"4555" ,"" ,"0" ,"(26) #10 x 1.5 SD screws." ,"5/8\" SSTB24" }, key));
+                "Y" ,"Screw HD" ,"HTT5 /1P screw 5/8\" rod 1-2x6" ,"HTT5 screwed" ,"HTT5 5/8\" SSTB24" ,"1.5" ,"5.5" ,"4555" ,"" ,"" ,"39.96" ,"4555" ,"" ,"0" ,"(26) #10 x 1.5 SD screws." ,"5/8\" SSTB24" }, key));
 
                 withBlock.Append(BuildXmlStr(stKeys, new string[] {
                 "N" ,"Screw HD" ,"HDU4 /1P 5/8\" rod 2-2x4" ,"HDU4" ,"HDU4 5/8\" SSTB20" ,"1.5" ,"7.25" ,"4565" ,"" ,"" ,"40.04" ,"4565" ,"" ,"0" ,"(10) 1/4\" x 2.5\" SDS screws." ,"5/8\" SSTB20" }, key));

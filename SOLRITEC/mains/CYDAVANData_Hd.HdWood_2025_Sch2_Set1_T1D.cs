@@ -131,7 +131,7 @@ namespace SOLRITEC.mains
 
 
             sb.Append( BuildXmlStr( cols, new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed",
-                   "HTT5 3/4\" PAB6", "3", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, hdType ) );
+                   "HTT5 3/4\" PAB6", "1.5", "5.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, hdType ) );
 
             // This label ends in a trailing space, and so do several "Embed strap " and "Undefined
             // " style values. Any exact-text lookup must match them including that space.
@@ -142,7 +142,7 @@ namespace SOLRITEC.mains
             // The "Y" flag marks a subset of connectors across all three fastener kinds (screw,
             // nail strap, bolt). Rows keep their load order whether the flag is set or not.
             sb.Append( BuildXmlStr( cols, new string[] { "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed",
-                   "HTT4 5/8\" SB5/8x24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, hdType ) );
+                   "HTT4 5/8\" SB5/8x24", "1.5", "5.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, hdType ) );
 
             sb.Append( BuildXmlStr( cols, new string[] { "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed",
                    "HTT4 5/8\" SB5/8x24", "1.5", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SB5/8x24" }, hdType ) );
@@ -152,7 +152,7 @@ namespace SOLRITEC.mains
 
 
             sb.Append( BuildXmlStr( cols, new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed",
-                   "HTT5 5/8\" SB5/8x24", "1.5", "3.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, hdType ) );
+                   "HTT5 5/8\" SB5/8x24", "1.5", "5.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, hdType ) );
 
 
             sb.Append( BuildXmlStr( cols, new string[] { "N", "Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4",

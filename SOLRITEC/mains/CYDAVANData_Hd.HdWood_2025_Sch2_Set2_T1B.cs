@@ -99,16 +99,16 @@ namespace SOLRITEC.mains
             vals = new[] { "N", "Nail HD", "HTT4 /2P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "3610", "", "", "41.98", "3610", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" };
             strB.Append(BuildXmlStr(hdGrp1Names, vals, tag));
 
-            vals = new[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
+            vals = new[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
             strB.Append(BuildXmlStr(hdGrp1Names, vals, tag));
 
             vals = new[] { "N", "Nail HD", "HTT4 /2P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "4235", "", "", "34.43", "4235", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB24" };
             strB.Append(BuildXmlStr(hdGrp1Names, vals, tag));
 
-            // Rows 84 and 87 share every value except the 16th-slot-adjacent fastener text in the
-            // 15th slot (screw length 1.5 against 2.5). Yet both use 3 in the 6th slot, although
-            // the 3rd slot of row 84 says 1-2x6.
-            vals = new[] { "Y", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" };
+            // Rows 84 and 87 share capacity, cost and rod. They differ in the post (1-2x6, 1.5 by
+            // 5.5, against 2-2x4, 3 by 3.5) and in the screw length in the 15th slot (1.5 against
+            // 2.5).
+            vals = new[] { "Y", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "1.5", "5.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" };
             strB.Append(BuildXmlStr(hdGrp1Names, vals, tag));
 
             vals = new[] { "Y", "Screw HD", "HTT4 /2P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB24" };
@@ -117,7 +117,7 @@ namespace SOLRITEC.mains
             vals = new[] { "N", "Bolt HD", "HD5B /2P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SSTB24", "3", "3.5", "4505", "", "", "28.88", "4505", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB24" };
             strB.Append(BuildXmlStr(hdGrp1Names, vals, tag));
 
-            // Here a 1-2x6 post is given as 1.5 by 5.5, unlike the row at 84.
+            // Here a 1-2x6 post is given as 1.5 by 5.5, as at row 84.
             vals = new[] { "Y", "Screw HD", "HTT5 /2P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB24", "1.5", "5.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB24" };
             strB.Append(BuildXmlStr(hdGrp1Names, vals, tag));
 

@@ -358,7 +358,7 @@ namespace SOLRITEC.mains {
                     "HTT5 /1P 3/4\" rod 1-2x6",
                     "HTT5 nailed",
                     "HTT5 3/4\" PAB6",
-                    "3", "3.5", "4065", "", "", "39.47", "4065",
+                    "1.5", "5.5", "4065", "", "", "39.47", "4065",
                     "", // NsTag (new)
                     "0", // NsCount (new)
                     "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" },
@@ -388,13 +388,13 @@ namespace SOLRITEC.mains {
                     "HTT4 /1P screw 5/8\" rod 1-2x6",
                     "HTT4 screwed",
                     "HTT4 5/8\" SB5/8x24",
-                    "3", "3.5", "4455", "", "", "39.78", "4455",
+                    "1.5", "5.5", "4455", "", "", "39.78", "4455",
                     "", // NsTag (new)
                     "0", // NsCount (new)
                     "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" },
                 cHdId));
 
-            // This entry and the one above match in every value except the first dimension and the
+            // This entry and the one above match in every value except the second dimension and the
             // screw length. Both are marked as defaults.
             aSB.Append(BuildXmlStr(fields,
                 new string[] {
@@ -429,7 +429,7 @@ namespace SOLRITEC.mains {
                     "HTT5 /1P screw 5/8\" rod 1-2x6",
                     "HTT5 screwed",
                     "HTT5 5/8\" SB5/8x24",
-                    "1.5", "3.5", "4555", "", "", "39.96", "4555",
+                    "1.5", "5.5", "4555", "", "", "39.96", "4555",
                     "", // NsTag (new)
                     "0", // NsCount (new)
                     "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" },

@@ -128,7 +128,7 @@ namespace SOLRITEC.mains
                 .Split(',').ToArray(), sHdMfgCode));
             hdwoodFileStr.Append(
                 BuildXmlStr(hdCodes,
-                "N,Nail HD,HTT5 /1P 3/4\" rod 1-2x6,HTT5 nailed,HTT5 3/4\" PAB6,3,3.5,4065,,,39.47,4065,,0,(26) 0.148\" x 1.5\" nails.,3/4\" PAB6"
+                "N,Nail HD,HTT5 /1P 3/4\" rod 1-2x6,HTT5 nailed,HTT5 3/4\" PAB6,1.5,5.5,4065,,,39.47,4065,,0,(26) 0.148\" x 1.5\" nails.,3/4\" PAB6"
                 .Split(',').ToArray(), sHdMfgCode));
             hdwoodFileStr.Append(
                 BuildXmlStr(hdCodes,
@@ -139,7 +139,7 @@ namespace SOLRITEC.mains
             // dropped as a duplicate.
             hdwoodFileStr.Append(
                 BuildXmlStr(hdCodes,
-                "Y,Screw HD,HTT4 /1P screw 5/8\" rod 1-2x6,HTT4 screwed,HTT4 5/8\" SB5/8x24,3,3.5,4455,,,39.78,4455,,0,(18) #10 x 1.5 SD screws.,5/8\" SB5/8x24"
+                "Y,Screw HD,HTT4 /1P screw 5/8\" rod 1-2x6,HTT4 screwed,HTT4 5/8\" SB5/8x24,1.5,5.5,4455,,,39.78,4455,,0,(18) #10 x 1.5 SD screws.,5/8\" SB5/8x24"
                 .Split(',').ToArray(), sHdMfgCode));
             hdwoodFileStr.Append(
                 BuildXmlStr(hdCodes,
@@ -151,7 +151,7 @@ namespace SOLRITEC.mains
                 .Split(',').ToArray(), sHdMfgCode));
             hdwoodFileStr.Append(
                 BuildXmlStr(hdCodes,
-                "Y,Screw HD,HTT5 /1P screw 5/8\" rod 1-2x6,HTT5 screwed,HTT5 5/8\" SB5/8x24,1.5,3.5,4555,,,39.96,4555,,0,(26) #10 x 1.5 SD screws.,5/8\" SB5/8x24"
+                "Y,Screw HD,HTT5 /1P screw 5/8\" rod 1-2x6,HTT5 screwed,HTT5 5/8\" SB5/8x24,1.5,5.5,4555,,,39.96,4555,,0,(26) #10 x 1.5 SD screws.,5/8\" SB5/8x24"
                 .Split(',').ToArray(), sHdMfgCode));
             hdwoodFileStr.Append(
                 BuildXmlStr(hdCodes,

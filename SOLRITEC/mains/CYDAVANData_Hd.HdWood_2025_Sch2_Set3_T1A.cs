@@ -190,7 +190,7 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(hdTags,
                 new string[]
                 {
-                "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "3740", "", "", "37.08", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24"
+                "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "1.5", "5.5", "3740", "", "", "37.08", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24"
                  }, hdTag));
 
             sb.Append(BuildXmlStr(hdTags,
@@ -226,7 +226,7 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(hdTags,
                 new string[]
                 {
-                "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" rod", "1.5", "3.5", "4065", "", "", "37.63", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" Rod"
+                "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" rod", "1.5", "5.5", "4065", "", "", "37.63", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" Rod"
                  }, hdTag));
 
             // This row pairs column 5 "SSTB24" with column 16 "5/8\" Rod", so the two rod fields

@@ -88,7 +88,7 @@ namespace SOLRITEC.mains
             sbr.Append(BuildXmlStr(vrnTypeNameAry, //------------------------------------------------- 21
                 new string[] { "N", "Nail HD", "HTT5 /RJ 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SSTB24", "3", "3.5", "3325", "", "", "37.49", "4295", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" }, timStr));
             sbr.Append(BuildXmlStr(vrnTypeNameAry, //------------------------------------------------- 22
-                new string[] { "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "3325", "", "", "37.08", "4295", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, timStr));
+                new string[] { "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "1.5", "5.5", "3325", "", "", "37.08", "4295", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, timStr));
             sbr.Append(BuildXmlStr(vrnTypeNameAry, //------------------------------------------------- 23
                 new string[] { "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "3325", "", "", "37.08", "4295", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB24" }, timStr));
             sbr.Append(BuildXmlStr(vrnTypeNameAry, //------------------------------------------------- 24
@@ -100,7 +100,7 @@ namespace SOLRITEC.mains
             sbr.Append(BuildXmlStr(vrnTypeNameAry, //------------------------------------------------- 27
                 new string[] { "N", "Embed strap ", "STHD14RJ /stud", "STHD14 /stud", "STHD14", "3", "3.5", "3815", "", "", "44.79", "5285", "", "0", "(30) 0.148\" x 2.5\" nails.", "14\" embedment" }, timStr));
             sbr.Append(BuildXmlStr(vrnTypeNameAry, //------------------------------------------------- 28
-                new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" rod", "1.5", "3.5", "4065", "", "", "37.63", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" Rod" }, timStr));
+                new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" rod", "1.5", "5.5", "4065", "", "", "37.63", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" Rod" }, timStr));
             sbr.Append(BuildXmlStr(vrnTypeNameAry, //------------------------------------------------- 29
                 new string[] { "Y", "Screw HD", "HTT5 /RJ screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB24", "1.5", "5.5", "4555", "", "", "37.23", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" Rod" }, timStr));
             // This row has a 1-2x8 post (1.5 by 7.25), and row 29 has a 1-2x6 post (1.5 by 5.5).

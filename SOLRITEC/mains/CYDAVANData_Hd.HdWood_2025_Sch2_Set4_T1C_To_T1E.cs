@@ -125,7 +125,7 @@ namespace SOLRITEC.mains
                 selTypeStr));
 
             sbXml.Append(BuildXmlStr(elem_header,
-                new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" rod", "3", "3.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "5/8\" Rod" },
+                new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" rod", "1.5", "5.5", "4065", "", "", "39.47", "4065", "", "0", "(26) 0.148\" x 1.5\" nails.", "5/8\" Rod" },
                 selTypeStr));
 
             sbXml.Append(BuildXmlStr(elem_header,
@@ -133,7 +133,7 @@ namespace SOLRITEC.mains
                 selTypeStr));
 
             sbXml.Append(BuildXmlStr(elem_header,
-                new string[] { "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" rod", "3", "3.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "1/2\" Rod" },
+                new string[] { "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" rod", "1.5", "5.5", "4455", "", "", "39.78", "4455", "", "0", "(18) #10 x 1.5 SD screws.", "1/2\" Rod" },
                 selTypeStr));
 
             sbXml.Append(BuildXmlStr(elem_header,
@@ -145,7 +145,7 @@ namespace SOLRITEC.mains
                 selTypeStr));
 
             sbXml.Append(BuildXmlStr(elem_header,
-                new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" rod", "1.5", "3.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" Rod" },
+                new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" rod", "1.5", "5.5", "4555", "", "", "39.96", "4555", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" Rod" },
                 selTypeStr));
 
             sbXml.Append(BuildXmlStr(elem_header,

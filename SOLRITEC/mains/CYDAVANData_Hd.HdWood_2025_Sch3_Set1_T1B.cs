@@ -78,7 +78,7 @@ namespace SOLRITEC.mains
             oXmlStr.Append(BuildXmlStr(sItemNameArr,
                 new string[16] { "N","Screw HD","HDU4 /1P 5/8\" rod 2-2x4","HDU4","HDU4 5/8\" SSTB16","1.5","7.25","3285","","","40.04","3285","","0","(10) 1/4\" x 2.5\" SDS screws.","5/8\" SSTB16" }, sAsdOrLrfd));
             oXmlStr.Append(BuildXmlStr(sItemNameArr,
-                new string[16] { "N","Nail HD","HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","3","3.5","3495","","","39.47","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6" }, sAsdOrLrfd));
+                new string[16] { "N","Nail HD","HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","1.5","5.5","3495","","","39.47","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6" }, sAsdOrLrfd));
             // The long names of the 16d rows end with a trailing space, unlike their neighbours.
             // That space is part of the stored string.
             oXmlStr.Append(BuildXmlStr(sItemNameArr,
@@ -88,11 +88,11 @@ namespace SOLRITEC.mains
             // Fastener text in these screw rows reads "#10 x 1.5" with no inch mark after the
             // length, unlike the nail rows. It is stored as written.
             oXmlStr.Append(BuildXmlStr(sItemNameArr,
-                new string[16] { "N","Screw HD","HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SSTB20","3","3.5","3830","","","39.78","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SSTB20" }, sAsdOrLrfd));
+                new string[16] { "N","Screw HD","HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SSTB20","1.5","5.5","3830","","","39.78","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SSTB20" }, sAsdOrLrfd));
             oXmlStr.Append(BuildXmlStr(sItemNameArr,
                 new string[16] { "N","Screw HD","HTT4 /1P screw 5/8\" rod 2-2x4","HTT4 screwed","HTT4 5/8\" SSTB20","1.5","3.5","3830","","","39.78","3830","","0","(18) #10 x 2.5 SD screws.","5/8\" SSTB20" }, sAsdOrLrfd));
             oXmlStr.Append(BuildXmlStr(sItemNameArr,
-                new string[16] { "Y","Screw HD","HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SSTB20","1.5","3.5","3915","","","39.96","3915","","0","(26) #10 x 1.5 SD screws.","5/8\" SSTB20" }, sAsdOrLrfd));
+                new string[16] { "Y","Screw HD","HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SSTB20","1.5","5.5","3915","","","39.96","3915","","0","(26) #10 x 1.5 SD screws.","5/8\" SSTB20" }, sAsdOrLrfd));
             oXmlStr.Append(BuildXmlStr(sItemNameArr,
                 new string[16] { "N","Nail HD","HTT5 /1P 5/8\" rod 2-2x4","HTT5 nailed","HTT5 5/8\" SSTB20","3","3.5","4015","","","40.26","4015","","0","(26) 0.148\" x 2.5\" nails.","5/8\" SSTB20" }, sAsdOrLrfd));
             oXmlStr.Append(BuildXmlStr(sItemNameArr,

@@ -113,7 +113,7 @@ namespace SOLRITEC.mains {
                 xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
-                string[] arr0 = { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
+                string[] arr0 = { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" };
                 xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
@@ -129,18 +129,18 @@ namespace SOLRITEC.mains {
             {
                 // The fastener texts "#10 x 1.5" and "#10 x 2.5" carry no inch mark, unlike the
                 // other rows. They are stored as text only and are not parsed here.
-                string[] arr0 = { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20" };
+                string[] arr0 = { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "5.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20" };
                 xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
                 // This row has the same load (3830), cost factor (39.78) and rod (SSTB20) as the
-                // row above and differs only in C6 and in the screw length, so the two rows cannot
+                // row above and differs only in C7 and in the screw length, so the two rows cannot
                 // be told apart by load alone.
                 string[] arr0 = { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB20" };
                 xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {
-                string[] arr0 = { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "3.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB20" };
+                string[] arr0 = { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "5.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB20" };
                 xmlSb.Append(BuildXmlStr(cols, arr0, code1));
             }
             {

@@ -182,7 +182,7 @@ namespace SOLRITEC.mains
                 {"N","Nail HD"
                 ,"HTT5 /1P 3/4\" rod 1-2x6"
                 ,"HTT5 nailed"
-                ,"HTT5 3/4\" PAB6","3","3.5","3495"
+                ,"HTT5 3/4\" PAB6","1.5","5.5","3495"
                 ,"","","39.47","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6"}, tablename));
             //23
             sb.Append(BuildXmlStr( HdTitles,new string []
@@ -203,7 +203,7 @@ namespace SOLRITEC.mains
                 {"N","Screw HD"
                 ,"HTT4 /1P screw 5/8\" rod 1-2x6"
                 ,"HTT4 screwed"
-                ,"HTT4 5/8\" SSTB20","3","3.5","3830"
+                ,"HTT4 5/8\" SSTB20","1.5","5.5","3830"
                 ,"","","39.78","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SSTB20"}, tablename));
             //26
             sb.Append(BuildXmlStr( HdTitles,new string []
@@ -217,7 +217,7 @@ namespace SOLRITEC.mains
                 {"Y","Screw HD"
                 ,"HTT5 /1P screw 5/8\" rod 1-2x6"
                 ,"HTT5 screwed"
-                ,"HTT5 5/8\" SSTB20","1.5","3.5","3915"
+                ,"HTT5 5/8\" SSTB20","1.5","5.5","3915"
                 ,"","","39.96","3915","","0","(26) #10 x 1.5 SD screws.","5/8\" SSTB20"}, tablename));
             //28
             sb.Append(BuildXmlStr( HdTitles,new string []

@@ -65,12 +65,12 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(fields, new string[16] { "N", "Screw HD", "HDU4 /2P 5/8\" rod 2-2x4","HDU4","HDU4 5/8\" SSTB20","3","3.5","3285","","","40.04","3285","","0","(10) 1/4\" x 2.5\" SDS screws.","5/8\" SSTB20" }, tableName));
             sb.Append(BuildXmlStr(fields, new string[16] { "Y", "Embed strap " , "STHD14 /2P /shtg","STHD14","STHD14","3","3.5","3350","","","32.23","3350","","0","(30) 0.148\" x 2.5\" nails.", "14\" embedment"}, tableName));
             sb.Append(BuildXmlStr(fields, new string[16] { "N", "Embed strap " , "STHD14 /2P /stud","STHD14 /stud","STHD14","3","3.5","3350", "",      "",  "44.79", "3350","", "0", "(30) 0.148\" x 2.5\" nails.", "14\" embedment"}, tableName));
-            sb.Append(BuildXmlStr(fields, new string[16] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","1.5","3.5","3495","","","39.47","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6" }, tableName));
+            sb.Append(BuildXmlStr(fields, new string[16] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","1.5","5.5","3495","","","39.47","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6" }, tableName));
             // Some descriptions end with a trailing space, for example "2-2x4 ". These are emitted
             // unchanged, just like the type strings.
             sb.Append(BuildXmlStr(fields, new string[16] { "N", "Nail HD", "HTT4 /2P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed","HTT4 5/8\" SSTB20","3","3.5","3640","","","34.43","3640","","0","(18) 0.162\" x 2.5\" nails.","5/8\" SSTB20" }, tableName));
             sb.Append(BuildXmlStr(fields, new string[16] { "N", "Bolt HD", "HD5B /2P 5/8\" rod 2-2x4","HD5B","HD5B 5/8\" SSTB20","3","3.5","3785","","","28.88","3785","","0","(2) 3/4\" dia. MB.","5/8\" SSTB20" }, tableName));
-            sb.Append(BuildXmlStr(fields, new string[16] { "N", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SSTB24","3","3.5","3830","","","39.78","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SSTB24" }, tableName));
+            sb.Append(BuildXmlStr(fields, new string[16] { "N", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SSTB24","1.5","5.5","3830","","","39.78","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SSTB24" }, tableName));
             sb.Append(BuildXmlStr(fields, new string[16] { "N", "Screw HD", "HTT4 /2P screw 5/8\" rod 2-2x4","HTT4 screwed","HTT4 5/8\" SSTB24","3","3.5","3830","","","39.78","3830","","0","(18) #10 x 2.5 SD screws.","5/8\" SSTB24" }, tableName));
             // Depth 5.5 matches the 1-2x6 member named in the description. Deeper members use
             // 7.25, as in the 2x8 rows.

@@ -89,7 +89,7 @@ namespace SOLRITEC.mains
             strBuilder.Append(BuildXmlStr(constHDFields,
                                             new string[]{ "N","Screw HD","HDU4 /1P 5/8\" rod 2-2x4","HDU4","HDU4 5/8\" SB5/8x24","1.5","7.25","3285","","","40.04","3285","","0","(10) 1/4\" x 2.5\" SDS screws.","5/8\" SB5/8x24",}, sType));
             strBuilder.Append(BuildXmlStr(constHDFields,
-                                            new string[]{ "N","Nail HD","HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","3","3.5","3495","","","39.47","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6",}, sType));
+                                            new string[]{ "N","Nail HD","HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","1.5","5.5","3495","","","39.47","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6",}, sType));
             // The C3 name here ends with a space. Matching on this name needs the exact text,
             // space included.
             strBuilder.Append(BuildXmlStr(constHDFields,
@@ -97,11 +97,11 @@ namespace SOLRITEC.mains
             strBuilder.Append(BuildXmlStr(constHDFields,
                                             new string[]{ "N","Bolt HD","HD5B /1P 5/8\" rod 2-2x4","HD5B","HD5B 5/8\" SB5/8x24","3","3.5","3785","","","28.88","3785","","0","(2) 3/4\" dia. MB.","5/8\" SB5/8x24",}, sType));
             strBuilder.Append(BuildXmlStr(constHDFields,
-                                            new string[]{ "N","Screw HD","HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SB5/8x24","3","3.5","3830","","","39.78","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SB5/8x24",}, sType));
+                                            new string[]{ "N","Screw HD","HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SB5/8x24","1.5","5.5","3830","","","39.78","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SB5/8x24",}, sType));
             strBuilder.Append(BuildXmlStr(constHDFields,
                                             new string[]{ "N","Screw HD","HTT4 /1P screw 5/8\" rod 2-2x4","HTT4 screwed","HTT4 5/8\" SB5/8x24","1.5","3.5","3830","","","39.78","3830","","0","(18) #10 x 2.5 SD screws.","5/8\" SB5/8x24",}, sType));
             strBuilder.Append(BuildXmlStr(constHDFields,
-                                            new string[]{ "Y","Screw HD","HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SB5/8x24","1.5","3.5","3915","","","39.96","3915","","0","(26) #10 x 1.5 SD screws.","5/8\" SB5/8x24",}, sType));
+                                            new string[]{ "Y","Screw HD","HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SB5/8x24","1.5","5.5","3915","","","39.96","3915","","0","(26) #10 x 1.5 SD screws.","5/8\" SB5/8x24",}, sType));
             strBuilder.Append(BuildXmlStr(constHDFields,
                                             new string[]{ "N","Nail HD","HTT5 /1P 5/8\" rod 2-2x4","HTT5 nailed","HTT5 5/8\" SB5/8x24","3","3.5","4015","","","40.26","4015","","0","(26) 0.148\" x 2.5\" nails.","5/8\" SB5/8x24",}, sType));
             strBuilder.Append(BuildXmlStr(constHDFields,

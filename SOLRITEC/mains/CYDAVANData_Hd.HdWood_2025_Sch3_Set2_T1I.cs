@@ -495,8 +495,8 @@ namespace SOLRITEC.mains
                 "HTT5 /1P 3/4\" rod 1-2x6",
                 "HTT5 nailed",
                 "HTT5 3/4\" PAB6",
-                "3",
-                "3.5",
+                "1.5",
+                "5.5",
                 "3495",
                 "",
                 "",
@@ -549,7 +549,7 @@ namespace SOLRITEC.mains
             }, designCodeEn));
 
             // The two screwed rows at 515 and 534 carry the same load and eleventh value, 3830 and
-            // 39.78. They differ only in the sixth value and in screw length. The screw text here
+            // 39.78. They differ only in the seventh value and in screw length. The screw text here
             // has no inch mark after "1.5", unlike the other screw rows.
             xmlStrSb.Append(BuildXmlStr(fntHeaders, new string[] {
                 "N",
@@ -557,8 +557,8 @@ namespace SOLRITEC.mains
                 "HTT4 /1P screw 5/8\" rod 1-2x6",
                 "HTT4 screwed",
                 "HTT4 5/8\" SB5/8x24",
-                "3",
-                "3.5",
+                "1.5",
+                "5.5",
                 "3830",
                 "",
                 "",
@@ -598,7 +598,7 @@ namespace SOLRITEC.mains
                 "HTT5 screwed",
                 "HTT5 5/8\" SB5/8x24",
                 "1.5",
-                "3.5",
+                "5.5",
                 "3915",
                 "",
                 "",

@@ -66,12 +66,12 @@ namespace SOLRITEC.mains
             hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "N", "Screw HD","HDU4 /RJ 5/8\" rod 2-2x4","HDU4","HDU4 5/8\" SSTB16","3","3.5","3285","","","37.31","3285","","0","(10) 1/4\" x 2.5\" SDS screws.","5/8\" SSTB24" },hdType));
             hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "Y", "Embed strap ","STHD10RJ /shtg","STHD10RJ","STHD10RJ","3","3.5","3350","","","32.57","3350","","0","(24) 0.148\" x 2.5\" nails.","10\" embedment" },hdType));
             hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "N", "Embed strap ","STHD10RJ /stud","STHD10 /stud","STHD10","3","3.5","3350","","","40.64","3350","","0","(24) 0.148\" x 2.5\" nails.","10\" embedment" },hdType));
-            hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "N", "Nail HD","HTT5 /RJ 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","1.5","3.5","3495","","","37.63","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6" },hdType));
+            hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "N", "Nail HD","HTT5 /RJ 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","1.5","5.5","3495","","","37.63","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6" },hdType));
             hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "N", "Nail HD","HTT4 /RJ 16d 5/8\" rod 2-2x4 ","HTT4 16d nailed","HTT4 5/8\" SSTB16","3","3.5","3640","","","32.39","3640","","0","(18) 0.162\" x 2.5\" nails.","5/8\" SSTB24" },hdType));
             hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "N", "Bolt HD","HD5B /RJ 5/8\" rod 2-2x4","HD5B","HD5B 5/8\" SSTB24","3","3.5","3785","","","27.43","3785","","0","(2) 3/4\" dia. MB.","5/8\" SSTB24" },hdType));
-            // These two rows share capacity 3830 and stiffness 37.08. They differ only in label
-            // and screw length, and both stay in the list.
-            hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "N", "Screw HD","HTT4 /RJ screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SSTB20","3","3.5","3830","","","37.08","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SSTB24" },hdType));
+            // These two rows share capacity 3830 and stiffness 37.08. They differ only in label,
+            // C6, C7 and screw length, and both stay in the list.
+            hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "N", "Screw HD","HTT4 /RJ screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SSTB20","1.5","5.5","3830","","","37.08","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SSTB24" },hdType));
             hdXmlBuff.Append(BuildXmlStr(typeHeader, new string[] { "N", "Screw HD","HTT4 /RJ screw 5/8\" rod 2-2x4","HTT4 screwed","HTT4 5/8\" SSTB20","3","3.5","3830","","","37.08","3830","","0","(18) #10 x 2.5 SD screws.","5/8\" SSTB24" },hdType));
             // Only some rows carry "Y". They are the entries enabled by default, and the rest
             // remain available but off.

@@ -57,14 +57,14 @@ namespace SOLRITEC.mains
             strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Bolt HD", "HD3B /RJ 5/8\" rod 4x4", "HD3B", "HD3B 5/8\" SSTB24", "3.5", "3.5", "3050", "", "", "24.89", "3050", "", "0", "(2) 5/8\" dia. MB.","5/8\" SSTB24"}, spcsId));
             strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Nail HD", "HTT4 /RJ 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB16", "3", "3.5", "3105", "", "", "38.98", "3105", "", "0", "(18) 0.148\" x 2.5\" nails.","5/8\" SSTB24"}, spcsId));
             strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Screw HD", "HDU4 /RJ 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SSTB16", "3", "3.5", "3285", "", "", "37.31", "3285", "", "0", "(10) 1/4\" x 2.5\" SDS screws.","5/8\" SSTB24"}, spcsId));
-            strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "3.5", "3495", "", "", "37.63", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.","3/4\" PAB6"}, spcsId));
+            strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "3495", "", "", "37.63", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.","3/4\" PAB6"}, spcsId));
             // The C3 label ends with a trailing space, and it is passed on unchanged, as are the
             // trailing spaces in the "Embed strap " and "Undefined " categories.
             strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Nail HD", "HTT4 /RJ 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB16", "3", "3.5", "3640", "", "", "32.39", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.","5/8\" SSTB24"}, spcsId));
             strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Bolt HD", "HD5B /RJ 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SSTB24", "3", "3.5", "3785", "", "", "27.43", "3785", "", "0", "(2) 3/4\" dia. MB.","5/8\" SSTB24"}, spcsId));
-            // This row and the next differ only in their labels and fastener length; their load
-            // and C11 values are identical.
-            strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "", "37.08", "3830", "", "0", "(18) #10 x 1.5 SD screws.","5/8\" SSTB24"}, spcsId));
+            // This row and the next differ only in their labels, C6, C7 and fastener length; their
+            // load and C11 values are identical.
+            strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "5.5", "3830", "", "", "37.08", "3830", "", "0", "(18) #10 x 1.5 SD screws.","5/8\" SSTB24"}, spcsId));
             strBuilder.Append(BuildXmlStr(fields, new string[] { "N", "Screw HD", "HTT4 /RJ screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "", "37.08", "3830", "", "0", "(18) #10 x 2.5 SD screws.","5/8\" SSTB24"}, spcsId));
             // The C1 flag is "Y" only on selected rows such as this one; every other row carries
             // "N" except the nominal first row.

@@ -86,16 +86,16 @@ namespace SOLRITEC.mains
 
             // C16 repeats the rod part of C5 ("3/4\" PAB6"). Keep the two in agreement when the
             // rod changes.
-            uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6", }, uCfgCode));
+            uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6", }, uCfgCode));
             uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "N", "Nail HD", "HTT4 /1P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB16", "1.5", "3.5", "3640", "", "", "34.43", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB16", }, uCfgCode));
             uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "N", "Bolt HD", "HD5B /1P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SSTB20", "3", "3.5", "3785", "", "", "28.88", "3785", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB20", }, uCfgCode));
             // These two HTT4 screwed rows share capacity 3830 and cost 39.78. Only the post
             // orientation in C6/C7 and the screw length differ.
-            uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20", }, uCfgCode));
+            uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "5.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20", }, uCfgCode));
             uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "N", "Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB20", }, uCfgCode));
 
             //CHANGE:2021-11-12. Changed from N to Y.
-            uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "3.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB20", }, uCfgCode));
+            uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "5.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB20", }, uCfgCode));
             // A nailed HTT5 row at 4015 that is off by default, placed just after the enabled
             // screwed HTT5 row at 3915.
             uSb.Append(BuildXmlStr(uCfgItemCodeArray, new string[] { "N", "Nail HD", "HTT5 /1P 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SSTB20", "3", "3.5", "4015", "", "", "40.26", "4015", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SSTB20", }, uCfgCode));

@@ -173,9 +173,9 @@ namespace SOLRITEC.mains
                                                      "", "", "222.84", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" },
                                                        tabName));
 
-            //N, Nail HD, HTT5 /6 3/4&quot; rod 1-2x6, , ,1.5, 3.5, 3495, , ,19.5, 3495, , 0,(26) 0.148&quot; x 1.5&quot; nails., 
+            //N, Nail HD, HTT5 /6 3/4&quot; rod 1-2x6, , ,1.5, 5.5, 3495, , ,19.5, 3495, , 0,(26) 0.148&quot; x 1.5&quot; nails., 
             sb_XmlData.Append(
-                BuildXmlStr(TblTypeAry, new string[] { "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495",
+                BuildXmlStr(TblTypeAry, new string[] { "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495",
                                                      "", "", "19.5", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" },
                                                        tabName));
 
@@ -191,9 +191,9 @@ namespace SOLRITEC.mains
                                                      "", "", "14.25", "3785", "", "0", "(2) 3/4\" dia. MB.", "" },
                                                        tabName));
 
-            //N, Screw HD,HTT4 /6 screw 5/8&quot; rod 1-2x6, , ,3, 3.5, 3830, , ,19.53, 3830, , 0,(18) #10 x 1.5 SD screws., 
+            //N, Screw HD,HTT4 /6 screw 5/8&quot; rod 1-2x6, , ,1.5, 5.5, 3830, , ,19.53, 3830, , 0,(18) #10 x 1.5 SD screws., 
             sb_XmlData.Append(
-                BuildXmlStr(TblTypeAry, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", 
+                BuildXmlStr(TblTypeAry, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", 
                                                      "", "", "19.53", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" },
                                                        tabName));
 

@@ -82,15 +82,15 @@ namespace SOLRITEC.mains
             // 3410, and (4) CS16 gives 4 × 1705 = 6820. The fastener text stays the per-strap
             // count, (11) nails as in the single CS16 row.
             hdxmlStr.Append(BuildXmlStr(columnNames, new String[] { "Y", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "222.84", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" },sch3_Set5_Tab));
-            hdxmlStr.Append(BuildXmlStr(columnNames, new String[] { "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "19.5", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" },sch3_Set5_Tab));
+            hdxmlStr.Append(BuildXmlStr(columnNames, new String[] { "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "19.5", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" },sch3_Set5_Tab));
             // This model text ends with a trailing space, as do the two HTT5 16d rows below.
             // Anything comparing the model text sees it with that space.
             hdxmlStr.Append(BuildXmlStr(columnNames, new String[] { "N", "Nail HD", "HTT4 /6 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "16.95", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "" },sch3_Set5_Tab));
             hdxmlStr.Append(BuildXmlStr(columnNames, new String[] { "N", "Bolt HD", "HD5B /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "14.25", "3785", "", "0", "(2) 3/4\" dia. MB.", "" },sch3_Set5_Tab));
             // These two HTT4 screw rows share capacity 3830 and stiffness 19.53. They differ in
-            // the model text, in the fastener length (1.5 versus 2.5) and, in the next row, in the
-            // member text.
-            hdxmlStr.Append(BuildXmlStr(columnNames, new String[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "19.53", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" },sch3_Set5_Tab));
+            // the model text, in C6 and C7, in the fastener length (1.5 versus 2.5) and, in the
+            // next row, in the member text.
+            hdxmlStr.Append(BuildXmlStr(columnNames, new String[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "19.53", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" },sch3_Set5_Tab));
             hdxmlStr.Append(BuildXmlStr(columnNames, new String[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "19.53", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "" },sch3_Set5_Tab));
             // A 1-2x6 member is 1.5 thick by 5.5 deep, and a 1-2x8 member below is 1.5 by 7.25.
             hdxmlStr.Append(BuildXmlStr(columnNames, new String[] { "N", "Screw HD", "HTT5 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3915", "", "", "19.62", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "" },sch3_Set5_Tab));

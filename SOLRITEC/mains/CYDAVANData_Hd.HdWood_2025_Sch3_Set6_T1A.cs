@@ -642,7 +642,7 @@ namespace SOLRITEC.mains
 "",
 "",
 "1.5",
-"3.5",
+"5.5",
 "3495",
 "",
 "",
@@ -706,8 +706,8 @@ namespace SOLRITEC.mains
 "HTT4 /16 screw 5/8\" rod 1-2x6",
 "",
 "",
-"3",
-"3.5",
+"1.5",
+"5.5",
 "3830",
 "",
 "",
@@ -721,8 +721,8 @@ namespace SOLRITEC.mains
             };
 
             hdStrBld.Append(CYDAVANData_Hd.BuildXmlStr(hdCategoryArray, hdDataArray, hdTableId  ));
-            // Its capacity matches the 1-2x6 screw row above and only the screw length in C16
-            // differs. Two rows may share a capacity, and the ascending order still holds when
+            // Its capacity matches the 1-2x6 screw row above and only the post and the screw length
+            // differ. Two rows may share a capacity, and the ascending order still holds when
             // they do.
             hdDataArray = new String[] {
 "N",

@@ -259,7 +259,7 @@ namespace SOLRITEC.mains
             //29
             pathHeadBuilder.Append(
                 BuildXmlStr(head, new string[] {
-                    "N","Nail HD", "HTT5 /16 3/4\" rod 1-2x6", "", "", "1.5", "3.5",
+                    "N","Nail HD", "HTT5 /16 3/4\" rod 1-2x6", "", "", "1.5", "5.5",
                     "3495", "", "", "19.11", "3495", "", "0",
                     "(26) 0.148\" x 1.5\" nails.", "" },
                     t1B)
@@ -283,7 +283,7 @@ namespace SOLRITEC.mains
             //32
             pathHeadBuilder.Append(
                 BuildXmlStr(head, new string[] {
-                    "N","Screw HD", "HTT4 /16 screw 5/8\" rod 1-2x6", "", "", "3", "3.5",
+                    "N","Screw HD", "HTT4 /16 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5",
                     "3830", "", "", "18.97", "3830", "", "0",
                     "(18) #10 x 1.5 SD screws.", "" },
                     t1B)

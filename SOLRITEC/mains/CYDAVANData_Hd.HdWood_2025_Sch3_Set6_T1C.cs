@@ -70,15 +70,15 @@ dataSB.Append(BuildXmlStr(cols, new string[]{ "N", "Screw HD", "HDU4 /16 5/8\" r
 // with it: two CS16 give 3410 = 2 × 1705 and 146 = 2 × 73, while the fastener note keeps the
 // single-strap count of (11).
 dataSB.Append(BuildXmlStr(cols, new string[]{ "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "146", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", ""},tableName));
-dataSB.Append(BuildXmlStr(cols, new string[]{ "N", "Nail HD", "HTT5 /16 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "19.11", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", ""},tableName));
+dataSB.Append(BuildXmlStr(cols, new string[]{ "N", "Nail HD", "HTT5 /16 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "19.11", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", ""},tableName));
 // This display name ends in a trailing space, as do several other 16d hold-down entries; anything
 // that matches names exactly must include that space.
 dataSB.Append(BuildXmlStr(cols, new string[]{ "N", "Nail HD", "HTT4 /16 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "16.52", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", ""},tableName));
 dataSB.Append(BuildXmlStr(cols, new string[]{ "N", "Bolt HD", "HD5B /16 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "13.95", "3785", "", "0", "(2) 3/4\" dia. MB.", ""},tableName));
-// This row and the next share capacity 3830 and slot 10 value 18.97, while the name says 1-2x6 and
-// slot 5 holds 3. Slot values are stored exactly as written; nothing in this method checks them
-// against the name.
-dataSB.Append(BuildXmlStr(cols, new string[]{ "N", "Screw HD", "HTT4 /16 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "18.97", "3830", "", "0", "(18) #10 x 1.5 SD screws.", ""},tableName));
+// This row and the next share capacity 3830 and slot 10 value 18.97; the name says 1-2x6, so slots
+// 5 and 6 hold 1.5 and 5.5. Slot values are stored exactly as written; nothing in this method
+// checks them against the name.
+dataSB.Append(BuildXmlStr(cols, new string[]{ "N", "Screw HD", "HTT4 /16 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "18.97", "3830", "", "0", "(18) #10 x 1.5 SD screws.", ""},tableName));
 dataSB.Append(BuildXmlStr(cols, new string[]{ "N", "Screw HD", "HTT4 /16 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "18.97", "3830", "", "0", "(18) #10 x 2.5 SD screws.", ""},tableName));
 // Slot 6 is 5.5 here and 7.25 on the 1-2x8 row further down, so slot 6 follows the member depth
 // and is not fixed at 3.5.

@@ -41,10 +41,10 @@ namespace SOLRITEC.mains {
             sb.Append(BuildXmlStr(cols, new string[] { "N","Screw HD","HDU4 /6 5/8\" rod 2-2x4","","","3","3.5","3285","","","19.66","3285","","0","(10) 1/4\" x 2.5\" SDS screws.","" }, t1d));
             sb.Append(BuildXmlStr(cols, new string[] { "N","Precut strap","MSTC40 10d /6","","","3","3.5","3320","","","220.9","3320","","0","(20) 0.148\" x 2.5\" nails","" }, t1d));
             sb.Append(BuildXmlStr(cols, new string[] { "Y","Coil strap","(2) CS16 10d","","","3","3.5","3410","","","222.84","3410","","0","(11) 0.148\" x 2.5\" nails","" }, t1d));
-            sb.Append(BuildXmlStr(cols, new string[] { "N","Nail HD","HTT5 /6 3/4\" rod 1-2x6","","","1.5","3.5","3495","","","19.5","3495","","0","(26) 0.148\" x 1.5\" nails.","" }, t1d));
+            sb.Append(BuildXmlStr(cols, new string[] { "N","Nail HD","HTT5 /6 3/4\" rod 1-2x6","","","1.5","5.5","3495","","","19.5","3495","","0","(26) 0.148\" x 1.5\" nails.","" }, t1d));
             sb.Append(BuildXmlStr(cols, new string[] { "N","Nail HD","HTT4 /6 16d 5/8\" rod 2-2x4 ","","","3","3.5","3640","","","16.95","3640","","0","(18) 0.162\" x 2.5\" nails.","" }, t1d));
             sb.Append(BuildXmlStr(cols, new string[] { "N","Bolt HD","HD5B /6 5/8\" rod 2-2x4","","","3","3.5","3785","","","14.25","3785","","0","(2) 3/4\" dia. MB.","" }, t1d));
-            sb.Append(BuildXmlStr(cols, new string[] { "N","Screw HD","HTT4 /6 screw 5/8\" rod 1-2x6","","","3","3.5","3830","","","19.53","3830","","0","(18) #10 x 1.5 SD screws.","" }, t1d));
+            sb.Append(BuildXmlStr(cols, new string[] { "N","Screw HD","HTT4 /6 screw 5/8\" rod 1-2x6","","","1.5","5.5","3830","","","19.53","3830","","0","(18) #10 x 1.5 SD screws.","" }, t1d));
             sb.Append(BuildXmlStr(cols, new string[] { "N","Screw HD","HTT4 /6 screw 5/8\" rod 2-2x4","","","3","3.5","3830","","","19.53","3830","","0","(18) #10 x 2.5 SD screws.","" }, t1d));
             sb.Append(BuildXmlStr(cols, new string[] { "N","Screw HD","HTT5 /6 screw 5/8\" rod 1-2x6","","","1.5","5.5","3915","","","19.62","3915","","0","(26) #10 x 1.5 SD screws.","" }, t1d));
             sb.Append(BuildXmlStr(cols, new string[] { "N","Precut strap","MST48 10d /6","","","3","3.5","3940","","","175.2","3940","","0","(25) 0.148\" x 2.5\" nails","" }, t1d));

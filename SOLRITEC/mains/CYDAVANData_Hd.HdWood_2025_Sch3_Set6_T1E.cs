@@ -103,14 +103,14 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "N", "Screw HD", "HDU4 /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "3285", "", "", "19.66", "3285", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "" }, SchStr));
             sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "N", "Precut strap", "MSTC40 10d /6", "", "", "3", "3.5", "3320", "", "", "175.2", "3320", "", "0", "(20) 0.148\" x 2.5\" nails", "" }, SchStr));
             sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "Y", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "222.84", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" }, SchStr));
-            sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "19.5", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, SchStr));
+            sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "19.5", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, SchStr));
 
             
             // The model text ends in a space, and so do some other model and custom-type strings.
             // The text is passed unchanged, so trimming it changes the produced XML.
             sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "N", "Nail HD", "HTT4 /6 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "16.95", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, SchStr));
             sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "N", "Bolt HD", "HD5B /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "14.25", "3785", "", "0", "(2) 3/4\" dia. MB.", "" }, SchStr));
-            sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "19.53", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, SchStr));
+            sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "19.53", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, SchStr));
             sb.Append(BuildXmlStr(ColPropKeys, new string[]{ "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "19.53", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "" }, SchStr));
             // Position 6 is not always 3.5. It follows the member named in the model, for example
             // 5.5 here for a 2x6 and 7.25 for a 2x8 further down, so set both size columns to

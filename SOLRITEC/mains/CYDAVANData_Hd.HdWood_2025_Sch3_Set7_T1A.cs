@@ -67,12 +67,12 @@ namespace SOLRITEC.mains
             // single-strap rows. Do not derive them by scaling; enter each one as its own listed
             // value.
             myStrB.Append(BuildXmlStr(cols, ["N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "136.58", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", ""], lvxType));
-            myStrB.Append(BuildXmlStr(cols, ["N", "Nail HD", "HTT5 /18 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "19.04", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", ""], lvxType));
+            myStrB.Append(BuildXmlStr(cols, ["N", "Nail HD", "HTT5 /18 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "19.04", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", ""], lvxType));
             // The trailing space inside this label is part of the string. Any lookup that matches
             // on the C3 text has to use it exactly as it stands.
             myStrB.Append(BuildXmlStr(cols, ["N", "Nail HD", "HTT4 /18 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "16.44", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", ""], lvxType));
             myStrB.Append(BuildXmlStr(cols, ["N", "Bolt HD", "HD5B /18 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "13.89", "3785", "", "0", "(2) 3/4\" dia. MB.", ""], lvxType));
-            myStrB.Append(BuildXmlStr(cols, ["N", "Screw HD", "HTT4 /18 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "18.86", "3830", "", "0", "(18) #10 x 1.5 SD screws.", ""], lvxType));
+            myStrB.Append(BuildXmlStr(cols, ["N", "Screw HD", "HTT4 /18 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "18.86", "3830", "", "0", "(18) #10 x 1.5 SD screws.", ""], lvxType));
             myStrB.Append(BuildXmlStr(cols, ["N", "Screw HD", "HTT4 /18 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "18.86", "3830", "", "0", "(18) #10 x 2.5 SD screws.", ""], lvxType));
             // C7 follows the post width named in the label. That is 5.5 here for the 2x6, and 7.25
             // in the 2x8 row a few lines below, where most rows use 3.5.

@@ -67,12 +67,12 @@ namespace SOLRITEC.mains
 			// CS16 has 3410 here, which is 2 x 1705 from the single CS16 row, and its eleventh
 			// value is 136.58, twice the 68.29 of that row.
 			fullStr.Append(BuildXmlStr(threeColProperties, new string[]{ "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "136.58", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" }, tblRef));
-			fullStr.Append(BuildXmlStr(threeColProperties, new string[]{ "N", "Nail HD", "HTT5 /18 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "19.04", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tblRef));
+			fullStr.Append(BuildXmlStr(threeColProperties, new string[]{ "N", "Nail HD", "HTT5 /18 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "19.04", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tblRef));
 			// The model text here ends with a trailing space, as on the other 16d HTT rows; text
 			// matching on the model string sees that space.
 			fullStr.Append(BuildXmlStr(threeColProperties, new string[]{ "N", "Nail HD", "HTT4 /18 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "16.44", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, tblRef));
 			fullStr.Append(BuildXmlStr(threeColProperties, new string[]{ "N", "Bolt HD", "HD5B /18 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "13.89", "3785", "", "0", "(2) 3/4\" dia. MB.", "" }, tblRef));
-			fullStr.Append(BuildXmlStr(threeColProperties, new string[]{ "N", "Screw HD", "HTT4 /18 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "18.86", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tblRef));
+			fullStr.Append(BuildXmlStr(threeColProperties, new string[]{ "N", "Screw HD", "HTT4 /18 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "18.86", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tblRef));
 			// This row has the same load and eleventh value as the row above and differs only in
 			// member size and screw length, so the model text and the fastener note are what tell
 			// the two apart.

@@ -58,17 +58,18 @@ namespace SOLRITEC.mains
             // row. For example, CS16 has 1705 and 68.29, and (2) CS16 has 3410 and 136.58. The
             // fastener text still gives the per-strap count of (11) nails.
             vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "136.58", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" }, vProductCodeType));
-            vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Nail HD", "HTT5 /18 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "19.04", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, vProductCodeType));
+            vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Nail HD", "HTT5 /18 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "19.04", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, vProductCodeType));
             // The description ends with a trailing space, and that space is part of the stored
             // text. Anything that matches rows by this text sees it.
             vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Nail HD", "HTT4 /18 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "16.44", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, vProductCodeType));
             vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Bolt HD", "HD5B /18 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "13.89", "3785", "", "0", "(2) 3/4\" dia. MB.", "" }, vProductCodeType));
-            vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Screw HD", "HTT4 /18 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "18.86", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, vProductCodeType));
+            vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Screw HD", "HTT4 /18 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "18.86", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, vProductCodeType));
             // This row has the same name stem, capacity and cost as the 1-2x6 row above it. Only
-            // the member in the description and the screw length in the fastener text differ.
+            // the member, in the description and in C6 and C7, and the screw length in the
+            // fastener text differ.
             vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Screw HD", "HTT4 /18 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "18.86", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "" }, vProductCodeType));
-            // Unlike the other 1.5-wide rows, this one carries 5.5 in the seventh column, matching
-            // its 2x6 member. Line 57 likewise carries 7.25 for its 2x8 member.
+            // Like the HTT4 1-2x6 row, this one carries 5.5 in the seventh column, matching its 2x6
+            // member. Line 57 likewise carries 7.25 for its 2x8 member.
             vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Screw HD", "HTT5 /18 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3915", "", "", "18.94", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "" }, vProductCodeType));
             vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Nail HD", "HTT5 /18 5/8\" rod 2-2x4", "", "", "3", "3.5", "4015", "", "", "19.07", "4015", "", "0", "(26) 0.148\" x 2.5\" nails.", "" }, vProductCodeType));
             vStrb.Append(BuildXmlStr(vReinCodeAttrNameArray, new[] { "N", "Precut strap", "MST48 16d /18", "", "", "3", "3.5", "4150", "", "", "99.8", "4150", "", "0", "(20) 0.162\" x 2.5\" nails", "" }, vProductCodeType));

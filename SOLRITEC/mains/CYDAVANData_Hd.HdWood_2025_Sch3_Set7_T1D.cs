@@ -165,7 +165,7 @@ namespace SOLRITEC.mains
                                                            "3.5", "3410", "", "", "222.84", "3410", "", "0",
                                                            "(11) 0.148\" x 2.5\" nails", "" }, RcStr ));
             MsgSb.Append(BuildXmlStr(C_Arr, new string[] { "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "",
-                                                           "1.5", "3.5", "3495", "", "", "19.5", "3495", "", "0",
+                                                           "1.5", "5.5", "3495", "", "", "19.5", "3495", "", "0",
                                                            "(26) 0.148\" x 1.5\" nails.", "" }, RcStr ));
             // This model text ends with a space before the closing quote. The space is part of the
             // stored value and is kept as written.
@@ -176,15 +176,16 @@ namespace SOLRITEC.mains
                                                            "3", "3.5", "3785", "", "", "14.25", "3785", "", "0",
                                                            "(2) 3/4\" dia. MB.", "" }, RcStr));
             MsgSb.Append(BuildXmlStr(C_Arr, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6",
-                                                           "", "", "3", "3.5", "3830", "", "", "19.53", "3830",
+                                                           "", "", "1.5", "5.5", "3830", "", "", "19.53", "3830",
                                                            "", "0", "(18) #10 x 1.5 SD screws.", "" }, RcStr));
             // This row and the 1-2x6 row above share the capacity 3830 and the cost value 19.53.
-            // They differ only in the member text and in the screw length at index 14.
+            // They differ only in the member, in its text and sizes, and in the screw length at
+            // index 14.
             MsgSb.Append(BuildXmlStr(C_Arr, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 2-2x4",
                                                            "", "", "3", "3.5", "3830", "", "", "19.53", "3830",
                                                            "", "0", "(18) #10 x 2.5 SD screws.", "" }, RcStr));
             // Indices 5 and 6 here are 1.5 and 5.5 for a "1-2x6" member. The earlier HTT5 1-2x6
-            // nail row carries 1.5 and 3.5 instead. Each row keeps its own pair.
+            // nail row carries the same pair.
             MsgSb.Append(BuildXmlStr(C_Arr, new string[] { "N", "Screw HD", "HTT5 /6 screw 5/8\" rod 1-2x6",
                                                            "", "", "1.5", "5.5", "3915", "", "", "19.62", "3915", "", "0",
                                                            "(26) #10 x 1.5 SD screws.", "" }, RcStr ));

@@ -150,7 +150,7 @@ namespace SOLRITEC.mains
             xmlStrs.Append(BuildXmlStr(atrbs, new string[] { "Y", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "222.84", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", ""}, tableName)); // tableName
 
             tableName = "T1E";
-            xmlStrs.Append(BuildXmlStr(atrbs, new string[] { "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "19.5", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", ""}, tableName)); // tableName
+            xmlStrs.Append(BuildXmlStr(atrbs, new string[] { "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "19.5", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", ""}, tableName)); // tableName
 
             tableName = "T1E";
             // The trailing space inside this C3 text is part of the stored value. The same space
@@ -162,7 +162,7 @@ namespace SOLRITEC.mains
             xmlStrs.Append(BuildXmlStr(atrbs, new string[] { "N", "Bolt HD", "HD5B /6 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "14.25", "3785", "", "0", "(2) 3/4\" dia. MB.", ""}, tableName)); // tableName
 
             tableName = "T1E";
-            xmlStrs.Append(BuildXmlStr(atrbs, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "19.53", "3830", "", "0", "(18) #10 x 1.5 SD screws.", ""}, tableName)); // tableName
+            xmlStrs.Append(BuildXmlStr(atrbs, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "19.53", "3830", "", "0", "(18) #10 x 1.5 SD screws.", ""}, tableName)); // tableName
 
             tableName = "T1E";
             xmlStrs.Append(BuildXmlStr(atrbs, new string[] { "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "19.53", "3830", "", "0", "(18) #10 x 2.5 SD screws.", ""}, tableName)); // tableName

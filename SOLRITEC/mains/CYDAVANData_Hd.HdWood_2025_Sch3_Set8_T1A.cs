@@ -99,7 +99,7 @@ namespace SOLRITEC.mains
             // 10d" carries 3410, twice the 1705 of a single CS16 row.
             strbld.Append(BuildXmlStr(Cols_A, new string[] { "N", "Coil strap", "(2) CS16 10d", "", "",    "3", "3.5",        "3410", "", "",   "114.43", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" }, tbl));
                                
-            strbld.Append(BuildXmlStr(Cols_A, new string[] { "N", "Nail HD", "HTT5 /24 3/4\" rod 1-2x6", "", "",    "1.5", "3.5",        "3495", "", "",   "18.81", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tbl));
+            strbld.Append(BuildXmlStr(Cols_A, new string[] { "N", "Nail HD", "HTT5 /24 3/4\" rod 1-2x6", "", "",    "1.5", "5.5",        "3495", "", "",   "18.81", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tbl));
                                   
             strbld.Append(BuildXmlStr(Cols_A, new string[] { "N", "Nail HD", "HTT4 /24 16d 5/8\" rod 2-2x4 ", "", "",    "3", "3.5",        "3640", "", "",   "16.19", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, tbl));
                    
@@ -107,7 +107,7 @@ namespace SOLRITEC.mains
               
             strbld.Append(BuildXmlStr(Cols_A, new string[] { "N", "Precut strap", "MST60 16d /24", "", "",    "3", "3.5",        "3810", "", "",   "102.68", "3810", "", "0", "(20) 0.162\" x 2.5\" nails", "" }, tbl));
                                      
-            strbld.Append(BuildXmlStr(Cols_A, new string[] { "N", "Screw HD", "HTT4 /24 screw 5/8\" rod 1-2x6", "", "",    "3", "3.5",        "3830", "", "",   "18.54", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tbl));
+            strbld.Append(BuildXmlStr(Cols_A, new string[] { "N", "Screw HD", "HTT4 /24 screw 5/8\" rod 1-2x6", "", "",    "1.5", "5.5",        "3830", "", "",   "18.54", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tbl));
                                      
             strbld.Append(BuildXmlStr(Cols_A, new string[] { "N", "Screw HD", "HTT4 /24 screw 5/8\" rod 2-2x4", "", "",    "3", "3.5",        "3830", "", "",   "18.54", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "" }, tbl));
                                   

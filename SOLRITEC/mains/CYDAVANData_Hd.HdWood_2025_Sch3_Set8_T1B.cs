@@ -61,7 +61,7 @@ namespace SOLRITEC.mains {
       // and 4 x 1705 = 6820 for "(4) CS16". The fastener text keeps the per-strap count of the
       // single CS16 row, (11) nails.
       xmlStrs.Append(BuildXmlStr(HD_T1B, new string[] { "N", @"Coil strap", @"(2) CS16 10d", @"", @"", @"3", @"3.5", @"3410", @"", @"", @"114.43", @"3410", @"", @"0", @"(11) 0.148"" x 2.5"" nails", @"" }, tableName));
-      xmlStrs.Append(BuildXmlStr(HD_T1B, new string[] { "N", @"Nail HD", @"HTT5 /24 3/4"" rod 1-2x6", @"", @"", @"1.5", @"3.5", @"3495", @"", @"", @"18.81", @"3495", @"", @"0", @"(26) 0.148"" x 1.5"" nails.", @"" }, tableName));
+      xmlStrs.Append(BuildXmlStr(HD_T1B, new string[] { "N", @"Nail HD", @"HTT5 /24 3/4"" rod 1-2x6", @"", @"", @"1.5", @"5.5", @"3495", @"", @"", @"18.81", @"3495", @"", @"0", @"(26) 0.148"" x 1.5"" nails.", @"" }, tableName));
       // The trailing space inside this model string is part of the literal and is passed on
       // unchanged. The same applies to the other strings ending in a space, including the
       // "Undefined " type on the custom rows.
@@ -71,7 +71,7 @@ namespace SOLRITEC.mains {
       // MST72 16d carries the same numbers as the MST60 16d row above. Only the model text tells
       // the two apart.
       xmlStrs.Append(BuildXmlStr(HD_T1B, new string[] { "N", @"Precut strap", @"MST72 16d /16", @"", @"", @"3", @"3.5", @"3810", @"", @"", @"102.68", @"3810", @"", @"0", @"(20) 0.162"" x 2.5"" nails", @"" }, tableName));
-      xmlStrs.Append(BuildXmlStr(HD_T1B, new string[] { "N", @"Screw HD", @"HTT4 /24 screw 5/8"" rod 1-2x6", @"", @"", @"3", @"3.5", @"3830", @"", @"", @"18.54", @"3830", @"", @"0", @"(18) #10 x 1.5 SD screws.", @"" }, tableName));
+      xmlStrs.Append(BuildXmlStr(HD_T1B, new string[] { "N", @"Screw HD", @"HTT4 /24 screw 5/8"" rod 1-2x6", @"", @"", @"1.5", @"5.5", @"3830", @"", @"", @"18.54", @"3830", @"", @"0", @"(18) #10 x 1.5 SD screws.", @"" }, tableName));
       xmlStrs.Append(BuildXmlStr(HD_T1B, new string[] { "N", @"Screw HD", @"HTT4 /24 screw 5/8"" rod 2-2x4", @"", @"", @"3", @"3.5", @"3830", @"", @"", @"18.54", @"3830", @"", @"0", @"(18) #10 x 2.5 SD screws.", @"" }, tableName));
       xmlStrs.Append(BuildXmlStr(HD_T1B, new string[] { "N", @"Precut strap", @"MST60 10d /16", @"", @"", @"3", @"3.5", @"3840", @"", @"", @"139.39", @"3840", @"", @"0", @"(20) 0.148"" x 2.5"" nails", @"" }, tableName));
       xmlStrs.Append(BuildXmlStr(HD_T1B, new string[] { "N", @"Screw HD", @"HTT5 /24 screw 5/8"" rod 1-2x6", @"", @"", @"1.5", @"5.5", @"3915", @"", @"", @"18.62", @"3915", @"", @"0", @"(26) #10 x 1.5 SD screws.", @"" }, tableName));

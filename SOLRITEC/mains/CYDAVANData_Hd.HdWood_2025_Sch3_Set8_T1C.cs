@@ -62,16 +62,16 @@ namespace SOLRITEC.mains
             // which is twice the 1705 of the single CS16 row. The fastener note keeps the
             // per-strap nail count, (11) in both rows.
             sb.Append(BuildXmlStr(sheight, new string[] { "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "114.43", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" }, tbname));
-            sb.Append(BuildXmlStr(sheight, new string[] { "N", "Nail HD", "HTT5 /24 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "18.81", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tbname));
+            sb.Append(BuildXmlStr(sheight, new string[] { "N", "Nail HD", "HTT5 /24 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "18.81", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tbname));
             // The model text ends with a trailing space. It is kept as part of the value, so any
             // lookup by exact model string must include it.
             sb.Append(BuildXmlStr(sheight, new string[] { "N", "Nail HD", "HTT4 /24 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "16.19", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, tbname));
             sb.Append(BuildXmlStr(sheight, new string[] { "N", "Bolt HD", "HD5B /24 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "13.71", "3785", "", "0", "(2) 3/4\" dia. MB.", "" }, tbname));
             sb.Append(BuildXmlStr(sheight, new string[] { "N", "Precut strap", "MST60 16d /24", "", "", "3", "3.5", "3810", "", "", "102.68", "3810", "", "0", "(20) 0.162\" x 2.5\" nails", "" }, tbname));
-            sb.Append(BuildXmlStr(sheight, new string[] { "N", "Screw HD", "HTT4 /24 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "18.54", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tbname));
+            sb.Append(BuildXmlStr(sheight, new string[] { "N", "Screw HD", "HTT4 /24 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "18.54", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tbname));
             // This row and the one above share the same load and stiffness, 3830 and 18.54. They
-            // differ in model name, fastener length and, in the model text, the member. Both sets
-            // of size columns read 3 and 3.5.
+            // differ in model name, fastener length and, in the model text, the member. The size
+            // columns read 1.5 and 5.5 above and 3 and 3.5 here.
             sb.Append(BuildXmlStr(sheight, new string[] { "N", "Screw HD", "HTT4 /24 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "18.54", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "" }, tbname));
             sb.Append(BuildXmlStr(sheight, new string[] { "N", "Precut strap", "MST60 10d /24", "", "", "3", "3.5", "3840", "", "", "139.39", "3840", "", "0", "(20) 0.148\" x 2.5\" nails", "" }, tbname));
             sb.Append(BuildXmlStr(sheight, new string[] { "N", "Screw HD", "HTT5 /24 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3915", "", "", "18.62", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "" }, tbname));

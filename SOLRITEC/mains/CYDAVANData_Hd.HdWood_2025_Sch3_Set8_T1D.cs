@@ -239,7 +239,7 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(cols,
                 new[]
                 {
-                    "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "19.5", "3495", "", "0",
+                    "N", "Nail HD", "HTT5 /6 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "19.5", "3495", "", "0",
                     "(26) 0.148\" x 1.5\" nails.", ""
                 }, tableName));
 
@@ -258,11 +258,11 @@ namespace SOLRITEC.mains
                 }, tableName));
 
             // Same capacity, 3830, and the same cost as the next row. The two rows differ only in
-            // model text and fastener length, 1.5 versus 2.5.
+            // model text, member size and fastener length, 1.5 versus 2.5.
             sb.Append(BuildXmlStr(cols,
                 new[]
                 {
-                    "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "19.53", "3830", "",
+                    "N", "Screw HD", "HTT4 /6 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "19.53", "3830", "",
                     "0", "(18) #10 x 1.5 SD screws.", ""
                 }, tableName));
 

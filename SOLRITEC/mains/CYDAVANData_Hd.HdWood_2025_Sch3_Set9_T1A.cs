@@ -62,12 +62,12 @@ namespace SOLRITEC.mains {
             // count in C15 stays the per-strap figure from the single-strap row.
             hsb.Append(BuildXmlStr(columns, new string[] { "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "98.47", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" }, tableName));
             hsb.Append(BuildXmlStr(columns, new string[] { "N", "Precut strap", "MSTC66 10d /30", "", "", "3", "3.5", "3440", "", "", "130.68", "3440", "", "0", "(20) 0.148\" x 2.5\" nails", "" }, tableName));
-            hsb.Append(BuildXmlStr(columns, new string[] { "N", "Nail HD", "HTT5 /30 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "18.6", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tableName));
+            hsb.Append(BuildXmlStr(columns, new string[] { "N", "Nail HD", "HTT5 /30 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "18.6", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, tableName));
             // This name string ends in a trailing space, as some others do. Any code that looks
             // entries up by exact name has to match it as written.
             hsb.Append(BuildXmlStr(columns, new string[] { "N", "Nail HD", "HTT4 /30 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "15.96", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, tableName));
             hsb.Append(BuildXmlStr(columns, new string[] { "N", "Bolt HD", "HD5B /30 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "13.54", "3785", "", "0", "(2) 3/4\" dia. MB.", "" }, tableName));
-            hsb.Append(BuildXmlStr(columns, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "18.23", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tableName));
+            hsb.Append(BuildXmlStr(columns, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "18.23", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, tableName));
             hsb.Append(BuildXmlStr(columns, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "18.23", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "" }, tableName));
             hsb.Append(BuildXmlStr(columns, new string[] { "N", "Screw HD", "HTT5 /30 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3915", "", "", "18.3", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "" }, tableName));
             hsb.Append(BuildXmlStr(columns, new string[] { "N", "Nail HD", "HTT5 /30 5/8\" rod 2-2x4", "", "", "3", "3.5", "4015", "", "", "18.43", "4015", "", "0", "(26) 0.148\" x 2.5\" nails.", "" }, tableName));

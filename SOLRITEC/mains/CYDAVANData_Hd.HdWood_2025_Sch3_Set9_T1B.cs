@@ -67,15 +67,15 @@ namespace SOLRITEC.mains
         // "(4) CS16" row shows. The fastener count in C15 stays the per-strap figure, (11) nails.
         lvxDataBSB.Append(BuildXmlStr(theTempListStr, new string[] { "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "98.47", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" }, aETabIdStr));
         lvxDataBSB.Append(BuildXmlStr(theTempListStr, new string[] { "N", "Precut strap", "MSTC66 10d /30", "", "", "3", "3.5", "3440", "", "", "130.68", "3440", "", "0", "(20) 0.148\" x 2.5\" nails", "" }, aETabIdStr));
-        lvxDataBSB.Append(BuildXmlStr(theTempListStr, new string[] { "N", "Nail HD", "HTT5 /30 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "18.6", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, aETabIdStr));
+        lvxDataBSB.Append(BuildXmlStr(theTempListStr, new string[] { "N", "Nail HD", "HTT5 /30 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "18.6", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, aETabIdStr));
         // The model text ends with a space. Values are stored exactly as written, so any exact
         // text comparison on this model includes the trailing space.
         lvxDataBSB.Append(BuildXmlStr(theTempListStr, new string[] { "N", "Nail HD", "HTT4 /30 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "15.96", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, aETabIdStr));
         lvxDataBSB.Append(BuildXmlStr(theTempListStr, new string[] { "N", "Bolt HD", "HD5B /30 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "13.54", "3785", "", "0", "(2) 3/4\" dia. MB.", "" }, aETabIdStr));
         // This row and the next share the model family, load 3830 and cost 18.23. They differ only
-        // in the post named in C3 and the screw length in C15, while C6 and C7 are the same 3 x
-        // 3.5 in both.
-        lvxDataBSB.Append(BuildXmlStr(theTempListStr, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "18.23", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, aETabIdStr));
+        // in the post, named in C3 and sized in C6 and C7 (1.5 x 5.5 against 3 x 3.5), and the
+        // screw length in C15.
+        lvxDataBSB.Append(BuildXmlStr(theTempListStr, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "18.23", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, aETabIdStr));
         lvxDataBSB.Append(BuildXmlStr(theTempListStr, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "18.23", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "" }, aETabIdStr));
         // C7 carries the deeper post: 5.5 here and 7.25 for the 2x8 and 4x8 rows. Sorting and size
         // checks that read only C6 would miss this difference.

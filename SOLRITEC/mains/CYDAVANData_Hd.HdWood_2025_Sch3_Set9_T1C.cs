@@ -71,16 +71,15 @@ namespace SOLRITEC.mains
             // row. C11 is likewise doubled, from 49.23 to 98.47, and C6 widens from 1 to 3.
             sb.Append(BuildXmlStr(strStud, new string[] { "N", "Coil strap", "(2) CS16 10d", "", "", "3", "3.5", "3410", "", "", "98.47", "3410", "", "0", "(11) 0.148\" x 2.5\" nails", "" }, strType));
             sb.Append(BuildXmlStr(strStud, new string[] { "N", "Precut strap", "MSTC66 10d /30", "", "", "3", "3.5", "3440", "", "", "130.68", "3440", "", "0", "(20) 0.148\" x 2.5\" nails", "" }, strType));
-            sb.Append(BuildXmlStr(strStud, new string[] { "N", "Nail HD", "HTT5 /30 3/4\" rod 1-2x6", "", "", "1.5", "3.5", "3495", "", "", "18.6", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, strType));
+            sb.Append(BuildXmlStr(strStud, new string[] { "N", "Nail HD", "HTT5 /30 3/4\" rod 1-2x6", "", "", "1.5", "5.5", "3495", "", "", "18.6", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "" }, strType));
             // This description ends with a trailing space, unlike the rows around it. The string
             // is kept exactly as written, so any lookup that compares descriptions must match it
             // with the space included.
             sb.Append(BuildXmlStr(strStud, new string[] { "N", "Nail HD", "HTT4 /30 16d 5/8\" rod 2-2x4 ", "", "", "3", "3.5", "3640", "", "", "15.96", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "" }, strType));
             sb.Append(BuildXmlStr(strStud, new string[] { "N", "Bolt HD", "HD5B /30 5/8\" rod 2-2x4", "", "", "3", "3.5", "3785", "", "", "13.54", "3785", "", "0", "(2) 3/4\" dia. MB.", "" }, strType));
             // This row and the next have the same capacity and C11 value and differ only in the
-            // member description and the fastener length, so the description string is the only
-            // way to tell them apart.
-            sb.Append(BuildXmlStr(strStud, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 1-2x6", "", "", "3", "3.5", "3830", "", "", "18.23", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, strType));
+            // member description, C6, C7 and the fastener length.
+            sb.Append(BuildXmlStr(strStud, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3830", "", "", "18.23", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "" }, strType));
             sb.Append(BuildXmlStr(strStud, new string[] { "N", "Screw HD", "HTT4 /30 screw 5/8\" rod 2-2x4", "", "", "3", "3.5", "3830", "", "", "18.23", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "" }, strType));
             sb.Append(BuildXmlStr(strStud, new string[] { "N", "Screw HD", "HTT5 /30 screw 5/8\" rod 1-2x6", "", "", "1.5", "5.5", "3915", "", "", "18.3", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "" }, strType));
             sb.Append(BuildXmlStr(strStud, new string[] { "N", "Nail HD", "HTT5 /30 5/8\" rod 2-2x4", "", "", "3", "3.5", "4015", "", "", "18.43", "4015", "", "0", "(26) 0.148\" x 2.5\" nails.", "" }, strType));

@@ -86,12 +86,12 @@ namespace SOLRITEC.mains {
 			// This is the doubled CS16 row. Its capacity is 2 × 1705 = 3410, but its cost of 146
 			// is entered directly and not taken from the single row.
 			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"Y","Coil strap","(2) CS16 10d","","","3","3.5","3410","","","146","3410","","0","(11) 0.148"+(char)34+" x 2.5"+(char)34+" nails",""},tableName));
-			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"N","Nail HD","HTT5 /6 3/4"+(char)34+" rod 1-2x6","","","1.5","3.5","3495","","","19.5","3495","","0","(26) 0.148"+(char)34+" x 1.5"+(char)34+" nails.",""},tableName));
+			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"N","Nail HD","HTT5 /6 3/4"+(char)34+" rod 1-2x6","","","1.5","5.5","3495","","","19.5","3495","","0","(26) 0.148"+(char)34+" x 1.5"+(char)34+" nails.",""},tableName));
 			// The model text ends with a trailing space. The string is passed exactly as written,
 			// space included, so anything that matches on this text must include it.
 			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"N","Nail HD","HTT4 /6 16d 5/8"+(char)34+" rod 2-2x4 ","","","3","3.5","3640","","","16.95","3640","","0","(18) 0.162"+(char)34+" x 2.5"+(char)34+" nails.",""},tableName));
 			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"N","Bolt HD","HD5B /6 5/8"+(char)34+" rod 2-2x4","","","3","3.5","3785","","","14.25","3785","","0","(2) 3/4"+(char)34+" dia. MB.",""},tableName));
-			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"N","Screw HD","HTT4 /6 screw 5/8"+(char)34+" rod 1-2x6","","","3","3.5","3830","","","19.53","3830","","0","(18) #10 x 1.5 SD screws.",""},tableName));
+			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"N","Screw HD","HTT4 /6 screw 5/8"+(char)34+" rod 1-2x6","","","1.5","5.5","3830","","","19.53","3830","","0","(18) #10 x 1.5 SD screws.",""},tableName));
 			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"N","Screw HD","HTT4 /6 screw 5/8"+(char)34+" rod 2-2x4","","","3","3.5","3830","","","19.53","3830","","0","(18) #10 x 2.5 SD screws.",""},tableName));
 			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"N","Screw HD","HTT5 /6 screw 5/8"+(char)34+" rod 1-2x6","","","1.5","5.5","3915","","","19.62","3915","","0","(26) #10 x 1.5 SD screws.",""},tableName));
 			tpXmlStr.Append(BuildXmlStr(cols,new string[]{"N","Nail HD","HTT5 /6 5/8"+(char)34+" rod 2-2x4","","","3","3.5","4015","","","19.77","4015","","0","(26) 0.148"+(char)34+" x 2.5"+(char)34+" nails.",""},tableName));

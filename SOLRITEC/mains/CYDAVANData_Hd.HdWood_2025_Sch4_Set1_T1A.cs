@@ -210,7 +210,7 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(
                 HdNameList,
                 new string[] {
-                    "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "3495", "", "",
+                    "N", "Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "3495", "", "",
                             "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6"},
                 strCatID)); 
 
@@ -247,7 +247,7 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(
                 HdNameList,
                 new string[] {
-                    "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "",
+                    "Y", "Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "5.5", "3830", "", "",
                             "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20"},
                 strCatID)); 
 
@@ -261,7 +261,7 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(
                 HdNameList,
                 new string[] {
-                    "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "3.5", "3915", "", "",
+                    "Y", "Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "5.5", "3915", "", "",
                             "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB20"},
                 strCatID)); 
 

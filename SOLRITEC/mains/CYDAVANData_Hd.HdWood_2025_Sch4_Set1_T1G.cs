@@ -214,7 +214,7 @@ namespace SOLRITEC.mains
 
 
             string[] file21 = new string[] {// user
-                     "N","Nail HD","HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","3","3.5","3495","","","39.47","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6",
+                     "N","Nail HD","HTT5 /1P 3/4\" rod 1-2x6","HTT5 nailed","HTT5 3/4\" PAB6","1.5","5.5","3495","","","39.47","3495","","0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6",
 
          };
 
@@ -253,9 +253,9 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(idNos, file25, tableName));
 
             // The two HTT4 screwed rows that follow have the same uplift, 3830, and the same cost,
-            // 39.78. They differ in the member description, the sixth value and the screw length.
+            // 39.78. They differ in the member description, the seventh value and the screw length.
             string[] file26 = new string[] {// standard
-                     "Y","Screw HD","HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SSTB20","3","3.5","3830","","","39.78","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SSTB20",
+                     "Y","Screw HD","HTT4 /1P screw 5/8\" rod 1-2x6","HTT4 screwed","HTT4 5/8\" SSTB20","1.5","5.5","3830","","","39.78","3830","","0","(18) #10 x 1.5 SD screws.","5/8\" SSTB20",
 
          };
 
@@ -271,7 +271,7 @@ namespace SOLRITEC.mains
 
 
             string[] file28 = new string[] {// standard
-                     "Y","Screw HD","HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SSTB20","1.5","3.5","3915","","","39.96","3915","","0","(26) #10 x 1.5 SD screws.","5/8\" SSTB20",
+                     "Y","Screw HD","HTT5 /1P screw 5/8\" rod 1-2x6","HTT5 screwed","HTT5 5/8\" SSTB20","1.5","5.5","3915","","","39.96","3915","","0","(26) #10 x 1.5 SD screws.","5/8\" SSTB20",
 
          };
 

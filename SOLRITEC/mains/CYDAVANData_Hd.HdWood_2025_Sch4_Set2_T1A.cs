@@ -103,7 +103,7 @@ namespace SOLRITEC.mains
                 new string[] { "N", "Embed strap ", "STHD14 /2P /stud", "STHD14 /stud", "STHD14", "3", "3.5", "3400", "", "", "44.79", "4020", "", "0", "(30) 0.148\" x 2.5\" nails.", "14\" embedment" }, attr1));
 
             strb.Append(BuildXmlStr(list_col1,
-                new string[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "3.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, attr1));
+                new string[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, attr1));
 
             // The trailing space inside the description text is part of the stored value. Any
             // lookup that matches this text exactly must include it.
@@ -114,11 +114,10 @@ namespace SOLRITEC.mains
                 new string[] { "N", "Bolt HD", "HD5B /2P 5/8\" rod 2-2x4", "HD5B", "HD5B 5/8\" SSTB20", "3", "3.5", "3785", "", "", "28.88", "3785", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB20" }, attr1));
 
             // These two rows differ in C3, the 1.5 versus 2.5 screw length and the 1-2x6 versus
-            // 2-2x4 text. Every numeric field is the same. In the first row, C6 = 3 does not match
-            // the "1-2x6" text, so check the post-size fields against the description when
-            // editing.
+            // 2-2x4 post, whose sizes C6 and C7 give. Every other numeric field is the same. Check
+            // the post-size fields against the description when editing.
             strb.Append(BuildXmlStr(list_col1,
-                new string[] { "Y", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, attr1));
+                new string[] { "Y", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "1.5", "5.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, attr1));
 
             strb.Append(BuildXmlStr(list_col1,
                 new string[] { "Y", "Screw HD", "HTT4 /2P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB24" }, attr1));

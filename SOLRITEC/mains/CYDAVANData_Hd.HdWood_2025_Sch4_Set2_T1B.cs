@@ -57,7 +57,7 @@ namespace SOLRITEC
                 // strap.
                 sbr_1.Append(BuildXmlStr(l_cols, new string[] { "Y", "Embed strap ", "STHD14 /2P /shtg", "STHD14", "STHD14", "3", "3.5", "3400", "", "", "32.23", "4020", "", "0", "(30) 0.148\" x 2.5\" nails.", "14\" embedment" }, l_tab));
                 sbr_1.Append(BuildXmlStr(l_cols, new string[] { "N", "Embed strap ", "STHD14 /2P /stud", "STHD14 /stud", "STHD14", "3", "3.5", "3400", "", "", "44.79", "4020", "", "0", "(30) 0.148\" x 2.5\" nails.", "14\" embedment" }, l_tab));
-                sbr_1.Append(BuildXmlStr(l_cols, new string[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "3.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, l_tab));
+                sbr_1.Append(BuildXmlStr(l_cols, new string[] { "N", "Nail HD", "HTT5 /2P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, l_tab));
                 // The description ends with a space, which is kept in the value. Later rows that
                 // use this same wording do the same.
                 sbr_1.Append(BuildXmlStr(l_cols, new string[] { "N", "Nail HD", "HTT4 /2P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SSTB20", "3", "3.5", "3640", "", "", "34.43", "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SSTB20" }, l_tab));
@@ -65,9 +65,9 @@ namespace SOLRITEC
                 // In these "SD screws" fastener strings the length has no inch mark ("1.5", not
                 // 1.5"), unlike the other fastener entries. Text matching on C15 has to allow for
                 // both forms.
-                sbr_1.Append(BuildXmlStr(l_cols, new string[] { "Y", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, l_tab));
+                sbr_1.Append(BuildXmlStr(l_cols, new string[] { "Y", "Screw HD", "HTT4 /2P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB24", "1.5", "5.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, l_tab));
                 sbr_1.Append(BuildXmlStr(l_cols, new string[] { "Y", "Screw HD", "HTT4 /2P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB24", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB24" }, l_tab));
-                // This is the first row with a C7 other than 3.5. Here 5.5 is the depth of a 2x6,
+                // This is the third row with a C7 other than 3.5. Here 5.5 is the depth of a 2x6,
                 // matching "1-2x6" in the description.
                 sbr_1.Append(BuildXmlStr(l_cols, new string[] { "Y", "Screw HD", "HTT5 /2P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB24", "1.5", "5.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, l_tab));
                 sbr_1.Append(BuildXmlStr(l_cols, new string[] { "N", "Nail HD", "HTT5 /2P 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SSTB24", "3", "3.5", "4015", "", "", "40.26", "4015", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" }, l_tab));

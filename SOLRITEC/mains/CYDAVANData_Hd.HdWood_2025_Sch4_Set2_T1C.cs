@@ -188,7 +188,7 @@ namespace SOLRITEC.mains
             }
             {
                 string xmlStr = BuildXmlStr(colNames, new string[] {
-"N","Nail HD","HTT5 /2P 3/4\" rod 1-2x6","HTT5 nailed", "HTT5 3/4\" PAB6","1.5"	,"3.5",	"3495",	"",	"", "39.47"	,"3495",	"",	"0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6"
+"N","Nail HD","HTT5 /2P 3/4\" rod 1-2x6","HTT5 nailed", "HTT5 3/4\" PAB6","1.5"	,"5.5",	"3495",	"",	"", "39.47"	,"3495",	"",	"0","(26) 0.148\" x 1.5\" nails.","3/4\" PAB6"
                 }, column1);
                 sb.Append(xmlStr);
             }
@@ -209,10 +209,10 @@ namespace SOLRITEC.mains
             {
                 // This row and the next share the load 3830, cost 39.78 and rod, but they are for
                 // different posts. Only the C6 and C7 values and the fastener length tell them
-                // apart. This row's description says 1-2x6, yet it has the same 3 by 3.5 post
-                // values as the next row.
+                // apart. This row's description says 1-2x6, so its post values are 1.5 by 5.5,
+                // against 3 by 3.5 for the 2-2x4 of the next row.
                 string xmlStr = BuildXmlStr(colNames, new string[] {
-"Y","Screw HD","HTT4 /2P screw 5/8\" rod 1-2x6","HTT4 screwed", "HTT4 5/8\" SSTB24","3"	,	"3.5"	,"3830",	"",	"", "39.78"	,"3830",	"",	"0","(18) #10 x 1.5 SD screws.","5/8\" SSTB24"
+"Y","Screw HD","HTT4 /2P screw 5/8\" rod 1-2x6","HTT4 screwed", "HTT4 5/8\" SSTB24","1.5"	,	"5.5"	,"3830",	"",	"", "39.78"	,"3830",	"",	"0","(18) #10 x 1.5 SD screws.","5/8\" SSTB24"
                 }, column1);
                 sb.Append(xmlStr);
             }

@@ -65,7 +65,7 @@ namespace SOLRITEC.mains
 			sb.Append(BuildXmlStr(cols, new[] { "N","Bolt HD", "HD3B /1P 5/8\" rod 4x4", "HD3B", "HD3B 5/8\" SSTB24", "3.5", "3.5", "3050", "", "", "26.08",  "3050", "", "0", "(2) 5/8\" dia. MB.", "5/8\" SSTB24" }, tableName));
 			sb.Append(BuildXmlStr(cols, new[] { "N","Nail HD", "HTT4 /1P 5/8\" rod 2-2x4", "HTT4 nailed", "HTT4 5/8\" SSTB24", "3", "3.5", "3105", "", "", "41.98",  "3105", "", "0", "(18) 0.148\" x 2.5\" nails.", "5/8\" SSTB24" }, tableName));
 			sb.Append(BuildXmlStr(cols, new[] { "N","Screw HD", "HDU4 /1P 5/8\" rod 2-2x4", "HDU4", "HDU4 5/8\" SB5/8x24", "1.5", "7.25", "3285", "", "", "40.04",  "3285", "", "0", "(10) 1/4\" x 2.5\" SDS screws.", "5/8\" SB5/8x24" }, tableName));
-			sb.Append(BuildXmlStr(cols, new[] { "N","Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "3", "3.5", "3495", "", "", "39.47",  "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, tableName));
+			sb.Append(BuildXmlStr(cols, new[] { "N","Nail HD", "HTT5 /1P 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "3495", "", "", "39.47",  "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, tableName));
 			// This description ends with a space, as do the other "16d" rows. Leave that text
 			// unchanged if anything matches rows by their description.
 			sb.Append(BuildXmlStr(cols, new[] { "N","Nail HD", "HTT4 /1P 16d 5/8\" rod 2-2x4 ", "HTT4 16d nailed", "HTT4 5/8\" SB5/8x24", "1.5", "3.5", "3640", "", "", "34.43",  "3640", "", "0", "(18) 0.162\" x 2.5\" nails.", "5/8\" SB5/8x24" }, tableName));
@@ -73,9 +73,9 @@ namespace SOLRITEC.mains
 			// In these HTT4 and HTT5 screw rows the fastener text is written "1.5" or "2.5" with
 			// no inch mark, unlike the nail and SDS rows. Keep the text as is if it is shown or
 			// compared verbatim.
-			sb.Append(BuildXmlStr(cols, new[] { "Y","Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "3", "3.5", "3830", "", "", "39.78",  "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, tableName));
+			sb.Append(BuildXmlStr(cols, new[] { "Y","Screw HD", "HTT4 /1P screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "1.5", "5.5", "3830", "", "", "39.78",  "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, tableName));
 			sb.Append(BuildXmlStr(cols, new[] { "Y","Screw HD", "HTT4 /1P screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SB5/8x24", "1.5", "3.5", "3830", "", "", "39.78",  "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SB5/8x24" }, tableName));
-			sb.Append(BuildXmlStr(cols, new[] { "Y","Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SB5/8x24", "1.5", "3.5", "3915", "", "", "39.96",  "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, tableName));
+			sb.Append(BuildXmlStr(cols, new[] { "Y","Screw HD", "HTT5 /1P screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SB5/8x24", "1.5", "5.5", "3915", "", "", "39.96",  "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SB5/8x24" }, tableName));
 			sb.Append(BuildXmlStr(cols, new[] { "N","Nail HD", "HTT5 /1P 5/8\" rod 2-2x4", "HTT5 nailed", "HTT5 5/8\" SB5/8x24", "3", "3.5", "4015", "", "", "40.26",  "4015", "", "0", "(26) 0.148\" x 2.5\" nails.", "5/8\" SB5/8x24" }, tableName));
 			sb.Append(BuildXmlStr(cols, new[] { "N","Screw HD", "HTT5 /1P screw 3/4\" rod 1-2x8", "HTT5 screwed", "HTT5 3/4\" PAB6", "3", "3.5", "4155", "", "", "48.3",  "4155", "", "0", "(26) #10 x 1.5 SD screws.", "3/4\" PAB6" }, tableName));
 			sb.Append(BuildXmlStr(cols, new[] { "N","Bolt HD", "HD5B /1P 5/8\" rod 4x4", "HD5B", "HD5B 5/8\" SB5/8x24", "3.5", "3.5", "4195", "", "", "32.9",  "4195", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SB5/8x24" }, tableName));

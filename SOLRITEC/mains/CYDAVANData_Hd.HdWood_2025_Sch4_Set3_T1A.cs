@@ -97,7 +97,7 @@ namespace SOLRITEC.mains
 
             sb.Append(BuildXmlStr(aryClms, new string[] { "N", "Embed strap ", "STHD10RJ /stud", "STHD10 /stud", "STHD10", "3", "3.5", "3400", "", "", "40.64", "4020", "", "0", "(24) 0.148\" x 2.5\" nails.", "10\" embedment" }, tag));
 
-            sb.Append(BuildXmlStr(aryClms, new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "3.5", "3495", "", "", "37.63", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, tag));
+            sb.Append(BuildXmlStr(aryClms, new string[] { "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6", "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "3495", "", "", "37.63", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, tag));
 
             // Some C3 descriptions end in a trailing space. It is part of the stored text, so
             // change it only if every reader of that text is changed with it.
@@ -109,8 +109,8 @@ namespace SOLRITEC.mains
             sb.Append(BuildXmlStr(aryClms, new string[] { "Y", "Embed strap ", "STHD14RJ /shtg", "STHD14RJ", "STHD14RJ", "3", "3.5", "3815", "", "", "32.23", "5285", "", "0", "(30) 0.148\" x 2.5\" nails.", "14\" embedment" }, tag));
             sb.Append(BuildXmlStr(aryClms, new string[] { "N", "Embed strap ", "STHD14RJ /stud", "STHD14 /stud", "STHD14", "3", "3.5", "3815", "", "", "44.79", "5285", "", "0", "(30) 0.148\" x 2.5\" nails.", "14\" embedment" }, tag));
             // Rows with equal C8, such as 3830 here and on the next line, differ only in member
-            // description and fastener length. Both are kept as separate selectable rows.
-            sb.Append(BuildXmlStr(aryClms, new string[] { "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "", "37.08", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20" }, tag));
+            // description, C6, C7 and fastener length. Both are kept as separate selectable rows.
+            sb.Append(BuildXmlStr(aryClms, new string[] { "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6", "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "5.5", "3830", "", "", "37.08", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB20" }, tag));
             sb.Append(BuildXmlStr(aryClms, new string[] { "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 2-2x4", "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3830", "", "", "37.08", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB20" }, tag));
             // Width 1.5 and thickness 5.5 correspond to a single 2x6, as named in the description.
             sb.Append(BuildXmlStr(aryClms, new string[] { "Y", "Screw HD", "HTT5 /RJ screw 5/8\" rod 1-2x6", "HTT5 screwed", "HTT5 5/8\" SSTB20", "1.5", "5.5", "3915", "", "", "37.23", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\" SSTB20" }, tag));

@@ -107,10 +107,10 @@ namespace SOLRITEC.mains
             // The first value is a Y or N flag that is set per row. Rows of the same hardware can
             // differ in it, as these HTT4 screw rows are Y while the nailed HTT4 rows are N.
             sBuilder.Append(BuildXmlStr(h_array, new string[]{ "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 1-2x6",
-                "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3325", "", "", "37.08", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, type));
+                "HTT4 screwed", "HTT4 5/8\" SSTB20", "1.5", "5.5", "3325", "", "", "37.08", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\" SSTB24" }, type));
 
-            // This row repeats the previous row's numbers and differs only in the member label and
-            // the screw length, 2.5 against 1.5.
+            // This row repeats the previous row's other numbers and differs only in the member
+            // label and sizes and the screw length, 2.5 against 1.5.
             sBuilder.Append(BuildXmlStr(h_array, new string[]{ "Y", "Screw HD", "HTT4 /RJ screw 5/8\" rod 2-2x4",
                 "HTT4 screwed", "HTT4 5/8\" SSTB20", "3", "3.5", "3325", "", "", "37.08", "3830", "", "0", "(18) #10 x 2.5 SD screws.", "5/8\" SSTB24" }, type));
 
@@ -126,7 +126,7 @@ namespace SOLRITEC.mains
                 "HD5B", "HD5B 5/8\" SSTB24", "3.5", "3.5", "3325", "", "", "31.03", "4195", "", "0", "(2) 3/4\" dia. MB.", "5/8\" SSTB24" }, type));
 
             sBuilder.Append(BuildXmlStr(h_array, new string[]{ "N", "Nail HD", "HTT5 /RJ 3/4\" rod 1-2x6",
-                "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "3.5", "3495", "", "", "37.63", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, type));
+                "HTT5 nailed", "HTT5 3/4\" PAB6", "1.5", "5.5", "3495", "", "", "37.63", "3495", "", "0", "(26) 0.148\" x 1.5\" nails.", "3/4\" PAB6" }, type));
 
             sBuilder.Append(BuildXmlStr(h_array, new string[]{ "Y", "Embed strap ", "STHD14RJ /shtg",
                 "STHD14RJ", "STHD14RJ", "3", "3.5", "3815", "", "", "32.23", "5285", "", "0", "(30) 0.148\" x 2.5\" nails.", "14\" embedment" }, type));

@@ -120,7 +120,7 @@ namespace SOLRITEC.mains
     }, tabId));
 
             items.Append(BuildXmlStr(numColList, new[] {
-        "N", "Nail HD", "HTT5 /1P 3/4\u0022 rod 1-2x6", "HTT5 nailed", "HTT5 3/4\u0022 PAB6", "3", "3.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\u0022 x 1.5\u0022 nails.", "3/4\u0022 PAB6"
+        "N", "Nail HD", "HTT5 /1P 3/4\u0022 rod 1-2x6", "HTT5 nailed", "HTT5 3/4\u0022 PAB6", "1.5", "5.5", "3495", "", "", "39.47", "3495", "", "0", "(26) 0.148\u0022 x 1.5\u0022 nails.", "3/4\u0022 PAB6"
     }, tabId));
 
             // This label ends in a trailing space, and so do the other "16d" labels. The space
@@ -144,7 +144,7 @@ namespace SOLRITEC.mains
             // The fastener text here reads "#10 x 1.5" with no inch mark, unlike most other rows.
             // It is emitted exactly as written.
             items.Append(BuildXmlStr(numColList, new[] {
-        "Y", "Screw HD", "HTT4 /1P screw 5/8\u0022 rod 1-2x6", "HTT4 screwed", "HTT4 5/8\u0022 SSTB20", "3", "3.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\u0022 SSTB20"
+        "Y", "Screw HD", "HTT4 /1P screw 5/8\u0022 rod 1-2x6", "HTT4 screwed", "HTT4 5/8\u0022 SSTB20", "1.5", "5.5", "3830", "", "", "39.78", "3830", "", "0", "(18) #10 x 1.5 SD screws.", "5/8\u0022 SSTB20"
     }, tabId));
 
             items.Append(BuildXmlStr(numColList, new[] {
@@ -152,7 +152,7 @@ namespace SOLRITEC.mains
     }, tabId));
 
             items.Append(BuildXmlStr(numColList, new[] {
-        "Y", "Screw HD", "HTT5 /1P screw 5/8\u0022 rod 1-2x6", "HTT5 screwed", "HTT5 5/8\u0022 SSTB20", "1.5", "3.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\u0022 SSTB20"
+        "Y", "Screw HD", "HTT5 /1P screw 5/8\u0022 rod 1-2x6", "HTT5 screwed", "HTT5 5/8\u0022 SSTB20", "1.5", "5.5", "3915", "", "", "39.96", "3915", "", "0", "(26) #10 x 1.5 SD screws.", "5/8\u0022 SSTB20"
     }, tabId));
 
             items.Append(BuildXmlStr(numColList, new[] {
