@@ -16,7 +16,7 @@ namespace SOLRITEC.mains
         {
             StringBuilder msgOut1 = new StringBuilder("");
             string[] colA = { "T1A_NAME" };
-            string[] valA = { "WSWH Panels, Concrete Surface Mount 2.5ksi ASD" };
+            string[] valA = { "SSW Panels, Concrete Surface Mount 2.5ksi ASD" };
 
             msgOut1.Append(BuildXmlStr(colA, valA, "TBLNAME"));
 
