@@ -381,8 +381,8 @@ namespace WELLERO.forms
 
 
             // Reactions points to the same object as reacttmp; only its point load list is
-            // replaced below. Under the Rigid and Envelope settings the list joins flex and rigid
-            // reactions, not envelope ones.
+            // replaced below. It joins the lateral reactions of the active setting alone, as the
+            // internal forces above do.
             this.Reactions = reacttmp;
 
             if (lats_ == LatSettingB.Flex)
@@ -393,12 +393,12 @@ namespace WELLERO.forms
             if (lats_ == LatSettingB.Rigid)
             {
 
-                Reactions.ptlds = reacttmp.ptlds + reactflex.ptlds + reactrigid.ptlds;
+                Reactions.ptlds = reacttmp.ptlds + reactrigid.ptlds;
             }
             if (lats_ == LatSettingB.Envelope)
             {
 
-                Reactions.ptlds = reacttmp.ptlds + reactflex.ptlds + reactrigid.ptlds;
+                Reactions.ptlds = reacttmp.ptlds + reactenvelope.ptlds;
             }
         }
 
