@@ -713,12 +713,12 @@ namespace ALRATOR.forms
             }
         }
         /// <summary>
-        /// The mode is chosen from cbx_SwHDTypes.Text, while the groups themselves come from the
-        /// "_lowestlvl" controls.
+        /// The mode is chosen from cbx_SwHDTypes_lowestlvl.Text, and the groups come from the
+        /// "_lowestlvl" controls as well.
         /// </summary>
         private void cbx_SwHDTables_0_lowestlvl_SelectedIndexChanged(object sender, EventArgs e)
         {
-            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
+            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes_lowestlvl.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
@@ -732,7 +732,7 @@ namespace ALRATOR.forms
 
         private void cbx_SwHDTables_1_lowestlvl_SelectedIndexChanged(object sender, EventArgs e)
         {
-            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes.Text);
+            LAVAX_UTIL.mains.enumHdType enType = SOLRITEC.mains.CYDAVANData.ConnType(cbx_SwHDTypes_lowestlvl.Text);
             switch (enType)
             {
                 case LAVAX_UTIL.mains.enumHdType.Wood:
