@@ -309,6 +309,7 @@ namespace ALRATOR.forms
         private void cbx_RoofSlope_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Offers only enabled, roof-usable applications whose slope equals the chosen slope.
+            cbx_RoofGravityLdAsm.Items.Clear();
             foreach (LoadApplication objLdApp in LdAppList)
             {
                 if (true == objLdApp.bEnableLdApp &&
@@ -316,7 +317,7 @@ namespace ALRATOR.forms
                     SUtil.ConvertToFloat(cbx_RoofSlope.Text, 0.0f) == objLdApp.slope)
                 {
                     // Names are added only if absent, so a name matching several times appears
-                    // once. Existing entries are not removed here.
+                    // once.
                     if (false == cbx_RoofGravityLdAsm.Items.Contains(objLdApp.name))
                     {
                         cbx_RoofGravityLdAsm.Items.Add(objLdApp.name);
