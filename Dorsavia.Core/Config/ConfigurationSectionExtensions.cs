@@ -12,8 +12,8 @@ namespace Dorsavia.Core.Config
     public static class ConfigurationSectionExtensions
     {
         /// <summary>
-        /// No section name is given, so the source is built with a null SectionName and its Build
-        /// call throws InvalidOperationException once the builder builds.
+        /// No section name is given, so the top-level keys of the configuration itself are
+        /// copied.
         /// </summary>
         public static DorsaviaConfigurationBuilder AddConfigurationSection(
             this DorsaviaConfigurationBuilder builder, IConfiguration configuration

@@ -17,7 +17,7 @@ namespace Dorsavia.Core.Config.ConfigurationSection
         internal ConfigurationSectionProvider(IConfiguration configuration, string sectionName)
         {
             ThrowHelper.ThrowIfNull(configuration, nameof(configuration));
-            ThrowHelper.ThrowIfNullOrWhitespace(sectionName, nameof(sectionName));
+            if (sectionName != null) ThrowHelper.ThrowIfNullOrWhitespace(sectionName, nameof(sectionName));
             this._configuration = configuration;
             this._sectionName = sectionName;
         }
@@ -25,8 +25,9 @@ namespace Dorsavia.Core.Config.ConfigurationSection
         public override void Load()
         {
             // Only the direct children are copied, and a child that has its own children has a
-            // null value.
-            this.Data = this._configuration.GetSection(_sectionName).GetChildren()
+            // null value. Without a section name they are the configuration's own top-level keys.
+            IConfiguration section = _sectionName == null ? _configuration : _configuration.GetSection(_sectionName);
+            this.Data = section.GetChildren()
                         .ToDictionary(x => x.Key, x => x.Value, StringComparer.OrdinalIgnoreCase);
         }
     }

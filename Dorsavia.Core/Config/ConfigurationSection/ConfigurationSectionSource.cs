@@ -5,7 +5,7 @@ using Microsoft.Extensions.Configuration;
 namespace Dorsavia.Core.Config.ConfigurationSection
 {
     /// <summary>
-    /// Holds the IConfiguration and section name and checks both are set before a provider is
+    /// Holds the IConfiguration and section name and checks them before a provider is
     /// created.
     /// </summary>
     internal class ConfigurationSectionSource : IConfigurationSource
@@ -20,9 +20,9 @@ namespace Dorsavia.Core.Config.ConfigurationSection
             {
                 throw new InvalidOperationException($"The field {nameof(Configuration)} must not be null.");
             }
-            if (SectionName == null || String.IsNullOrWhiteSpace(SectionName))
+            if (SectionName != null && String.IsNullOrWhiteSpace(SectionName))
             {
-                throw new InvalidOperationException($"The field {nameof(SectionName)} must not be null or empty.");
+                throw new InvalidOperationException($"The field {nameof(SectionName)} must not be empty.");
             };
             return new ConfigurationSectionProvider(Configuration, SectionName);
         }
