@@ -185,7 +185,8 @@ namespace SOLRITEC.mains
 
         /// <summary>
         /// Runs on the finalizer thread with no set order relative to other finalizable objects;
-        /// the DbPackage is only cleared here, never disposed.
+        /// the DbPackage is only cleared here, never disposed. It is skipped once GetDS has handed
+        /// a DataSet out, as clearing the package would empty that DataSet.
         /// </summary>
         ~LavaDO()
         {
@@ -224,6 +225,7 @@ namespace SOLRITEC.mains
 
                 DS = Exceldb.GetDS(SelStr, TableName);
                 DS.DataSetName = DataSetName;
+                GC.SuppressFinalize(this);
 
             }
 
