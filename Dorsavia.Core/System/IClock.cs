@@ -21,6 +21,7 @@ namespace Dorsavia.Core.System
 
         /// <summary>
         /// Asynchronously waits.
+        /// DeviceFlowClient waits through this between polls and passes cancellation along.
         /// </summary>
         public Task WaitAsync(TimeSpan delay, CancellationToken cancellationToken);
     }
