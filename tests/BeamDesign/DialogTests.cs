@@ -263,6 +263,32 @@ namespace LAVA.Tests.BeamDesign
 			Assert.NotEqual("Beam Failed", frm.txtbox_BeamSize1.Text);
 		}
 
+		// an E load that reaches the beam both as a flexible and as a rigid diaphragm load: the
+		// reactions kept with the beam are those of the active lateral setting alone
+		[Fact]
+		public void LateralSetting_ReactionsKeepOnlyItsOwnLoads()
+		{
+			foreach (LatSettingB lat in new[] { LatSettingB.Rigid, LatSettingB.Envelope })
+			{
+				Result res = new Result();
+				BeamDesignFrm frm = Open("Steel", "W Shape", "- ALL -", "- ALL -", 500f, 1000f, 2000f, res);
+				LoadType e = new LoadType();
+				e.name = "E";
+				frm.ldtypes.Add(e);
+				PointLoad flex = StaticsTests.Pt("E1", e, 4f, -3000f), rigid = StaticsTests.Pt("E1*r", e, 4f, -2000f);
+				flex.clsID = Rule_LdCls.F_;
+				rigid.clsID = Rule_LdCls.R_;
+				frm.ExtLds.ptlds.Add(flex);
+				frm.ExtLds.ptlds.Add(rigid);
+				frm.lats_ = lat;
+				frm.FlexibleFactor = frm.RigidFactor_ = new PointF(0.5f, 0.5f);
+				Analyze(frm);
+				string[] names = frm.Reactions.ptlds.Cast<PointLoad>().Select(p => p.name).Where(n => n.Contains("_E")).ToArray();
+				Assert.NotEmpty(names);
+				Assert.All(names, n => Assert.EndsWith(lat == LatSettingB.Rigid ? "*r" : "*e", n));
+			}
+		}
+
 		[Fact]
 		public void ColdFormedBeam_IsCheckedWithTheSectionEngine()
 		{

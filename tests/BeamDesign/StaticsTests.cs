@@ -126,5 +126,21 @@ namespace LAVA.Tests.BeamDesign
 			foreach (PtLd p in s) if (p.X == 4f && p.bTop) top = p;
 			Assert.Equal(200f, top.P * top.Factor, 3);
 		}
+
+		// the governing beam of the cantilever set for a support reads that support's downward reactions
+		[Fact]
+		public void GoverningReactionIsLookedUpAtTheAskedSupport()
+		{
+			WELLERO.forms.BeamProps props = new WELLERO.forms.BeamProps();
+			for (int i = 0; i <= 6; i++)
+			{
+				WELLERO.forms.BeamProp b = new WELLERO.forms.BeamProp();
+				b.RTN_Cd_0_bm_dn[1f] = new CombnForce { val = i == 2 ? 900f : 10f };
+				b.RTN_Cd_1_bm_dn[1f] = new CombnForce { val = i == 5 ? 700f : 10f };
+				props.Add(b);
+			}
+			Assert.Equal(2, props.GetMaxDnForCd_i(0, 1f));
+			Assert.Equal(5, props.GetMaxDnForCd_i(1, 1f));
+		}
 	}
 }

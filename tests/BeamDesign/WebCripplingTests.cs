@@ -80,5 +80,22 @@ namespace LAVA.Tests.BeamDesign
 			Assert.True(new WebCrippling(lm, Loads(0f, 100f), new BmCalcPts()).CheckMe(ref desc, 1f));
 			Assert.Contains("need not be considered", desc);
 		}
+
+		// AISI S100 Table G5-1: a built-up I-section has the same one-flange interior row
+		// whether or not it is fastened to the support.
+		[Fact]
+		public void BuiltUpIFastenedOneFlangeInteriorTakesTheTableRow()
+		{
+			WebCripplingCondition c = new WebCripplingCondition();
+			c.SupSec = WebCripplingCondition.SupportedSection.BuiltUpI;
+			c.Fastened = true;
+			c.OneFlange = true;
+			c.EndLoading = false;
+			WebCripplingUtility u = new WebCripplingUtility(c);
+			Assert.True(u.GetFactors());
+			WebCripplingFactor f = u.mo_factor;
+			Assert.Equal(new[] { 20.5, 0.17, 0.11, 0.001, 1 / 1.75, 0.85, 0.75, 5 },
+				new[] { f.md_C, f.md_CR, f.md_CN, f.md_Ch, f.md_ASD, f.md_LRFD, f.md_LSD, f.md_RtLimit });
+		}
 	}
 }

@@ -98,9 +98,9 @@ namespace LAVA.Tests.Catalogue
             Assert.Equal(Row(t, "5¼ x 7 TJ PSL 1.8E WS")["WT"].ToString(), Row(t, "5¼ x 7 TJ PSL 1.8E WS Flat")["WT"].ToString());
         }
 
-        // A 3x lumber row has the stresses of the 2x row of its width and grade.
+        // A 3x or 4x lumber row has the stresses of the 2x row of its width and grade.
         [Fact]
-        public void ThreeInchLumberRows_TakeTheStressesOfTheTwoInchRowOfTheirWidth()
+        public void ThickerLumberRows_TakeTheStressesOfTheTwoInchRowOfTheirWidth()
         {
             CYDAVANData d = NewData();
             d.InitBmLumberSource2025(d.Schs_BmLumber, "SP", EmptyProject());
@@ -108,6 +108,27 @@ namespace LAVA.Tests.Catalogue
             foreach (string col in new[] { "Fb_Asd", "E_Asd", "Ft_Asd", "Fcc_Asd" })
             {
                 Assert.Equal(Row(t, "2x6 SP No.2 Non-Dense")[col].ToString(), Row(t, "3x6 SP No.2 Non-Dense")[col].ToString());
+            }
+
+            d.InitBmLumberSource2025(d.Schs_BmLumber, "H-Fir", EmptyProject());
+            t = d.GetBmDataSet("Lumber", "No1")[0].Tables[0];
+            foreach (string col in new[] { "Fb_Asd", "Fc1_Asd", "Fv_Asd", "E_Asd", "Emin_Asd", "Ft_Asd", "Fcc_Asd" })
+            {
+                Assert.Equal(Row(t, "2x6 Hem-Fir No.1")[col].ToString(), Row(t, "4x6 Hem-Fir No.1")[col].ToString());
+            }
+        }
+
+        // A beam-and-stringer timber is allowed less tension than the post-and-timber of its grade.
+        [Fact]
+        public void BeamAndStringerTimberRows_TakeLessTensionThanThePostOfTheirGrade()
+        {
+            CYDAVANData d = NewData();
+            foreach (string species in new[] { "DF-L", "DF-L(N)" })
+            {
+                d.InitBmTimberSource2025(d.Schs_BmTimber, species, EmptyProject());
+                DataTable t = d.GetBmDataSet("Timber", "No2")[0].Tables[0];
+                DataRow post = t.Select("BMSIZE LIKE '6x6*'")[0], beam = t.Select("BMSIZE LIKE '6x10*'")[0];
+                Assert.True(Convert.ToSingle(beam["Ft_Asd"]) < Convert.ToSingle(post["Ft_Asd"]), species + " 6x10 Ft = " + beam["Ft_Asd"]);
             }
         }
 
@@ -130,6 +151,7 @@ namespace LAVA.Tests.Catalogue
             d.InitSwSteelStrgDataSource2025(d.Schs_SwSteelStrg.SchList[0].str_Name, EmptyProject());
             set = d.str_DataSwSteelStrgSet[0];
             tables = d.GetSwSteelStrgTableDisplayNames(set);
+            Assert.StartsWith("SSW Panels", tables[0]);
             Assert.NotEmpty(d.GetSwSteelStrgByCol(set, tables[0], "Length", "Usage (y/n)", "10"));
             Assert.Same(d.GetSwSteelStrgSetByDisplayName(set), d.GetSwDataSet("Simp Steel Strong", set));
         }
@@ -195,6 +217,11 @@ namespace LAVA.Tests.Catalogue
             Assert.Equal("1-Pour SOG Field, 2.5ksi SDC AB 0.5G", tables[0]);
             Assert.Equal("T1A", d.GetHdWoodTableName("1-Pour 2.5ksi SDC AB 0.50G", tables[0]));
             Assert.Equal(77, d.GetHdDataSet("Wood", "1-Pour 2.5ksi SDC AB 0.50G").Tables["T1A"].Rows.Count);
+            // a hold-down on one 2x6 holds that member: 1.5 x 5.5
+            DataRow[] oneTwoBySix = d.GetHdDataSet("Wood", "1-Pour 2.5ksi SDC AB 0.50G").Tables["T1A"].Select("C3 LIKE '*1-2x6*'");
+            Assert.NotEmpty(oneTwoBySix);
+            foreach (DataRow r in oneTwoBySix)
+                Assert.Equal("1.5 x 5.5", r["C6"] + " x " + r["C7"]);
 
             d.RefreshHdATS_ROD_SchList(proj.DocumentElement);
             d.InitHdATSDataSource("ATS - Simpson - 18 IBC", EmptyProject());

@@ -120,6 +120,10 @@ namespace LAVA.Tests.Dorsavia
 
 			Assert.Equal(new Uri("http://127.0.0.1:3"), config.LicensingApiUrl);
 			Assert.Equal("openid email", config.IdpOAuthScope);
+
+			// without a section name the configuration's own top-level keys are read
+			config = new DorsaviaConfigurationBuilder().AddConfigurationSection(appConfig.GetSection("Dorsavia")).Build();
+			Assert.Equal(new Uri("http://127.0.0.1:3"), config.LicensingApiUrl);
 		}
 
 		/// <summary>

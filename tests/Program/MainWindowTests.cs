@@ -127,6 +127,30 @@ namespace LAVA.Tests.Program
 			pf.cbx_SwHDTypes.SelectedItem = "Hold-Down";
 			Assert.Equal(9, pf.cbx_SwHDSubTypes_0.Items.Count);
 			Assert.NotEmpty(pf.cbx_SwHDTables_0.Items);
+
+			// the lowest level takes its own type: hold-down groups under tie-downs above
+			pf.cbx_SwHDTypes.SelectedItem = "Tie-Down";
+			pf.cbx_SwHDTypes_lowestlvl.SelectedItem = "Hold-Down";
+			pf.cbx_SwHDTables_0_lowestlvl.SelectedIndex = -1;
+			pf.cbx_SwHDTables_0_lowestlvl.SelectedIndex = 0;
+			Assert.True(pf.cbx_SwHDFilter_lowestlvl.Items.Count > 1);
+		}
+
+		// choosing another roof slope offers only the roof assemblies of that slope
+		[Fact]
+		public void Preferences_RoofSlope_OffersOnlyItsAssemblies()
+		{
+			LavaProjectFrm proj = NewProject();
+			foreach (CYDAVAN_LOAD.mains.LoadApplication a in proj.LdAppList)
+				a.bEnableLdApp = true;
+			PreferencesFrm pf = OpenPreferences(proj);
+			Assert.True(pf.cbx_RoofSlope.Items.Count > 1);
+			pf.cbx_RoofSlope.SelectedIndex = 0;
+			pf.cbx_RoofSlope.SelectedIndex = 1;
+			float slope = float.Parse(pf.cbx_RoofSlope.Text);
+			Assert.NotEmpty(pf.cbx_RoofGravityLdAsm.Items);
+			foreach (string name in pf.cbx_RoofGravityLdAsm.Items)
+				Assert.Equal(slope, proj.LdAppList.FindItemByName(name).slope);
 		}
 
 		// a listed glulam grade whose schedule holds no sizes: the width and depth lists keep only "- ALL -"
